@@ -1,0 +1,9 @@
+namespace Gallera.ALVIREX.ZHNB.BusinessRules.Data
+{
+    class HZJH4Data
+    {
+        public HZJH4Data()
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Gallera.ALVIREX.ZHNB.BusinessRules
+{
+    class ENameToCName
+    {
+    }
+}

@@ -1,0 +1,370 @@
+using Gallera.ALVIREX.ZHNB.BusinessRules;
+
+namespace Gallera.ALVIREX.ZHNB.UI.信息查询
+{
+    partial class FrmHJ1_2
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmHJ1_2));
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.label3 = new System.Windows.Forms.Label();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.btn分机组信息 = new System.Windows.Forms.Button();
+            this.btn_状态监控 = new System.Windows.Forms.Button();
+            this.comboBoxSX = new System.Windows.Forms.ComboBox();
+            this.comboBoxQYLB = new System.Windows.Forms.ComboBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.btn_查询 = new System.Windows.Forms.Button();
+            this.HJ1001NumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.btn_导出数据 = new System.Windows.Forms.Button();
+            this.hC101ComboBox = new System.Windows.Forms.ComboBox();
+            this.btn_单记录显示 = new System.Windows.Forms.Button();
+            this.btn_退出 = new System.Windows.Forms.Button();
+            this.HJ1_2DataGridView = new System.Windows.Forms.DataGridView();
+            this.listBox字段 = new System.Windows.Forms.ListBox();
+            this.listBox字段2 = new System.Windows.Forms.ListBox();
+            this.checkBox全选 = new System.Windows.Forms.CheckBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.panel1.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.HJ1001NumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.HJ1_2DataGridView)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // panel1
+            // 
+            this.panel1.Controls.Add(this.label3);
+            this.panel1.Controls.Add(this.groupBox1);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(1019, 96);
+            this.panel1.TabIndex = 2;
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Font = new System.Drawing.Font("宋体", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label3.Location = new System.Drawing.Point(288, 9);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(442, 20);
+            this.label3.TabIndex = 21;
+            this.label3.Text = "火电厂污染排放及处理利用情况(环年基1-2表)\r\n";
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.btn分机组信息);
+            this.groupBox1.Controls.Add(this.btn_状态监控);
+            this.groupBox1.Controls.Add(this.comboBoxSX);
+            this.groupBox1.Controls.Add(this.comboBoxQYLB);
+            this.groupBox1.Controls.Add(this.label4);
+            this.groupBox1.Controls.Add(this.label1);
+            this.groupBox1.Controls.Add(this.label2);
+            this.groupBox1.Controls.Add(this.btn_查询);
+            this.groupBox1.Controls.Add(this.HJ1001NumericUpDown);
+            this.groupBox1.Controls.Add(this.btn_导出数据);
+            this.groupBox1.Controls.Add(this.hC101ComboBox);
+            this.groupBox1.Controls.Add(this.btn_单记录显示);
+            this.groupBox1.Controls.Add(this.btn_退出);
+            this.groupBox1.Location = new System.Drawing.Point(0, 24);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(1019, 69);
+            this.groupBox1.TabIndex = 22;
+            this.groupBox1.TabStop = false;
+            // 
+            // btn分机组信息
+            // 
+            this.btn分机组信息.Location = new System.Drawing.Point(842, 43);
+            this.btn分机组信息.Name = "btn分机组信息";
+            this.btn分机组信息.Size = new System.Drawing.Size(75, 20);
+            this.btn分机组信息.TabIndex = 32;
+            this.btn分机组信息.Text = "分机组信息";
+            this.btn分机组信息.UseVisualStyleBackColor = true;
+            this.btn分机组信息.Click += new System.EventHandler(this.btn分机组信息_Click);
+            // 
+            // btn_状态监控
+            // 
+            this.btn_状态监控.Location = new System.Drawing.Point(750, 43);
+            this.btn_状态监控.Name = "btn_状态监控";
+            this.btn_状态监控.Size = new System.Drawing.Size(75, 20);
+            this.btn_状态监控.TabIndex = 31;
+            this.btn_状态监控.Text = "状态监控";
+            this.btn_状态监控.UseVisualStyleBackColor = true;
+            this.btn_状态监控.Click += new System.EventHandler(this.btn_状态监控_Click);
+            // 
+            // comboBoxSX
+            // 
+            this.comboBoxSX.DisplayMember = "hc102";
+            this.comboBoxSX.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxSX.FormattingEnabled = true;
+            this.comboBoxSX.Items.AddRange(new object[] {
+            "所有企业",
+            "登记注册类型",
+            "行业类别",
+            "企业规模",
+            "排水去向"});
+            this.comboBoxSX.Location = new System.Drawing.Point(566, 17);
+            this.comboBoxSX.Name = "comboBoxSX";
+            this.comboBoxSX.Size = new System.Drawing.Size(163, 20);
+            this.comboBoxSX.TabIndex = 30;
+            this.comboBoxSX.ValueMember = "hc101";
+            // 
+            // comboBoxQYLB
+            // 
+            this.comboBoxQYLB.DisplayMember = "hc102";
+            this.comboBoxQYLB.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxQYLB.FormattingEnabled = true;
+            this.comboBoxQYLB.Items.AddRange(new object[] {
+            "所有企业",
+            "登记注册类型",
+            "所属集团公司",
+            "排水去向类型",
+            "受纳水体",
+            "企业标识",
+            "行业类别"});
+            this.comboBoxQYLB.Location = new System.Drawing.Point(434, 17);
+            this.comboBoxQYLB.Name = "comboBoxQYLB";
+            this.comboBoxQYLB.Size = new System.Drawing.Size(107, 20);
+            this.comboBoxQYLB.TabIndex = 29;
+            this.comboBoxQYLB.ValueMember = "hc101";
+            this.comboBoxQYLB.SelectionChangeCommitted += new System.EventHandler(this.comboBoxQYLB_SelectionChangeCommitted);
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(399, 20);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(29, 12);
+            this.label4.TabIndex = 28;
+            this.label4.Text = "类别";
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(12, 20);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(53, 12);
+            this.label1.TabIndex = 14;
+            this.label1.Text = "统计年份";
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(169, 20);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(53, 12);
+            this.label2.TabIndex = 16;
+            this.label2.Text = "行政地区";
+            // 
+            // btn_查询
+            // 
+            this.btn_查询.Location = new System.Drawing.Point(750, 17);
+            this.btn_查询.Name = "btn_查询";
+            this.btn_查询.Size = new System.Drawing.Size(75, 20);
+            this.btn_查询.TabIndex = 1;
+            this.btn_查询.Text = "查询";
+            this.btn_查询.UseVisualStyleBackColor = true;
+            this.btn_查询.Click += new System.EventHandler(this.btn_查询_Click);
+            // 
+            // HJ1001NumericUpDown
+            // 
+            this.HJ1001NumericUpDown.Location = new System.Drawing.Point(71, 16);
+            this.HJ1001NumericUpDown.Maximum = new decimal(new int[] {
+            3000,
+            0,
+            0,
+            0});
+            this.HJ1001NumericUpDown.Name = "HJ1001NumericUpDown";
+            this.HJ1001NumericUpDown.Size = new System.Drawing.Size(96, 21);
+            this.HJ1001NumericUpDown.TabIndex = 17;
+            // 
+            // btn_导出数据
+            // 
+            this.btn_导出数据.Location = new System.Drawing.Point(938, 17);
+            this.btn_导出数据.Name = "btn_导出数据";
+            this.btn_导出数据.Size = new System.Drawing.Size(75, 20);
+            this.btn_导出数据.TabIndex = 3;
+            this.btn_导出数据.Text = "导出数据";
+            this.btn_导出数据.UseVisualStyleBackColor = true;
+            this.btn_导出数据.Click += new System.EventHandler(this.btn_导出数据_Click);
+            // 
+            // hC101ComboBox
+            // 
+            this.hC101ComboBox.DisplayMember = "hc102";
+            this.hC101ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.hC101ComboBox.FormattingEnabled = true;
+            this.hC101ComboBox.Location = new System.Drawing.Point(228, 17);
+            this.hC101ComboBox.Name = "hC101ComboBox";
+            this.hC101ComboBox.Size = new System.Drawing.Size(152, 20);
+            this.hC101ComboBox.TabIndex = 18;
+            this.hC101ComboBox.ValueMember = "hc101";
+            // 
+            // btn_单记录显示
+            // 
+            this.btn_单记录显示.Location = new System.Drawing.Point(842, 17);
+            this.btn_单记录显示.Name = "btn_单记录显示";
+            this.btn_单记录显示.Size = new System.Drawing.Size(75, 20);
+            this.btn_单记录显示.TabIndex = 2;
+            this.btn_单记录显示.Text = "单记录显示";
+            this.btn_单记录显示.UseVisualStyleBackColor = true;
+            this.btn_单记录显示.Click += new System.EventHandler(this.btn_单记录显示_Click);
+            // 
+            // btn_退出
+            // 
+            this.btn_退出.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btn_退出.BackgroundImage")));
+            this.btn_退出.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.btn_退出.Location = new System.Drawing.Point(938, 43);
+            this.btn_退出.Name = "btn_退出";
+            this.btn_退出.Size = new System.Drawing.Size(75, 20);
+            this.btn_退出.TabIndex = 4;
+            this.btn_退出.UseVisualStyleBackColor = true;
+            this.btn_退出.Click += new System.EventHandler(this.btn_退出_Click);
+            // 
+            // HJ1_2DataGridView
+            // 
+            this.HJ1_2DataGridView.Dock = System.Windows.Forms.DockStyle.Right;
+            this.HJ1_2DataGridView.Location = new System.Drawing.Point(258, 96);
+            this.HJ1_2DataGridView.Name = "HJ1_2DataGridView";
+            this.HJ1_2DataGridView.ReadOnly = true;
+            this.HJ1_2DataGridView.RowTemplate.Height = 23;
+            this.HJ1_2DataGridView.Size = new System.Drawing.Size(761, 566);
+            this.HJ1_2DataGridView.TabIndex = 4;
+            this.HJ1_2DataGridView.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.HJ1_2DataGridView_CellDoubleClick);
+            // 
+            // listBox字段
+            // 
+            this.listBox字段.FormattingEnabled = true;
+            this.listBox字段.HorizontalScrollbar = true;
+            this.listBox字段.ItemHeight = 12;
+            this.listBox字段.Location = new System.Drawing.Point(0, 118);
+            this.listBox字段.Name = "listBox字段";
+            this.listBox字段.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
+            this.listBox字段.Size = new System.Drawing.Size(252, 544);
+            this.listBox字段.TabIndex = 26;
+            // 
+            // listBox字段2
+            // 
+            this.listBox字段2.FormattingEnabled = true;
+            this.listBox字段2.ItemHeight = 12;
+            this.listBox字段2.Location = new System.Drawing.Point(150, 610);
+            this.listBox字段2.Name = "listBox字段2";
+            this.listBox字段2.SelectionMode = System.Windows.Forms.SelectionMode.MultiSimple;
+            this.listBox字段2.Size = new System.Drawing.Size(102, 52);
+            this.listBox字段2.TabIndex = 27;
+            // 
+            // checkBox全选
+            // 
+            this.checkBox全选.AutoSize = true;
+            this.checkBox全选.Location = new System.Drawing.Point(144, 102);
+            this.checkBox全选.Name = "checkBox全选";
+            this.checkBox全选.Size = new System.Drawing.Size(48, 16);
+            this.checkBox全选.TabIndex = 29;
+            this.checkBox全选.Text = "全选";
+            this.checkBox全选.UseVisualStyleBackColor = true;
+            this.checkBox全选.CheckedChanged += new System.EventHandler(this.checkBox全选_CheckedChanged);
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.ForeColor = System.Drawing.SystemColors.ActiveCaption;
+            this.label5.Location = new System.Drawing.Point(12, 103);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(125, 12);
+            this.label5.TabIndex = 28;
+            this.label5.Text = "请选择要查询的字段：";
+            // 
+            // FrmHJ1_2
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(1019, 662);
+            this.Controls.Add(this.checkBox全选);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.listBox字段);
+            this.Controls.Add(this.listBox字段2);
+            this.Controls.Add(this.HJ1_2DataGridView);
+            this.Controls.Add(this.panel1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "FrmHJ1_2";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+            this.Text = "火电厂污染排放及处理利用情况";
+            this.Load += new System.EventHandler(this.FrmHJ1_2_Load);
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.HJ1001NumericUpDown)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.HJ1_2DataGridView)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Button btn_查询;
+        private System.Windows.Forms.Button btn_导出数据;
+        private System.Windows.Forms.Button btn_单记录显示;
+        private System.Windows.Forms.Button btn_退出;
+        private System.Windows.Forms.ComboBox hC101ComboBox;
+        private System.Windows.Forms.NumericUpDown HJ1001NumericUpDown;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.DataGridView HJ1_2DataGridView;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.ComboBox comboBoxSX;
+        private System.Windows.Forms.ComboBox comboBoxQYLB;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.ListBox listBox字段;
+        private System.Windows.Forms.ListBox listBox字段2;
+        private System.Windows.Forms.CheckBox checkBox全选;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Button btn_状态监控;
+        private System.Windows.Forms.Button btn分机组信息;
+
+        public System.Data.DataTable Tb_HJ1_2;
+        private Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters.HC11TableAdapter hC11TableAdapter;
+        private Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters.HC2TableAdapter hC2TableAdapter;
+        private Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters.HCITableAdapter hCITableAdapter;
+        private Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters.HC5TableAdapter hC5TableAdapter;
+        private Gallera.ALVIREX.ZHNB.DataBase.HC71DataSetTableAdapters.HC71TableAdapter hC71TableAdapter;
+        private Gallera.ALVIREX.ZHNB.DataBase.HC8DataSetTableAdapters.HC8TableAdapter hC8TableAdapter;
+        private Gallera.ALVIREX.ZHNB.DataBase.UNITDataSetTableAdapters.UNITTableAdapter uNITTableAdapter;
+        private Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters.HJ5TableAdapter hJ5TableAdapter;
+        Gallera.ALVIREX.ZHNB.FrameWork.GxMessage m_msg;
+        Gallera.ALVIREX.ZHNB.UI.系统设置.Frm数据状态实时查询 Frm数据状态实时查询;
+        Gallera.ALVIREX.ZHNB.UI.系统设置.Frm数据状态实时查询_清空数据库_ Frm数据状态实时查询_清空数据库_;
+    }
+}

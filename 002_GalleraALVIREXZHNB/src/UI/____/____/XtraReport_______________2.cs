@@ -1,0 +1,2549 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using DevExpress.XtraReports.UI;
+
+namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
+{
+	public partial class XtraReport入海陆源工业废水排放及处理情况2 : DevExpress.XtraReports.UI.XtraReport
+	{
+		/// <summary>
+		/// Detail cell offsets must match the header row's columns, or values misalign.
+		/// </summary>
+		private void InitializeComponent() {
+			this.Detail = new DevExpress.XtraReports.UI.DetailBand();
+			this.xrTable2 = new DevExpress.XtraReports.UI.XRTable();
+			this.xrTableRow2 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell13 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell12 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell14 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell9 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell15 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell10 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell17 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell16 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell11 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell8 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell196 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell214 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableRow3 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell18 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell19 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell20 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell21 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell22 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell23 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell24 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell25 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell26 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell179 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell197 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell215 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableRow4 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell27 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell28 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell29 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell30 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell31 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell32 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell33 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell35 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell34 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell180 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell198 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell216 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableRow5 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell36 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell37 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell38 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell39 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell40 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell41 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell42 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell43 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell44 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell181 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell199 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell217 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableRow6 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell45 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell46 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell47 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell48 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell49 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell50 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell51 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell52 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell53 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell182 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell200 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell218 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableRow7 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell54 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell55 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell56 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell57 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell58 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell59 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell60 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell61 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell62 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell183 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell201 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell219 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableRow8 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell63 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell64 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell65 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell66 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell67 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell68 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell69 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell70 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell71 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell184 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell202 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell220 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableRow9 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell72 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell73 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell74 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell75 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell76 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell77 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell78 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell79 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell80 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell185 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell203 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell221 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableRow10 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell81 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell82 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell83 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell84 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell85 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell86 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell87 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell88 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell89 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell186 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell204 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell222 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableRow11 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell90 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell91 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell92 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell93 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell94 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell95 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell96 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell97 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell98 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell187 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell205 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell223 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableRow12 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell99 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell100 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell101 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell102 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell103 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell104 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell105 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell106 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell107 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell188 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell206 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell224 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableRow13 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell108 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell109 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell110 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell111 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell112 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell113 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell114 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell115 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell116 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell189 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell207 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell225 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableRow14 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell117 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell118 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell119 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell120 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell121 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell122 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell123 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell124 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell125 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell190 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell208 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell226 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableRow15 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell126 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell127 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell128 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell129 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell130 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell131 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell132 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell133 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell134 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell191 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell209 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell227 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableRow16 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell135 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell136 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell137 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell138 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell139 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell140 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell141 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell142 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell143 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell192 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell210 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell228 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableRow17 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell144 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell145 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell146 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell147 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell148 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell149 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell150 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell151 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell152 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell193 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell211 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell229 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableRow18 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell153 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell154 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell155 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell156 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell157 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell158 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell159 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell160 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell161 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell194 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell212 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell230 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableRow19 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell162 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell163 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell164 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell165 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell166 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell167 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell168 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell169 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell170 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell195 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell213 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell231 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.PageHeader = new DevExpress.XtraReports.UI.PageHeaderBand();
+			this.xrLabel1 = new DevExpress.XtraReports.UI.XRLabel();
+			this.xrLabel2 = new DevExpress.XtraReports.UI.XRLabel();
+			this.xrTable1 = new DevExpress.XtraReports.UI.XRTable();
+			this.xrTableRow1 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell7 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell4 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell1 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableRow20 = new DevExpress.XtraReports.UI.XRTableRow();
+			this.xrTableCell171 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell172 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell173 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell2 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell174 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell175 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell176 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell177 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell3 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell5 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell6 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.xrTableCell178 = new DevExpress.XtraReports.UI.XRTableCell();
+			this.PageFooter = new DevExpress.XtraReports.UI.PageFooterBand();
+			((System.ComponentModel.ISupportInitialize)(this.xrTable2)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.xrTable1)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+			// 
+			// Detail
+			// 
+			this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+																					  this.xrTable2});
+			this.Detail.Height = 633;
+			this.Detail.Name = "Detail";
+			// 
+			// xrTable2
+			// 
+			this.xrTable2.Location = new System.Drawing.Point(0, 0);
+			this.xrTable2.Name = "xrTable2";
+			this.xrTable2.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+																					   this.xrTableRow2,
+																					   this.xrTableRow3,
+																					   this.xrTableRow4,
+																					   this.xrTableRow5,
+																					   this.xrTableRow6,
+																					   this.xrTableRow7,
+																					   this.xrTableRow8,
+																					   this.xrTableRow9,
+																					   this.xrTableRow10,
+																					   this.xrTableRow11,
+																					   this.xrTableRow12,
+																					   this.xrTableRow13,
+																					   this.xrTableRow14,
+																					   this.xrTableRow15,
+																					   this.xrTableRow16,
+																					   this.xrTableRow17,
+																					   this.xrTableRow18,
+																					   this.xrTableRow19});
+			this.xrTable2.Size = new System.Drawing.Size(650, 633);
+			// 
+			// xrTableRow2
+			// 
+			this.xrTableRow2.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							 this.xrTableCell13,
+																							 this.xrTableCell12,
+																							 this.xrTableCell14,
+																							 this.xrTableCell9,
+																							 this.xrTableCell15,
+																							 this.xrTableCell10,
+																							 this.xrTableCell17,
+																							 this.xrTableCell16,
+																							 this.xrTableCell11,
+																							 this.xrTableCell8,
+																							 this.xrTableCell196,
+																							 this.xrTableCell214});
+			this.xrTableRow2.Name = "xrTableRow2";
+			this.xrTableRow2.Size = new System.Drawing.Size(650, 35);
+			// 
+			// xrTableCell13
+			// 
+			this.xrTableCell13.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell13.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell13.Name = "xrTableCell13";
+			this.xrTableCell13.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell13.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell13.Text = "总";
+			this.xrTableCell13.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell12
+			// 
+			this.xrTableCell12.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell12.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell12.Name = "xrTableCell12";
+			this.xrTableCell12.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell12.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell12.Text = "计";
+			this.xrTableCell12.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell14
+			// 
+			this.xrTableCell14.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell14.Location = new System.Drawing.Point(92, 0);
+			this.xrTableCell14.Name = "xrTableCell14";
+			this.xrTableCell14.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell14.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell14.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell9
+			// 
+			this.xrTableCell9.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell9.Location = new System.Drawing.Point(142, 0);
+			this.xrTableCell9.Name = "xrTableCell9";
+			this.xrTableCell9.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell9.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell9.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell15
+			// 
+			this.xrTableCell15.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell15.Location = new System.Drawing.Point(192, 0);
+			this.xrTableCell15.Name = "xrTableCell15";
+			this.xrTableCell15.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell15.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell15.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell10
+			// 
+			this.xrTableCell10.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell10.Location = new System.Drawing.Point(250, 0);
+			this.xrTableCell10.Name = "xrTableCell10";
+			this.xrTableCell10.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell10.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell10.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell17
+			// 
+			this.xrTableCell17.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell17.Location = new System.Drawing.Point(292, 0);
+			this.xrTableCell17.Name = "xrTableCell17";
+			this.xrTableCell17.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell17.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell17.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell16
+			// 
+			this.xrTableCell16.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell16.Location = new System.Drawing.Point(350, 0);
+			this.xrTableCell16.Name = "xrTableCell16";
+			this.xrTableCell16.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell16.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell16.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell11
+			// 
+			this.xrTableCell11.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell11.Location = new System.Drawing.Point(408, 0);
+			this.xrTableCell11.Name = "xrTableCell11";
+			this.xrTableCell11.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell11.Size = new System.Drawing.Size(67, 35);
+			this.xrTableCell11.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell8
+			// 
+			this.xrTableCell8.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell8.Location = new System.Drawing.Point(475, 0);
+			this.xrTableCell8.Name = "xrTableCell8";
+			this.xrTableCell8.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell8.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell196
+			// 
+			this.xrTableCell196.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell196.Location = new System.Drawing.Point(533, 0);
+			this.xrTableCell196.Name = "xrTableCell196";
+			this.xrTableCell196.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell196.Size = new System.Drawing.Size(59, 35);
+			this.xrTableCell196.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell214
+			// 
+			this.xrTableCell214.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell214.Location = new System.Drawing.Point(592, 0);
+			this.xrTableCell214.Name = "xrTableCell214";
+			this.xrTableCell214.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell214.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell214.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableRow3
+			// 
+			this.xrTableRow3.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							 this.xrTableCell18,
+																							 this.xrTableCell19,
+																							 this.xrTableCell20,
+																							 this.xrTableCell21,
+																							 this.xrTableCell22,
+																							 this.xrTableCell23,
+																							 this.xrTableCell24,
+																							 this.xrTableCell25,
+																							 this.xrTableCell26,
+																							 this.xrTableCell179,
+																							 this.xrTableCell197,
+																							 this.xrTableCell215});
+			this.xrTableRow3.Name = "xrTableRow3";
+			this.xrTableRow3.Size = new System.Drawing.Size(650, 35);
+			// 
+			// xrTableCell18
+			// 
+			this.xrTableCell18.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell18.Name = "xrTableCell18";
+			this.xrTableCell18.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell18.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell19
+			// 
+			this.xrTableCell19.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell19.Name = "xrTableCell19";
+			this.xrTableCell19.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell19.Text = "天津";
+			this.xrTableCell19.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell20
+			// 
+			this.xrTableCell20.Location = new System.Drawing.Point(92, 0);
+			this.xrTableCell20.Name = "xrTableCell20";
+			this.xrTableCell20.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell20.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell21
+			// 
+			this.xrTableCell21.Location = new System.Drawing.Point(142, 0);
+			this.xrTableCell21.Name = "xrTableCell21";
+			this.xrTableCell21.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell21.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell22
+			// 
+			this.xrTableCell22.Location = new System.Drawing.Point(192, 0);
+			this.xrTableCell22.Name = "xrTableCell22";
+			this.xrTableCell22.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell22.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell23
+			// 
+			this.xrTableCell23.Location = new System.Drawing.Point(250, 0);
+			this.xrTableCell23.Name = "xrTableCell23";
+			this.xrTableCell23.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell23.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell24
+			// 
+			this.xrTableCell24.Location = new System.Drawing.Point(292, 0);
+			this.xrTableCell24.Name = "xrTableCell24";
+			this.xrTableCell24.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell24.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell25
+			// 
+			this.xrTableCell25.Location = new System.Drawing.Point(350, 0);
+			this.xrTableCell25.Name = "xrTableCell25";
+			this.xrTableCell25.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell25.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell26
+			// 
+			this.xrTableCell26.Location = new System.Drawing.Point(408, 0);
+			this.xrTableCell26.Name = "xrTableCell26";
+			this.xrTableCell26.Size = new System.Drawing.Size(67, 35);
+			this.xrTableCell26.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell179
+			// 
+			this.xrTableCell179.Location = new System.Drawing.Point(475, 0);
+			this.xrTableCell179.Name = "xrTableCell179";
+			this.xrTableCell179.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell179.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell197
+			// 
+			this.xrTableCell197.Location = new System.Drawing.Point(533, 0);
+			this.xrTableCell197.Name = "xrTableCell197";
+			this.xrTableCell197.Size = new System.Drawing.Size(59, 35);
+			this.xrTableCell197.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell215
+			// 
+			this.xrTableCell215.Location = new System.Drawing.Point(592, 0);
+			this.xrTableCell215.Name = "xrTableCell215";
+			this.xrTableCell215.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell215.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableRow4
+			// 
+			this.xrTableRow4.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							 this.xrTableCell27,
+																							 this.xrTableCell28,
+																							 this.xrTableCell29,
+																							 this.xrTableCell30,
+																							 this.xrTableCell31,
+																							 this.xrTableCell32,
+																							 this.xrTableCell33,
+																							 this.xrTableCell35,
+																							 this.xrTableCell34,
+																							 this.xrTableCell180,
+																							 this.xrTableCell198,
+																							 this.xrTableCell216});
+			this.xrTableRow4.Name = "xrTableRow4";
+			this.xrTableRow4.Size = new System.Drawing.Size(650, 35);
+			// 
+			// xrTableCell27
+			// 
+			this.xrTableCell27.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell27.Name = "xrTableCell27";
+			this.xrTableCell27.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell27.Text = "渤";
+			this.xrTableCell27.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell28
+			// 
+			this.xrTableCell28.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell28.Name = "xrTableCell28";
+			this.xrTableCell28.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell28.Text = "河北";
+			this.xrTableCell28.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell29
+			// 
+			this.xrTableCell29.Location = new System.Drawing.Point(92, 0);
+			this.xrTableCell29.Name = "xrTableCell29";
+			this.xrTableCell29.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell29.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell30
+			// 
+			this.xrTableCell30.Location = new System.Drawing.Point(142, 0);
+			this.xrTableCell30.Name = "xrTableCell30";
+			this.xrTableCell30.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell30.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell31
+			// 
+			this.xrTableCell31.Location = new System.Drawing.Point(192, 0);
+			this.xrTableCell31.Name = "xrTableCell31";
+			this.xrTableCell31.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell31.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell32
+			// 
+			this.xrTableCell32.Location = new System.Drawing.Point(250, 0);
+			this.xrTableCell32.Name = "xrTableCell32";
+			this.xrTableCell32.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell32.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell33
+			// 
+			this.xrTableCell33.Location = new System.Drawing.Point(292, 0);
+			this.xrTableCell33.Name = "xrTableCell33";
+			this.xrTableCell33.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell33.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell35
+			// 
+			this.xrTableCell35.Location = new System.Drawing.Point(350, 0);
+			this.xrTableCell35.Name = "xrTableCell35";
+			this.xrTableCell35.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell35.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell34
+			// 
+			this.xrTableCell34.Location = new System.Drawing.Point(408, 0);
+			this.xrTableCell34.Name = "xrTableCell34";
+			this.xrTableCell34.Size = new System.Drawing.Size(67, 35);
+			this.xrTableCell34.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell180
+			// 
+			this.xrTableCell180.Location = new System.Drawing.Point(475, 0);
+			this.xrTableCell180.Name = "xrTableCell180";
+			this.xrTableCell180.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell180.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell198
+			// 
+			this.xrTableCell198.Location = new System.Drawing.Point(533, 0);
+			this.xrTableCell198.Name = "xrTableCell198";
+			this.xrTableCell198.Size = new System.Drawing.Size(59, 35);
+			this.xrTableCell198.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell216
+			// 
+			this.xrTableCell216.Location = new System.Drawing.Point(592, 0);
+			this.xrTableCell216.Name = "xrTableCell216";
+			this.xrTableCell216.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell216.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableRow5
+			// 
+			this.xrTableRow5.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							 this.xrTableCell36,
+																							 this.xrTableCell37,
+																							 this.xrTableCell38,
+																							 this.xrTableCell39,
+																							 this.xrTableCell40,
+																							 this.xrTableCell41,
+																							 this.xrTableCell42,
+																							 this.xrTableCell43,
+																							 this.xrTableCell44,
+																							 this.xrTableCell181,
+																							 this.xrTableCell199,
+																							 this.xrTableCell217});
+			this.xrTableRow5.Name = "xrTableRow5";
+			this.xrTableRow5.Size = new System.Drawing.Size(650, 35);
+			// 
+			// xrTableCell36
+			// 
+			this.xrTableCell36.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell36.Name = "xrTableCell36";
+			this.xrTableCell36.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell36.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell37
+			// 
+			this.xrTableCell37.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell37.Name = "xrTableCell37";
+			this.xrTableCell37.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell37.Text = "辽宁";
+			this.xrTableCell37.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell38
+			// 
+			this.xrTableCell38.Location = new System.Drawing.Point(92, 0);
+			this.xrTableCell38.Name = "xrTableCell38";
+			this.xrTableCell38.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell38.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell39
+			// 
+			this.xrTableCell39.Location = new System.Drawing.Point(142, 0);
+			this.xrTableCell39.Name = "xrTableCell39";
+			this.xrTableCell39.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell39.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell40
+			// 
+			this.xrTableCell40.Location = new System.Drawing.Point(192, 0);
+			this.xrTableCell40.Name = "xrTableCell40";
+			this.xrTableCell40.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell40.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell41
+			// 
+			this.xrTableCell41.Location = new System.Drawing.Point(250, 0);
+			this.xrTableCell41.Name = "xrTableCell41";
+			this.xrTableCell41.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell41.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell42
+			// 
+			this.xrTableCell42.Location = new System.Drawing.Point(292, 0);
+			this.xrTableCell42.Name = "xrTableCell42";
+			this.xrTableCell42.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell42.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell43
+			// 
+			this.xrTableCell43.Location = new System.Drawing.Point(350, 0);
+			this.xrTableCell43.Name = "xrTableCell43";
+			this.xrTableCell43.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell43.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell44
+			// 
+			this.xrTableCell44.Location = new System.Drawing.Point(408, 0);
+			this.xrTableCell44.Name = "xrTableCell44";
+			this.xrTableCell44.Size = new System.Drawing.Size(67, 35);
+			this.xrTableCell44.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell181
+			// 
+			this.xrTableCell181.Location = new System.Drawing.Point(475, 0);
+			this.xrTableCell181.Name = "xrTableCell181";
+			this.xrTableCell181.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell181.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell199
+			// 
+			this.xrTableCell199.Location = new System.Drawing.Point(533, 0);
+			this.xrTableCell199.Name = "xrTableCell199";
+			this.xrTableCell199.Size = new System.Drawing.Size(59, 35);
+			this.xrTableCell199.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell217
+			// 
+			this.xrTableCell217.Location = new System.Drawing.Point(592, 0);
+			this.xrTableCell217.Name = "xrTableCell217";
+			this.xrTableCell217.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell217.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableRow6
+			// 
+			this.xrTableRow6.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							 this.xrTableCell45,
+																							 this.xrTableCell46,
+																							 this.xrTableCell47,
+																							 this.xrTableCell48,
+																							 this.xrTableCell49,
+																							 this.xrTableCell50,
+																							 this.xrTableCell51,
+																							 this.xrTableCell52,
+																							 this.xrTableCell53,
+																							 this.xrTableCell182,
+																							 this.xrTableCell200,
+																							 this.xrTableCell218});
+			this.xrTableRow6.Name = "xrTableRow6";
+			this.xrTableRow6.Size = new System.Drawing.Size(650, 35);
+			// 
+			// xrTableCell45
+			// 
+			this.xrTableCell45.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell45.Name = "xrTableCell45";
+			this.xrTableCell45.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell45.Text = "海";
+			this.xrTableCell45.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell46
+			// 
+			this.xrTableCell46.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell46.Name = "xrTableCell46";
+			this.xrTableCell46.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell46.Text = "山东";
+			this.xrTableCell46.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell47
+			// 
+			this.xrTableCell47.Location = new System.Drawing.Point(92, 0);
+			this.xrTableCell47.Name = "xrTableCell47";
+			this.xrTableCell47.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell47.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell48
+			// 
+			this.xrTableCell48.Location = new System.Drawing.Point(142, 0);
+			this.xrTableCell48.Name = "xrTableCell48";
+			this.xrTableCell48.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell48.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell49
+			// 
+			this.xrTableCell49.Location = new System.Drawing.Point(192, 0);
+			this.xrTableCell49.Name = "xrTableCell49";
+			this.xrTableCell49.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell49.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell50
+			// 
+			this.xrTableCell50.Location = new System.Drawing.Point(250, 0);
+			this.xrTableCell50.Name = "xrTableCell50";
+			this.xrTableCell50.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell50.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell51
+			// 
+			this.xrTableCell51.Location = new System.Drawing.Point(292, 0);
+			this.xrTableCell51.Name = "xrTableCell51";
+			this.xrTableCell51.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell51.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell52
+			// 
+			this.xrTableCell52.Location = new System.Drawing.Point(350, 0);
+			this.xrTableCell52.Name = "xrTableCell52";
+			this.xrTableCell52.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell52.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell53
+			// 
+			this.xrTableCell53.Location = new System.Drawing.Point(408, 0);
+			this.xrTableCell53.Name = "xrTableCell53";
+			this.xrTableCell53.Size = new System.Drawing.Size(67, 35);
+			this.xrTableCell53.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell182
+			// 
+			this.xrTableCell182.Location = new System.Drawing.Point(475, 0);
+			this.xrTableCell182.Name = "xrTableCell182";
+			this.xrTableCell182.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell182.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell200
+			// 
+			this.xrTableCell200.Location = new System.Drawing.Point(533, 0);
+			this.xrTableCell200.Name = "xrTableCell200";
+			this.xrTableCell200.Size = new System.Drawing.Size(59, 35);
+			this.xrTableCell200.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell218
+			// 
+			this.xrTableCell218.Location = new System.Drawing.Point(592, 0);
+			this.xrTableCell218.Name = "xrTableCell218";
+			this.xrTableCell218.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell218.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableRow7
+			// 
+			this.xrTableRow7.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							 this.xrTableCell54,
+																							 this.xrTableCell55,
+																							 this.xrTableCell56,
+																							 this.xrTableCell57,
+																							 this.xrTableCell58,
+																							 this.xrTableCell59,
+																							 this.xrTableCell60,
+																							 this.xrTableCell61,
+																							 this.xrTableCell62,
+																							 this.xrTableCell183,
+																							 this.xrTableCell201,
+																							 this.xrTableCell219});
+			this.xrTableRow7.Name = "xrTableRow7";
+			this.xrTableRow7.Size = new System.Drawing.Size(650, 35);
+			// 
+			// xrTableCell54
+			// 
+			this.xrTableCell54.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell54.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell54.Name = "xrTableCell54";
+			this.xrTableCell54.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell54.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell54.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell55
+			// 
+			this.xrTableCell55.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell55.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell55.Name = "xrTableCell55";
+			this.xrTableCell55.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell55.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell55.Text = "合计";
+			this.xrTableCell55.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell56
+			// 
+			this.xrTableCell56.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell56.Location = new System.Drawing.Point(92, 0);
+			this.xrTableCell56.Name = "xrTableCell56";
+			this.xrTableCell56.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell56.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell56.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell57
+			// 
+			this.xrTableCell57.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell57.Location = new System.Drawing.Point(142, 0);
+			this.xrTableCell57.Name = "xrTableCell57";
+			this.xrTableCell57.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell57.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell57.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell58
+			// 
+			this.xrTableCell58.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell58.Location = new System.Drawing.Point(192, 0);
+			this.xrTableCell58.Name = "xrTableCell58";
+			this.xrTableCell58.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell58.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell58.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell59
+			// 
+			this.xrTableCell59.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell59.Location = new System.Drawing.Point(250, 0);
+			this.xrTableCell59.Name = "xrTableCell59";
+			this.xrTableCell59.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell59.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell59.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell60
+			// 
+			this.xrTableCell60.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell60.Location = new System.Drawing.Point(292, 0);
+			this.xrTableCell60.Name = "xrTableCell60";
+			this.xrTableCell60.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell60.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell60.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell61
+			// 
+			this.xrTableCell61.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell61.Location = new System.Drawing.Point(350, 0);
+			this.xrTableCell61.Name = "xrTableCell61";
+			this.xrTableCell61.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell61.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell61.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell62
+			// 
+			this.xrTableCell62.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell62.Location = new System.Drawing.Point(408, 0);
+			this.xrTableCell62.Name = "xrTableCell62";
+			this.xrTableCell62.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell62.Size = new System.Drawing.Size(67, 35);
+			this.xrTableCell62.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell183
+			// 
+			this.xrTableCell183.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell183.Location = new System.Drawing.Point(475, 0);
+			this.xrTableCell183.Name = "xrTableCell183";
+			this.xrTableCell183.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell183.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell183.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell201
+			// 
+			this.xrTableCell201.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell201.Location = new System.Drawing.Point(533, 0);
+			this.xrTableCell201.Name = "xrTableCell201";
+			this.xrTableCell201.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell201.Size = new System.Drawing.Size(59, 35);
+			this.xrTableCell201.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell219
+			// 
+			this.xrTableCell219.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell219.Location = new System.Drawing.Point(592, 0);
+			this.xrTableCell219.Name = "xrTableCell219";
+			this.xrTableCell219.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell219.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell219.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableRow8
+			// 
+			this.xrTableRow8.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							 this.xrTableCell63,
+																							 this.xrTableCell64,
+																							 this.xrTableCell65,
+																							 this.xrTableCell66,
+																							 this.xrTableCell67,
+																							 this.xrTableCell68,
+																							 this.xrTableCell69,
+																							 this.xrTableCell70,
+																							 this.xrTableCell71,
+																							 this.xrTableCell184,
+																							 this.xrTableCell202,
+																							 this.xrTableCell220});
+			this.xrTableRow8.Name = "xrTableRow8";
+			this.xrTableRow8.Size = new System.Drawing.Size(650, 35);
+			// 
+			// xrTableCell63
+			// 
+			this.xrTableCell63.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell63.Name = "xrTableCell63";
+			this.xrTableCell63.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell63.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell64
+			// 
+			this.xrTableCell64.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell64.Name = "xrTableCell64";
+			this.xrTableCell64.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell64.Text = "辽宁";
+			this.xrTableCell64.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell65
+			// 
+			this.xrTableCell65.Location = new System.Drawing.Point(92, 0);
+			this.xrTableCell65.Name = "xrTableCell65";
+			this.xrTableCell65.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell65.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell66
+			// 
+			this.xrTableCell66.Location = new System.Drawing.Point(142, 0);
+			this.xrTableCell66.Name = "xrTableCell66";
+			this.xrTableCell66.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell66.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell67
+			// 
+			this.xrTableCell67.Location = new System.Drawing.Point(192, 0);
+			this.xrTableCell67.Name = "xrTableCell67";
+			this.xrTableCell67.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell67.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell68
+			// 
+			this.xrTableCell68.Location = new System.Drawing.Point(250, 0);
+			this.xrTableCell68.Name = "xrTableCell68";
+			this.xrTableCell68.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell68.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell69
+			// 
+			this.xrTableCell69.Location = new System.Drawing.Point(292, 0);
+			this.xrTableCell69.Name = "xrTableCell69";
+			this.xrTableCell69.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell69.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell70
+			// 
+			this.xrTableCell70.Location = new System.Drawing.Point(350, 0);
+			this.xrTableCell70.Name = "xrTableCell70";
+			this.xrTableCell70.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell70.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell71
+			// 
+			this.xrTableCell71.Location = new System.Drawing.Point(408, 0);
+			this.xrTableCell71.Name = "xrTableCell71";
+			this.xrTableCell71.Size = new System.Drawing.Size(67, 35);
+			this.xrTableCell71.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell184
+			// 
+			this.xrTableCell184.Location = new System.Drawing.Point(475, 0);
+			this.xrTableCell184.Name = "xrTableCell184";
+			this.xrTableCell184.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell184.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell202
+			// 
+			this.xrTableCell202.Location = new System.Drawing.Point(533, 0);
+			this.xrTableCell202.Name = "xrTableCell202";
+			this.xrTableCell202.Size = new System.Drawing.Size(59, 35);
+			this.xrTableCell202.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell220
+			// 
+			this.xrTableCell220.Location = new System.Drawing.Point(592, 0);
+			this.xrTableCell220.Name = "xrTableCell220";
+			this.xrTableCell220.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell220.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableRow9
+			// 
+			this.xrTableRow9.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							 this.xrTableCell72,
+																							 this.xrTableCell73,
+																							 this.xrTableCell74,
+																							 this.xrTableCell75,
+																							 this.xrTableCell76,
+																							 this.xrTableCell77,
+																							 this.xrTableCell78,
+																							 this.xrTableCell79,
+																							 this.xrTableCell80,
+																							 this.xrTableCell185,
+																							 this.xrTableCell203,
+																							 this.xrTableCell221});
+			this.xrTableRow9.Name = "xrTableRow9";
+			this.xrTableRow9.Size = new System.Drawing.Size(650, 35);
+			// 
+			// xrTableCell72
+			// 
+			this.xrTableCell72.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell72.Name = "xrTableCell72";
+			this.xrTableCell72.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell72.Text = "黄";
+			this.xrTableCell72.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell73
+			// 
+			this.xrTableCell73.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell73.Name = "xrTableCell73";
+			this.xrTableCell73.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell73.Text = "江苏";
+			this.xrTableCell73.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell74
+			// 
+			this.xrTableCell74.Location = new System.Drawing.Point(92, 0);
+			this.xrTableCell74.Name = "xrTableCell74";
+			this.xrTableCell74.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell74.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell75
+			// 
+			this.xrTableCell75.Location = new System.Drawing.Point(142, 0);
+			this.xrTableCell75.Name = "xrTableCell75";
+			this.xrTableCell75.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell75.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell76
+			// 
+			this.xrTableCell76.Location = new System.Drawing.Point(192, 0);
+			this.xrTableCell76.Name = "xrTableCell76";
+			this.xrTableCell76.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell76.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell77
+			// 
+			this.xrTableCell77.Location = new System.Drawing.Point(250, 0);
+			this.xrTableCell77.Name = "xrTableCell77";
+			this.xrTableCell77.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell77.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell78
+			// 
+			this.xrTableCell78.Location = new System.Drawing.Point(292, 0);
+			this.xrTableCell78.Name = "xrTableCell78";
+			this.xrTableCell78.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell78.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell79
+			// 
+			this.xrTableCell79.Location = new System.Drawing.Point(350, 0);
+			this.xrTableCell79.Name = "xrTableCell79";
+			this.xrTableCell79.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell79.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell80
+			// 
+			this.xrTableCell80.Location = new System.Drawing.Point(408, 0);
+			this.xrTableCell80.Name = "xrTableCell80";
+			this.xrTableCell80.Size = new System.Drawing.Size(67, 35);
+			this.xrTableCell80.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell185
+			// 
+			this.xrTableCell185.Location = new System.Drawing.Point(475, 0);
+			this.xrTableCell185.Name = "xrTableCell185";
+			this.xrTableCell185.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell185.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell203
+			// 
+			this.xrTableCell203.Location = new System.Drawing.Point(533, 0);
+			this.xrTableCell203.Name = "xrTableCell203";
+			this.xrTableCell203.Size = new System.Drawing.Size(59, 35);
+			this.xrTableCell203.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell221
+			// 
+			this.xrTableCell221.Location = new System.Drawing.Point(592, 0);
+			this.xrTableCell221.Name = "xrTableCell221";
+			this.xrTableCell221.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell221.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableRow10
+			// 
+			this.xrTableRow10.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							  this.xrTableCell81,
+																							  this.xrTableCell82,
+																							  this.xrTableCell83,
+																							  this.xrTableCell84,
+																							  this.xrTableCell85,
+																							  this.xrTableCell86,
+																							  this.xrTableCell87,
+																							  this.xrTableCell88,
+																							  this.xrTableCell89,
+																							  this.xrTableCell186,
+																							  this.xrTableCell204,
+																							  this.xrTableCell222});
+			this.xrTableRow10.Name = "xrTableRow10";
+			this.xrTableRow10.Size = new System.Drawing.Size(650, 35);
+			// 
+			// xrTableCell81
+			// 
+			this.xrTableCell81.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell81.Name = "xrTableCell81";
+			this.xrTableCell81.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell81.Text = "海";
+			this.xrTableCell81.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell82
+			// 
+			this.xrTableCell82.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell82.Name = "xrTableCell82";
+			this.xrTableCell82.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell82.Text = "山东";
+			this.xrTableCell82.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell83
+			// 
+			this.xrTableCell83.Location = new System.Drawing.Point(92, 0);
+			this.xrTableCell83.Name = "xrTableCell83";
+			this.xrTableCell83.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell83.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell84
+			// 
+			this.xrTableCell84.Location = new System.Drawing.Point(142, 0);
+			this.xrTableCell84.Name = "xrTableCell84";
+			this.xrTableCell84.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell84.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell85
+			// 
+			this.xrTableCell85.Location = new System.Drawing.Point(192, 0);
+			this.xrTableCell85.Name = "xrTableCell85";
+			this.xrTableCell85.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell85.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell86
+			// 
+			this.xrTableCell86.Location = new System.Drawing.Point(250, 0);
+			this.xrTableCell86.Name = "xrTableCell86";
+			this.xrTableCell86.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell86.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell87
+			// 
+			this.xrTableCell87.Location = new System.Drawing.Point(292, 0);
+			this.xrTableCell87.Name = "xrTableCell87";
+			this.xrTableCell87.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell87.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell88
+			// 
+			this.xrTableCell88.Location = new System.Drawing.Point(350, 0);
+			this.xrTableCell88.Name = "xrTableCell88";
+			this.xrTableCell88.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell88.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell89
+			// 
+			this.xrTableCell89.Location = new System.Drawing.Point(408, 0);
+			this.xrTableCell89.Name = "xrTableCell89";
+			this.xrTableCell89.Size = new System.Drawing.Size(67, 35);
+			this.xrTableCell89.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell186
+			// 
+			this.xrTableCell186.Location = new System.Drawing.Point(475, 0);
+			this.xrTableCell186.Name = "xrTableCell186";
+			this.xrTableCell186.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell186.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell204
+			// 
+			this.xrTableCell204.Location = new System.Drawing.Point(533, 0);
+			this.xrTableCell204.Name = "xrTableCell204";
+			this.xrTableCell204.Size = new System.Drawing.Size(59, 35);
+			this.xrTableCell204.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell222
+			// 
+			this.xrTableCell222.Location = new System.Drawing.Point(592, 0);
+			this.xrTableCell222.Name = "xrTableCell222";
+			this.xrTableCell222.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell222.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableRow11
+			// 
+			this.xrTableRow11.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							  this.xrTableCell90,
+																							  this.xrTableCell91,
+																							  this.xrTableCell92,
+																							  this.xrTableCell93,
+																							  this.xrTableCell94,
+																							  this.xrTableCell95,
+																							  this.xrTableCell96,
+																							  this.xrTableCell97,
+																							  this.xrTableCell98,
+																							  this.xrTableCell187,
+																							  this.xrTableCell205,
+																							  this.xrTableCell223});
+			this.xrTableRow11.Name = "xrTableRow11";
+			this.xrTableRow11.Size = new System.Drawing.Size(650, 35);
+			// 
+			// xrTableCell90
+			// 
+			this.xrTableCell90.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell90.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell90.Name = "xrTableCell90";
+			this.xrTableCell90.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell90.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell90.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell91
+			// 
+			this.xrTableCell91.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell91.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell91.Name = "xrTableCell91";
+			this.xrTableCell91.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell91.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell91.Text = "合计";
+			this.xrTableCell91.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell92
+			// 
+			this.xrTableCell92.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell92.Location = new System.Drawing.Point(92, 0);
+			this.xrTableCell92.Name = "xrTableCell92";
+			this.xrTableCell92.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell92.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell92.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell93
+			// 
+			this.xrTableCell93.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell93.Location = new System.Drawing.Point(142, 0);
+			this.xrTableCell93.Name = "xrTableCell93";
+			this.xrTableCell93.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell93.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell93.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell94
+			// 
+			this.xrTableCell94.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell94.Location = new System.Drawing.Point(192, 0);
+			this.xrTableCell94.Name = "xrTableCell94";
+			this.xrTableCell94.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell94.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell94.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell95
+			// 
+			this.xrTableCell95.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell95.Location = new System.Drawing.Point(250, 0);
+			this.xrTableCell95.Name = "xrTableCell95";
+			this.xrTableCell95.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell95.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell95.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell96
+			// 
+			this.xrTableCell96.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell96.Location = new System.Drawing.Point(292, 0);
+			this.xrTableCell96.Name = "xrTableCell96";
+			this.xrTableCell96.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell96.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell96.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell97
+			// 
+			this.xrTableCell97.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell97.Location = new System.Drawing.Point(350, 0);
+			this.xrTableCell97.Name = "xrTableCell97";
+			this.xrTableCell97.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell97.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell97.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell98
+			// 
+			this.xrTableCell98.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell98.Location = new System.Drawing.Point(408, 0);
+			this.xrTableCell98.Name = "xrTableCell98";
+			this.xrTableCell98.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell98.Size = new System.Drawing.Size(67, 35);
+			this.xrTableCell98.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell187
+			// 
+			this.xrTableCell187.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell187.Location = new System.Drawing.Point(475, 0);
+			this.xrTableCell187.Name = "xrTableCell187";
+			this.xrTableCell187.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell187.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell187.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell205
+			// 
+			this.xrTableCell205.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell205.Location = new System.Drawing.Point(533, 0);
+			this.xrTableCell205.Name = "xrTableCell205";
+			this.xrTableCell205.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell205.Size = new System.Drawing.Size(59, 35);
+			this.xrTableCell205.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell223
+			// 
+			this.xrTableCell223.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell223.Location = new System.Drawing.Point(592, 0);
+			this.xrTableCell223.Name = "xrTableCell223";
+			this.xrTableCell223.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell223.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell223.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableRow12
+			// 
+			this.xrTableRow12.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							  this.xrTableCell99,
+																							  this.xrTableCell100,
+																							  this.xrTableCell101,
+																							  this.xrTableCell102,
+																							  this.xrTableCell103,
+																							  this.xrTableCell104,
+																							  this.xrTableCell105,
+																							  this.xrTableCell106,
+																							  this.xrTableCell107,
+																							  this.xrTableCell188,
+																							  this.xrTableCell206,
+																							  this.xrTableCell224});
+			this.xrTableRow12.Name = "xrTableRow12";
+			this.xrTableRow12.Size = new System.Drawing.Size(650, 35);
+			// 
+			// xrTableCell99
+			// 
+			this.xrTableCell99.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell99.Name = "xrTableCell99";
+			this.xrTableCell99.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell99.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell100
+			// 
+			this.xrTableCell100.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell100.Name = "xrTableCell100";
+			this.xrTableCell100.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell100.Text = "上海";
+			this.xrTableCell100.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell101
+			// 
+			this.xrTableCell101.Location = new System.Drawing.Point(92, 0);
+			this.xrTableCell101.Name = "xrTableCell101";
+			this.xrTableCell101.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell101.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell102
+			// 
+			this.xrTableCell102.Location = new System.Drawing.Point(142, 0);
+			this.xrTableCell102.Name = "xrTableCell102";
+			this.xrTableCell102.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell102.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell103
+			// 
+			this.xrTableCell103.Location = new System.Drawing.Point(192, 0);
+			this.xrTableCell103.Name = "xrTableCell103";
+			this.xrTableCell103.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell103.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell104
+			// 
+			this.xrTableCell104.Location = new System.Drawing.Point(250, 0);
+			this.xrTableCell104.Name = "xrTableCell104";
+			this.xrTableCell104.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell104.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell105
+			// 
+			this.xrTableCell105.Location = new System.Drawing.Point(292, 0);
+			this.xrTableCell105.Name = "xrTableCell105";
+			this.xrTableCell105.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell105.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell106
+			// 
+			this.xrTableCell106.Location = new System.Drawing.Point(350, 0);
+			this.xrTableCell106.Name = "xrTableCell106";
+			this.xrTableCell106.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell106.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell107
+			// 
+			this.xrTableCell107.Location = new System.Drawing.Point(408, 0);
+			this.xrTableCell107.Name = "xrTableCell107";
+			this.xrTableCell107.Size = new System.Drawing.Size(67, 35);
+			this.xrTableCell107.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell188
+			// 
+			this.xrTableCell188.Location = new System.Drawing.Point(475, 0);
+			this.xrTableCell188.Name = "xrTableCell188";
+			this.xrTableCell188.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell188.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell206
+			// 
+			this.xrTableCell206.Location = new System.Drawing.Point(533, 0);
+			this.xrTableCell206.Name = "xrTableCell206";
+			this.xrTableCell206.Size = new System.Drawing.Size(59, 35);
+			this.xrTableCell206.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell224
+			// 
+			this.xrTableCell224.Location = new System.Drawing.Point(592, 0);
+			this.xrTableCell224.Name = "xrTableCell224";
+			this.xrTableCell224.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell224.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableRow13
+			// 
+			this.xrTableRow13.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							  this.xrTableCell108,
+																							  this.xrTableCell109,
+																							  this.xrTableCell110,
+																							  this.xrTableCell111,
+																							  this.xrTableCell112,
+																							  this.xrTableCell113,
+																							  this.xrTableCell114,
+																							  this.xrTableCell115,
+																							  this.xrTableCell116,
+																							  this.xrTableCell189,
+																							  this.xrTableCell207,
+																							  this.xrTableCell225});
+			this.xrTableRow13.Name = "xrTableRow13";
+			this.xrTableRow13.Size = new System.Drawing.Size(650, 35);
+			// 
+			// xrTableCell108
+			// 
+			this.xrTableCell108.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell108.Name = "xrTableCell108";
+			this.xrTableCell108.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell108.Text = "东";
+			this.xrTableCell108.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell109
+			// 
+			this.xrTableCell109.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell109.Name = "xrTableCell109";
+			this.xrTableCell109.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell109.Text = "浙江";
+			this.xrTableCell109.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell110
+			// 
+			this.xrTableCell110.Location = new System.Drawing.Point(92, 0);
+			this.xrTableCell110.Name = "xrTableCell110";
+			this.xrTableCell110.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell110.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell111
+			// 
+			this.xrTableCell111.Location = new System.Drawing.Point(142, 0);
+			this.xrTableCell111.Name = "xrTableCell111";
+			this.xrTableCell111.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell111.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell112
+			// 
+			this.xrTableCell112.Location = new System.Drawing.Point(192, 0);
+			this.xrTableCell112.Name = "xrTableCell112";
+			this.xrTableCell112.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell112.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell113
+			// 
+			this.xrTableCell113.Location = new System.Drawing.Point(250, 0);
+			this.xrTableCell113.Name = "xrTableCell113";
+			this.xrTableCell113.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell113.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell114
+			// 
+			this.xrTableCell114.Location = new System.Drawing.Point(292, 0);
+			this.xrTableCell114.Name = "xrTableCell114";
+			this.xrTableCell114.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell114.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell115
+			// 
+			this.xrTableCell115.Location = new System.Drawing.Point(350, 0);
+			this.xrTableCell115.Name = "xrTableCell115";
+			this.xrTableCell115.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell115.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell116
+			// 
+			this.xrTableCell116.Location = new System.Drawing.Point(408, 0);
+			this.xrTableCell116.Name = "xrTableCell116";
+			this.xrTableCell116.Size = new System.Drawing.Size(67, 35);
+			this.xrTableCell116.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell189
+			// 
+			this.xrTableCell189.Location = new System.Drawing.Point(475, 0);
+			this.xrTableCell189.Name = "xrTableCell189";
+			this.xrTableCell189.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell189.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell207
+			// 
+			this.xrTableCell207.Location = new System.Drawing.Point(533, 0);
+			this.xrTableCell207.Name = "xrTableCell207";
+			this.xrTableCell207.Size = new System.Drawing.Size(59, 35);
+			this.xrTableCell207.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell225
+			// 
+			this.xrTableCell225.Location = new System.Drawing.Point(592, 0);
+			this.xrTableCell225.Name = "xrTableCell225";
+			this.xrTableCell225.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell225.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableRow14
+			// 
+			this.xrTableRow14.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							  this.xrTableCell117,
+																							  this.xrTableCell118,
+																							  this.xrTableCell119,
+																							  this.xrTableCell120,
+																							  this.xrTableCell121,
+																							  this.xrTableCell122,
+																							  this.xrTableCell123,
+																							  this.xrTableCell124,
+																							  this.xrTableCell125,
+																							  this.xrTableCell190,
+																							  this.xrTableCell208,
+																							  this.xrTableCell226});
+			this.xrTableRow14.Name = "xrTableRow14";
+			this.xrTableRow14.Size = new System.Drawing.Size(650, 35);
+			// 
+			// xrTableCell117
+			// 
+			this.xrTableCell117.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell117.Name = "xrTableCell117";
+			this.xrTableCell117.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell117.Text = "海";
+			this.xrTableCell117.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell118
+			// 
+			this.xrTableCell118.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell118.Name = "xrTableCell118";
+			this.xrTableCell118.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell118.Text = "福建";
+			this.xrTableCell118.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell119
+			// 
+			this.xrTableCell119.Location = new System.Drawing.Point(92, 0);
+			this.xrTableCell119.Name = "xrTableCell119";
+			this.xrTableCell119.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell119.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell120
+			// 
+			this.xrTableCell120.Location = new System.Drawing.Point(142, 0);
+			this.xrTableCell120.Name = "xrTableCell120";
+			this.xrTableCell120.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell120.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell121
+			// 
+			this.xrTableCell121.Location = new System.Drawing.Point(192, 0);
+			this.xrTableCell121.Name = "xrTableCell121";
+			this.xrTableCell121.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell121.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell122
+			// 
+			this.xrTableCell122.Location = new System.Drawing.Point(250, 0);
+			this.xrTableCell122.Name = "xrTableCell122";
+			this.xrTableCell122.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell122.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell123
+			// 
+			this.xrTableCell123.Location = new System.Drawing.Point(292, 0);
+			this.xrTableCell123.Name = "xrTableCell123";
+			this.xrTableCell123.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell123.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell124
+			// 
+			this.xrTableCell124.Location = new System.Drawing.Point(350, 0);
+			this.xrTableCell124.Name = "xrTableCell124";
+			this.xrTableCell124.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell124.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell125
+			// 
+			this.xrTableCell125.Location = new System.Drawing.Point(408, 0);
+			this.xrTableCell125.Name = "xrTableCell125";
+			this.xrTableCell125.Size = new System.Drawing.Size(67, 35);
+			this.xrTableCell125.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell190
+			// 
+			this.xrTableCell190.Location = new System.Drawing.Point(475, 0);
+			this.xrTableCell190.Name = "xrTableCell190";
+			this.xrTableCell190.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell190.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell208
+			// 
+			this.xrTableCell208.Location = new System.Drawing.Point(533, 0);
+			this.xrTableCell208.Name = "xrTableCell208";
+			this.xrTableCell208.Size = new System.Drawing.Size(59, 35);
+			this.xrTableCell208.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell226
+			// 
+			this.xrTableCell226.Location = new System.Drawing.Point(592, 0);
+			this.xrTableCell226.Name = "xrTableCell226";
+			this.xrTableCell226.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell226.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableRow15
+			// 
+			this.xrTableRow15.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							  this.xrTableCell126,
+																							  this.xrTableCell127,
+																							  this.xrTableCell128,
+																							  this.xrTableCell129,
+																							  this.xrTableCell130,
+																							  this.xrTableCell131,
+																							  this.xrTableCell132,
+																							  this.xrTableCell133,
+																							  this.xrTableCell134,
+																							  this.xrTableCell191,
+																							  this.xrTableCell209,
+																							  this.xrTableCell227});
+			this.xrTableRow15.Name = "xrTableRow15";
+			this.xrTableRow15.Size = new System.Drawing.Size(650, 35);
+			// 
+			// xrTableCell126
+			// 
+			this.xrTableCell126.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell126.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell126.Name = "xrTableCell126";
+			this.xrTableCell126.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell126.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell126.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell127
+			// 
+			this.xrTableCell127.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell127.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell127.Name = "xrTableCell127";
+			this.xrTableCell127.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell127.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell127.Text = "合计";
+			this.xrTableCell127.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell128
+			// 
+			this.xrTableCell128.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell128.Location = new System.Drawing.Point(92, 0);
+			this.xrTableCell128.Name = "xrTableCell128";
+			this.xrTableCell128.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell128.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell128.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell129
+			// 
+			this.xrTableCell129.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell129.Location = new System.Drawing.Point(142, 0);
+			this.xrTableCell129.Name = "xrTableCell129";
+			this.xrTableCell129.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell129.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell129.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell130
+			// 
+			this.xrTableCell130.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell130.Location = new System.Drawing.Point(192, 0);
+			this.xrTableCell130.Name = "xrTableCell130";
+			this.xrTableCell130.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell130.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell130.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell131
+			// 
+			this.xrTableCell131.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell131.Location = new System.Drawing.Point(250, 0);
+			this.xrTableCell131.Name = "xrTableCell131";
+			this.xrTableCell131.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell131.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell131.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell132
+			// 
+			this.xrTableCell132.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell132.Location = new System.Drawing.Point(292, 0);
+			this.xrTableCell132.Name = "xrTableCell132";
+			this.xrTableCell132.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell132.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell132.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell133
+			// 
+			this.xrTableCell133.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell133.Location = new System.Drawing.Point(350, 0);
+			this.xrTableCell133.Name = "xrTableCell133";
+			this.xrTableCell133.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell133.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell133.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell134
+			// 
+			this.xrTableCell134.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell134.Location = new System.Drawing.Point(408, 0);
+			this.xrTableCell134.Name = "xrTableCell134";
+			this.xrTableCell134.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell134.Size = new System.Drawing.Size(67, 35);
+			this.xrTableCell134.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell191
+			// 
+			this.xrTableCell191.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell191.Location = new System.Drawing.Point(475, 0);
+			this.xrTableCell191.Name = "xrTableCell191";
+			this.xrTableCell191.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell191.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell191.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell209
+			// 
+			this.xrTableCell209.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell209.Location = new System.Drawing.Point(533, 0);
+			this.xrTableCell209.Name = "xrTableCell209";
+			this.xrTableCell209.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell209.Size = new System.Drawing.Size(59, 35);
+			this.xrTableCell209.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell227
+			// 
+			this.xrTableCell227.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell227.Location = new System.Drawing.Point(592, 0);
+			this.xrTableCell227.Name = "xrTableCell227";
+			this.xrTableCell227.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell227.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell227.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableRow16
+			// 
+			this.xrTableRow16.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							  this.xrTableCell135,
+																							  this.xrTableCell136,
+																							  this.xrTableCell137,
+																							  this.xrTableCell138,
+																							  this.xrTableCell139,
+																							  this.xrTableCell140,
+																							  this.xrTableCell141,
+																							  this.xrTableCell142,
+																							  this.xrTableCell143,
+																							  this.xrTableCell192,
+																							  this.xrTableCell210,
+																							  this.xrTableCell228});
+			this.xrTableRow16.Name = "xrTableRow16";
+			this.xrTableRow16.Size = new System.Drawing.Size(650, 35);
+			// 
+			// xrTableCell135
+			// 
+			this.xrTableCell135.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell135.Name = "xrTableCell135";
+			this.xrTableCell135.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell135.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell136
+			// 
+			this.xrTableCell136.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell136.Name = "xrTableCell136";
+			this.xrTableCell136.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell136.Text = "广东";
+			this.xrTableCell136.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell137
+			// 
+			this.xrTableCell137.Location = new System.Drawing.Point(92, 0);
+			this.xrTableCell137.Name = "xrTableCell137";
+			this.xrTableCell137.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell137.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell138
+			// 
+			this.xrTableCell138.Location = new System.Drawing.Point(142, 0);
+			this.xrTableCell138.Name = "xrTableCell138";
+			this.xrTableCell138.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell138.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell139
+			// 
+			this.xrTableCell139.Location = new System.Drawing.Point(192, 0);
+			this.xrTableCell139.Name = "xrTableCell139";
+			this.xrTableCell139.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell139.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell140
+			// 
+			this.xrTableCell140.Location = new System.Drawing.Point(250, 0);
+			this.xrTableCell140.Name = "xrTableCell140";
+			this.xrTableCell140.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell140.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell141
+			// 
+			this.xrTableCell141.Location = new System.Drawing.Point(292, 0);
+			this.xrTableCell141.Name = "xrTableCell141";
+			this.xrTableCell141.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell141.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell142
+			// 
+			this.xrTableCell142.Location = new System.Drawing.Point(350, 0);
+			this.xrTableCell142.Name = "xrTableCell142";
+			this.xrTableCell142.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell142.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell143
+			// 
+			this.xrTableCell143.Location = new System.Drawing.Point(408, 0);
+			this.xrTableCell143.Name = "xrTableCell143";
+			this.xrTableCell143.Size = new System.Drawing.Size(67, 35);
+			this.xrTableCell143.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell192
+			// 
+			this.xrTableCell192.Location = new System.Drawing.Point(475, 0);
+			this.xrTableCell192.Name = "xrTableCell192";
+			this.xrTableCell192.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell192.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell210
+			// 
+			this.xrTableCell210.Location = new System.Drawing.Point(533, 0);
+			this.xrTableCell210.Name = "xrTableCell210";
+			this.xrTableCell210.Size = new System.Drawing.Size(59, 35);
+			this.xrTableCell210.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell228
+			// 
+			this.xrTableCell228.Location = new System.Drawing.Point(592, 0);
+			this.xrTableCell228.Name = "xrTableCell228";
+			this.xrTableCell228.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell228.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableRow17
+			// 
+			this.xrTableRow17.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							  this.xrTableCell144,
+																							  this.xrTableCell145,
+																							  this.xrTableCell146,
+																							  this.xrTableCell147,
+																							  this.xrTableCell148,
+																							  this.xrTableCell149,
+																							  this.xrTableCell150,
+																							  this.xrTableCell151,
+																							  this.xrTableCell152,
+																							  this.xrTableCell193,
+																							  this.xrTableCell211,
+																							  this.xrTableCell229});
+			this.xrTableRow17.Name = "xrTableRow17";
+			this.xrTableRow17.Size = new System.Drawing.Size(650, 35);
+			// 
+			// xrTableCell144
+			// 
+			this.xrTableCell144.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell144.Name = "xrTableCell144";
+			this.xrTableCell144.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell144.Text = "南";
+			this.xrTableCell144.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell145
+			// 
+			this.xrTableCell145.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell145.Name = "xrTableCell145";
+			this.xrTableCell145.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell145.Text = "广西";
+			this.xrTableCell145.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell146
+			// 
+			this.xrTableCell146.Location = new System.Drawing.Point(92, 0);
+			this.xrTableCell146.Name = "xrTableCell146";
+			this.xrTableCell146.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell146.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell147
+			// 
+			this.xrTableCell147.Location = new System.Drawing.Point(142, 0);
+			this.xrTableCell147.Name = "xrTableCell147";
+			this.xrTableCell147.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell147.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell148
+			// 
+			this.xrTableCell148.Location = new System.Drawing.Point(192, 0);
+			this.xrTableCell148.Name = "xrTableCell148";
+			this.xrTableCell148.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell148.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell149
+			// 
+			this.xrTableCell149.Location = new System.Drawing.Point(250, 0);
+			this.xrTableCell149.Name = "xrTableCell149";
+			this.xrTableCell149.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell149.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell150
+			// 
+			this.xrTableCell150.Location = new System.Drawing.Point(292, 0);
+			this.xrTableCell150.Name = "xrTableCell150";
+			this.xrTableCell150.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell150.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell151
+			// 
+			this.xrTableCell151.Location = new System.Drawing.Point(350, 0);
+			this.xrTableCell151.Name = "xrTableCell151";
+			this.xrTableCell151.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell151.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell152
+			// 
+			this.xrTableCell152.Location = new System.Drawing.Point(408, 0);
+			this.xrTableCell152.Name = "xrTableCell152";
+			this.xrTableCell152.Size = new System.Drawing.Size(67, 35);
+			this.xrTableCell152.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell193
+			// 
+			this.xrTableCell193.Location = new System.Drawing.Point(475, 0);
+			this.xrTableCell193.Name = "xrTableCell193";
+			this.xrTableCell193.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell193.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell211
+			// 
+			this.xrTableCell211.Location = new System.Drawing.Point(533, 0);
+			this.xrTableCell211.Name = "xrTableCell211";
+			this.xrTableCell211.Size = new System.Drawing.Size(59, 35);
+			this.xrTableCell211.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell229
+			// 
+			this.xrTableCell229.Location = new System.Drawing.Point(592, 0);
+			this.xrTableCell229.Name = "xrTableCell229";
+			this.xrTableCell229.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell229.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableRow18
+			// 
+			this.xrTableRow18.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							  this.xrTableCell153,
+																							  this.xrTableCell154,
+																							  this.xrTableCell155,
+																							  this.xrTableCell156,
+																							  this.xrTableCell157,
+																							  this.xrTableCell158,
+																							  this.xrTableCell159,
+																							  this.xrTableCell160,
+																							  this.xrTableCell161,
+																							  this.xrTableCell194,
+																							  this.xrTableCell212,
+																							  this.xrTableCell230});
+			this.xrTableRow18.Name = "xrTableRow18";
+			this.xrTableRow18.Size = new System.Drawing.Size(650, 35);
+			// 
+			// xrTableCell153
+			// 
+			this.xrTableCell153.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell153.Name = "xrTableCell153";
+			this.xrTableCell153.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell153.Text = "海";
+			this.xrTableCell153.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell154
+			// 
+			this.xrTableCell154.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell154.Name = "xrTableCell154";
+			this.xrTableCell154.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell154.Text = "海南";
+			this.xrTableCell154.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell155
+			// 
+			this.xrTableCell155.Location = new System.Drawing.Point(92, 0);
+			this.xrTableCell155.Name = "xrTableCell155";
+			this.xrTableCell155.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell155.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell156
+			// 
+			this.xrTableCell156.Location = new System.Drawing.Point(142, 0);
+			this.xrTableCell156.Name = "xrTableCell156";
+			this.xrTableCell156.Size = new System.Drawing.Size(50, 35);
+			this.xrTableCell156.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell157
+			// 
+			this.xrTableCell157.Location = new System.Drawing.Point(192, 0);
+			this.xrTableCell157.Name = "xrTableCell157";
+			this.xrTableCell157.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell157.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell158
+			// 
+			this.xrTableCell158.Location = new System.Drawing.Point(250, 0);
+			this.xrTableCell158.Name = "xrTableCell158";
+			this.xrTableCell158.Size = new System.Drawing.Size(42, 35);
+			this.xrTableCell158.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell159
+			// 
+			this.xrTableCell159.Location = new System.Drawing.Point(292, 0);
+			this.xrTableCell159.Name = "xrTableCell159";
+			this.xrTableCell159.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell159.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell160
+			// 
+			this.xrTableCell160.Location = new System.Drawing.Point(350, 0);
+			this.xrTableCell160.Name = "xrTableCell160";
+			this.xrTableCell160.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell160.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell161
+			// 
+			this.xrTableCell161.Location = new System.Drawing.Point(408, 0);
+			this.xrTableCell161.Name = "xrTableCell161";
+			this.xrTableCell161.Size = new System.Drawing.Size(67, 35);
+			this.xrTableCell161.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell194
+			// 
+			this.xrTableCell194.Location = new System.Drawing.Point(475, 0);
+			this.xrTableCell194.Name = "xrTableCell194";
+			this.xrTableCell194.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell194.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell212
+			// 
+			this.xrTableCell212.Location = new System.Drawing.Point(533, 0);
+			this.xrTableCell212.Name = "xrTableCell212";
+			this.xrTableCell212.Size = new System.Drawing.Size(59, 35);
+			this.xrTableCell212.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell230
+			// 
+			this.xrTableCell230.Location = new System.Drawing.Point(592, 0);
+			this.xrTableCell230.Name = "xrTableCell230";
+			this.xrTableCell230.Size = new System.Drawing.Size(58, 35);
+			this.xrTableCell230.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableRow19
+			// 
+			this.xrTableRow19.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							  this.xrTableCell162,
+																							  this.xrTableCell163,
+																							  this.xrTableCell164,
+																							  this.xrTableCell165,
+																							  this.xrTableCell166,
+																							  this.xrTableCell167,
+																							  this.xrTableCell168,
+																							  this.xrTableCell169,
+																							  this.xrTableCell170,
+																							  this.xrTableCell195,
+																							  this.xrTableCell213,
+																							  this.xrTableCell231});
+			this.xrTableRow19.Name = "xrTableRow19";
+			this.xrTableRow19.Size = new System.Drawing.Size(650, 38);
+			// 
+			// xrTableCell162
+			// 
+			this.xrTableCell162.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell162.BorderWidth = 2;
+			this.xrTableCell162.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell162.Name = "xrTableCell162";
+			this.xrTableCell162.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell162.ParentStyleUsing.UseBorderWidth = false;
+			this.xrTableCell162.Size = new System.Drawing.Size(42, 38);
+			this.xrTableCell162.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell163
+			// 
+			this.xrTableCell163.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell163.BorderWidth = 2;
+			this.xrTableCell163.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell163.Name = "xrTableCell163";
+			this.xrTableCell163.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell163.ParentStyleUsing.UseBorderWidth = false;
+			this.xrTableCell163.Size = new System.Drawing.Size(50, 38);
+			this.xrTableCell163.Text = "合计";
+			this.xrTableCell163.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell164
+			// 
+			this.xrTableCell164.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell164.BorderWidth = 2;
+			this.xrTableCell164.Location = new System.Drawing.Point(92, 0);
+			this.xrTableCell164.Name = "xrTableCell164";
+			this.xrTableCell164.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell164.ParentStyleUsing.UseBorderWidth = false;
+			this.xrTableCell164.Size = new System.Drawing.Size(50, 38);
+			this.xrTableCell164.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell165
+			// 
+			this.xrTableCell165.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell165.BorderWidth = 2;
+			this.xrTableCell165.Location = new System.Drawing.Point(142, 0);
+			this.xrTableCell165.Name = "xrTableCell165";
+			this.xrTableCell165.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell165.ParentStyleUsing.UseBorderWidth = false;
+			this.xrTableCell165.Size = new System.Drawing.Size(50, 38);
+			this.xrTableCell165.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell166
+			// 
+			this.xrTableCell166.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell166.BorderWidth = 2;
+			this.xrTableCell166.Location = new System.Drawing.Point(192, 0);
+			this.xrTableCell166.Name = "xrTableCell166";
+			this.xrTableCell166.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell166.ParentStyleUsing.UseBorderWidth = false;
+			this.xrTableCell166.Size = new System.Drawing.Size(58, 38);
+			this.xrTableCell166.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell167
+			// 
+			this.xrTableCell167.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell167.BorderWidth = 2;
+			this.xrTableCell167.Location = new System.Drawing.Point(250, 0);
+			this.xrTableCell167.Name = "xrTableCell167";
+			this.xrTableCell167.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell167.ParentStyleUsing.UseBorderWidth = false;
+			this.xrTableCell167.Size = new System.Drawing.Size(42, 38);
+			this.xrTableCell167.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell168
+			// 
+			this.xrTableCell168.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell168.BorderWidth = 2;
+			this.xrTableCell168.Location = new System.Drawing.Point(292, 0);
+			this.xrTableCell168.Name = "xrTableCell168";
+			this.xrTableCell168.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell168.ParentStyleUsing.UseBorderWidth = false;
+			this.xrTableCell168.Size = new System.Drawing.Size(58, 38);
+			this.xrTableCell168.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell169
+			// 
+			this.xrTableCell169.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell169.BorderWidth = 2;
+			this.xrTableCell169.Location = new System.Drawing.Point(350, 0);
+			this.xrTableCell169.Name = "xrTableCell169";
+			this.xrTableCell169.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell169.ParentStyleUsing.UseBorderWidth = false;
+			this.xrTableCell169.Size = new System.Drawing.Size(58, 38);
+			this.xrTableCell169.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell170
+			// 
+			this.xrTableCell170.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell170.BorderWidth = 2;
+			this.xrTableCell170.Location = new System.Drawing.Point(408, 0);
+			this.xrTableCell170.Name = "xrTableCell170";
+			this.xrTableCell170.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell170.ParentStyleUsing.UseBorderWidth = false;
+			this.xrTableCell170.Size = new System.Drawing.Size(67, 38);
+			this.xrTableCell170.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell195
+			// 
+			this.xrTableCell195.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell195.BorderWidth = 2;
+			this.xrTableCell195.Location = new System.Drawing.Point(475, 0);
+			this.xrTableCell195.Name = "xrTableCell195";
+			this.xrTableCell195.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell195.ParentStyleUsing.UseBorderWidth = false;
+			this.xrTableCell195.Size = new System.Drawing.Size(58, 38);
+			this.xrTableCell195.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell213
+			// 
+			this.xrTableCell213.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell213.BorderWidth = 2;
+			this.xrTableCell213.Location = new System.Drawing.Point(533, 0);
+			this.xrTableCell213.Name = "xrTableCell213";
+			this.xrTableCell213.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell213.ParentStyleUsing.UseBorderWidth = false;
+			this.xrTableCell213.Size = new System.Drawing.Size(59, 38);
+			this.xrTableCell213.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// xrTableCell231
+			// 
+			this.xrTableCell231.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell231.BorderWidth = 2;
+			this.xrTableCell231.Location = new System.Drawing.Point(592, 0);
+			this.xrTableCell231.Name = "xrTableCell231";
+			this.xrTableCell231.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell231.ParentStyleUsing.UseBorderWidth = false;
+			this.xrTableCell231.Size = new System.Drawing.Size(58, 38);
+			this.xrTableCell231.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
+			// 
+			// PageHeader
+			// 
+			this.PageHeader.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
+																							this.xrLabel1,
+																							this.xrLabel2,
+																							this.xrTable1});
+			this.PageHeader.Height = 150;
+			this.PageHeader.Name = "PageHeader";
+			// 
+			// xrLabel1
+			// 
+			this.xrLabel1.Font = new System.Drawing.Font("Times New Roman", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.xrLabel1.Location = new System.Drawing.Point(117, 0);
+			this.xrLabel1.Name = "xrLabel1";
+			this.xrLabel1.ParentStyleUsing.UseFont = false;
+			this.xrLabel1.Size = new System.Drawing.Size(441, 33);
+			this.xrLabel1.Text = "入海陆源工业废水排放及处理情况（二）";
+			this.xrLabel1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrLabel2
+			// 
+			this.xrLabel2.Location = new System.Drawing.Point(292, 33);
+			this.xrLabel2.Name = "xrLabel2";
+			this.xrLabel2.Size = new System.Drawing.Size(100, 25);
+			this.xrLabel2.Text = "xrLabel2";
+			this.xrLabel2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTable1
+			// 
+			this.xrTable1.BorderWidth = 2;
+			this.xrTable1.Location = new System.Drawing.Point(0, 75);
+			this.xrTable1.Name = "xrTable1";
+			this.xrTable1.ParentStyleUsing.UseBorderWidth = false;
+			this.xrTable1.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
+																					   this.xrTableRow1,
+																					   this.xrTableRow20});
+			this.xrTable1.Size = new System.Drawing.Size(650, 75);
+			// 
+			// xrTableRow1
+			// 
+			this.xrTableRow1.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							this.xrTableCell7,
+																							this.xrTableCell4,
+																							this.xrTableCell1});
+			this.xrTableRow1.Name = "xrTableRow1";
+			this.xrTableRow1.Size = new System.Drawing.Size(650, 33);
+			// 
+			// xrTableCell7
+			// 
+			this.xrTableCell7.Borders = DevExpress.XtraPrinting.BorderSide.Top;
+			this.xrTableCell7.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell7.Name = "xrTableCell7";
+			this.xrTableCell7.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell7.Size = new System.Drawing.Size(42, 33);
+			this.xrTableCell7.Text = "海 ";
+			this.xrTableCell7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomCenter;
+			// 
+			// xrTableCell4
+			// 
+			this.xrTableCell4.Borders = DevExpress.XtraPrinting.BorderSide.Top;
+			this.xrTableCell4.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell4.Multiline = true;
+			this.xrTableCell4.Name = "xrTableCell4";
+			this.xrTableCell4.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell4.Size = new System.Drawing.Size(48, 33);
+			this.xrTableCell4.Text = "地    区\r\n";
+			this.xrTableCell4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomCenter;
+			// 
+			// xrTableCell1
+			// 
+			this.xrTableCell1.Borders = DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Bottom | DevExpress.XtraPrinting.BorderSide.Left;
+			this.xrTableCell1.Location = new System.Drawing.Point(90, 0);
+			this.xrTableCell1.Multiline = true;
+			this.xrTableCell1.Name = "xrTableCell1";
+			this.xrTableCell1.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell1.Size = new System.Drawing.Size(560, 33);
+			this.xrTableCell1.Text = "工业废水中污染物排放量";
+			this.xrTableCell1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableRow20
+			// 
+			this.xrTableRow20.Cells.AddRange(new DevExpress.XtraReports.UI.XRTableCell[] {
+																							 this.xrTableCell171,
+																							 this.xrTableCell172,
+																							 this.xrTableCell173,
+																							 this.xrTableCell2,
+																							 this.xrTableCell174,
+																							 this.xrTableCell175,
+																							 this.xrTableCell176,
+																							 this.xrTableCell177,
+																							 this.xrTableCell3,
+																							 this.xrTableCell5,
+																							 this.xrTableCell6,
+																							 this.xrTableCell178});
+			this.xrTableRow20.Name = "xrTableRow20";
+			this.xrTableRow20.Size = new System.Drawing.Size(650, 42);
+			// 
+			// xrTableCell171
+			// 
+			this.xrTableCell171.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell171.Location = new System.Drawing.Point(0, 0);
+			this.xrTableCell171.Name = "xrTableCell171";
+			this.xrTableCell171.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell171.Size = new System.Drawing.Size(42, 42);
+			this.xrTableCell171.Text = "域";
+			this.xrTableCell171.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell172
+			// 
+			this.xrTableCell172.Borders = DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell172.Location = new System.Drawing.Point(42, 0);
+			this.xrTableCell172.Name = "xrTableCell172";
+			this.xrTableCell172.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell172.Size = new System.Drawing.Size(50, 42);
+			this.xrTableCell172.Text = "名    称";
+			this.xrTableCell172.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell173
+			// 
+			this.xrTableCell173.Borders = DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell173.Location = new System.Drawing.Point(92, 0);
+			this.xrTableCell173.Name = "xrTableCell173";
+			this.xrTableCell173.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell173.Size = new System.Drawing.Size(50, 42);
+			this.xrTableCell173.Text = "汞";
+			this.xrTableCell173.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell2
+			// 
+			this.xrTableCell2.Borders = DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell2.Location = new System.Drawing.Point(142, 0);
+			this.xrTableCell2.Name = "xrTableCell2";
+			this.xrTableCell2.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell2.Size = new System.Drawing.Size(50, 42);
+			this.xrTableCell2.Text = "镉";
+			this.xrTableCell2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell174
+			// 
+			this.xrTableCell174.Borders = DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell174.Location = new System.Drawing.Point(192, 0);
+			this.xrTableCell174.Name = "xrTableCell174";
+			this.xrTableCell174.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell174.Size = new System.Drawing.Size(58, 42);
+			this.xrTableCell174.Text = "六价铬";
+			this.xrTableCell174.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell175
+			// 
+			this.xrTableCell175.Borders = DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell175.Location = new System.Drawing.Point(250, 0);
+			this.xrTableCell175.Name = "xrTableCell175";
+			this.xrTableCell175.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell175.Size = new System.Drawing.Size(42, 42);
+			this.xrTableCell175.Text = "铅";
+			this.xrTableCell175.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell176
+			// 
+			this.xrTableCell176.Borders = DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell176.Location = new System.Drawing.Point(292, 0);
+			this.xrTableCell176.Name = "xrTableCell176";
+			this.xrTableCell176.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell176.Size = new System.Drawing.Size(58, 42);
+			this.xrTableCell176.Text = "砷";
+			this.xrTableCell176.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell177
+			// 
+			this.xrTableCell177.Borders = DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell177.Location = new System.Drawing.Point(350, 0);
+			this.xrTableCell177.Name = "xrTableCell177";
+			this.xrTableCell177.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell177.Size = new System.Drawing.Size(58, 42);
+			this.xrTableCell177.Text = "挥发酚";
+			this.xrTableCell177.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell3
+			// 
+			this.xrTableCell3.Borders = DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell3.Location = new System.Drawing.Point(408, 0);
+			this.xrTableCell3.Name = "xrTableCell3";
+			this.xrTableCell3.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell3.Size = new System.Drawing.Size(67, 42);
+			this.xrTableCell3.Text = "氰化物";
+			this.xrTableCell3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell5
+			// 
+			this.xrTableCell5.Borders = DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell5.Location = new System.Drawing.Point(475, 0);
+			this.xrTableCell5.Name = "xrTableCell5";
+			this.xrTableCell5.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell5.Size = new System.Drawing.Size(58, 42);
+			this.xrTableCell5.Text = "COD";
+			this.xrTableCell5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell6
+			// 
+			this.xrTableCell6.Borders = DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell6.Location = new System.Drawing.Point(533, 0);
+			this.xrTableCell6.Name = "xrTableCell6";
+			this.xrTableCell6.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell6.Size = new System.Drawing.Size(59, 42);
+			this.xrTableCell6.Text = "石油类";
+			this.xrTableCell6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// xrTableCell178
+			// 
+			this.xrTableCell178.Borders = DevExpress.XtraPrinting.BorderSide.Bottom;
+			this.xrTableCell178.Location = new System.Drawing.Point(592, 0);
+			this.xrTableCell178.Name = "xrTableCell178";
+			this.xrTableCell178.ParentStyleUsing.UseBorders = false;
+			this.xrTableCell178.Size = new System.Drawing.Size(58, 42);
+			this.xrTableCell178.Text = "氨氮";
+			this.xrTableCell178.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
+			// 
+			// PageFooter
+			// 
+			this.PageFooter.Height = 30;
+			this.PageFooter.Name = "PageFooter";
+			// 
+			// XtraReport入海陆源工业废水排放及处理情况2
+			// 
+			this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
+																		 this.Detail,
+																		 this.PageHeader,
+																		 this.PageFooter});
+			((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.xrTable1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+
+		}
+	}
+}

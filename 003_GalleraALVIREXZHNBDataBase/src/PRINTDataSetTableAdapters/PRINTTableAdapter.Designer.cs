@@ -1,0 +1,8 @@
+namespace Gallera.ALVIREX.ZHNB.DataBase.PRINTDataSetTableAdapters {
+    
+    
+    internal class PRINTTableAdapter {
+        public PRINTTableAdapter() {
+        }
+    }
+}
