@@ -555,7 +555,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             // The file list is taken before the zip is created. A zip file placed inside this
             // folder is therefore not added to itself. Only top-level files are included.
             String[] filenames = System.IO.Directory.GetFiles(directoryname);
-            ICSharpCode.SharpZipLib.Checksums.Crc32 crc = new ICSharpCode.SharpZipLib.Checksums.Crc32();
+            ICSharpCode.SharpZipLib.Checksum.Crc32 crc = new ICSharpCode.SharpZipLib.Checksum.Crc32();
             System.IO.FileStream ostream = System.IO.File.Create(zipfile);
             ICSharpCode.SharpZipLib.Zip.ZipOutputStream outstream = new ICSharpCode.SharpZipLib.Zip.ZipOutputStream(ostream);
             // Compression level on SharpZipLib's 0 to 9 scale.
