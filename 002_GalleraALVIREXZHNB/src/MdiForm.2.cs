@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.DataAccess;
-using Gallera.ALVIREX.Connection;
-using Gallera.ALVIREX.Connection.Configuration;
 using Gallera.ALVIREX.ZHNB.UI.数据录入;
-using Gallera.Frm.Tools;
 using System.IO;
 
 namespace Gallera.ALVIREX.ZHNB

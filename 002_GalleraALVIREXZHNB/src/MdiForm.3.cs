@@ -7,12 +7,8 @@ using Gallera.ALVIREX.ZHNB.UI.数据传输;
 using Gallera.ALVIREX.ZHNB.UI.报表输出;
 using Gallera.ALVIREX.ZHNB.UI.系统设置;
 using Gallera.ALVIREX.ZHNB.UI.数据统计;
-using Gallera.ALVIREX.ZHNB.UI.十五转入temp;
-using Gallera.ALVIREX.ZHNB.UI.工业导入;
-using Gallera.ALVIREX.ZHNB.UI.生活导入;
 using Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报;
 using Gallera.ALVIREX.ZHNB.UI.数据审核;
-using Gallera.ALVIREX.ZHNB.UI.十五数据更新;
 namespace Gallera.ALVIREX.ZHNB
 {
     public partial class MdiForm : Form

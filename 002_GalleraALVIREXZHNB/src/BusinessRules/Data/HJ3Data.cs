@@ -2,8 +2,6 @@ using System.Data.SqlClient;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Lifetime;
 using System.Runtime.Remoting.Messaging;
-using Gallera.ALVIREX.ZHNB.BusinessRules.UI;
-using Gallera.ALVIREX.ZHNB.BusinessRules.Validator;
 
 namespace Gallera.ALVIREX.ZHNB.BusinessRules.Data
 {

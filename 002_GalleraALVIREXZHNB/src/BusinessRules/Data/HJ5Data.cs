@@ -1,7 +1,5 @@
 using System;
-using Gallera.ALVIREX.ZHNB.DataModel;
 using DataModels = Gallera.ALVIREX.ZHNB.DataModel;
-using Gallera.ALVIREX.ZHNB.Accessor;
 
 namespace Gallera.ALVIREX.ZHNB.BusinessRules.Data
 {

@@ -4,7 +4,6 @@ using DevExpress.XtraReports.UI;
 using Gallera.ALVIREX.ZHNB.DataBase;
 using System.Data;
 using System.Windows.Forms;
-using Gallera.ALVIREX.ZHNB.BLL;
 
 namespace Gallera.ALVIREX.ZHNB.UI.报表输出
 {

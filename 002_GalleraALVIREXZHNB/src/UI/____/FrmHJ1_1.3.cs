@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
-using Gallera.ALVIREX.ZHNB.DataRules;
 using Gallera.ALVIREX.ZHNB.BusinessRules.Data;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 

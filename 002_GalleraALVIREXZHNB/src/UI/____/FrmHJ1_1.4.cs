@@ -1,14 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Gallera.ALVIREX.ZHNB.BLL;
-using Gallera.ALVIREX.ZHNB.Model;
-using Gallera.ALVIREX.ZHNB.UI.DALclass;
 using C1.Win.C1Input;
-using Gallera.ALVIREX.ZHNB.UI.DALclass; 
-using 综合年报数据访问;
 using System.Data.SqlClient; 
-using Gallera.ALVIREX.ZHNB.UI.Resources;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 {

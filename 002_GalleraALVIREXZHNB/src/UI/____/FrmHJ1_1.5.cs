@@ -7,8 +7,6 @@ using System.Data;
 using Gallera.ALVIREX.ZHNB.DataBase;
 using Gallera.ALVIREX.ZHNB.BusinessRules.Data;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
-using Gallera.ALVIREX.ZHNB.Client;
-using Gallera.ALVIREX.ZHNB.Client.UI;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 {

@@ -1,9 +1,7 @@
 namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 {
     using DevExpress.XtraReports.UI;
-    using Gallera.ALVIREX.ZHNB.BLLFactory;
     using Gallera.ALVIREX.ZHNB.BusinessRules;
-    using Gallera.ALVIREX.ZHNB.Common;
     using System;
     using System.Data;
     using System.Windows.Forms;

@@ -3,9 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
-using Gallera.ALVIREX.ZHNB.BusinessRules.CheckData;
-using Gallera.ALVIREX.ZHNB.BusinessRules.CompensateData;
-using Gallera.ALVIREX.ZHNB.BusinessRules.OtherForm;
 namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 {
     /// <summary>

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.UI;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
-using Gallera.ALVIREX.ZHNB.UI.参数表;
 using Gallera.ALVIREX.ZHNB.BusinessRules.Data;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据录入

@@ -7,7 +7,6 @@ using System.Data.OleDb;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 using Gallera.ALVIREX.ZHNB.UI.系统设置;
-using Gallera.ALVIREX.ZHNB.FrameWork.BaseClass;
 using Gallera.ALVIREX.ZHNB.BusinessRules.Data;
 
 namespace Gallera.ALVIREX.ZHNB.UI.信息查询

@@ -6,7 +6,6 @@ using Gallera.ALVIREX.ZHNB.DataBase.HC11TableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HSH1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZH1TableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.UNITDataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.UI.查询统计;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
 using Gallera.ALVIREX.ZHNB.DataAccess;
 using Gallera.ALVIREX.ZHNB.DataBase;

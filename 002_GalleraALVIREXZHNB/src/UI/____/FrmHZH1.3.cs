@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
 using Gallera.ALVIREX.ZHNB.DataAccess;
-using Gallera.ALVIREX.ZHNB.ModelView;
-using Gallera.ALVIREX.ZHNB.ReportManager;
 namespace Gallera.ALVIREX.ZHNB.UI.信息查询
 {
     public partial class FrmHZH1 : Form

@@ -3,11 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Gallera.ALVIREX.ZHNB.Common;
 using System.Data.OleDb;
-using Gallera.ALVIREX.ZHNB.DataProvider.Adapter.CountResultDataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.Common.数据录入;
-using Gallera.ALVIREX.ZHNB.DataProvider.Adapter.PollutionChecking;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 {

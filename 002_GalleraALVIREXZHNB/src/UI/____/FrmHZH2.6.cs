@@ -1,6 +1,4 @@
-using Gallera.ALVIREX.ZHNB.BusinessObject;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
-using Gallera.ALVIREX.ZHNB.Report;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

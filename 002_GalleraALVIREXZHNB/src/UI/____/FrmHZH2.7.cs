@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
-using Gallera.ALVIREX.ZHNB.Model;
 using Gallera.ALVIREX.ZHNB.DataBase;
 using Gallera.ALVIREX.ZHNB.DataAccess;
 

@@ -3,13 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Gallera.ALVIREX.Utils.Excels;
-using Gallera.ALVIREX.Utils;
-using Gallera.Biz;
-using Gallera.ALVIREX.BLL;
-using Gallera.ALVIREX.Model;
-using Gallera.ALVIREX.ZHNB.Rep.ZHB_ReportDoc;
-using Gallera.ALVIREX.ZHNB.UI.条件查询;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 {

@@ -9,7 +9,6 @@ using Gallera.ALVIREX.ZHNB.BusinessRules;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 #region
 using C1.Win.C1Input;
-using Gallera.ALVIREX.ZHNB.FrameWork.Commom;
 #endregion
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据录入

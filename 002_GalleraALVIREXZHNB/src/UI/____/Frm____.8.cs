@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 using Gallera.ALVIREX.ZHNB.DataAccess;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
-using Gallera.ALVIREX.ZHNB.Model;
 using Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase;
 

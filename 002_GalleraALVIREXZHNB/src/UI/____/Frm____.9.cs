@@ -10,21 +10,11 @@ using DevExpress.XtraTreeList;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
 using Gallera.ALVIREX.ZHNB.DataAccess;
 using Gallera.ALVIREX.ZHNB.DataBase;
-using Gallera.ALVIREX.ZHNB.Entities.BaseData;
-using Gallera.ALVIREX.ZHNB.Entities.LogicSection;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 using ICSharpCode.SharpZipLib.Zip;
 using Microsoft.Office.Interop.Excel;
 using System.Collections;
 using System.Data.OleDb;
-using Gallera.ALVIREX.ZHNB.Entities.BaseData.ListSection;
-using Gallera.ALVIREX.ZHNB.Entities.BaseData.SectionSecond;
-using Gallera.ALVIREX.ZHNB.Entities.BaseData.SectionThird;
-using Gallera.ALVIREX.ZHNB.Entities.BaseData.SectionFirth;
-using Gallera.ALVIREX.ZHNB.Entities.BaseData.SectionSeventh;
-using Gallera.ALVIREX.ZHNB.Entities.BaseData.SectionFifth;
-using Gallera.ALVIREX.ZHNB.Entities.BaseData.SectionSixth;
-using Gallera.ALVIREX.ZHNB.Entities.LogicSection.Ghg;
 using Microsoft.Office.Interop.Word;
 
 

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using Gallera.ALVIREX.ZHNB.UI.数据C1.数据操作;
-using Gallera.ALVIREX.ZHNB.DataObject.main.数据统计;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 {

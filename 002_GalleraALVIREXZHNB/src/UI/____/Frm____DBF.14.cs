@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Gallera.ALVIREX.ZHNB.Business.Chuanshu;
-using Gallera.ALVIREX.ZHNB.UI.Administration;
 using System.Data.Odbc;
 using DevExpress.XtraEditors;
 using System.Data.OleDb;

@@ -1,6 +1,5 @@
 namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 {
-    using Gallera.ALVIREX.ZHNB.DA;
     using System;
     using System.Data; //引人对象数据适配器模块 
     using System.Data.OleDb;

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using Gallera.ALVIREX.ZHNB.DataBase;
-using Gallera.ALVIREX.ZHNB.Entity.Area;
-using Gallera.ALVIREX.ZHNB.Presentation;
 using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.UI;
 using System.Collections;

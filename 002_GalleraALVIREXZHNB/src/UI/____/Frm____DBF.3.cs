@@ -1,9 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
 
-using Gallera.ALVIREX.ZHNB.BLL;
-using Gallera.ALVIREX.ZHNB.Dal;
-using Gallera.ALVIREX.ZHNB.Model;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using System.Data.OleDb;

@@ -1,8 +1,6 @@
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using Gallera.ALVIREX.ZHNB.DA.数据访问;
-using Gallera.ALVIREX.ZHNB.DA.导入数据访问;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 {

@@ -4,7 +4,6 @@ using System.Data.OleDb;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
 using System.Data;
-using Gallera.ALVIREX.ZHNB.BLL.数据传输;
 using C1.Win.C1FlexGrid;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;

@@ -7,11 +7,8 @@ using System.Data;
 
 
 
-using dao;
 
-using Gallera.ALVIREX.ZHNB.Model;
 
-using Gallera.ALVIREX.ZHNB.SQLDMODBO;
 
 
 

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data.Sql;
 using System.Data;
 using Gallera.ALVIREX.ZHNB.UI;
-using Gallera.ALVIREX.ZHNB.BLL;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 {

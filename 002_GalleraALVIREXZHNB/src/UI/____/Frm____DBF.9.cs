@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using BraveVan.Function;
 using VALRABEX.DataOperation;
-using Gallera.ALVIREX.ZHNB.Common;
-using Gallera.ALVIREX.ZHNB.DataModel.ALVIREX;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 {

@@ -1,9 +1,6 @@
 namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 {
-    using Gallera.DataObject;
     using Gallera.ALVIREX.ZHNB.BusinessRules;
-    using Gallera.ALVIREX.ZHNB.BusinessRules.Config;
-    using Gallera.ALVIREX.ZHNB.Data;
     using Gallera.ALVIREX.ZHNB.DataBase;
     using Gallera.ALVIREX.ZHNB.DataBase.HJDataSetTableAdapters;
     using Gallera.ALVIREX.ZHNB.DataBase.HJJDataSetTableAdapters;

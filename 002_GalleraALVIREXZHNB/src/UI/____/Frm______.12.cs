@@ -1,10 +1,8 @@
 using System;
 using System.Globalization;
 using System.Windows.Forms;
-using OnlineUpdate.Pack;
 using System.Data;
 using Gallera.ALVIREX.ZHNB.FrameWork;
-using Gallera.ALVIREX.ZHNB.BLL;
 
 using Gallera.ALVIREX.ZHNB.DataBase;
 

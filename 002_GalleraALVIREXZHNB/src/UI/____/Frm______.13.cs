@@ -3,14 +3,10 @@ using System.Data;
 using System.Windows.Forms;
 using System.IO;
 using Gallera.ALVIREX.ZHNB.FrameWork;
-using Gallera.ALVIREX.ZHNB.UI.基本信息维护;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
 using Gallera.ALVIREX.ZHNB.DataBase;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZJ1DataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.BusinessRules.HJTableRules;
-using Gallera.ALVIREX.ZHNB.BusinessRules.PublicRules;
-using Gallera.ALVIREX.ZHNB.UI.文件传输;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 {

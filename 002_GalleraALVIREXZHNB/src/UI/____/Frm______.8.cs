@@ -1,10 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Gallera.ALVIREX.ZHNB.ServerFactory;
-using Gallera.ALVIREX.ZHNB.ServerFactory.IBLL;
-using Gallera.ALVIREX.ZHNB.Model;
-using Gallera.ALVIREX.ZHNB.Controls;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 using Gallera.ALVIREX.ZHNB.DataBase.HJDataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase;

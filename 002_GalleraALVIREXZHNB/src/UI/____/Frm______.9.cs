@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Gallera.ALVIREX.ZHNB.FrameWork;
 using Gallera.ALVIREX.ZHNB.DataBase;
-using Gallera.ALVIREX.ZHNB.BusinessMOL;
 
 using Microsoft.Office.Interop.Excel;
 

@@ -4,7 +4,6 @@ using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Data;
 
-using Gallera.Framework;
 using Gallera.ALVIREX.ZHNB.DataBase;
 
 namespace Gallera.ALVIREX.ZHNB.UI.报表输出

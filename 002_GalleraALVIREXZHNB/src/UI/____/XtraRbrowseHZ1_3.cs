@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using Gallera.ALVIREX.ZHNB.BLL;
-using Gallera.ALVIREX.ZHNB.Model;
 
 namespace Gallera.ALVIREX.ZHNB.UI.报表输出
 {

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Windows.Forms;
-using Gallera.ALVIREX.ZHNB.BLL.YearReport_First;
 using System.Data.Odbc;
 using System.Data.OleDb;
 

@@ -4,12 +4,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using Gallera.ALVIREX.ZHNB.DAL;
-using Gallera.ALVIREX.ZHNB.BLL;
-using Gallera.ALVIREX.ZHNB.BLL.HJ;
-using Gallera.ALVIREX.ZHNB.BLL.综合信息;
-using Gallera.ALVIREX.ZHNB.BLL.接口数据;
-using Gallera.ALVIREX.ZHNB.Class;
 namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 {
     ///<summary>

@@ -3,8 +3,6 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
-using Gallera.ALVIREX.ZHNB.DataAccessRules;
-using Gallera.ALVIREX.ZHNB.UI.系统管理;
 namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 {
     public partial class Frm数据导出DBF : Form

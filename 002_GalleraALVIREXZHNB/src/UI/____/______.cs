@@ -8,7 +8,6 @@ using Gallera.ALVIREX.ZHNB.DataBase.HJ1_1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ2DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJDataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.QXTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataSave.HJDataSaveQXTableAdapters;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据传输

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
-using Gallera.ALVIREX.ZHNB.DataSource.SqlServer;
-using Gallera.ALVIREX.ZHNB.ReportView.SqlServer;
 using System.Data.SqlClient;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer

@@ -5,8 +5,6 @@ using C1.Win.C1Input;
 using DevExpress.Utils;
 using Microsoft.Office.Interop.Word;
 using Microsoft.Office.Interop.Excel;
-using Gallera.ALVIREX.ZHNB.ClassLibrary;
-using Gallera.ALVIREX.ZHNB.DataModel;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer

@@ -6,9 +6,7 @@ using Gallera.ALVIREX.ZHNB.BusinessRules;
 using Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ1_1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 using Gallera.ALVIREX.ZHNB.BusinessRules.Data;
-using Gallera.ALVIREX.ZHNB.BusinessRules.Check;
 using Gallera.ALVIREX.ZHNB.DataBase.SqlServer;
-using Gallera.ALVIREX.ZHNB.BusinessRules.InputConversion;
 
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer

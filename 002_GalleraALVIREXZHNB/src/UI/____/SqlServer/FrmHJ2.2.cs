@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 using Gallera.ALVIREX.ZHNB.BusinessRules.Data;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
-using Gallera.ALVIREX.ZHNB.BusinessRules.数据导出管理.Excel.Export.Detail;
-using Gallera.ALVIREX.ZHNB.BusinessRules.数据导出管理.Excel.Utilities;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
 {

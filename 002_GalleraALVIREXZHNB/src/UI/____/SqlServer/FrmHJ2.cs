@@ -1,14 +1,11 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Gallera.ALVIREX.ZHNB.OperateRules;
 using System.Threading;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
 using Gallera.ALVIREX.ZHNB.BusinessRules.Data;
-using Gallera.ALVIREX.ZHNB.BusinessRules.Business;
 using Gallera.ALVIREX.ZHNB.DataBase;
-using Gallera.ALVIREX.ZHNB.FrameWork.Config;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
 {

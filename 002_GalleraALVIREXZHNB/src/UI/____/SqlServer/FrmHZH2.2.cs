@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.IO.IsolatedStorage;
 
 using Gallera.ALVIREX.ZHNB.BusinessRules;
-using Gallera.ALVIREX.ZHNB.IDAL;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
 {

@@ -5,7 +5,6 @@ using Gallera.ALVIREX.ZHNB.UI;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
 using Gallera.ALVIREX.ZHNB.BusinessRules.Data;
-using Gallera.ALVIREX.ZHNB.BusinessRules.BLL;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
 {

@@ -1,10 +1,8 @@
 using System;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
-using Gallera.ALVIREX.ZHNB.UI.基础设置;
 using Gallera.ALVIREX.ZHNB.DataBase;
 using System.Windows.Forms;
 using C1.Win.C1Input;
-using Gallera.ALVIREX.ZHNB.UI.缓存数据;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
 {

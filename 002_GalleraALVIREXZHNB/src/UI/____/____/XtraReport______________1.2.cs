@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
-using 综合年报数据访问;
-using 智能审批;
 
 namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
 {

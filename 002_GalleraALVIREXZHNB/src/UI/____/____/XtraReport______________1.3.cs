@@ -4,7 +4,6 @@ using DevExpress.XtraPrinting;
 using System.Data;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
 using Gallera.ALVIREX.ZHNB.DataAccess;
-using Gallera.ALVIREX.ZHNB.BusinessRules.AIDCControl;
 
 namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
 {

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using DevExpress.XtraReports.UI;
 
-using WordDateBase.DBAccess.ADO.ADONetProvider;
-using WordDateBase.BusinessRules;
 using Gallera.ALVIREX.ZHNB.DataAccess;
 
 using System.Data;

@@ -2,7 +2,6 @@
 
 using System.Data;
 
-using Gallera.ALVIREX.ZHNB.DataProvider;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
 using Gallera.ALVIREX.ZHNB.UI;
 

@@ -1,9 +1,6 @@
 using System.Data;
 
 using Gallera.ALVIREX.ZHNB.BusinessRules;
-using Gallera.ALVIREX.ZHNB.Common.VI;
-using Gallera.ALVIREX.ZHNB.Interface.UpdateData;
-using Gallera.ALVIREX.ZHNB.UI._Global;
 
 using DevExpress.XtraEditors;
 

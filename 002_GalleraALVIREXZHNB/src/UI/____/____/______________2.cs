@@ -3,10 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
-using Gallera.ALVIREX.ZHNB.BusinessRules.BaseData;
-using Gallera.ALVIREX.ZHNB.BusinessRules.DataImport;
-using Gallera.ALVIREX.ZHNB.SqlDatabase;
-using Gallera.ALVIREX.ZHNB.UI.数据统计.省际核对;
 
 
 namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报

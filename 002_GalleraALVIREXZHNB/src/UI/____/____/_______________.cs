@@ -1,7 +1,6 @@
 using DevExpress.XtraReports.UI;
 
 using Gallera.ALVIREX.ZHNB.BusinessRules;
-using Gallera.ALVIREX.ZHNB.DataAccessLayer;
 using System.Data;
 namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
 {
