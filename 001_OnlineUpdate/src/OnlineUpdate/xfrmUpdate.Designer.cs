@@ -416,11 +416,12 @@ namespace OnlineUpdate
                     wclient.CancelAsync();//取消之前的操作
                     this.downloadProgressBar.Value = 0;//将进度条清零
                     //开始异步方式下载
-                    wclient.DownloadFileAsync(U, strUpdatePackageFileName);
+                    wclient.DownloadFileAsync(U, strLocalUpdatePackage);
 
                     //下载一个Web资源并将其保存到指定文件中。filepath参数描述文件存储的本地位置。如果构追file，则将存储在同一目录中    
                     //当按钮按下的时候,执行文件的下载任务
                     this.SetButtonState(false);
+                    while (wclient.IsBusy) Application.DoEvents();//等待升级包下载完成后再解压
                 }
                 catch (Exception ex)
                 {
@@ -542,10 +543,10 @@ namespace OnlineUpdate
             try
             {
                 System.Xml.XmlDocument upDoc = new System.Xml.XmlDocument();
-                upDoc.Load(@"CurrentVersion.xml");
+                upDoc.Load(strAppPath + "\\CurrentVersion.xml");
                 System.Xml.XmlNode rootNode = upDoc.SelectSingleNode("/root/version");
                 rootNode.InnerText = m_strServerVersion;
-                upDoc.Save("CurrentVersion.xml");
+                upDoc.Save(strAppPath + "\\CurrentVersion.xml");
                 tooltipVersion.Text = m_strServerVersion;
                 lblCurrentVersion.Text = m_strServerVersion;
             }

@@ -1,0 +1,90 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
+using ICSharpCode.SharpZipLib.Zip;
+using Xunit;
+
+namespace Gallera.ALVIREX.ZHNB.Tests
+{
+    public class OnlineUpdateTests
+    {
+        [Fact]
+        public void CheckFindsTheNewerVersionAndUpdateAppliesThePackage()
+        {
+            string app = Application.StartupPath, dll = Path.Combine(app, "更新测试.dll");
+            byte[] zip = Zip("更新测试.dll", "new");
+            HttpListener server = null; int port = 0;
+            for (port = 18600; server == null; port++)
+            {
+                try { server = new HttpListener(); server.Prefixes.Add("http://127.0.0.1:" + port + "/"); server.Start(); }
+                catch (HttpListenerException) { server = null; }
+            }
+            port--;
+            string list = "<root><version>2.0</version><filelist><file><filename>update.zip</filename></file></filelist></root>";
+            new Thread(() => Serve(server, list, zip)) { IsBackground = true }.Start();
+            File.WriteAllText(Path.Combine(app, "UpdateConfig.xml"), "<root><server name=\"本机\"><servername>127.0.0.1</servername><URLAddres URL=\"http://127.0.0.1:" + port + "\">http://127.0.0.1:" + port + "</URLAddres><indexfile>updatefilelist.xml</indexfile></server></root>");
+            File.WriteAllText(Path.Combine(app, "CurrentVersion.xml"), "<root><version>1.0</version></root>");
+            File.WriteAllText(dll, "old");
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 200 };
+            closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.GetType().Name.Contains("MessageBox")) { f.Close(); break; } };
+            closer.Start();
+            try
+            {
+                var form = new OnlineUpdate.xfrmUpdate();
+                form.Show();
+                Call(form, "btnCheck_Click");
+                Label latest = (Label)Field(form, "lblLatestVersion");
+                for (DateTime end = DateTime.Now.AddSeconds(20); latest.Text != "2.0" && DateTime.Now < end; ) { Application.DoEvents(); Thread.Sleep(20); }
+                Assert.Equal("2.0", latest.Text);
+
+                Call(form, "btnDeal_Click");
+
+                Assert.Equal("new", File.ReadAllText(dll));
+                string[] backups = Directory.GetFiles(Path.Combine(app, "UpdateBak"), "更新测试.dll", SearchOption.AllDirectories);
+                Assert.Equal("old", File.ReadAllText(Assert.Single(backups)));
+                XmlDocument version = new XmlDocument();
+                version.Load(Path.Combine(app, "CurrentVersion.xml"));
+                Assert.Equal("2.0", version.SelectSingleNode("/root/version").InnerText);
+                form.Close();
+            }
+            finally
+            {
+                closer.Stop(); server.Stop();
+                File.Delete(dll);
+                if (Directory.Exists(Path.Combine(app, "UpdateBak"))) Directory.Delete(Path.Combine(app, "UpdateBak"), true);
+            }
+        }
+
+        static byte[] Zip(string name, string text)
+        {
+            MemoryStream ms = new MemoryStream();
+            using (ZipOutputStream zs = new ZipOutputStream(ms))
+            {
+                zs.PutNextEntry(new ZipEntry(name));
+                byte[] data = System.Text.Encoding.UTF8.GetBytes(text);
+                zs.Write(data, 0, data.Length);
+            }
+            return ms.ToArray();
+        }
+
+        static void Serve(HttpListener server, string list, byte[] zip)
+        {
+            while (server.IsListening)
+            {
+                HttpListenerContext c;
+                try { c = server.GetContext(); } catch (Exception) { return; }
+                byte[] body = c.Request.Url.AbsolutePath.EndsWith(".zip") ? zip : System.Text.Encoding.UTF8.GetBytes(list);
+                c.Response.ContentLength64 = body.Length;
+                c.Response.OutputStream.Write(body, 0, body.Length);
+                c.Response.Close();
+            }
+        }
+
+        static object Field(object o, string name) { return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o); }
+        static void Call(object o, string name) { o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty }); }
+    }
+}
