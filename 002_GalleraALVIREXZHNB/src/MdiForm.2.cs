@@ -829,7 +829,7 @@ namespace Gallera.ALVIREX.ZHNB
             {
                 Frm专项汇总.Dispose();
             }
-            Frm专项汇总 = new Gallera.ALVIREX.ZHNB.UI.数据统计.Frm专项汇总();
+            Frm专项汇总 = new Gallera.ALVIREX.ZHNB.UI.数据统计.Form专项汇总();
             Frm专项汇总.MdiParent = this;
             Frm专项汇总.Show();
             m_welcome.Hide();

@@ -175,7 +175,7 @@ namespace Gallera.ALVIREX.ZHNB
             m_welcome.Hide();
         }
         /// <summary>
-        /// This handler and temp十五转入 use two different classes that share the name tempFrm十五数据转入.
+        /// This handler and temp十五转入 both open 数据传输.Frm十五数据转入.
         /// Each has its own field, so opening one never disposes the other.
         /// </summary>
         private void 十五数据转入dbfToolStripMenuItem_Click(object sender, EventArgs e)
@@ -185,9 +185,7 @@ namespace Gallera.ALVIREX.ZHNB
             {
                 temp1Frm十五数据导入.Dispose();
             }
-            // The name is fully qualified because both 十五转入temp and 数据传输 are imported, and the
-            // bare class name would be ambiguous.
-            temp1Frm十五数据导入 = new Gallera.ALVIREX.ZHNB.UI.十五转入temp.tempFrm十五数据转入();
+            temp1Frm十五数据导入 = new Gallera.ALVIREX.ZHNB.UI.数据传输.Frm十五数据转入();
             temp1Frm十五数据导入.MdiParent = this;
             temp1Frm十五数据导入.Show();
             m_welcome.Hide();
@@ -199,9 +197,7 @@ namespace Gallera.ALVIREX.ZHNB
             {
                 tempFrm十五数据导入.Dispose();
             }
-            // This one is qualified for the same reason, and it resolves to the class in 数据传输, not
-            // in 十五转入temp.
-            tempFrm十五数据导入 = new Gallera.ALVIREX.ZHNB.UI.数据传输.tempFrm十五数据转入();
+            tempFrm十五数据导入 = new Gallera.ALVIREX.ZHNB.UI.数据传输.Frm十五数据转入();
             tempFrm十五数据导入.MdiParent = this;
             tempFrm十五数据导入.Show();
             m_welcome.Hide();

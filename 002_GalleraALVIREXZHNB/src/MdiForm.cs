@@ -36,13 +36,13 @@ namespace Gallera.ALVIREX.ZHNB
         private UI.数据传输.Frm数据导入MDB Frm数据导入MDB;
         private UI.数据传输.Frm数据导出MDB Frm数据导出MDB;
         private UI.数据传输.Frm十五数据转入 Frm十五数据导入;
-        private UI.十五转入temp.tempFrm十五数据转入 temp1Frm十五数据导入;
-        private UI.数据传输.tempFrm十五数据转入 tempFrm十五数据导入;
+        private UI.数据传输.Frm十五数据转入 temp1Frm十五数据导入;
+        private UI.数据传输.Frm十五数据转入 tempFrm十五数据导入;
         private UI.报表输出.Frm综表一览表输出 Frm综表一览表输出;
         private UI.报表输出.Frm统计数据分析表 Frm统计数据分析表;
         private UI.数据统计.Frm综表汇总 Frm综表汇总;
         private UI.数据统计.Form一键汇总 Form一键汇总;
-        private UI.数据统计.Frm专项汇总 Frm专项汇总;
+        private UI.数据统计.Form专项汇总 Frm专项汇总;
         private UI.系统设置.Frm变量设置 Frm变量设置;
         private UI.系统设置.Frm受纳水体设置 Frm受纳水体设置;
         private UI.系统设置.Frm代码表查询 Frm代码表查询;
