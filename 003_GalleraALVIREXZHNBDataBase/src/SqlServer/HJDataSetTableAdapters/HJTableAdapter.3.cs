@@ -5,13 +5,6 @@ using System.Data.SqlClient;
 
 namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJDataSetTableAdapters {
 
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.DataObjectAttribute(true)]
-    [System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
-        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.ToolboxItem(true)]
     public partial class HJTableAdapter : System.ComponentModel.Component {
 
         /// <summary>

@@ -1,0 +1,145 @@
+namespace Gallera.ALVIREX.ZHNB.DataBase.HJ2_2DataSetTableAdapters {
+    using System.Data.OleDb;
+    
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    public partial class HJ2_2TableAdapter : global::System.ComponentModel.Component {
+        
+        private OleDbDataAdapter _adapter;
+        
+        private OleDbConnection _connection;
+        
+        private OleDbCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        private int _年份;
+        
+        private string _行政区代码;
+        
+        public HJ2_2TableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        private OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        public OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                this.Adapter.InsertCommand.Connection = value;
+                this.Adapter.DeleteCommand.Connection = value;
+                this.Adapter.UpdateCommand.Connection = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    this.CommandCollection[i].Connection = value;
+                }
+            }
+        }
+        
+        protected OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        public int 年份 {
+            get {
+                return this._年份;
+            }
+            set {
+                this._年份 = value;
+            }
+        }
+        
+        public string 行政区代码 {
+            get {
+                return this._行政区代码;
+            }
+            set {
+                this._行政区代码 = value;
+            }
+        }
+        
+        private void InitAdapter() {
+            this._adapter = global::Gallera.ALVIREX.ZHNB.DataBase.HJSchema.OleDbAdapter("HJ2_2", global::Gallera.ALVIREX.ZHNB.DataBase.HJSchema.HJ2_2, this.Connection);
+            this._adapter.SelectCommand = this.CommandCollection[0];
+        }
+        
+        private void InitConnection() {
+            this._connection = new OleDbConnection();
+            this._connection.ConnectionString = global::Gallera.ALVIREX.ZHNB.DataBase.Properties.Settings.Default.环境统计ConnectionString;
+        }
+        
+        private void InitCommandCollection() {
+            this._commandCollection = global::Gallera.ALVIREX.ZHNB.DataBase.HJSchema.OleDbCommands("HJ2_2", global::Gallera.ALVIREX.ZHNB.DataBase.HJSchema.HJ2_2, this.Connection);
+        }
+        
+        public int Fill(HJ2_2DataSet.HJ2_2DataTable dataTable, string WhereClause) {
+            this.CommandCollection[0].CommandText = "SELECT * FROM HJ2_2" + WhereClause;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        public global::System.Data.DataTable Fill(string WhereClause) {
+            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
+            this.CommandCollection[0].CommandText = "SELECT * FROM HJ2_2" + WhereClause;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        public int Del(HJ2_2DataSet.HJ2_2DataTable dataTable, string WhereClause) {
+            this.CommandCollection[0].CommandText = "DELETE FROM HJ2_2 " + WhereClause;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        public virtual int Fill(HJ2_2DataSet.HJ2_2DataTable dataTable) {
+            return this.Fill(dataTable, "");
+        }
+        
+        public virtual HJ2_2DataSet.HJ2_2DataTable GetData() {
+            HJ2_2DataSet.HJ2_2DataTable dataTable = new HJ2_2DataSet.HJ2_2DataTable();
+            this.Fill(dataTable, "");
+            return dataTable;
+        }
+        
+        public virtual int Update(HJ2_2DataSet.HJ2_2DataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer {
+    
+    
+    /// <summary>
+    ///The SQL Server tables have the columns of the Jet ones: the typed tables are those of Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSet.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    public partial class HJ6DataSet : global::Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSet {
+    }
+}
