@@ -7,18 +7,10 @@ using Gallera.ALVIREX.ZHNB.BusinessRules;
 using Gallera.ALVIREX.ZHNB.BusinessRules.Data;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ2_2DataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataBase.HC5DataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataBase.HC801DataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataBase.HC201DataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataBase.HC701DataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataBase.HCHDataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataBase.HC301DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ11DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataBase.HC2DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.DM1DataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataBase.HC3_1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters;
 using C1.Win.C1Input;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using Gallera.ALVIREX.ZHNB.FrameWork;
-using Gallera.ALVIREX.ZHNB.DataBase.HC11TableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HSH1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZH1TableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.UNITDataSetTableAdapters;
