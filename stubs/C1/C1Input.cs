@@ -5,7 +5,9 @@ namespace C1.Win.C1Input
 {
     public class MaskInfo
     {
-        public char PromptChar { get; set; } = '_';
+        char prompt = '_';
+        internal Action Changed;
+        public char PromptChar { get { return prompt; } set { prompt = value; if (Changed != null) Changed(); } }
         public char StoredEmptyChar { get; set; } = ' ';
     }
 

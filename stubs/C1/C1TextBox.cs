@@ -43,7 +43,9 @@ namespace C1.Win.C1Input
                 var m = b.BindingManagerBase;
                 if (b.PropertyName != "Value" || b.DataSourceUpdateMode == DataSourceUpdateMode.Never || m == null || m.Position < 0) continue;
                 var pd = TypeDescriptor.GetProperties(m.Current).Find(b.BindingMemberInfo.BindingField, true);
-                if (pd != null && !Equals(pd.GetValue(m.Current), value)) b.WriteValue();
+                object bound;
+                try { bound = pd == null ? value : Coerce(pd.GetValue(m.Current)); } catch (Exception) { bound = null; }
+                if (!Equals(bound, value)) b.WriteValue();
             }
         }
 
@@ -75,6 +77,8 @@ namespace C1.Win.C1Input
                 if (!TextDetached) ShowText(this.value);
             }
         }
+
+        public C1TextBox() { MaskInfo.Changed = () => { if (!TextDetached && mask.Length > 0) ShowText(value); }; }
 
         public MaskInfo MaskInfo { get; } = new MaskInfo();
         public ErrorInfo ErrorInfo { get; } = new ErrorInfo();
