@@ -92,6 +92,40 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             return cols.ToArray();
         }
 
+        // The districts of a city summed as the city's own part ("市直属", code xxxx01); the municipalities are left out.
+        private const string CityDistricts = " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21'";
+
+        /// <summary>
+        /// The statements of a regional summary into table, as the summaries of the HJ adapters write them: the sums of the
+        /// counties (HC101), then by level those of the city districts (xxxx01, level 1 辖区), the cities (xxxx00, level 2 市)
+        /// and the provinces (xx0000, level 3 省). select: the columns after HJ1001 and HC101; source: "FROM … WHERE …";
+        /// group: the GROUP BY terms after the region.
+        /// </summary>
+        internal static string[] Levels(int level, string table, string select, string source, string group) {
+            string county = "SELECT HJ1001,HC101," + select + " FROM " + source + " GROUP BY HJ1001,HC101" + group;
+            if (level == 0) {
+                return new string[] { "INSERT INTO " + table + " " + county };
+            }
+            string districts = "SELECT HJ1001,left(HC101,4)+'01' AS HC101," + select + " FROM " + source + CityDistricts + " GROUP BY HJ1001,left(HC101,4)" + group;
+            string first = "INSERT INTO " + table + " SELECT * FROM (" + county + " union " + districts + ")";
+            if (level == 1) {
+                return new string[] { first };
+            }
+            string city = "SELECT HJ1001,left(HC101,4)+'00' AS HC101," + select + " FROM " + source + " GROUP BY HJ1001,left(HC101,4)" + group;
+            if (level == 2) {
+                return new string[] { first, "INSERT INTO " + table + " SELECT * FROM (" + city + ")" };
+            }
+            string province = "SELECT HJ1001,left(HC101,2)+'0000' AS HC101," + select + " FROM " + source + " GROUP BY HJ1001,left(HC101,2)" + group;
+            return new string[] { first, "INSERT INTO " + table + " SELECT * FROM (" + city + " union " + province + ")" };
+        }
+
+        /// <summary>
+        /// The text of a value set into a SQL string literal.
+        /// </summary>
+        internal static string Text(string value) {
+            return value == null ? null : value.Replace("'", "''");
+        }
+
         internal static global::System.Type ClrType(char type) {
             switch (type) {
                 case 'd': return typeof(decimal);

@@ -23,6 +23,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ6DataSetTableAdapters {
         
         private string _法人代码;
         
+        // The sums of a HZ5 row: the hospitals counted, then HJ6015…HJ6037 in HZ5's units.
+        private static string field = "count(HJ1002) as HZ521, sum(HJ6015) AS HZ501, sum(HJ6017) AS HZ502, sum(HJ6018) AS HZ503, sum(HJ6019)*0.0001  AS HZ504, sum(HJ6020) AS HZ505, sum(HJ6021) AS HZ506, sum(HJ6022) AS HZ507, sum(HJ6023)*0.0001   AS HZ508, sum(HJ6024)*0.0001   AS HZ509, sum(HJ6025)*0.0001   AS HZ510, sum(HJ6026)*0.0001   AS HZ511, sum(HJ6027)*0.0001   AS HZ512, sum(HJ6028)*0.001 AS HZ513, sum(HJ6029)*0.001  AS HZ514, sum(HJ6032)*0.001  AS HZ515, sum(HJ6033)*0.001  AS HZ516, sum(HJ6034)*0.001  AS HZ517, sum(HJ6035) AS HZ518, sum(HJ6036) AS HZ519, sum(HJ6037) AS HZ520 ";
+        
         public HJ6TableAdapter() {
             this.ClearBeforeFill = true;
         }
