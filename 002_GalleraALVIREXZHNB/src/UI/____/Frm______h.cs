@@ -13,7 +13,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
 {
     public partial class Frm数据上报情况 : Form
     {
-        private HC11DataSetTableAdapters.HC11TableAdapter hC11TableAdapter;
+        private Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters.HC11TableAdapter hC11TableAdapter;
         private HC11DataSet hC11DataSet;
         private HZ1DataSetTableAdapters.HZ1TableAdapter hZ1TableAdapter;
         private HZ1DataSet hZ1DataSet;

@@ -118,7 +118,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
         private DevExpress.XtraReports.UI.XRControlStyle EvenStyle;
         private DevExpress.XtraReports.UI.XRControlStyle OddStyle;
 
-        private HC11DataSetTableAdapters.HC11TableAdapter HC11DataSetTableAdapter;
+        private Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters.HC11TableAdapter HC11DataSetTableAdapter;
 
         /// <summary>
         /// Constructor of the report.
@@ -128,7 +128,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             InitializeComponent();
             hZ1KTableAdapter.Connection = AppConfig.GxConnection;
 
-            HC11DataSetTableAdapter = new HC11DataSetTableAdapters.HC11TableAdapter();
+            HC11DataSetTableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters.HC11TableAdapter();
             HC11DataSetTableAdapter.Connection = AppConfig.GxConnection;
         }
 
