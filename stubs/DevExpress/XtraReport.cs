@@ -56,6 +56,11 @@ namespace DevExpress.XtraReports.UI
         /// <summary>Asks for a printer and prints the report's pages on it.</summary>
         public void PrintDialog()
         {
+            if (PrinterSettings.InstalledPrinters.Count == 0)
+            {
+                MessageBox.Show("No printers are installed.", "Print", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             using (PrintDocument doc = CreateDocument())
             using (System.Windows.Forms.PrintDialog dlg = new System.Windows.Forms.PrintDialog())
             {
@@ -74,7 +79,7 @@ namespace DevExpress.XtraReports.UI
             }
         }
 
-        internal PrintDocument CreateDocument()
+        PrintDocument CreateDocument()
         {
             ReportPages pages = new ReportPages(this);
             PrintDocument doc = new PrintDocument();

@@ -29,7 +29,7 @@ namespace DevExpress.XtraReports.UI
         public XRControl() { Visible = true; }
 
         public string Name { get; set; }
-        public virtual string Text { get; set; }
+        public string Text { get; set; }
         public Point Location { get; set; }
         public Size Size { get; set; }
         public bool Multiline { get; set; }
