@@ -84,7 +84,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HC11DataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual global::System.Data.DataTable FillUnite(string WhereClause) {
             global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
-            this.FillBy(dataTable, "SELECT HC1101, HC1101 + '|' + HC1102 AS HC1102, HC1102 AS 名称 FROM HC11" + WhereClause);
+            this.FillBy(dataTable, "SELECT HC101, HC101 + '|' + HC102 AS HC102, HC102 AS 名称 FROM HC11" + WhereClause);
             return dataTable;
         }
     }
