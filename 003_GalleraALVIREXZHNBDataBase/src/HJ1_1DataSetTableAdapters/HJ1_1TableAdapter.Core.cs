@@ -163,5 +163,25 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ1_1DataSetTableAdapters {
         public virtual int Update(HJ1_1DataSet.HJ1_1DataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
+        
+        /// <summary>
+        ///Runs a query given without its SELECT (columns, FROM and WHERE).
+        ///</summary>
+        public global::System.Data.DataTable FillByWhereClause(string WhereClause) {
+            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
+            this.CommandCollection[0].CommandText = "SELECT " + WhereClause;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        /// <summary>
+        ///Deletes the rows named by the text after DELETE (" * FROM table WHERE …").
+        ///</summary>
+        public int FillDelete(string WhereClause) {
+            this.CommandCollection[0].CommandText = "DELETE" + WhereClause;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            return this.Adapter.Fill(new global::System.Data.DataTable());
+        }
     }
 }

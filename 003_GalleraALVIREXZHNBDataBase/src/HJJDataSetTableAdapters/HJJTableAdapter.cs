@@ -130,5 +130,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJJDataSetTableAdapters {
         public virtual int Update(HJJDataSet.HJJDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
+        
+        /// <summary>
+        ///The keys of the quarterly rows: year, enterprise, quarter and region.
+        ///</summary>
+        public global::System.Data.DataTable Fill_判断唯一值(string WhereClause) {
+            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
+            this.CommandCollection[0].CommandText = "SELECT HJ1001, HJ1002, HJJ01, HC101 FROM HJJ" + WhereClause;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
     }
 }

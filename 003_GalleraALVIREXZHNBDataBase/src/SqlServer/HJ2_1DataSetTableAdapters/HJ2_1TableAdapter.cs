@@ -133,5 +133,50 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ2_1DataSetTableAdapters {
         public virtual int Update(HJ2_1DataSet.HJ2_1DataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
+        
+        /// <summary>
+        ///The keys of the monitoring rows: year, enterprise, date and outlet.
+        ///</summary>
+        public global::System.Data.DataTable Fill_判断唯一值(string WhereClause) {
+            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
+            this.CommandCollection[0].CommandText = "SELECT HJ1001, HJ1002, HJ2_1001, HJ2_1002 FROM HJ2_1" + WhereClause;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        /// <summary>
+        ///Runs a statement whose values are passed as parameters, in the order of its markers.
+        ///</summary>
+        private int Execute(string sql, params object[] values) {
+            SqlCommand command = this.CommandCollection[0];
+            command.CommandText = sql;
+            command.Parameters.Clear();
+            for (int i = 0; (i < values.Length); i = (i + 1)) {
+                command.Parameters.AddWithValue("@p" + i.ToString(), values[i] ?? global::System.DBNull.Value);
+            }
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            try {
+                return command.ExecuteNonQuery();
+            }
+            finally {
+                command.Parameters.Clear();
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Carries a changed enterprise code and region into the rows of table (HJ2_1, HJ2_2, HJ3, HJJ, HJ1_21) chosen by
+        ///WhereClause.
+        ///</summary>
+        public int FillUpdate企业基本信息(string table, string HJ1002, string HC101, string WhereClause) {
+            return this.Execute("UPDATE " + table + " SET HJ1002 = @p0, HC101 = @p1" + WhereClause, HJ1002, HC101);
+        }
     }
 }

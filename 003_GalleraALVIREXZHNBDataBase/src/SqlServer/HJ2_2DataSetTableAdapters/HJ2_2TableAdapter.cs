@@ -133,5 +133,16 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ2_2DataSetTableAdapters {
         public virtual int Update(HJ2_2DataSet.HJ2_2DataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
+        
+        /// <summary>
+        ///The keys of the monitoring rows: year, enterprise, date and outlet.
+        ///</summary>
+        public global::System.Data.DataTable Fill_判断唯一值(string WhereClause) {
+            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
+            this.CommandCollection[0].CommandText = "SELECT HJ1001, HJ1002, HJ2_2001, HJ2_2002 FROM HJ2_2" + WhereClause;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
     }
 }
