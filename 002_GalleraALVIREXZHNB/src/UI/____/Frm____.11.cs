@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevExpress.Utils;
 using Gallera.ALVIREX.ZHNB.DataAccess;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
 using Gallera.ALVIREX.ZHNB.FrameWork;

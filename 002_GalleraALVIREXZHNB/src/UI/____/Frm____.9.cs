@@ -4,9 +4,6 @@ using System.Windows.Forms;
 
 using CCWin;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraLayout;
-using DevExpress.XtraTreeList;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
 using Gallera.ALVIREX.ZHNB.DataAccess;
 using Gallera.ALVIREX.ZHNB.DataBase;

@@ -2,11 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using DevExpress.XtraEditors;
-using DevExpress.XtraSplashScreen;
 using System.Data;
 using C1.Win.C1FlexGrid;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using Microsoft.Win32;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据传输

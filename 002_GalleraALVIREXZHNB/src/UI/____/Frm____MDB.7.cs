@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
 using Gallera.ALVIREX.ZHNB.DataBase;

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Data;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Data;
 
 using Gallera.ALVIREX.ZHNB.DataBase;
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using DevExpress.Utils;
 namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 {
     ///<summary>

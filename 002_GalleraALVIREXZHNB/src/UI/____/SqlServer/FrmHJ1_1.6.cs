@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using C1.Win.C1Input;
-using DevExpress.Utils;
 using Microsoft.Office.Interop.Word;
 using Microsoft.Office.Interop.Excel;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
