@@ -220,6 +220,16 @@ namespace System.Data.OleDb
             return x.Value + y.Value;
         }
 
+        /// <summary>Equal as Jet compares a DECIMAL column with a decimal parameter: numbers to 15 digits, text without regard to case.</summary>
+        public static object Near(object a, object b)
+        {
+            if (Nul(a) || Nul(b)) return 0L;
+            if (a is string && b is string) return string.Equals((string)a, (string)b, StringComparison.OrdinalIgnoreCase) ? 1L : 0L;
+            var x = Num(a); var y = Num(b);
+            try { return x.HasValue && y.HasValue && Convert.ToDecimal(x.Value) == Convert.ToDecimal(y.Value) ? 1L : 0L; }
+            catch (OverflowException) { return x == y ? 1L : 0L; }
+        }
+
         public static object Str(object v)
         {
             if (Nul(v)) return null;
@@ -364,6 +374,7 @@ namespace System.Data.OleDb
         [SqliteFunction(Name = "jet_sgn", Arguments = 1, FuncType = S)] sealed class Sgn : SqliteFunction { public override object Invoke(object[] a) { var d = JetValue.Num(a[0]); return d.HasValue ? (object)(long)Math.Sign(d.Value) : null; } }
         [SqliteFunction(Name = "jet_sqr", Arguments = 1, FuncType = S)] sealed class Sqr : SqliteFunction { public override object Invoke(object[] a) { var d = JetValue.Num(a[0]); return d.HasValue ? (object)Math.Sqrt(d.Value) : null; } }
         [SqliteFunction(Name = "jet_pow", Arguments = 2, FuncType = S)] sealed class Pow : SqliteFunction { public override object Invoke(object[] a) { var x = JetValue.Num(a[0]); var y = JetValue.Num(a[1]); return x.HasValue && y.HasValue ? (object)Math.Pow(x.Value, y.Value) : null; } }
+        [SqliteFunction(Name = "jet_near", Arguments = 2, FuncType = S)] sealed class Near : SqliteFunction { public override object Invoke(object[] a) { return JetValue.Near(a[0], a[1]); } }
         [SqliteFunction(Name = "jet_add", Arguments = 2, FuncType = S)] sealed class Add : SqliteFunction { public override object Invoke(object[] a) { return JetValue.Add(a[0], a[1]); } }
         [SqliteFunction(Name = "jet_cat", Arguments = 2, FuncType = S)] sealed class Cat : SqliteFunction { public override object Invoke(object[] a) { return (JetValue.Text(a[0]) ?? "") + (JetValue.Text(a[1]) ?? ""); } }
     }

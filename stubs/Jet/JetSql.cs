@@ -891,7 +891,8 @@ namespace System.Data.OleDb
                 char ka;
                 string a = E(x.A, sc, out ka);
                 k = 'n';
-                return a + (x.Not ? " NOT BETWEEN " : " BETWEEN ") + Operand(x.Lo, ka, sc) + " AND " + Operand(x.Hi, ka, sc);
+                bool text = ka != 'n' && (x.Lo is Lit && ((Lit)x.Lo).K == 's' || x.Hi is Lit && ((Lit)x.Hi).K == 's');
+                return a + (text ? " COLLATE NOCASE" : "") + (x.Not ? " NOT BETWEEN " : " BETWEEN ") + Operand(x.Lo, ka, sc) + " AND " + Operand(x.Hi, ka, sc);
             }
             var b = (Bin)e;
             char kl, kr;
@@ -900,7 +901,7 @@ namespace System.Data.OleDb
                 case "AND":
                 case "OR":
                     k = 'n';
-                    return E(b.A, sc) + " " + b.Op + " " + E(b.B, sc);
+                    return E(b.A, sc) + " " + b.Op + " " + ((b.Op == "OR" ? Original(b, sc) : null) ?? E(b.B, sc));
                 case "+":
                     {
                         string l = E(b.A, sc, out kl), r = E(b.B, sc, out kr);
@@ -932,6 +933,20 @@ namespace System.Data.OleDb
             else if (kr == 't' && kl == 'n' && rl == null) sr = "CAST(" + sr + " AS REAL)";
             else if ((kl == 't' || kr == 't') && !b.Op.EndsWith("LIKE")) sr += " COLLATE NOCASE";
             return sl + " " + b.Op + " " + sr;
+        }
+
+        /// <summary>
+        /// The optimistic check of a generated UpdateCommand, ((? = 1 AND c IS NULL) OR (c = ?)): a DECIMAL column holding
+        /// a sum SQLite computed keeps more digits than the decimal the row was read as, so the value also matches when
+        /// it is equal as Jet's decimal would be.
+        /// </summary>
+        string Original(Bin b, Scope sc)
+        {
+            var l = b.A as Par; var r = b.B as Par;
+            var and = l?.A as Bin; var eq = r?.A as Bin;
+            if (and == null || eq == null || and.Op != "AND" || eq.Op != "=" || !(and.B is IsNul) || !(eq.A is Col) || !(eq.B is Lit) || ((Lit)eq.B).K != 'p') return null;
+            string c = E(eq.A, sc), v = ((Lit)eq.B).V;
+            return "(" + c + " = " + v + " OR jet_near(" + c + ", " + v + "))";
         }
 
         string Operand(Ex x, char other, Scope sc)
