@@ -16,10 +16,6 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             }
         }
 
-        private static string EscapeLiteral(string value) {
-            return (value == null) ? value : value.Replace("'", "''");
-        }
-
         /// <summary>
         ///Create the connection string(Conatiner).
         ///<para> Date:               2014年07月01日 </para>

@@ -1,0 +1,239 @@
+namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
+    using System.Data;
+    using System.Data.OleDb;
+
+    /// <summary>
+    ///环年综1表 — 各地区工业企业污染排放及处理情况（HZ1）的 TableAdapter：连接、命令与录入、查询、汇总用到的语句。
+    ///</summary>
+    public partial class HZ1TableAdapter : global::System.ComponentModel.Component {
+
+        private OleDbDataAdapter _adapter;
+
+        private OleDbConnection _connection;
+
+        private OleDbCommand[] _commandCollection;
+
+        private bool _clearBeforeFill;
+
+        public HZ1TableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        private OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        internal OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                HZQuery.SetConnection(this.Adapter, this.CommandCollection, value);
+            }
+        }
+
+        protected OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        private void InitAdapter() {
+            this._adapter = HZQuery.NewAdapter("HZ1", HZ1DataSet.HZ1DataTable.Spec, this.Connection);
+        }
+
+        private void InitConnection() {
+            this._connection = new OleDbConnection(global::Gallera.ALVIREX.ZHNB.DataBase.Properties.Settings.Default.环境统计ConnectionString);
+        }
+
+        private void InitCommandCollection() {
+            this._commandCollection = HZQuery.NewCommands(this.Connection, "HZ1");
+        }
+
+        public virtual int Update(HZ1DataSet.HZ1DataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+
+        private DataTable Get(HZQuery.Sql sql) {
+            return HZQuery.Get(this.Adapter, this.CommandCollection[0], sql);
+        }
+
+        private int Load(DataTable dataTable, HZQuery.Sql sql) {
+            return HZQuery.Load(this.Adapter, this.CommandCollection[0], dataTable, this.ClearBeforeFill, sql);
+        }
+
+        private void Run(params HZQuery.Sql[] sql) {
+            HZQuery.Run(this.Adapter, this.CommandCollection[0], sql);
+        }
+
+        private static readonly string Sfield = HZQuery.Sums(HZ1DataSet.HZ1DataTable.Spec,
+            "HZ1013=IIf(sum(HZ1011)=0,0,round(sum(HZ1013*HZ1011)/sum(HZ1011),2))",
+            "HZ1017=IIf(sum(HZ1015)=0,0,round(sum(HZ1015*HZ1017)/sum(HZ1015),2))",
+            "HZ1035=IIF(sum(HZ1007)=0,0,round(sum(HZ1009)*100/sum(HZ1007),2))",
+            "HZ1041=IIF(sum(HZ1037)=0,0,round(sum(HZ1040)*100/sum(HZ1037),2))",
+            "HZ1105=IIf(IIf(sum(HZ1085) Is Null,0,sum(HZ1085))+IIf(sum(HZ1104) Is Null,0,sum(HZ1104))=0,0,round(sum(HZ1095)*100/(IIf(sum(HZ1085) Is Null,0,sum(HZ1085))+IIf(sum(HZ1104) Is Null,0,sum(HZ1104))),2))");
+
+        public int Fill(HZ1DataSet.HZ1DataTable dataTable, string WhereClause) {
+            return this.Load(dataTable, "SELECT * FROM HZ1" + WhereClause);
+        }
+
+        public DataTable Fill(string WhereClause) {
+            return this.Get("SELECT * FROM HZ1" + WhereClause);
+        }
+
+        public DataTable FillAsChinese(string WhereClause) {
+            string fields = HZQuery.List(HZ1DataSet.HZ1DataTable.Spec, "Round({0},9) as [{1}]", this.Connection);
+            return this.Get(HZQuery.AsChinese("HZ1", fields, WhereClause, out this.连接串select, out this.连接串where));
+        }
+
+        public DataTable FillSingleFieldAsChinese(string filed, string WhereClause) {
+            return this.Get(HZQuery.AsChinese("HZ1", filed, WhereClause, out this.连接串select, out this.连接串where));
+        }
+
+        public int Del(HZ1DataSet.HZ1DataTable dataTable, string WhereClause) {
+            return this.Load(dataTable, "DELETE FROM HZ1 " + WhereClause);
+        }
+
+        public string 连接串select = string.Empty;
+
+        public string 连接串where = string.Empty;
+
+        public void Delete(string whereClause) {
+            this.Run("DELETE FROM HZ1" + whereClause);
+        }
+
+        /// <summary>
+        ///清空临时表 tempHZ1。
+        ///</summary>
+        public void Delete() {
+            this.Run("DELETE FROM tempHZ1");
+        }
+
+        public string creatstr = string.Empty;
+
+        public string insertstr1 = string.Empty;
+
+        public DataTable FillSingleFieldAsChinese专项(string WhereClause1, string WhereClause2, string name, string filed, string filed专项, string type) {
+            return this.Get(HZQuery.AsChinese专项("HZ1", filed, filed专项, WhereClause1, WhereClause2, name, type, out this.creatstr, out this.insertstr1));
+        }
+
+        /// <summary>
+        ///打印用：HZ003 为“区划代码|区划名称”，flag 为 false 时数值保留两位小数。
+        ///</summary>
+        public int Fillprint(HZ1DataSet.HZ1DataTable dataTable, string WhereClause, bool flag) {
+            string fields = HZQuery.List(HZ1DataSet.HZ1DataTable.Spec, flag ? "{0}" : "Round(HZ1.{0},2) AS {0}", null);
+            return this.Load(dataTable, "SELECT HJ1001, HC11.HC101 + '|' + HC11.HC102 AS hz003, HZ001, HZ002, HZ1.hc101, " + fields + " FROM HZ1, HC11 where HC11.hc101 = HZ1.hc101 " + WhereClause + " order by HZ1.hc101");
+        }
+
+        public DataTable SummaryData(DataTable dataTable, string WhereClause, string hc101) {
+            this.Load(dataTable, HZQuery.SummaryData("HZ1", Sfield, WhereClause, hc101));
+            return dataTable;
+        }
+
+        /// <summary>
+        ///由临时表 tempHZ1 生成 HZ1：重点、非重点各行，另加两者相加的总计行（HZ002 为 '1'）。
+        ///</summary>
+        public void TempToHZ1() {
+            this.Run("insert into HZ1 SELECT HJ1001, HC101, HZ001, HZ002, HZ003, " + Sfield + " FROM tempHZ1 GROUP BY HJ1001, HC101, HZ001, HZ002, HZ003",
+                "insert into HZ1 SELECT HJ1001, HC101, HZ001, '1' AS HZ002, '总计' AS HZ003, " + Sfield + " FROM tempHZ1 GROUP BY HJ1001, HC101, HZ001");
+        }
+
+        /// <summary>
+        ///统计数据分析表：HZ1 的数值列。
+        ///</summary>
+        public DataTable FillHZ1打印统计数据分析表(string WhereClause) {
+            return this.Get("SELECT " + HZQuery.List(HZ1DataSet.HZ1DataTable.Spec, "{0}", null) + " FROM HZ1" + WhereClause);
+        }
+
+        /// <summary>
+        ///统计数据分析表：HZH1 的数值列。
+        ///</summary>
+        public DataTable FillHZH1打印统计数据分析表(string WhereClause) {
+            return this.Get("SELECT " + HZQuery.List(HZH1DataSet.HZH1DataTable.Spec, "{0}", null) + " FROM HZH1" + WhereClause);
+        }
+
+        /// <summary>
+        ///统计数据分析表：HZH2 的数值列。
+        ///</summary>
+        public DataTable FillHZH2打印统计数据分析表(string WhereClause) {
+            return this.Get("SELECT " + HZQuery.List(HZH2DataSet.HZH2DataTable.Spec, "{0}", null) + " FROM HZH2" + WhereClause);
+        }
+
+        public DataTable SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause) {
+            return this.Get(HZQuery.代码表(HZQuery.汇总("HZ1", Sfield), hc101, HZ001, hC11Field, tableName, TableField1, TableField2, WhereClause));
+        }
+
+        public DataTable SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause) {
+            return this.Get(HZQuery.重点城市(HZQuery.汇总("HZ1", Sfield), hc101, HZ001, hC11Field, HZ003, WhereClause));
+        }
+
+        public DataTable SpecialSummaryData(string hc101, string HZ001, string hC11Field, string WhereClause) {
+            return this.Get(HZQuery.两控区(HZQuery.汇总("HZ1", Sfield), hc101, HZ001, hC11Field, WhereClause));
+        }
+
+        public void 市SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause) {
+            this.Run(HZQuery.插入代码表(HZQuery.汇总("HZ1", Sfield), "市", HZ001, hC11Field, tableName, TableField1, TableField2, WhereClause));
+        }
+
+        public void 市SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause) {
+            this.Run(HZQuery.插入重点城市(HZQuery.汇总("HZ1", Sfield), "市", HZ001, hC11Field, HZ003, WhereClause));
+        }
+
+        public void 市SpecialSummaryData(string hc101, string HZ001, string hC11Field, string WhereClause) {
+            this.Run(HZQuery.插入两控区(HZQuery.汇总("HZ1", Sfield), "市", HZ001, hC11Field, WhereClause));
+        }
+
+        public void 省SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause) {
+            this.Run(HZQuery.插入代码表(HZQuery.汇总("HZ1", Sfield), "省", HZ001, hC11Field, tableName, TableField1, TableField2, WhereClause));
+        }
+
+        public void 省SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause) {
+            this.Run(HZQuery.插入重点城市(HZQuery.汇总("HZ1", Sfield), "省", HZ001, hC11Field, HZ003, WhereClause));
+        }
+
+        public void 省SpecialSummaryData(string hc101, string HZ001, string hC11Field, string WhereClause) {
+            this.Run(HZQuery.插入两控区(HZQuery.汇总("HZ1", Sfield), "省", HZ001, hC11Field, WhereClause));
+        }
+
+        public void 国SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause) {
+            this.Run(HZQuery.插入代码表(HZQuery.汇总("HZ1", Sfield), "国", HZ001, hC11Field, tableName, TableField1, TableField2, WhereClause));
+        }
+
+        public void 国SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause) {
+            this.Run(HZQuery.插入重点城市(HZQuery.汇总("HZ1", Sfield), "国", HZ001, hC11Field, HZ003, WhereClause));
+        }
+
+        public void 国SpecialSummaryData(string hc101, string HZ001, string hC11Field, string WhereClause) {
+            this.Run(HZQuery.插入两控区(HZQuery.汇总("HZ1", Sfield), "国", HZ001, hC11Field, WhereClause));
+        }
+
+        public void 直辖市重点城市SpecialSummaryData(int HJ1001) {
+            this.Run(HZQuery.直辖市重点城市(HZQuery.汇总("HZ1", Sfield), HJ1001));
+        }
+
+        public void 国家重点城市SpecialSummaryData(int HJ1001) {
+            this.Run(HZQuery.国家重点城市(HZQuery.汇总("HZ1", Sfield), HJ1001));
+        }
+    }
+}

@@ -1,0 +1,210 @@
+namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
+    using System.Data;
+    using System.Data.OleDb;
+
+    /// <summary>
+    ///环年综2表 — 各地区工业污染治理项目建设情况（HZ2）的 TableAdapter：连接、命令与录入、查询、汇总用到的语句。
+    ///</summary>
+    public partial class HZ2TableAdapter : global::System.ComponentModel.Component {
+
+        private OleDbDataAdapter _adapter;
+
+        private OleDbConnection _connection;
+
+        private OleDbCommand[] _commandCollection;
+
+        private bool _clearBeforeFill;
+
+        public HZ2TableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        private OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        internal OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                HZQuery.SetConnection(this.Adapter, this.CommandCollection, value);
+            }
+        }
+
+        protected OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        private void InitAdapter() {
+            this._adapter = HZQuery.NewAdapter("HZ2", HZ2DataSet.HZ2DataTable.Spec, this.Connection);
+        }
+
+        private void InitConnection() {
+            this._connection = new OleDbConnection(global::Gallera.ALVIREX.ZHNB.DataBase.Properties.Settings.Default.环境统计ConnectionString);
+        }
+
+        private void InitCommandCollection() {
+            this._commandCollection = HZQuery.NewCommands(this.Connection, "HZ2");
+        }
+
+        public virtual int Update(HZ2DataSet.HZ2DataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+
+        private DataTable Get(HZQuery.Sql sql) {
+            return HZQuery.Get(this.Adapter, this.CommandCollection[0], sql);
+        }
+
+        private int Load(DataTable dataTable, HZQuery.Sql sql) {
+            return HZQuery.Load(this.Adapter, this.CommandCollection[0], dataTable, this.ClearBeforeFill, sql);
+        }
+
+        private void Run(params HZQuery.Sql[] sql) {
+            HZQuery.Run(this.Adapter, this.CommandCollection[0], sql);
+        }
+
+        private static readonly string Sfield = HZQuery.Sums(HZ2DataSet.HZ2DataTable.Spec);
+
+        public int Fill(HZ2DataSet.HZ2DataTable dataTable, string WhereClause) {
+            return this.Load(dataTable, "SELECT * FROM HZ2" + WhereClause);
+        }
+
+        public DataTable Fill(string WhereClause) {
+            return this.Get("SELECT * FROM HZ2" + WhereClause);
+        }
+
+        public DataTable FillAsChinese(string WhereClause) {
+            string fields = HZQuery.List(HZ2DataSet.HZ2DataTable.Spec, "Round({0},9) as [{1}]", this.Connection);
+            return this.Get(HZQuery.AsChinese("HZ2", fields, WhereClause, out this.连接串select, out this.连接串where));
+        }
+
+        public DataTable FillSingleFieldAsChinese(string filed, string WhereClause) {
+            return this.Get(HZQuery.AsChinese("HZ2", filed, WhereClause, out this.连接串select, out this.连接串where));
+        }
+
+        public int Del(HZ2DataSet.HZ2DataTable dataTable, string WhereClause) {
+            return this.Load(dataTable, "DELETE FROM HZ2 " + WhereClause);
+        }
+
+        public string 连接串select = string.Empty;
+
+        public string 连接串where = string.Empty;
+
+        public void Delete(string whereClause) {
+            this.Run("DELETE FROM HZ2" + whereClause);
+        }
+
+        /// <summary>
+        ///清空临时表 tempHZ2。
+        ///</summary>
+        public void Delete() {
+            this.Run("DELETE FROM tempHZ2");
+        }
+
+        public string creatstr = string.Empty;
+
+        public string insertstr1 = string.Empty;
+
+        public DataTable FillAsChinese专项(string WhereClause1, string WhereClause2, string name, string type) {
+            string fields = HZQuery.List(HZ2DataSet.HZ2DataTable.Spec, "Round({0},9) as [{1}]", this.Connection);
+            string fields专项 = HZQuery.List(HZ2DataSet.HZ2DataTable.Spec, "Round(sum({0}),9) as [{1}]", this.Connection);
+            return this.Get(HZQuery.AsChinese专项("HZ2", fields, fields专项, WhereClause1, WhereClause2, name, type, out this.creatstr, out this.insertstr1));
+        }
+
+        public DataTable FillSingleFieldAsChinese专项(string WhereClause1, string WhereClause2, string name, string filed, string filed专项, string type) {
+            return this.Get(HZQuery.AsChinese专项("HZ2", filed, filed专项, WhereClause1, WhereClause2, name, type, out this.creatstr, out this.insertstr1));
+        }
+
+        public DataTable SummaryData(DataTable dataTable, string WhereClause, string hc101) {
+            this.Load(dataTable, HZQuery.SummaryData("HZ2", Sfield, WhereClause, hc101));
+            return dataTable;
+        }
+
+        /// <summary>
+        ///生成全国汇总数据（同时写入临时表 tempHZ2）。
+        ///</summary>
+        public void TempToHZ2国家(string HZ001) {
+            this.Run(HZQuery.National("HZ2", Sfield, HZ001), HZQuery.NationalTemp(this.Connection, "tempHZ2", HZ001));
+        }
+
+        public DataTable SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause) {
+            return this.Get(HZQuery.代码表(HZQuery.汇总("HZ2", Sfield), hc101, HZ001, hC11Field, tableName, TableField1, TableField2, WhereClause));
+        }
+
+        public DataTable SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause) {
+            return this.Get(HZQuery.重点城市(HZQuery.汇总("HZ2", Sfield), hc101, HZ001, hC11Field, HZ003, WhereClause));
+        }
+
+        public DataTable SpecialSummaryData(string hc101, string HZ001, string hC11Field, string WhereClause) {
+            return this.Get(HZQuery.两控区(HZQuery.汇总("HZ2", Sfield), hc101, HZ001, hC11Field, WhereClause));
+        }
+
+        public void 市SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause) {
+            this.Run(HZQuery.插入代码表(HZQuery.汇总("HZ2", Sfield), "市", HZ001, hC11Field, tableName, TableField1, TableField2, WhereClause));
+        }
+
+        public void 市SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause) {
+            this.Run(HZQuery.插入重点城市(HZQuery.汇总("HZ2", Sfield), "市", HZ001, hC11Field, HZ003, WhereClause));
+        }
+
+        public void 市SpecialSummaryData(string hc101, string HZ001, string hC11Field, string WhereClause) {
+            this.Run(HZQuery.插入两控区(HZQuery.汇总("HZ2", Sfield), "市", HZ001, hC11Field, WhereClause));
+        }
+
+        public void 省SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause) {
+            this.Run(HZQuery.插入代码表(HZQuery.汇总("HZ2", Sfield), "省", HZ001, hC11Field, tableName, TableField1, TableField2, WhereClause));
+        }
+
+        public void 省SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause) {
+            this.Run(HZQuery.插入重点城市(HZQuery.汇总("HZ2", Sfield), "省", HZ001, hC11Field, HZ003, WhereClause));
+        }
+
+        public void 省SpecialSummaryData(string hc101, string HZ001, string hC11Field, string WhereClause) {
+            this.Run(HZQuery.插入两控区(HZQuery.汇总("HZ2", Sfield), "省", HZ001, hC11Field, WhereClause));
+        }
+
+        public void 国SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause) {
+            this.Run(HZQuery.插入代码表(HZQuery.汇总("HZ2", Sfield), "国", HZ001, hC11Field, tableName, TableField1, TableField2, WhereClause));
+        }
+
+        public void 国SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause) {
+            this.Run(HZQuery.插入重点城市(HZQuery.汇总("HZ2", Sfield), "国", HZ001, hC11Field, HZ003, WhereClause));
+        }
+
+        public void 国SpecialSummaryData(string hc101, string HZ001, string hC11Field, string WhereClause) {
+            this.Run(HZQuery.插入两控区(HZQuery.汇总("HZ2", Sfield), "国", HZ001, hC11Field, WhereClause));
+        }
+
+        public void 直辖市重点城市SpecialSummaryData(int HJ1001) {
+            this.Run(HZQuery.直辖市重点城市(HZQuery.汇总("HZ2", Sfield), HJ1001));
+        }
+
+        public void 国家重点城市SpecialSummaryData(int HJ1001) {
+            this.Run(HZQuery.国家重点城市(HZQuery.汇总("HZ2", Sfield), HJ1001));
+        }
+    }
+}

@@ -1,0 +1,122 @@
+namespace Gallera.ALVIREX.ZHNB.DataBase.HZJH1DataSetTableAdapters {
+    using System.Data;
+    using System.Data.OleDb;
+
+    /// <summary>
+    ///环季综1-1表 — 各地区重点调查工业企业污染排放季报（HZJH1）的 TableAdapter：连接、命令与录入、查询、汇总用到的语句。
+    ///</summary>
+    public partial class HZJH1TableAdapter : global::System.ComponentModel.Component {
+
+        private OleDbDataAdapter _adapter;
+
+        private OleDbConnection _connection;
+
+        private OleDbCommand[] _commandCollection;
+
+        private bool _clearBeforeFill;
+
+        public HZJH1TableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        private OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        internal OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                HZQuery.SetConnection(this.Adapter, this.CommandCollection, value);
+            }
+        }
+
+        protected OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        private void InitAdapter() {
+            this._adapter = HZQuery.NewAdapter("HZJH1", HZJH1DataSet.HZJH1DataTable.Spec, this.Connection);
+        }
+
+        private void InitConnection() {
+            this._connection = new OleDbConnection(global::Gallera.ALVIREX.ZHNB.DataBase.Properties.Settings.Default.环境统计ConnectionString);
+        }
+
+        private void InitCommandCollection() {
+            this._commandCollection = HZQuery.NewCommands(this.Connection, "HZJH1");
+        }
+
+        public virtual int Update(HZJH1DataSet.HZJH1DataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+
+        private DataTable Get(HZQuery.Sql sql) {
+            return HZQuery.Get(this.Adapter, this.CommandCollection[0], sql);
+        }
+
+        private int Load(DataTable dataTable, HZQuery.Sql sql) {
+            return HZQuery.Load(this.Adapter, this.CommandCollection[0], dataTable, this.ClearBeforeFill, sql);
+        }
+
+        private void Run(params HZQuery.Sql[] sql) {
+            HZQuery.Run(this.Adapter, this.CommandCollection[0], sql);
+        }
+
+        public int Fill(HZJH1DataSet.HZJH1DataTable dataTable, string WhereClause) {
+            return this.Load(dataTable, "SELECT * FROM HZJH1" + WhereClause);
+        }
+
+        public DataTable Fill(string WhereClause) {
+            return this.Get("SELECT * FROM HZJH1" + WhereClause);
+        }
+
+        public DataTable FillAsChinese(string WhereClause) {
+            string fields = HZQuery.List(HZJH1DataSet.HZJH1DataTable.Spec, "Round({0},9) as [{1}]", this.Connection);
+            return this.Get(HZQuery.AsChinese("HZJH1", fields, WhereClause, out this.连接串select, out this.连接串where));
+        }
+
+        public DataTable FillSingleFieldAsChinese(string filed, string WhereClause) {
+            return this.Get(HZQuery.AsChinese("HZJH1", filed, WhereClause, out this.连接串select, out this.连接串where));
+        }
+
+        public int Del(HZJH1DataSet.HZJH1DataTable dataTable, string WhereClause) {
+            return this.Load(dataTable, "DELETE FROM HZJH1 " + WhereClause);
+        }
+
+        public string 连接串select = string.Empty;
+
+        public string 连接串where = string.Empty;
+
+        /// <summary>
+        ///按原值更新一行：先为各列新值，后为各列原值。
+        ///</summary>
+        public virtual int Update(params object[] values) {
+            return HZQuery.Update(this.Adapter, HZJH1DataSet.HZJH1DataTable.Spec, values);
+        }
+    }
+}
