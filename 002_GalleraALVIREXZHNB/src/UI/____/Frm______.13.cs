@@ -560,14 +560,5 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         }
 
         #endregion
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }
