@@ -423,15 +423,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             }
         }
 
-        /// <summary>
-        /// SQL文本中的单引号转义
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            // A null value becomes an empty string, and each ' becomes '', so "a'b" turns into
-            // "a''b".
-            return (value ?? string.Empty).Replace("'", "''");
-        }
         #endregion
 
         #region 监测日期事件

@@ -20,23 +20,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
 {
     public partial class Frm综表汇总 : System.Windows.Forms.Form
     {
-        //声明变量
-        Summary summary;
-        private GxProgressBar m_progressBar;
-        SetTableState setTableState;
-        public String table { get; set; }
-        public int HJ1001 { get; set; }
-        public String HC101 { get; set; }
-        public String hC101SelectedValue { get; set; }
-        
-        public String message { get; set; }
-        int mark;
-        public String Digit { get; set; }
-
-        //ArrayList定义保存表名和表类型
-        ArrayList TName;
-        ArrayList modeList;
-
         //统计方法，该方法中，
         //第一个参数为表类型，第二个参数为表名
         private void Summary(string HZ001, string table)

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using DevExpress.XtraEditors;
 using System.Data;
-using C1.Win.C1FlexGrid;
 using Microsoft.Win32;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据传输
@@ -11,7 +10,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
     /// <summary>
     /// 数据导出到DBF文件
     /// </summary>
-    public partial class Frm数据导出DBF : DevExpress.XtraEditors.XtraForm
+    public partial class Frm数据导出DBF : Form
     {
 
         /// <summary>

@@ -84,7 +84,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         /// <summary>
         /// 读取MDB中指定表的数据
         /// </summary>
-        private static DataTable GetDataTable(string directory, string DBFName, string sql)
+        private DataTable GetDataTable(string directory, string DBFName, string sql)
         {
             // directory is the full path of the .mdb file, not a folder, because Jet opens it as
             // the data source.

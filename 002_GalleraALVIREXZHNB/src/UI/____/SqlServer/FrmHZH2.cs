@@ -309,7 +309,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
         private Gallera.ALVIREX.ZHNB.BusinessRules.录入状态 hzh2状态 = Gallera.ALVIREX.ZHNB.BusinessRules.录入状态.浏览;
 
         public bool IsSave = true;
-        private IContainer components = null;
 
         public FrmHZH2()
         {
