@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Linq;
+using System.Linq.Expressions;
 using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
@@ -36,16 +37,38 @@ namespace System.Data.OleDb
             }
             for (int i = 0; i < n; i++)
             {
-                if (res.Types[i] == null) res.Types[i] = Infer(res.Rows, i);
+                // A union takes the declared type of its first part; a value of another kind (a text '合计' under a number) makes it Text, as Jet does.
+                var t = res.Types[i];
+                if (t != null && res.Rows.Any(row => !(row[i] is DBNull) && !"".Equals(row[i]) && JetValue.To(row[i], t) is DBNull)) t = null;
+                res.Types[i] = t ?? Infer(res.Rows, i);
                 foreach (var row in res.Rows) row[i] = JetValue.To(row[i], res.Types[i]);
             }
             return res;
         }
 
-        /// <summary>The stored value; a text the declared type cannot take (e.g. '' in a DATETIME column) comes back as text.</summary>
+        // Mono.Data.Sqlite converts a value to the column's declared type on its own (a text '合计' under DECIMAL reads as 0);
+        // the storage class of the current value, kept in its private per-column type, lets the stored value be read as it is.
+        static readonly Func<SqliteDataReader, int, int> Storage = StorageReader();
+
+        static Func<SqliteDataReader, int, int> StorageReader()
+        {
+            var m = typeof(SqliteDataReader).GetMethod("GetSQLiteType", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Instance);
+            if (m == null || m.ReturnType.GetField("Affinity", Reflection.BindingFlags.NonPublic | Reflection.BindingFlags.Instance) == null) return null;
+            var r = Expression.Parameter(typeof(SqliteDataReader));
+            var i = Expression.Parameter(typeof(int));
+            return Expression.Lambda<Func<SqliteDataReader, int, int>>(Expression.Convert(Expression.Field(Expression.Call(r, m, i), "Affinity"), typeof(int)), r, i).Compile();
+        }
+
+        /// <summary>The stored value: long, double, string, byte[] or DBNull.</summary>
         internal static object Raw(SqliteDataReader r, int i)
         {
             if (r.IsDBNull(i)) return DBNull.Value;
+            switch (Storage != null ? Storage(r, i) : 0)
+            {
+                case 1: return r.GetInt64(i);
+                case 2: return r.GetDouble(i);
+                case 3: return r.GetString(i);
+            }
             try { return r.GetValue(i); }
             catch (Exception) { try { return r.GetString(i); } catch (Exception) { return DBNull.Value; } }
         }
