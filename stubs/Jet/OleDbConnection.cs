@@ -188,6 +188,7 @@ namespace System.Data.OleDb
             if (!plans.TryGetValue(sql, out plan))
             {
                 plan = JetSql.Translate(sql, t => Columns(t, null));
+                if (plans.Count > 1000) plans.Clear();
                 plans[sql] = plan;
             }
             if (ps.Count < plan.Params) throw new InvalidOperationException("No value given for one or more required parameters.");

@@ -9,6 +9,8 @@ namespace System.Data.OleDb
     {
         readonly List<OleDbParameter> items = new List<OleDbParameter>();
 
+        internal OleDbParameterCollection() { }
+
         public OleDbParameter Add(OleDbParameter value) { items.Add(value); return value; }
         public OleDbParameter AddWithValue(string parameterName, object value) { return Add(new OleDbParameter(parameterName, value)); }
         public new OleDbParameter this[int index] { get { return items[index]; } set { items[index] = value; } }
