@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 using Gallera.ALVIREX.ZHNB.DataBase.HSH1DataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataBase.HZH1TableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.UNITDataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
 using Gallera.ALVIREX.ZHNB.DataAccess;

@@ -9,7 +9,6 @@ using Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HSH1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.FrameWork;
-using Gallera.ALVIREX.ZHNB.BLL.信息查询;
 using Gallera.ALVIREX.ZHNB.UI.系统设置;
 
 namespace Gallera.ALVIREX.ZHNB.UI.信息查询
@@ -17,10 +16,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
     public partial class FrmHZH1 : Form
     {
         private DataBase.UNITDataSetTableAdapters.UNITTableAdapter uNITTableAdapter;
+        #if false // another version of this form's code, written for members and classes the project does not have (iii, haiYuDataSet, FillDataView, InformationQueryBLL); the form's own code is in FrmHZH1.2.cs and FrmHZH1.3.cs
         public FrmHZH1()
         {
             InitializeComponent();
         }
+        #endif
 
         #region grv导出excel控件
         private Frm数据状态实时查询 Frm数据状态实时查询;
@@ -32,6 +33,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
         DataTable tbhzh1;
         GxMessage m_msg = new GxMessage();
 
+        #if false // (continued)
         private void Btn退出_Click(object sender, EventArgs e)
         {
 
@@ -299,8 +301,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
             excel = null;
             GC.Collect();
         }
+        #endif
         #endregion
 
+        #if false // (continued)
         #region CheckBox同步
         #region 源版数据
         #region 全国查询
@@ -1006,6 +1010,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
         {
             CheckChanged();
         }
+        #endif
 
         private Button button_exportData;
         private Button button_Close;

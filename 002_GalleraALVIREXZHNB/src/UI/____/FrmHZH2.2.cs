@@ -4,13 +4,13 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
 using System.Text;
-using Gallera.ALVIREX.ZHNB.DBA;
 using System.Data;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 {
     public partial class FrmHZH2 : Form
     {
+        #if false // another version of this form's code, written for classes the project does not have (Clu, Data, areaSelect, ProjectData); the form's own code is in FrmHZH2.3.cs to FrmHZH2.7.cs
 
         public FrmHZH2()
         {
@@ -1806,6 +1806,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 return false;
             }
         }
+        #endif
 
         /// <summary>
         /// textBox1, textBox2, textBox3 and hJ1001TextBox share one position and are bound to

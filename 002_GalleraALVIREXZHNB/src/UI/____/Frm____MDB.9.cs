@@ -6,21 +6,18 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 
-using Gallera.ALVIREX.ZHNB.DA;
-using Gallera.ALVIREX.ZHNB.DAImport;
-using Gallera.ALVIREX.ZHNB.Model;
-using Gallera.ALVIREX.ZHNB.Common;
-using Gallera.ALVIREX.ZHNB.BLL;
 using ICSharpCode.SharpZipLib.Zip;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 {
     public partial class Frm数据导入MDB : Form
     {
+        #if false // another version of this form's code, written for classes the project does not have (ALVIREXUserInfo, PublicClass, Import, SystemLog); the form's own code is in its other parts, and the InitializeComponent below is its designer
         public Frm数据导入MDB()
         {
             InitializeComponent();
         }
+        #endif
 
         private void InitializeComponent()
         {
@@ -236,6 +233,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             this.PerformLayout();
         }
 
+        #if false // (continued)
         private void Frm数据导入MDB_FormClosed(object sender, FormClosedEventArgs e)
         {
 
@@ -784,6 +782,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             }
 
         }
+        #endif
 
     }
 }
