@@ -9,6 +9,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
     public partial class FrmHZH2 : Form
     {
         private IContainer components = null;
+        private Gallera.ALVIREX.ZHNB.BusinessRules.Data.HZH2Data m_hzh2data;
+        private int m_hj1001;
+        private string m_hc101;
+        private string m_errors;
+        private Gallera.ALVIREX.ZHNB.FrameWork.GxMessage m_msg;
         private bool check_data = true;
         private bool checkeys_data = true;
         private string error比例失调 = string.Empty;
