@@ -19,8 +19,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         int hj1001 = 0;
         int hjj01 = 0;
 
-        HJ1_2DataSetTableAdapters.HJ1_2TableAdapter hJ1_2TableAdapter;
-        HJDataSetTableAdapters.HJTableAdapter hJTableAdapter;
+        DataBase.HJ1_2DataSetTableAdapters.HJ1_2TableAdapter hJ1_2TableAdapter;
+        DataBase.HJDataSetTableAdapters.HJTableAdapter hJTableAdapter;
         private HJDataSet hJDataSet;
         public BindingNavigator hJBindingNavigator;
         private ToolStripLabel toolStripLabel2;
@@ -42,7 +42,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         private Panel panel1;
         private HJJDataSet hJJDataSet;
         private BindingSource hJJBindingSource;
-        private HJJDataSetTableAdapters.HJJTableAdapter hJJTableAdapter;
+        private DataBase.HJJDataSetTableAdapters.HJJTableAdapter hJJTableAdapter;
         private ComboBox hJJ01ComboBox;
         private TableLayoutPanel tableLayoutPanel1;
         private Label label3;
