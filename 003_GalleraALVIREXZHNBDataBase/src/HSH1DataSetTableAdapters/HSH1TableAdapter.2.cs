@@ -61,6 +61,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HSH1DataSetTableAdapters {
 
         private void InitAdapter() {
             this._adapter = HZQuery.NewAdapter("HSH1", HSH1DataSet.HSH1DataTable.Spec, this.Connection);
+            this._adapter.SelectCommand = this.CommandCollection[0];
         }
 
         private void InitConnection() {

@@ -61,6 +61,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HSJH1DataSetTableAdapters {
 
         private void InitAdapter() {
             this._adapter = HZQuery.NewAdapter("HSJH1", HSJH1DataSet.HSJH1DataTable.Spec, this.Connection);
+            this._adapter.SelectCommand = this.CommandCollection[0];
         }
 
         private void InitConnection() {

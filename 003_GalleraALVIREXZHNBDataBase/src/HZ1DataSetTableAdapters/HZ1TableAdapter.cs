@@ -61,6 +61,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
 
         private void InitAdapter() {
             this._adapter = HZQuery.NewAdapter("HZ1", HZ1DataSet.HZ1DataTable.Spec, this.Connection);
+            this._adapter.SelectCommand = this.CommandCollection[0];
         }
 
         private void InitConnection() {

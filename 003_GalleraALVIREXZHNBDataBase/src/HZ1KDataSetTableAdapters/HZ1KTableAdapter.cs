@@ -61,6 +61,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1KDataSetTableAdapters {
 
         private void InitAdapter() {
             this._adapter = HZQuery.NewAdapter("HZ1K", HZ1KDataSet.HZ1KDataTable.Spec, this.Connection);
+            this._adapter.SelectCommand = this.CommandCollection[0];
         }
 
         private void InitConnection() {

@@ -61,6 +61,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters {
 
         private void InitAdapter() {
             this._adapter = HZQuery.NewAdapter("HZ2", HZ2DataSet.HZ2DataTable.Spec, this.Connection);
+            this._adapter.SelectCommand = this.CommandCollection[0];
         }
 
         private void InitConnection() {

@@ -61,6 +61,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters {
 
         private void InitAdapter() {
             this._adapter = HZQuery.NewAdapter("HZ3", HZ3DataSet.HZ3DataTable.Spec, this.Connection);
+            this._adapter.SelectCommand = this.CommandCollection[0];
         }
 
         private void InitConnection() {

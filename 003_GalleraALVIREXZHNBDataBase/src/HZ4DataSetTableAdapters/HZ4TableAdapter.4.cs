@@ -40,6 +40,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
 
         private void InitAdapter() {
             this._adapter = HZQuery.NewAdapter("HZ4", HZ4DataSet.HZ4DataTable.Spec, this.Connection);
+            this._adapter.SelectCommand = this.CommandCollection[0];
         }
 
         private void InitConnection() {

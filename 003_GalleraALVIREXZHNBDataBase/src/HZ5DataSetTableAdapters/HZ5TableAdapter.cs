@@ -61,6 +61,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ5DataSetTableAdapters {
 
         private void InitAdapter() {
             this._adapter = HZQuery.NewAdapter("HZ5", HZ5DataSet.HZ5DataTable.Spec, this.Connection);
+            this._adapter.SelectCommand = this.CommandCollection[0];
         }
 
         private void InitConnection() {

@@ -51,6 +51,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HZH1DataSetTableAdapters {
 
         private void InitAdapter() {
             this._adapter = HZQuery.NewAdapter("HZH1", global::Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSet.HZH1DataTable.Spec, this.Connection);
+            this._adapter.SelectCommand = this.CommandCollection[0];
         }
 
         private void InitConnection() {
