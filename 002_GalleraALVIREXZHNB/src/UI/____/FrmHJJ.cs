@@ -157,7 +157,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             InitializeComponent();
             this.hJJTableAdapter.Connection = AppConfig.GxConnection;
             this.hJTableAdapter.Connection = AppConfig.GxConnection;
-            this.hJ1_2TableAdapter = new HJ1_2DataSetTableAdapters.HJ1_2TableAdapter();
+            this.hJ1_2TableAdapter = new DataBase.HJ1_2DataSetTableAdapters.HJ1_2TableAdapter();
             this.hJ1_2TableAdapter.Connection = AppConfig.GxConnection;
         }
         public bool CheckQuery
