@@ -16,7 +16,8 @@ namespace System.Data.OleDb
         public readonly List<object[]> Rows = new List<object[]>();
         public int RecordsAffected = -1;
 
-        public static JetResult Read(SqliteDataReader r)
+        /// <summary>Reads a whole result; kinds (from the translator) type the expression columns as Jet does: numbers Double, Count Long, Year Integer.</summary>
+        public static JetResult Read(SqliteDataReader r, char[] kinds = null)
         {
             var res = new JetResult();
             int n = r.FieldCount;
@@ -40,7 +41,7 @@ namespace System.Data.OleDb
                 // A union takes the declared type of its first part; a value of another kind (a text '合计' under a number) makes it Text, as Jet does.
                 var t = res.Types[i];
                 if (t != null && res.Rows.Any(row => !(row[i] is DBNull) && !"".Equals(row[i]) && JetValue.To(row[i], t) is DBNull)) t = null;
-                res.Types[i] = t ?? Infer(res.Rows, i);
+                res.Types[i] = t ?? Infer(res.Rows, i, kinds != null && i < kinds.Length ? kinds[i] : '?');
                 foreach (var row in res.Rows) row[i] = JetValue.To(row[i], res.Types[i]);
             }
             return res;
@@ -74,7 +75,7 @@ namespace System.Data.OleDb
         }
 
         /// <summary>The type of an expression column, from its values: Jet's Long for whole numbers, Double, Text.</summary>
-        static Type Infer(List<object[]> rows, int i)
+        static Type Infer(List<object[]> rows, int i, char kind)
         {
             bool text = false, real = false, whole = false, big = false, date = false, bytes = false;
             foreach (var row in rows)
@@ -90,6 +91,10 @@ namespace System.Data.OleDb
             }
             if (bytes) return typeof(byte[]);
             if (text) return typeof(string);
+            if (kind == 'n') return typeof(double);
+            if (kind == 'c') return big ? typeof(long) : typeof(int);
+            if (kind == 's') return typeof(short);
+            if (kind == 'd' && !real && !whole) return typeof(DateTime);
             if (real) return typeof(double);
             if (whole) return big ? typeof(long) : typeof(int);
             if (date) return typeof(DateTime);

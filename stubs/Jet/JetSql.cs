@@ -16,6 +16,7 @@ namespace System.Data.OleDb
         public string TargetDb;        // alias of the other file holding the target, else null
         public bool NameMap;           // INSERT INTO t SELECT … without a column list: Jet matches columns by name
         public int Params;             // number of ? markers
+        public char[] Kinds;           // what each output column of a SELECT yields (n number, c Long, s Integer, t text, d date, ? column)
         public readonly List<string> Tables = new List<string>();      // tables of the connection itself
         public readonly List<string[]> Files = new List<string[]>();   // {alias, path} of other .mdb files (IN 'path')
         public readonly List<string[]> Dbf = new List<string[]>();     // {alias, folder, table} of IN '' [dBASE IV; Database=…]
@@ -47,7 +48,7 @@ namespace System.Data.OleDb
         {
             public bool Distinct; public string Top, Into, IntoPath;
             public List<Item> Items = new List<Item>(); public List<Src> From; public Ex Where, Having;
-            public List<Ex> Group; public List<Ord> Order;
+            public List<Ex> Group; public List<Ord> Order; public List<char> Kinds = new List<char>();
         }
         sealed class Sel { public List<Core> Cores = new List<Core>(); public List<string> Ops = new List<string>(); public List<Ord> Order; }
         sealed class Scope
@@ -180,6 +181,7 @@ namespace System.Data.OleDb
                 plan.Kind = c0.Into != null ? "into" : "select";
                 if (c0.Into != null) { plan.Target = c0.Into; plan.TargetSql = TableSql(c0.Into, c0.IntoPath, null, false); }
                 plan.Sql = S(s, null);
+                if (c0.Items.All(i => i.Star == null)) plan.Kinds = c0.Kinds.ToArray();
             }
             else if (Kw("INSERT")) Insert();
             else if (Kw("UPDATE")) Update();
@@ -788,7 +790,9 @@ namespace System.Data.OleDb
                 var it = c.Items[i];
                 if (i > 0) sb.Append(", ");
                 if (it.Star != null) { sb.Append(it.Star == "" ? "*" : Q(it.Star) + ".*"); items.Add(Tuple.Create("*", (string)null)); continue; }
-                string e = E(it.E, sc), alias = it.Alias;
+                char kind;
+                string e = E(it.E, sc, out kind), alias = it.Alias;
+                c.Kinds.Add(it.E is Fn ? ResultKind(((Fn)it.E).N, kind) : kind);
                 var col = it.E as Col;
                 if (alias == null && col == null) alias = "Expr" + (1000 + nExpr++).ToString(CultureInfo.InvariantCulture);
                 else if (alias == null && col.Q != null && !e.EndsWith("." + Q(col.N), StringComparison.OrdinalIgnoreCase) && e != Q(col.N)) alias = col.N;
@@ -803,6 +807,17 @@ namespace System.Data.OleDb
             if (c.Order != null) sb.Append(" ORDER BY ").Append(string.Join(", ", c.Order.Select(o => E(o.E, sc) + (o.Desc ? " DESC" : ""))));
             if (c.Top != null) sb.Append(" LIMIT ").Append(c.Top);
             return sb.ToString();
+        }
+
+        /// <summary>Functions whose result Jet types as Long (c) or Integer (s) rather than Double.</summary>
+        static char ResultKind(string fn, char kind)
+        {
+            switch (fn.ToLowerInvariant())
+            {
+                case "count": case "len": case "instr": case "clng": return 'c';
+                case "year": case "month": case "day": case "hour": case "minute": case "second": case "cint": case "sgn": return 's';
+                default: return kind;
+            }
         }
 
         string ColSql(Col c, Scope sc)

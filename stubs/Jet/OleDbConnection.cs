@@ -160,11 +160,11 @@ namespace System.Data.OleDb
             using (var c = Cmd(sql, args)) return c.ExecuteNonQuery();
         }
 
-        JetResult Query(string sql, IEnumerable<SqliteParameter> args = null)
+        JetResult Query(string sql, IEnumerable<SqliteParameter> args = null, char[] kinds = null)
         {
             using (var c = Cmd(sql, args))
             using (var r = c.ExecuteReader())
-                return JetResult.Read(r);
+                return JetResult.Read(r, kinds);
         }
 
         /// <summary>Column names of a table or view (db: alias of another attached file, or null), null when there is none.</summary>
@@ -228,11 +228,11 @@ namespace System.Data.OleDb
             switch (plan.Kind)
             {
                 case "select":
-                    return Query(plan.Sql, args);
+                    return Query(plan.Sql, args, plan.Kinds);
                 case "into":
                     {
                         // SELECT … INTO: the new table takes the columns' declared types, or those of their values.
-                        var src = Query(plan.Sql, args);
+                        var src = Query(plan.Sql, args, plan.Kinds);
                         var defs = src.Names.Select((n, i) => JetSql.Q(n) + " " + (src.Decls[i] != "" ? src.Decls[i] : DeclOf(src.Types[i])));
                         Load(plan.TargetSql, defs, src.Rows);
                         res.RecordsAffected = src.Rows.Count;
