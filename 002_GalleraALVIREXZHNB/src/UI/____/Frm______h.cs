@@ -15,23 +15,23 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
     {
         private Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters.HC11TableAdapter hC11TableAdapter;
         private HC11DataSet hC11DataSet;
-        private HZ1DataSetTableAdapters.HZ1TableAdapter hZ1TableAdapter;
+        private DataBase.HZ1DataSetTableAdapters.HZ1TableAdapter hZ1TableAdapter;
         private HZ1DataSet hZ1DataSet;
-        private HZH1DataSetTableAdapters.HZH1TableAdapter hZH1TableAdapter;
+        private DataBase.HZH1DataSetTableAdapters.HZH1TableAdapter hZH1TableAdapter;
         private HZH1DataSet hZH1DataSet;
-        private HZH2DataSetTableAdapters.HZH2TableAdapter hZH2TableAdapter;
+        private DataBase.HZH2DataSetTableAdapters.HZH2TableAdapter hZH2TableAdapter;
         private HZH2DataSet hZH2DataSet;
-        private HZH3DataSetTableAdapters.HZH3TableAdapter hZH3TableAdapter;
+        private DataBase.HZH3DataSetTableAdapters.HZH3TableAdapter hZH3TableAdapter;
         private HZH3DataSet hZH3DataSet;
-        private HZ2DataSetTableAdapters.HZ2TableAdapter hZ2TableAdapter;
+        private DataBase.HZ2DataSetTableAdapters.HZ2TableAdapter hZ2TableAdapter;
         private HZ2DataSet hZ2DataSet;
-        private HZ3DataSetTableAdapters.HZ3TableAdapter hZ3TableAdapter;
+        private DataBase.HZ3DataSetTableAdapters.HZ3TableAdapter hZ3TableAdapter;
         private HZ3DataSet hZ3DataSet;
-        private HZ4DataSetTableAdapters.HZ4TableAdapter hZ4TableAdapter;
+        private DataBase.HZ4DataSetTableAdapters.HZ4TableAdapter hZ4TableAdapter;
         private HZ4DataSet hZ4DataSet;
-        private HZ5DataSetTableAdapters.HZ5TableAdapter hZ5TableAdapter;
+        private DataBase.HZ5DataSetTableAdapters.HZ5TableAdapter hZ5TableAdapter;
         private HZ5DataSet hZ5DataSet;
-        private HZ6DataSetTableAdapters.HZ6TableAdapter hZ6TableAdapter;
+        private DataBase.HZ6DataSetTableAdapters.HZ6TableAdapter hZ6TableAdapter;
         private HZ6DataSet hZ6DataSet;
 
         /// <summary>
