@@ -8,9 +8,7 @@ using Gallera.ALVIREX.ZHNB.BusinessRules.Data;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ2_2DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataBase.HJ11DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataBase.DM1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters;
 using C1.Win.C1Input;
 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
 using Gallera.ALVIREX.ZHNB.DataBase;
-using Gallera.ALVIREX.ZHNB.DataBase.Relational;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 using Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HC71DataSetTableAdapters;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.DataBase;
 using Gallera.ALVIREX.ZHNB.DataBase.CODE;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ1_1DataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataBase.HJ2DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJDataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.QXTableAdapters;
 using Gallera.ALVIREX.ZHNB.FrameWork;

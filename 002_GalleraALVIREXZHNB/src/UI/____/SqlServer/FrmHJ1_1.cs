@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
-using Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ1_1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 using Gallera.ALVIREX.ZHNB.BusinessRules.Data;
 using Gallera.ALVIREX.ZHNB.DataBase.SqlServer;
