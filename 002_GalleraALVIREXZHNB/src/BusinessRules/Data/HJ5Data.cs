@@ -1,5 +1,4 @@
 using System;
-using DataModels = Gallera.ALVIREX.ZHNB.DataModel;
 
 namespace Gallera.ALVIREX.ZHNB.BusinessRules.Data
 {

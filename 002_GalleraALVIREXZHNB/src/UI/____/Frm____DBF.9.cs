@@ -3,8 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
-using BraveVan.Function;
-using VALRABEX.DataOperation;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 {

@@ -4,13 +4,9 @@ using System.Data;
 using System.Data.OleDb;
 using System.IO;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
-using Gallera.ALVIREX.ZHNB.BusinessRules.日志;
-using Gallera.ALVIREX.ZHNB.Common;
 using Gallera.ALVIREX.ZHNB.DataBase;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 
-using PublicFun = Gallera.ALVIREX.ZHNB.Util.PublicFun;
-using Gallera.ALVIREX.ZHNB.Util;
 using System.Windows.Forms;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据传输

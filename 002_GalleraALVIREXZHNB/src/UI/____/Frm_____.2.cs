@@ -6,7 +6,6 @@ using Gallera.ALVIREX.ZHNB.DataBase;
 using Excel = Microsoft.Office.Interop.Excel;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
 using System.Data.SqlClient;
-using Gallera.ALVIREX.ZHNB.UI.评估分析;
 
 namespace Gallera.ALVIREX.ZHNB.UI.逻辑校验
 {

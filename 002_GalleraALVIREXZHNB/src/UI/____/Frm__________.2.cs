@@ -3,14 +3,10 @@ using System.Data;
 using System.Data.OleDb;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using Common;
 using DevExpress.XtraReports.UI;
-using XtraReport_NPOI;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
-using AutoRpt;
 using Gallera.ALVIREX.ZHNB.UI.系统设置;
-using Gallera.ALVIREX.ZHNB.UI.统计监察综合;
 using Gallera.ALVIREX.ZHNB.DataBase;
 
 namespace Gallera.ALVIREX.ZHNB.UI.报表输出

@@ -5,8 +5,6 @@ using Gallera.ALVIREX.ZHNB.FrameWork;
 using System.Data.SqlClient;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
 using Gallera.ALVIREX.ZHNB.DataAccess;
-using ExcelHelper;
-using Gallera.ALVIREX.ZHNB.BusinessRules.Helper;
 using Gallera.ALVIREX.ZHNB.DataBase;
 
 namespace Gallera.ALVIREX.ZHNB.UI.系统设置
