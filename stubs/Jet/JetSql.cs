@@ -851,7 +851,7 @@ namespace System.Data.OleDb
         static readonly HashSet<string> NumFns = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
             { "len", "instr", "cdbl", "csng", "cint", "clng", "cbyte", "ccur", "val", "year", "month", "day", "hour", "minute", "second",
               "round", "int", "fix", "sgn", "sqr", "abs", "asc" };
-        static readonly HashSet<string> DateFns = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "date", "now", "cdate", "time" };
+        static readonly HashSet<string> DateFns = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "date", "now", "cdate" };
 
         string E(Ex e, Scope sc) { char k; return E(e, sc, out k); }
 
@@ -992,8 +992,6 @@ namespace System.Data.OleDb
                 case "min": case "max":
                     k = kinds.Length > 0 ? kinds[0] : '?';
                     return n + "(" + (f.Distinct ? "DISTINCT " : "") + list + ")";
-                case "first": return "min(" + list + ")";
-                case "last": return "max(" + list + ")";
             }
             if (TextFns.Contains(n)) k = 't';
             else if (NumFns.Contains(n)) k = 'n';
