@@ -4,7 +4,6 @@ using Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HC8DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HC71DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataBase.CommonDataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.UNITDataSetTableAdapters;
 

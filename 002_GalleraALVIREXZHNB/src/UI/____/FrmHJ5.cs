@@ -10,7 +10,6 @@ using Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HC8DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HC71DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.UNITDataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataBase.CommonDataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.UI.数据录入;
 using Gallera.ALVIREX.ZHNB.UI.系统设置;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Gallera.ALVIREX.ZHNB.DataBase.TemplateConnectionTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
-using Gallera.ALVIREX.ZHNB.DataBase.Reports;
 using Gallera.ALVIREX.ZHNB.DataBase;
 
 namespace Gallera.ALVIREX.ZHNB.UI.报表输出

@@ -3,10 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 
 using Gallera.ALVIREX.ZHNB.DataBase;
-using Gallera.ALVIREX.ZHNB.DataBase.CODE;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ1_1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJDataSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataBase.QXTableAdapters;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据传输

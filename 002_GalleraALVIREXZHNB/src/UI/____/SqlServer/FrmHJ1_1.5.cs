@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using Gallera.ALVIREX.ZHNB.DataBase.HJ1_1SetTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataBase.HJPublicSetTableAdapters;
-using Gallera.ALVIREX.ZHNB.DataBase.HJSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
 using Gallera.ALVIREX.ZHNB.DataBase;
 using Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer;
