@@ -19,7 +19,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
 
         public class HZ5DataTable : HZTable<HZ5Row> {
 
-            internal const string Spec = "HJ1001:m! HC101:s! HZ001:s! HZ002:s! HZ003:s HZ501-HZ520:d";
+            internal const string Spec = "HJ1001:m! HC101:s! HZ001:s! HZ002:s! HZ003:s HZ501-HZ521:d";
 
             public HZ5DataTable() : base("HZ5", Spec) {
             }
