@@ -448,8 +448,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
 				"round(sum(HZH1020),1) as HZH1020,"+
 				"round(sum(HZH1021),1) as HZH1021,"+
 				"round(sum(HZH1022),1) as HZH1022,"+
-				"round(sum(HZH1023),1) as HZH1023，"+
-				"round(sum(HZH1026),1) as HZH1026， "+
+				"round(sum(HZH1023),1) as HZH1023,"+
+				"round(sum(HZH1026),1) as HZH1026, "+
 				"round(sum(HZH1027),1) as HZH1027  "+
 				"from HZH1  where HZH1.HJ1001="+ AreaRules.年份+" and HZ001='5' and HC101 = '100000'";
 			sqlMs.SqlExcute(sql);
