@@ -1636,7 +1636,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             if (this.rbtHZ1.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ1 xtraRHZ1 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ1();
+                XtraRHZ1 xtraRHZ1 = new XtraRHZ1();
                 string strmode;
                 if (this.comboBoxmode.Text == "总计")
                 {
@@ -1669,7 +1669,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZH1.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZH1 xtraRHZH1 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZH1();
+                XtraRHZH1 xtraRHZH1 = new XtraRHZH1();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HC101HZ1002((System.Int16)this.numericUpDown1.Value, this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZH1TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -1685,7 +1685,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZH2.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZH2 xtraRHZH2 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZH2();
+                XtraRHZH2 xtraRHZH2 = new XtraRHZH2();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HC101HZ1002((System.Int16)this.numericUpDown1.Value, this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZH2TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -1701,7 +1701,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZH3.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZH3 xtraRHZH3 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZH3();
+                XtraRHZH3 xtraRHZH3 = new XtraRHZH3();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HC101HZ1002((System.Int16)this.numericUpDown1.Value, this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZH3TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -1717,7 +1717,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZ2.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ2 xtraRHZ2 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ2();
+                XtraRHZ2 xtraRHZ2 = new XtraRHZ2();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HC101HZ1002((System.Int16)this.numericUpDown1.Value, this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZ2TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -1733,7 +1733,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZ3.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ3 xtraRHZ3 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ3();
+                XtraRHZ3 xtraRHZ3 = new XtraRHZ3();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HC101HZ1002((System.Int16)this.numericUpDown1.Value, this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZ3TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -1749,7 +1749,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZ4.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ4 xtraRHZ4 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ4();
+                XtraRHZ4 xtraRHZ4 = new XtraRHZ4();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HC101HZ1002((System.Int16)this.numericUpDown1.Value, this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZ4TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -1765,7 +1765,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZ5.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ5 xtraRHZ5 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ5();
+                XtraRHZ5 xtraRHZ5 = new XtraRHZ5();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HC101HZ1002((System.Int16)this.numericUpDown1.Value, this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZ5TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -1781,7 +1781,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZ6.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ6 xtraRHZ6 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ6();
+                XtraRHZ6 xtraRHZ6 = new XtraRHZ6();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HC101HZ1002((System.Int16)this.numericUpDown1.Value, this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZ6TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -1797,7 +1797,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZJ1.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHJZ1 xtraRHJZ1 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHJZ1();
+                XtraRHJZ1 xtraRHJZ1 = new XtraRHJZ1();
                 string strmode;
                 if (this.comboBoxmode.Text == "总计")
                 {
@@ -1829,7 +1829,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZJH1.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHJZ11 xtraRHJZ11 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHJZ11();
+                XtraRHJZ11 xtraRHJZ11 = new XtraRHJZ11();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HJJ01HC101HZ1002(Convert.ToInt32(this.numericUpDown1.Value), Convert.ToInt32(this.ComboBox季度.Text), this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZJH1TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -1845,7 +1845,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZJH2.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHJZ12 xtraRHJZ12 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHJZ12();
+                XtraRHJZ12 xtraRHJZ12 = new XtraRHJZ12();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HJJ01HC101HZ1002(Convert.ToInt32(this.numericUpDown1.Value), Convert.ToInt32(this.ComboBox季度.Text), this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZJH2TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -1861,7 +1861,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZ1K.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZK xtraRHZK = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZK();
+                XtraRHZK xtraRHZK = new XtraRHZK();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HC101HZ1002((System.Int16)this.numericUpDown1.Value, this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZ1KTableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -1895,7 +1895,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             if (this.rbtHZ1.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ1 xtraRHZ1 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ1();
+                XtraRHZ1 xtraRHZ1 = new XtraRHZ1();
                 string strmode;
                 if (this.comboBoxmode.Text == "总计")
                 {
@@ -1925,7 +1925,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZH1.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZH1 xtraRHZH1 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZH1();
+                XtraRHZH1 xtraRHZH1 = new XtraRHZH1();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HC101HZ1002((System.Int16)this.numericUpDown1.Value, this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZH1TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -1941,7 +1941,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZH2.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZH2 xtraRHZH2 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZH2();
+                XtraRHZH2 xtraRHZH2 = new XtraRHZH2();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HC101HZ1002((System.Int16)this.numericUpDown1.Value, this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZH2TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -1957,7 +1957,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZH3.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZH3 xtraRHZH3 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZH3();
+                XtraRHZH3 xtraRHZH3 = new XtraRHZH3();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HC101HZ1002((System.Int16)this.numericUpDown1.Value, this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZH3TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -1973,7 +1973,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZ2.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ2 xtraRHZ2 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ2();
+                XtraRHZ2 xtraRHZ2 = new XtraRHZ2();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HC101HZ1002((System.Int16)this.numericUpDown1.Value, this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZ2TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -1989,7 +1989,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZ3.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ3 xtraRHZ3 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ3();
+                XtraRHZ3 xtraRHZ3 = new XtraRHZ3();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HC101HZ1002((System.Int16)this.numericUpDown1.Value, this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZ3TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -2005,7 +2005,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZ4.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ4 xtraRHZ4 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ4();
+                XtraRHZ4 xtraRHZ4 = new XtraRHZ4();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HC101HZ1002((System.Int16)this.numericUpDown1.Value, this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZ4TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -2021,7 +2021,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZ5.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ5 xtraRHZ5 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ5();
+                XtraRHZ5 xtraRHZ5 = new XtraRHZ5();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HC101HZ1002((System.Int16)this.numericUpDown1.Value, this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZ5TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -2037,7 +2037,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZ6.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ6 xtraRHZ6 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZ6();
+                XtraRHZ6 xtraRHZ6 = new XtraRHZ6();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HC101HZ1002((System.Int16)this.numericUpDown1.Value, this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZ6TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -2053,7 +2053,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZJ1.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHJZ1 xtraRHJZ1 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHJZ1();
+                XtraRHJZ1 xtraRHJZ1 = new XtraRHJZ1();
                 string strmode;
                 if (this.comboBoxmode.Text == "总计")
                 {
@@ -2084,7 +2084,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZJH1.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHJZ11 xtraRHJZ11 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHJZ11();
+                XtraRHJZ11 xtraRHJZ11 = new XtraRHJZ11();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HJJ01HC101HZ1002(Convert.ToInt32(this.numericUpDown1.Value), Convert.ToInt32(this.ComboBox季度.Text), this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZJH1TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -2100,7 +2100,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZJH2.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHJZ12 xtraRHJZ12 = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHJZ12();
+                XtraRHJZ12 xtraRHJZ12 = new XtraRHJZ12();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HJJ01HC101HZ1002(Convert.ToInt32(this.numericUpDown1.Value), Convert.ToInt32(this.ComboBox季度.Text), this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZJH2TableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
@@ -2116,7 +2116,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else if (this.rbtHZ1K.Checked == true)
             {
-                Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZK xtraRHZK = new Gallera.ALVIREX.ZHNB.UI.XtraReport.XtraRHZK();
+                XtraRHZK xtraRHZK = new XtraRHZK();
                 string hz2 = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.GetConditon_HJ1001HC101HZ1002((System.Int16)this.numericUpDown1.Value, this.comboBoxHC101.SelectedValue.ToString(), summaryMode);
                 int hz2Count = hZ1KTableAdapter.Fill(hz2).Rows.Count;
                 if (hz2Count > 0)
