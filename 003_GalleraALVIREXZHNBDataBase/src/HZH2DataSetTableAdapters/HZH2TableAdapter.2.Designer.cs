@@ -142,7 +142,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH2DataSetTableAdapters {
             DataTable dataTable3 = new DataTable();
             DataTable dataTable4= new DataTable();
             sqlSelect = "SELECT HJ1001,HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " + WhereClause + " And HZ001='1'" + "And HZ002='1' " +
-                "GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003" + "; union " 
+                "GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003" + " union " 
                 +"SELECT HJ1001,left(HC101,4) +'01' as HC101,HZ001,HZ002,HZ003,"+ field + "FROM HZH2 " + WhereClause + " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and  " + "mid(HC101,3,2)<'21' And HZ001='1'" + "And HZ002='1' "
                 + "GROUP BY HJ1001,left(HC101,4),HZ001,HZ002,HZ003;";
             this.CommandCollection[0].CommandText = sqlSelect;
@@ -221,7 +221,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH2DataSetTableAdapters {
             DataTable dataTable2 = new DataTable();
 
             sqlSelect = "SELECT HJ1001,HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " + WhereClause + " And HZ001='1'" + "And HZ002='1' " +
-                "GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003" + "; union "
+                "GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003" + " union "
                 + "SELECT HJ1001,left(HC101,4) +'01' as HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " 
                 + WhereClause + " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and  " + "mid(HC101,3,2)<'21' And HZ001='1'" + "And HZ002='1' "
                 + "GROUP BY HJ1001,left(HC101,4),HZ001,HZ002,HZ003;";
@@ -250,7 +250,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH2DataSetTableAdapters {
             DataTable dataTable1 = new DataTable();
 
             sqlSelect = "SELECT HJ1001,HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " + WhereClause + " And HZ001='1'" + "And HZ002='1' " +
-                "GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003" + "; union "
+                "GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003" + " union "
                 + "SELECT HJ1001,left(HC101,4) +'01' as HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 "
                 + WhereClause + " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and  " + "mid(HC101,3,2)<'21' And HZ001='1'" + "And HZ002='1' "
                 + "GROUP BY HJ1001,left(HC101,4),HZ001,HZ002,HZ003;";
