@@ -599,7 +599,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
             int hc101Count = 0;
 
             // Requires InitialSummary to have run. summary is null until it does.
-            hc101Count = this.summary.ZQueryJunior((DataTable)this.hC11DataSet.HC11, HZ001, table);
+            hc101Count = this.summary.ZQueryJunior(this.hC11DataSet.HC11, HZ001, table);
 
             if (hc101Count == 0)
             {
@@ -630,7 +630,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
 
             int hc101Count = 0;
 
-            hc101Count = this.summary.ZQueryUnderling((DataTable)this.hC11DataSet.HC11, HZ001, table);
+            hc101Count = this.summary.ZQueryUnderling(this.hC11DataSet.HC11, HZ001, table);
 
             if (hc101Count == 0)
             {
@@ -660,7 +660,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
 
             int hc101Count = 0;
 
-            hc101Count = this.summary.SQueryUnderling((DataTable)this.hC11DataSet.HC11, table);
+            hc101Count = this.summary.SQueryUnderling(this.hC11DataSet.HC11, table);
 
             if (hc101Count == 0)
             {
