@@ -31,6 +31,19 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             return dataTable;
 
         }
+
+        /// <summary>
+        /// As SqlExcute(sql), with values filling the ? placeholders of sql in order.
+        /// </summary>
+        public DataTable SqlExcute(string sql, params object[] values)
+        {
+            dbCommand.Parameters.Clear();
+            foreach (object value in values)
+            {
+                dbCommand.Parameters.AddWithValue("?", value);
+            }
+            return SqlExcute(sql);
+        }
    
     }
 }
