@@ -1,0 +1,84 @@
+using DevExpress.XtraReports.UI;
+using Gallera.ALVIREX.ZHNB.BusinessRules;
+using System.Data;
+
+namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
+{
+    public partial class XtraReport各地区工业废水排放及处理情况2 : XtraReport
+    {
+        private DetailBand Detail;
+        private PageHeaderBand PageHeader;
+        private PageFooterBand PageFooter;
+        private XRLabel xrLabel1;
+        private XRLabel labYear;
+        private XRTable xrTable1;
+        private XRTableRow xrTableRow1;
+        private XRTableCell xrTableCell1;
+        private XRTableCell xrTableCell2;
+        private XRTableCell xrTableCell3;
+        private XRTableCell xrTableCell4;
+        private XRTableCell xrTableCell5;
+        private XRTableCell xrTableCell6;
+        private XRTableCell xrTableCell7;
+        private XRTableCell xrTableCell8;
+        private XRTable xrTable2;
+        private XRTableRow xrTableRow2;
+        private XRTableCell xrYear;
+        private XRTableCell xrArea;
+        private XRTableCell HZ1032;
+        private XRTableCell HZ1033;
+        private XRTableCell HZ1034;
+        private XRTableCell HZ1028;
+        private XRTableCell HZ1029;
+        private XRTableCell HZ1030;
+        private XRLine xrLine1;
+
+        public XtraReport各地区工业废水排放及处理情况2()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 取 AreaRules.年份 的数据：全国本年及前七年各一行，再按行政区代码各地区（省级）本年一行。
+        /// </summary>
+        public void QuerySql()
+        {
+            string fields = null;
+            string sql = null;
+            DataTable dataTable = null;
+            SqlImplimentation sqlImp = null;
+            int year = AreaRules.年份;
+
+            sqlImp = new SqlImplimentation();
+            this.DataAdapter = sqlImp.adapter;
+            labYear.Text = year.ToString();
+            fields = "round(HZ1.HZ1032,2) as HZ1032, round(HZ1.HZ1033,2) as HZ1033, round(HZ1.HZ1034,2) as HZ1034, "
+                + "round(HZ1.HZ1028,2) as HZ1028, round(HZ1.HZ1029,2) as HZ1029, round(HZ1.HZ1030,2) as HZ1030";
+
+            //全国：本年及前七年
+            sql = "select HZ1.HJ1001 as HJ1001, '' as HC102, " + fields + " from HZ1 where HZ1.HJ1001 between ? and ? "
+                + "and HZ1.HC101 = '100000' and HZ1.HZ001 = '1' and HZ1.HZ003 = '总计' order by HZ1.HJ1001";
+            dataTable = sqlImp.SqlExcute(sql, year - 7, year);
+
+            //各地区（省级）
+            sql = "select null as HJ1001, HC1.HC102 as HC102, " + fields + " from HC1, HZ1 where HZ1.HJ1001 = ? "
+                + "and HZ1.HZ001 = '1' and HZ1.HZ003 = '总计' and HC1.HC101 = HZ1.HC101 "
+                + "and right(HC1.HC101, 4) = '0000' and right(HC1.HC101, 5) <> '00000' order by HC1.HC101";
+            sqlImp.SqlExcute(sql, year);
+            foreach (DataRow row in sqlImp.dataTable.Rows)
+            {
+                dataTable.Rows.Add(row.ItemArray);
+            }
+
+            this.DataSource = dataTable;
+            xrYear.DataBindings.Add("Text", dataTable, "HJ1001");
+            xrArea.DataBindings.Add("Text", dataTable, "HC102");
+            HZ1032.DataBindings.Add("Text", dataTable, "HZ1032");
+            HZ1033.DataBindings.Add("Text", dataTable, "HZ1033");
+            HZ1034.DataBindings.Add("Text", dataTable, "HZ1034");
+            HZ1028.DataBindings.Add("Text", dataTable, "HZ1028");
+            HZ1029.DataBindings.Add("Text", dataTable, "HZ1029");
+            HZ1030.DataBindings.Add("Text", dataTable, "HZ1030");
+        }
+    }
+}

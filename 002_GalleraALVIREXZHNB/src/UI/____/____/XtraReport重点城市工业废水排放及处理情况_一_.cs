@@ -1,0 +1,84 @@
+using DevExpress.XtraReports.UI;
+using Gallera.ALVIREX.ZHNB.BusinessRules;
+using System.Data;
+
+namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
+{
+    public partial class XtraReport重点城市工业废水排放及处理情况_一_ : XtraReport
+    {
+        private DetailBand Detail;
+        private PageHeaderBand PageHeader;
+        private PageFooterBand PageFooter;
+        private XRLabel xrLabel1;
+        private XRLabel labYear;
+        private XRTable xrTable1;
+        private XRTableRow xrTableRow1;
+        private XRTableCell xrTableCell1;
+        private XRTableCell xrTableCell2;
+        private XRTableCell xrTableCell3;
+        private XRTableCell xrTableCell4;
+        private XRTableCell xrTableCell5;
+        private XRTableCell xrTableCell6;
+        private XRTableCell xrTableCell7;
+        private XRTableCell xrTableCell8;
+        private XRTable xrTable2;
+        private XRTableRow xrTableRow2;
+        private XRTableCell xrCity;
+        private XRTableCell HZ1003;
+        private XRTableCell HZ1037;
+        private XRTableCell HZ1040;
+        private XRTableCell HZ1041;
+        private XRTableCell HZ1036;
+        private XRTableCell HZ1032;
+        private XRTableCell HZ1034;
+        private XRLine xrLine1;
+
+        public XtraReport重点城市工业废水排放及处理情况_一_()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 取 AreaRules.年份 的数据：重点城市总计一行，再按行政区代码各重点城市一行。
+        /// </summary>
+        public void QuerySql()
+        {
+            string fields = null;
+            string sql = null;
+            DataTable dataTable = null;
+            SqlImplimentation sqlImp = null;
+            int year = AreaRules.年份;
+
+            sqlImp = new SqlImplimentation();
+            this.DataAdapter = sqlImp.adapter;
+            labYear.Text = year.ToString();
+            fields = "round(HZ1.HZ1003,2) as HZ1003, round(HZ1.HZ1037,2) as HZ1037, round(HZ1.HZ1040,2) as HZ1040, "
+                + "round(HZ1.HZ1041,2) as HZ1041, round(HZ1.HZ1036,2) as HZ1036, round(HZ1.HZ1032,2) as HZ1032, "
+                + "round(HZ1.HZ1034,2) as HZ1034";
+
+            //总计
+            sql = "select '总计' as HC102, " + fields + " from HZ1 where HZ1.HJ1001 = ? and HZ1.HC101 = '100000' "
+                + "and HZ1.HZ003 = '重点城市'";
+            dataTable = sqlImp.SqlExcute(sql, year);
+
+            //各重点城市
+            sql = "select HC1.HC102 as HC102, " + fields + " from HC1, HZ1 where HZ1.HJ1001 = ? and HC1.HC103 = -1 "
+                + "and HC1.HC101 = HZ1.HC101 and HZ1.HZ003 = '重点城市' order by HC1.HC101";
+            sqlImp.SqlExcute(sql, year);
+            foreach (DataRow row in sqlImp.dataTable.Rows)
+            {
+                dataTable.Rows.Add(row.ItemArray);
+            }
+
+            this.DataSource = dataTable;
+            xrCity.DataBindings.Add("Text", dataTable, "HC102");
+            HZ1003.DataBindings.Add("Text", dataTable, "HZ1003");
+            HZ1037.DataBindings.Add("Text", dataTable, "HZ1037");
+            HZ1040.DataBindings.Add("Text", dataTable, "HZ1040");
+            HZ1041.DataBindings.Add("Text", dataTable, "HZ1041");
+            HZ1036.DataBindings.Add("Text", dataTable, "HZ1036");
+            HZ1032.DataBindings.Add("Text", dataTable, "HZ1032");
+            HZ1034.DataBindings.Add("Text", dataTable, "HZ1034");
+        }
+    }
+}
