@@ -10,6 +10,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
     {
         private Gallera.ALVIREX.ZHNB.BusinessRules.录入状态 hj1_21状态 = BusinessRules.录入状态.正常;
         DataTable tb_机组 = new DataTable();
+        private string hc101;
+        private int hj1001;
+        private string hj1002;
+        private string hj1003;
+        private Gallera.ALVIREX.ZHNB.BusinessRules.Data.HJ1_21Data m_hj1_21Data;
+        private Gallera.ALVIREX.ZHNB.FrameWork.GxMessage m_msg;
 
         public FrmHJ1_21()
         {
