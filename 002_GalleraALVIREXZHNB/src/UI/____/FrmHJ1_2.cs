@@ -42,36 +42,36 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             InitializeComponent();
             // Both HJ1_2 adapters share the application connection, and so do all the lookup
             // adapters created below.
-            this.hJ1_2TableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
-            this.hJ1_21TableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
+            this.hJ1_2TableAdapter.Connection = AppConfig.GxConnection;
+            this.hJ1_21TableAdapter.Connection = AppConfig.GxConnection;
 
             // These lookup adapters are created here with the shared connection. They fill the
             // region, industry, sewage plant and related lists.
             this.hC11TableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters.HC11TableAdapter();
-            this.hC11TableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
+            this.hC11TableAdapter.Connection = AppConfig.GxConnection;
             this.hC2TableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters.HC2TableAdapter();
-            this.hC2TableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
+            this.hC2TableAdapter.Connection = AppConfig.GxConnection;
             this.hC71TableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HC71DataSetTableAdapters.HC71TableAdapter();
-            this.hC71TableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
+            this.hC71TableAdapter.Connection = AppConfig.GxConnection;
             this.hC8TableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HC8DataSetTableAdapters.HC8TableAdapter();
-            this.hC8TableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
+            this.hC8TableAdapter.Connection = AppConfig.GxConnection;
             this.hCHTableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters.HCHTableAdapter();
-            this.hCHTableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
+            this.hCHTableAdapter.Connection = AppConfig.GxConnection;
             this.hCITableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters.HCITableAdapter();
-            this.hCITableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
+            this.hCITableAdapter.Connection = AppConfig.GxConnection;
             this.hJ5TableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters.HJ5TableAdapter();
-            this.hJ5TableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
+            this.hJ5TableAdapter.Connection = AppConfig.GxConnection;
             this.hJJTableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HJJDataSetTableAdapters.HJJTableAdapter();
-            this.hJJTableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
+            this.hJJTableAdapter.Connection = AppConfig.GxConnection;
             this.hJJDataSet = new Gallera.ALVIREX.ZHNB.DataBase.HJJDataSet();
             this.hJ2_1TableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HJ2_1DataSetTableAdapters.HJ2_1TableAdapter();
-            this.hJ2_1TableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
+            this.hJ2_1TableAdapter.Connection = AppConfig.GxConnection;
             this.hJ2_1DataSet = new Gallera.ALVIREX.ZHNB.DataBase.HJ2_1DataSet();
             this.hJ2_2TableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HJ2_2DataSetTableAdapters.HJ2_2TableAdapter();
-            this.hJ2_2TableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
+            this.hJ2_2TableAdapter.Connection = AppConfig.GxConnection;
             this.hJ2_2DataSet = new Gallera.ALVIREX.ZHNB.DataBase.HJ2_2DataSet();
             this.hJ3TableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters.HJ3TableAdapter();
-            this.hJ3TableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
+            this.hJ3TableAdapter.Connection = AppConfig.GxConnection;
             this.hJ3DataSet = new Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSet();
         }
 

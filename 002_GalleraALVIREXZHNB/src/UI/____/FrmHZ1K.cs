@@ -24,7 +24,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
             // true while the form is shown. The return button clears it.
             this.tmp = true;
             uNITTableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.UNITDataSetTableAdapters.UNITTableAdapter();
-            uNITTableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
+            uNITTableAdapter.Connection = AppConfig.GxConnection;
         }
 
         #region 窗体状态，接口---------------------------------------

@@ -193,8 +193,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         public FrmHZJH2()
         {
             InitializeComponent();
-            hC11TableAdapter.Connection = global::AppConfig.GxConnection;
-            hZJH2TableAdapter.Connection = global::AppConfig.GxConnection;
+            hC11TableAdapter.Connection = AppConfig.GxConnection;
+            hZJH2TableAdapter.Connection = AppConfig.GxConnection;
         }
         /// <summary>
         /// 设置录入状态

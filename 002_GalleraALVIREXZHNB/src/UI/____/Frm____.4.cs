@@ -53,22 +53,22 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
         {
             this.InitializeComponent();
             this.hC11TableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters.HC11TableAdapter();
-            this.hC11TableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
+            this.hC11TableAdapter.Connection = AppConfig.GxConnection;
 
             this.hCCTableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters.HCCTableAdapter();
-            this.hCCTableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
+            this.hCCTableAdapter.Connection = AppConfig.GxConnection;
 
             this.hCDTableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters.HCDTableAdapter();
-            this.hCDTableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
+            this.hCDTableAdapter.Connection = AppConfig.GxConnection;
 
             this.hZH1TableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters.HZH1TableAdapter();
-            this.hZH1TableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
+            this.hZH1TableAdapter.Connection = AppConfig.GxConnection;
 
             this.hZ1TableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters.HZ1TableAdapter();
-            this.hZ1TableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
+            this.hZ1TableAdapter.Connection = AppConfig.GxConnection;
 
             this.hZ6TableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters.HZ6TableAdapter();
-            this.hZ6TableAdapter.Connection = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConnection;
+            this.hZ6TableAdapter.Connection = AppConfig.GxConnection;
  
 
         }
@@ -194,7 +194,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
 
             // ConString is assigned before each call to 总量分析, so the query runs against the
             // current AppConfig connection string.
-            Gallera.ALVIREX.ZHNB.DataAccess.analyze.ConString = Gallera.ALVIREX.ZHNB.BusinessRules.AppConfig.GxConString;
+            Gallera.ALVIREX.ZHNB.DataAccess.analyze.ConString = AppConfig.GxConString;
             tb总量控制分析输出 = Gallera.ALVIREX.ZHNB.DataAccess.analyze.总量分析(hj1001hc101);     
 
             // This replaces the placeholder Tb_总量控制 as the grid source. Tb_总量控制 is bound only

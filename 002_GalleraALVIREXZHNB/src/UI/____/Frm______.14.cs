@@ -325,8 +325,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
         {
             InitializeComponent();
             hC11TableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters.HC11TableAdapter();
-            hC11TableAdapter.Connection = DataBase.AppConfig.GxConnection;
-            DataBase.ViewHJ1_1.Connection = DataBase.AppConfig.GxConnection;
+            hC11TableAdapter.Connection = AppConfig.GxConnection;
+            DataBase.ViewHJ1_1.Connection = AppConfig.GxConnection;
         }
         #endregion
         #region 加载窗口

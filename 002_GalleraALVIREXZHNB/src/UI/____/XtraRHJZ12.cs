@@ -235,7 +235,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             HC11DataSetTableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters.HC11TableAdapter();
             // Both adapters take their connection from AppConfig.GxConnection, so the summary rows
             // and the unit name are read through the same configured source.
-            HC11DataSetTableAdapter.Connection = Gallera.ALVIREX.ZHNB.DataBase.AppConfig.GxConnection;
+            HC11DataSetTableAdapter.Connection = AppConfig.GxConnection;
         }
 
 

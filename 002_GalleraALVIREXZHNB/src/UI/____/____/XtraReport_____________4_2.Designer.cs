@@ -2373,8 +2373,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             System.Data.DataRow dr = null;
             System.Data.DataTable cbdt = null;
             GlobalUtilities.DataConverter dc = null;
-            GlobalUtilities.SqlImplimentation sc = null;
-            sc = new GlobalUtilities.SqlImplimentation();
+            SqlImplimentation sc = null;
+            sc = new SqlImplimentation();
             dc = new GlobalUtilities.DataConverter();
 
             sY = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.年份;

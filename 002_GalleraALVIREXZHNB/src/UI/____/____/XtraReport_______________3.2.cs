@@ -47,8 +47,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
         {
             string strSql = null;
             DataTable table = null;
-            Gallera.ALVIREX.ZHNB.BusinessRules.SqlImplimentation impliment = null;
-            impliment = new Gallera.ALVIREX.ZHNB.BusinessRules.SqlImplimentation();
+            SqlImplimentation impliment = null;
+            impliment = new SqlImplimentation();
             base.DataAdapter = impliment.adapter;
             this.xrLabel2.Text = AreaRules.年份.ToString();
             // First query yields the national total rows: area code '100000', years 年份-7 through

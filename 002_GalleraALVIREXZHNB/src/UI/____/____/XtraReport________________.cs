@@ -77,7 +77,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
 
             string sql = null;
             System.Data.DataTable selectdt = null;
-            WordDateBase.DBAccess.ADO.ADONetProvider.SqlImplimentation obj = null;
+            SqlImplimentation obj = null;
 
             obj = new SqlImplimentation();
             this.DataAdapter = obj.adapter;
