@@ -502,7 +502,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             this.lblErrors.AutoSize = true;
             this.lblErrors.ForeColor = System.Drawing.Color.Red;
-            this.lblErrors.Location = new System.Drawing.Point(190, 719);
+            this.lblErrors.Location = new System.Drawing.Point(190, 725);
             this.lblErrors.Name = "lblErrors";
             this.lblErrors.Text = "";
             // 
@@ -510,13 +510,13 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             label3.AutoSize = true;
             label3.ForeColor = System.Drawing.Color.Red;
-            label3.Location = new System.Drawing.Point(120, 719);
+            label3.Location = new System.Drawing.Point(120, 725);
             label3.Name = "label3";
             label3.Text = "填写错误：";
             // 
             // btn_计算
             // 
-            this.btn_计算.Location = new System.Drawing.Point(6, 714);
+            this.btn_计算.Location = new System.Drawing.Point(6, 720);
             this.btn_计算.Name = "btn_计算";
             this.btn_计算.Size = new System.Drawing.Size(100, 23);
             this.btn_计算.Text = "计算脱硫效率";
@@ -526,7 +526,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // buttonA
             // 
-            this.buttonA.Location = new System.Drawing.Point(704, 714);
+            this.buttonA.Location = new System.Drawing.Point(704, 720);
             this.buttonA.Name = "buttonA";
             this.buttonA.Size = new System.Drawing.Size(75, 23);
             this.buttonA.Text = "保存";
@@ -536,7 +536,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // buttonC
             // 
-            this.buttonC.Location = new System.Drawing.Point(789, 714);
+            this.buttonC.Location = new System.Drawing.Point(789, 720);
             this.buttonC.Name = "buttonC";
             this.buttonC.Size = new System.Drawing.Size(75, 23);
             this.buttonC.Text = "退出";
@@ -556,9 +556,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 200F));
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 86F));
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
+            this.tableLayoutPanel1.AutoSize = true;
+            this.tableLayoutPanel1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tableLayoutPanel1.Location = new System.Drawing.Point(6, 126);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
             this.tableLayoutPanel1.RowCount = 20;
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 33F));
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
@@ -578,8 +581,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
             this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(864, 582);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(864, 588);
             this.tableLayoutPanel1.TabIndex = 3;
             this.tableLayoutPanel1.Controls.Add(label11, 0, 0);
             this.tableLayoutPanel1.Controls.Add(label12, 1, 0);
@@ -2343,6 +2345,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hJ1_21BindingNavigator.AddNewItem = null;
             this.hJ1_21BindingNavigator.BindingSource = this.hJ1_21BindingSource;
             this.hJ1_21BindingNavigator.CountItem = this.bindingNavigatorCountItem;
+            this.hJ1_21BindingNavigator.CountItemFormat = "/ {0}";
             this.hJ1_21BindingNavigator.DeleteItem = null;
             this.hJ1_21BindingNavigator.Location = new System.Drawing.Point(0, 0);
             this.hJ1_21BindingNavigator.MoveFirstItem = this.bindingNavigatorMoveFirstItem;
@@ -2375,7 +2378,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(876, 746);
+            this.ClientSize = new System.Drawing.Size(876, 752);
             this.Controls.Add(this.lblErrors);
             this.Controls.Add(label3);
             this.Controls.Add(this.btn_计算);
