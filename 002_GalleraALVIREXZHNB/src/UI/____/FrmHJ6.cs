@@ -10,6 +10,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
     public partial class FrmHJ6 : Form
     {
         private System.ComponentModel.IContainer components = null;
+        public int hj1001 = 0;
+        private Gallera.ALVIREX.ZHNB.BusinessRules.Data.HJ6Data m_HJ6Data;
+        private Gallera.ALVIREX.ZHNB.FrameWork.GxMessage m_msg;
         private System.Windows.Forms.Timer tm = new System.Windows.Forms.Timer();
 
         public FrmHJ6()

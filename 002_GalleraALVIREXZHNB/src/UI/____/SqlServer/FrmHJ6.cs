@@ -35,6 +35,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
         #region Fields
 
         private System.ComponentModel.IContainer components = null;
+        public int hj1001 = 0;
+        private Gallera.ALVIREX.ZHNB.BusinessRules.Data.HJ6Data m_HJ6Data;
+        private Gallera.ALVIREX.ZHNB.FrameWork.GxMessage m_msg;
 
         public string hj1002 = string.Empty;
 
