@@ -38,8 +38,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.btn确认 = new System.Windows.Forms.Button();
             this.btn_返回 = new System.Windows.Forms.Button();
             this.hC3BindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.hC3DataSet = new Gallera.ALVIREX.ZHNB.DataBase.HC3DataSet();
             ((System.ComponentModel.ISupportInitialize)(this.hC3DataGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.hC3BindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.hC3DataSet)).BeginInit();
             this.panel2.SuspendLayout();
             this.panel1.SuspendLayout();
             this.groupBox2.SuspendLayout();
@@ -249,6 +251,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hC3BindingSource
             // 
+            this.hC3BindingSource.DataMember = "HC3";
+            this.hC3BindingSource.DataSource = this.hC3DataSet;
+            // 
+            // hC3DataSet
+            // 
+            this.hC3DataSet.DataSetName = "HC3DataSet";
             // 
             // FrmHC3
             // 
@@ -268,6 +276,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.Load += new System.EventHandler(this.FrmHC3_Load);
             ((System.ComponentModel.ISupportInitialize)(this.hC3DataGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.hC3BindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.hC3DataSet)).EndInit();
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();
             this.panel1.ResumeLayout(false);
@@ -302,5 +311,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         private System.Windows.Forms.Button btn确认;
         private System.Windows.Forms.Button btn_返回;
         private System.Windows.Forms.BindingSource hC3BindingSource;
+        private Gallera.ALVIREX.ZHNB.DataBase.HC3DataSet hC3DataSet;
     }
 }

@@ -38,23 +38,22 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         {
             string condition = tableName == "HJ1_2" ? " where HC301 in ('4411','4430')" : " where left(HC301,2) between '06' and '46'";
             tb行业 = hC3TableAdapter.Fill(condition + " order by HC301");
-            hC3BindingSource.DataSource = tb行业;
+            btn查询_Click(sender, e);
         }
 
         private void btn查询_Click(object sender, EventArgs e)
         {
             string code = hc301TextBox2.Text.Trim();
             string name = hc302TextBox2.Text.Trim();
-            DataTable result = tb行业.Clone();
+            hC3DataSet.HC3.Clear();
             foreach (DataRow row in tb行业.Rows)
             {
                 if (radioBtn_所有.Checked || (radioBtn_代码.Checked && row["HC301"].ToString().StartsWith(code))
                     || (radioBtn_名称.Checked && row["HC302"].ToString().Contains(name)))
                 {
-                    result.ImportRow(row);
+                    hC3DataSet.HC3.ImportRow(row);
                 }
             }
-            hC3BindingSource.DataSource = result;
         }
 
         private void radioBtn_CheckedChanged(object sender, EventArgs e)

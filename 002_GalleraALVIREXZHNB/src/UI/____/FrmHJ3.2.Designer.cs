@@ -205,7 +205,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hJ3002TextBox
             // 
-            this.hJ3002TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ3BindingSource, "HJ3002", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "yyyy-MM"));
+            this.hJ3002TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.hJ3BindingSource, "HJ3002", true));
             this.hJ3002TextBox.EmptyAsNull = true;
             this.hJ3002TextBox.ErrorInfo.ShowErrorMessage = false;
             this.hJ3002TextBox.Location = new System.Drawing.Point(150, 84);
@@ -224,7 +224,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hJ3003TextBox
             // 
-            this.hJ3003TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ3BindingSource, "HJ3003", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "yyyy-MM"));
+            this.hJ3003TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.hJ3BindingSource, "HJ3003", true));
             this.hJ3003TextBox.EmptyAsNull = true;
             this.hJ3003TextBox.ErrorInfo.ShowErrorMessage = false;
             this.hJ3003TextBox.Location = new System.Drawing.Point(610, 84);

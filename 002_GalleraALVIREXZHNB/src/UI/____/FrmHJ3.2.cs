@@ -27,6 +27,36 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             hJ3TableAdapter.Connection = AppConfig.GxConnection;
             hCGTableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HCDataSetTableAdapters.HCGTableAdapter();
             hCGTableAdapter.Connection = AppConfig.GxConnection;
+            foreach (Control box in new Control[] { hJ3002TextBox, hJ3003TextBox })
+            {
+                box.DataBindings[0].Format += 年月_Format;
+                box.DataBindings[0].Parse += 年月_Parse;
+            }
+        }
+
+        /// <summary>
+        /// 开工年月、建成投产年月按“yyyy-MM”显示和录入，存为该月1日。
+        /// </summary>
+        private static void 年月_Format(object sender, ConvertEventArgs e)
+        {
+            if (e.Value is DateTime)
+            {
+                e.Value = ((DateTime)e.Value).ToString("yyyy-MM");
+            }
+        }
+
+        private static void 年月_Parse(object sender, ConvertEventArgs e)
+        {
+            string text = Convert.ToString(e.Value).Trim();
+            DateTime date;
+            if (text == string.Empty)
+            {
+                e.Value = DBNull.Value;
+            }
+            else if (DateTime.TryParse(text.Length <= 7 ? text + "-01" : text, out date))
+            {
+                e.Value = new DateTime(date.Year, date.Month, 1);
+            }
         }
 
         private int hj1001 = 0;
@@ -202,11 +232,18 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         private void hJ3BindingSource_PositionChanged(object sender, EventArgs e)
         {
             Show企业();
+            foreach (Control box in 校验控件())
+            {
+                box.ForeColor = SystemColors.WindowText;
+            }
+            lblErrors.Text = string.Empty;
         }
 
         private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
         {
             hJ3BindingSource.AddNew();
+            // Mono的AddNew不移到新行，移过去后各控件才显示并写入新行。
+            hJ3BindingSource.Position = hJ3BindingSource.Count - 1;
             HJ3状态 = 录入状态.添加;
             hJ1001TextBox.Value = hj1001;
             if (hj1002 != string.Empty)
@@ -408,10 +445,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             lblErrors.Text = err;
         }
 
+        private Control[] 校验控件()
+        {
+            return new Control[] { hJ3001TextBox, hCG01ComboBox, hJ3006TextBox, hJ3007TextBox, hJ3008TextBox, hJ3009TextBox, hJ3010TextBox };
+        }
+
         private void AllTextBoxLeave()
         {
-            Control[] boxes = { hJ3001TextBox, hCG01ComboBox, hJ3006TextBox, hJ3007TextBox, hJ3008TextBox, hJ3009TextBox, hJ3010TextBox };
-            foreach (Control box in boxes)
+            foreach (Control box in 校验控件())
             {
                 AllTextBox_Leave(box, EventArgs.Empty);
             }

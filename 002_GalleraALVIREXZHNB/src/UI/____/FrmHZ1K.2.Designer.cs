@@ -144,7 +144,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.panel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel2.Location = new System.Drawing.Point(184, 25);
             this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(576, 420);
+            this.panel2.Size = new System.Drawing.Size(656, 420);
             this.panel2.TabIndex = 3;
             // 
             // label行政区
@@ -244,7 +244,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.groupBox1.Controls.Add(this.hZ1K19TextBox);
             this.groupBox1.Location = new System.Drawing.Point(10, 44);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(760, 310);
+            this.groupBox1.Size = new System.Drawing.Size(620, 310);
             this.groupBox1.TabIndex = 3;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "主要污染物排放情况";
@@ -263,7 +263,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label1.AutoSize = true;
             label1.Location = new System.Drawing.Point(12, 27);
             label1.Name = "label1";
-            label1.Size = new System.Drawing.Size(240, 12);
+            label1.Size = new System.Drawing.Size(200, 12);
             label1.Text = "1.废水排放量（万吨）";
             // 
             // hZ1K01TextBox
@@ -272,9 +272,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1K01TextBox.DataType = typeof(decimal);
             this.hZ1K01TextBox.EmptyAsNull = true;
             this.hZ1K01TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ1K01TextBox.Location = new System.Drawing.Point(262, 24);
+            this.hZ1K01TextBox.Location = new System.Drawing.Point(222, 24);
             this.hZ1K01TextBox.Name = "hZ1K01TextBox";
-            this.hZ1K01TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ1K01TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ1K01TextBox.TabIndex = 0;
             this.hZ1K01TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ1K01TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -285,7 +285,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label2.AutoSize = true;
             label2.Location = new System.Drawing.Point(12, 55);
             label2.Name = "label2";
-            label2.Size = new System.Drawing.Size(240, 12);
+            label2.Size = new System.Drawing.Size(200, 12);
             label2.Text = "2.其中：工业废水排放量（万吨）";
             // 
             // hZ1K02TextBox
@@ -294,9 +294,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1K02TextBox.DataType = typeof(decimal);
             this.hZ1K02TextBox.EmptyAsNull = true;
             this.hZ1K02TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ1K02TextBox.Location = new System.Drawing.Point(262, 52);
+            this.hZ1K02TextBox.Location = new System.Drawing.Point(222, 52);
             this.hZ1K02TextBox.Name = "hZ1K02TextBox";
-            this.hZ1K02TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ1K02TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ1K02TextBox.TabIndex = 1;
             this.hZ1K02TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ1K02TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -307,7 +307,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label3.AutoSize = true;
             label3.Location = new System.Drawing.Point(12, 83);
             label3.Name = "label3";
-            label3.Size = new System.Drawing.Size(240, 12);
+            label3.Size = new System.Drawing.Size(200, 12);
             label3.Text = "3.　　　生活污水排放量（万吨）";
             // 
             // hZ1K03TextBox
@@ -316,9 +316,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1K03TextBox.DataType = typeof(decimal);
             this.hZ1K03TextBox.EmptyAsNull = true;
             this.hZ1K03TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ1K03TextBox.Location = new System.Drawing.Point(262, 80);
+            this.hZ1K03TextBox.Location = new System.Drawing.Point(222, 80);
             this.hZ1K03TextBox.Name = "hZ1K03TextBox";
-            this.hZ1K03TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ1K03TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ1K03TextBox.TabIndex = 2;
             this.hZ1K03TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ1K03TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -329,7 +329,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label4.AutoSize = true;
             label4.Location = new System.Drawing.Point(12, 111);
             label4.Name = "label4";
-            label4.Size = new System.Drawing.Size(240, 12);
+            label4.Size = new System.Drawing.Size(200, 12);
             label4.Text = "4.废水中COD排放量（吨）";
             // 
             // hZ1K04TextBox
@@ -338,9 +338,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1K04TextBox.DataType = typeof(decimal);
             this.hZ1K04TextBox.EmptyAsNull = true;
             this.hZ1K04TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ1K04TextBox.Location = new System.Drawing.Point(262, 108);
+            this.hZ1K04TextBox.Location = new System.Drawing.Point(222, 108);
             this.hZ1K04TextBox.Name = "hZ1K04TextBox";
-            this.hZ1K04TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ1K04TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ1K04TextBox.TabIndex = 3;
             this.hZ1K04TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ1K04TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -351,7 +351,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label5.AutoSize = true;
             label5.Location = new System.Drawing.Point(12, 139);
             label5.Name = "label5";
-            label5.Size = new System.Drawing.Size(240, 12);
+            label5.Size = new System.Drawing.Size(200, 12);
             label5.Text = "5.其中：工业废水中COD排放量（吨）";
             // 
             // hZ1K05TextBox
@@ -360,9 +360,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1K05TextBox.DataType = typeof(decimal);
             this.hZ1K05TextBox.EmptyAsNull = true;
             this.hZ1K05TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ1K05TextBox.Location = new System.Drawing.Point(262, 136);
+            this.hZ1K05TextBox.Location = new System.Drawing.Point(222, 136);
             this.hZ1K05TextBox.Name = "hZ1K05TextBox";
-            this.hZ1K05TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ1K05TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ1K05TextBox.TabIndex = 4;
             this.hZ1K05TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ1K05TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -373,7 +373,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label6.AutoSize = true;
             label6.Location = new System.Drawing.Point(12, 167);
             label6.Name = "label6";
-            label6.Size = new System.Drawing.Size(240, 12);
+            label6.Size = new System.Drawing.Size(200, 12);
             label6.Text = "6.　　　生活污水中COD排放量（吨）";
             // 
             // hZ1K06TextBox
@@ -382,9 +382,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1K06TextBox.DataType = typeof(decimal);
             this.hZ1K06TextBox.EmptyAsNull = true;
             this.hZ1K06TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ1K06TextBox.Location = new System.Drawing.Point(262, 164);
+            this.hZ1K06TextBox.Location = new System.Drawing.Point(222, 164);
             this.hZ1K06TextBox.Name = "hZ1K06TextBox";
-            this.hZ1K06TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ1K06TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ1K06TextBox.TabIndex = 5;
             this.hZ1K06TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ1K06TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -395,7 +395,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label7.AutoSize = true;
             label7.Location = new System.Drawing.Point(12, 195);
             label7.Name = "label7";
-            label7.Size = new System.Drawing.Size(240, 12);
+            label7.Size = new System.Drawing.Size(200, 12);
             label7.Text = "7.废水中氨氮排放量（吨）";
             // 
             // hZ1K07TextBox
@@ -404,9 +404,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1K07TextBox.DataType = typeof(decimal);
             this.hZ1K07TextBox.EmptyAsNull = true;
             this.hZ1K07TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ1K07TextBox.Location = new System.Drawing.Point(262, 192);
+            this.hZ1K07TextBox.Location = new System.Drawing.Point(222, 192);
             this.hZ1K07TextBox.Name = "hZ1K07TextBox";
-            this.hZ1K07TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ1K07TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ1K07TextBox.TabIndex = 6;
             this.hZ1K07TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ1K07TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -417,7 +417,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label8.AutoSize = true;
             label8.Location = new System.Drawing.Point(12, 223);
             label8.Name = "label8";
-            label8.Size = new System.Drawing.Size(240, 12);
+            label8.Size = new System.Drawing.Size(200, 12);
             label8.Text = "8.其中：工业废水中氨氮排放量（吨）";
             // 
             // hZ1K08TextBox
@@ -426,9 +426,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1K08TextBox.DataType = typeof(decimal);
             this.hZ1K08TextBox.EmptyAsNull = true;
             this.hZ1K08TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ1K08TextBox.Location = new System.Drawing.Point(262, 220);
+            this.hZ1K08TextBox.Location = new System.Drawing.Point(222, 220);
             this.hZ1K08TextBox.Name = "hZ1K08TextBox";
-            this.hZ1K08TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ1K08TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ1K08TextBox.TabIndex = 7;
             this.hZ1K08TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ1K08TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -439,7 +439,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label9.AutoSize = true;
             label9.Location = new System.Drawing.Point(12, 251);
             label9.Name = "label9";
-            label9.Size = new System.Drawing.Size(240, 12);
+            label9.Size = new System.Drawing.Size(200, 12);
             label9.Text = "9.　　　生活污水中氨氮排放量（吨）";
             // 
             // hZ1K09TextBox
@@ -448,9 +448,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1K09TextBox.DataType = typeof(decimal);
             this.hZ1K09TextBox.EmptyAsNull = true;
             this.hZ1K09TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ1K09TextBox.Location = new System.Drawing.Point(262, 248);
+            this.hZ1K09TextBox.Location = new System.Drawing.Point(222, 248);
             this.hZ1K09TextBox.Name = "hZ1K09TextBox";
-            this.hZ1K09TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ1K09TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ1K09TextBox.TabIndex = 8;
             this.hZ1K09TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ1K09TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -461,7 +461,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label10.AutoSize = true;
             label10.Location = new System.Drawing.Point(12, 279);
             label10.Name = "label10";
-            label10.Size = new System.Drawing.Size(240, 12);
+            label10.Size = new System.Drawing.Size(200, 12);
             label10.Text = "10.废气中二氧化硫排放量（吨）";
             // 
             // hZ1K10TextBox
@@ -470,9 +470,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1K10TextBox.DataType = typeof(decimal);
             this.hZ1K10TextBox.EmptyAsNull = true;
             this.hZ1K10TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ1K10TextBox.Location = new System.Drawing.Point(262, 276);
+            this.hZ1K10TextBox.Location = new System.Drawing.Point(222, 276);
             this.hZ1K10TextBox.Name = "hZ1K10TextBox";
-            this.hZ1K10TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ1K10TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ1K10TextBox.TabIndex = 9;
             this.hZ1K10TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ1K10TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -481,9 +481,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label11
             // 
             label11.AutoSize = true;
-            label11.Location = new System.Drawing.Point(382, 27);
+            label11.Location = new System.Drawing.Point(317, 27);
             label11.Name = "label11";
-            label11.Size = new System.Drawing.Size(240, 12);
+            label11.Size = new System.Drawing.Size(200, 12);
             label11.Text = "11.其中：工业废气中二氧化硫排放量（吨）";
             // 
             // hZ1K11TextBox
@@ -492,9 +492,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1K11TextBox.DataType = typeof(decimal);
             this.hZ1K11TextBox.EmptyAsNull = true;
             this.hZ1K11TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ1K11TextBox.Location = new System.Drawing.Point(632, 24);
+            this.hZ1K11TextBox.Location = new System.Drawing.Point(527, 24);
             this.hZ1K11TextBox.Name = "hZ1K11TextBox";
-            this.hZ1K11TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ1K11TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ1K11TextBox.TabIndex = 10;
             this.hZ1K11TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ1K11TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -503,9 +503,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label12
             // 
             label12.AutoSize = true;
-            label12.Location = new System.Drawing.Point(382, 55);
+            label12.Location = new System.Drawing.Point(317, 55);
             label12.Name = "label12";
-            label12.Size = new System.Drawing.Size(240, 12);
+            label12.Size = new System.Drawing.Size(200, 12);
             label12.Text = "12.　　　生活废气中二氧化硫排放量（吨）";
             // 
             // hZ1K12TextBox
@@ -514,9 +514,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1K12TextBox.DataType = typeof(decimal);
             this.hZ1K12TextBox.EmptyAsNull = true;
             this.hZ1K12TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ1K12TextBox.Location = new System.Drawing.Point(632, 52);
+            this.hZ1K12TextBox.Location = new System.Drawing.Point(527, 52);
             this.hZ1K12TextBox.Name = "hZ1K12TextBox";
-            this.hZ1K12TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ1K12TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ1K12TextBox.TabIndex = 11;
             this.hZ1K12TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ1K12TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -525,9 +525,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label13
             // 
             label13.AutoSize = true;
-            label13.Location = new System.Drawing.Point(382, 83);
+            label13.Location = new System.Drawing.Point(317, 83);
             label13.Name = "label13";
-            label13.Size = new System.Drawing.Size(240, 12);
+            label13.Size = new System.Drawing.Size(200, 12);
             label13.Text = "13.废气中烟尘排放量（吨）";
             // 
             // hZ1K13TextBox
@@ -536,9 +536,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1K13TextBox.DataType = typeof(decimal);
             this.hZ1K13TextBox.EmptyAsNull = true;
             this.hZ1K13TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ1K13TextBox.Location = new System.Drawing.Point(632, 80);
+            this.hZ1K13TextBox.Location = new System.Drawing.Point(527, 80);
             this.hZ1K13TextBox.Name = "hZ1K13TextBox";
-            this.hZ1K13TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ1K13TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ1K13TextBox.TabIndex = 12;
             this.hZ1K13TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ1K13TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -547,9 +547,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label14
             // 
             label14.AutoSize = true;
-            label14.Location = new System.Drawing.Point(382, 111);
+            label14.Location = new System.Drawing.Point(317, 111);
             label14.Name = "label14";
-            label14.Size = new System.Drawing.Size(240, 12);
+            label14.Size = new System.Drawing.Size(200, 12);
             label14.Text = "14.其中：工业废气中烟尘排放量（吨）";
             // 
             // hZ1K14TextBox
@@ -558,9 +558,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1K14TextBox.DataType = typeof(decimal);
             this.hZ1K14TextBox.EmptyAsNull = true;
             this.hZ1K14TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ1K14TextBox.Location = new System.Drawing.Point(632, 108);
+            this.hZ1K14TextBox.Location = new System.Drawing.Point(527, 108);
             this.hZ1K14TextBox.Name = "hZ1K14TextBox";
-            this.hZ1K14TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ1K14TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ1K14TextBox.TabIndex = 13;
             this.hZ1K14TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ1K14TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -569,9 +569,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label15
             // 
             label15.AutoSize = true;
-            label15.Location = new System.Drawing.Point(382, 139);
+            label15.Location = new System.Drawing.Point(317, 139);
             label15.Name = "label15";
-            label15.Size = new System.Drawing.Size(240, 12);
+            label15.Size = new System.Drawing.Size(200, 12);
             label15.Text = "15.　　　生活废气中烟尘排放量（吨）";
             // 
             // hZ1K15TextBox
@@ -580,9 +580,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1K15TextBox.DataType = typeof(decimal);
             this.hZ1K15TextBox.EmptyAsNull = true;
             this.hZ1K15TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ1K15TextBox.Location = new System.Drawing.Point(632, 136);
+            this.hZ1K15TextBox.Location = new System.Drawing.Point(527, 136);
             this.hZ1K15TextBox.Name = "hZ1K15TextBox";
-            this.hZ1K15TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ1K15TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ1K15TextBox.TabIndex = 14;
             this.hZ1K15TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ1K15TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -591,9 +591,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label16
             // 
             label16.AutoSize = true;
-            label16.Location = new System.Drawing.Point(382, 167);
+            label16.Location = new System.Drawing.Point(317, 167);
             label16.Name = "label16";
-            label16.Size = new System.Drawing.Size(240, 12);
+            label16.Size = new System.Drawing.Size(200, 12);
             label16.Text = "16.其中：烟尘排放达标的（吨）";
             // 
             // hZ1K16TextBox
@@ -602,9 +602,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1K16TextBox.DataType = typeof(decimal);
             this.hZ1K16TextBox.EmptyAsNull = true;
             this.hZ1K16TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ1K16TextBox.Location = new System.Drawing.Point(632, 164);
+            this.hZ1K16TextBox.Location = new System.Drawing.Point(527, 164);
             this.hZ1K16TextBox.Name = "hZ1K16TextBox";
-            this.hZ1K16TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ1K16TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ1K16TextBox.TabIndex = 15;
             this.hZ1K16TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ1K16TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -613,9 +613,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label17
             // 
             label17.AutoSize = true;
-            label17.Location = new System.Drawing.Point(382, 195);
+            label17.Location = new System.Drawing.Point(317, 195);
             label17.Name = "label17";
-            label17.Size = new System.Drawing.Size(240, 12);
+            label17.Size = new System.Drawing.Size(200, 12);
             label17.Text = "17.废气中氮氧化物排放量（吨）";
             // 
             // hZ1K17TextBox
@@ -624,9 +624,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1K17TextBox.DataType = typeof(decimal);
             this.hZ1K17TextBox.EmptyAsNull = true;
             this.hZ1K17TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ1K17TextBox.Location = new System.Drawing.Point(632, 192);
+            this.hZ1K17TextBox.Location = new System.Drawing.Point(527, 192);
             this.hZ1K17TextBox.Name = "hZ1K17TextBox";
-            this.hZ1K17TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ1K17TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ1K17TextBox.TabIndex = 16;
             this.hZ1K17TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ1K17TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -635,9 +635,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label18
             // 
             label18.AutoSize = true;
-            label18.Location = new System.Drawing.Point(382, 223);
+            label18.Location = new System.Drawing.Point(317, 223);
             label18.Name = "label18";
-            label18.Size = new System.Drawing.Size(240, 12);
+            label18.Size = new System.Drawing.Size(200, 12);
             label18.Text = "18.其中：工业废气中氮氧化物排放量（吨）";
             // 
             // hZ1K18TextBox
@@ -646,9 +646,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1K18TextBox.DataType = typeof(decimal);
             this.hZ1K18TextBox.EmptyAsNull = true;
             this.hZ1K18TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ1K18TextBox.Location = new System.Drawing.Point(632, 220);
+            this.hZ1K18TextBox.Location = new System.Drawing.Point(527, 220);
             this.hZ1K18TextBox.Name = "hZ1K18TextBox";
-            this.hZ1K18TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ1K18TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ1K18TextBox.TabIndex = 17;
             this.hZ1K18TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ1K18TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -657,9 +657,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label19
             // 
             label19.AutoSize = true;
-            label19.Location = new System.Drawing.Point(382, 251);
+            label19.Location = new System.Drawing.Point(317, 251);
             label19.Name = "label19";
-            label19.Size = new System.Drawing.Size(240, 12);
+            label19.Size = new System.Drawing.Size(200, 12);
             label19.Text = "19.　　　生活废气中氮氧化物排放量（吨）";
             // 
             // hZ1K19TextBox
@@ -668,9 +668,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1K19TextBox.DataType = typeof(decimal);
             this.hZ1K19TextBox.EmptyAsNull = true;
             this.hZ1K19TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ1K19TextBox.Location = new System.Drawing.Point(632, 248);
+            this.hZ1K19TextBox.Location = new System.Drawing.Point(527, 248);
             this.hZ1K19TextBox.Name = "hZ1K19TextBox";
-            this.hZ1K19TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ1K19TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ1K19TextBox.TabIndex = 18;
             this.hZ1K19TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ1K19TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -714,7 +714,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ1KBindingNavigator.MovePreviousItem = null;
             this.hZ1KBindingNavigator.Name = "hZ1KBindingNavigator";
             this.hZ1KBindingNavigator.PositionItem = null;
-            this.hZ1KBindingNavigator.Size = new System.Drawing.Size(760, 25);
+            this.hZ1KBindingNavigator.Size = new System.Drawing.Size(840, 25);
             this.hZ1KBindingNavigator.TabIndex = 0;
             this.hZ1KBindingNavigator.Text = "hZ1KBindingNavigator";
             // 
@@ -781,7 +781,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(760, 445);
+            this.ClientSize = new System.Drawing.Size(840, 445);
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.splitter1);
             this.Controls.Add(this.treeView1);

@@ -71,12 +71,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             if (hZ1KDataSet.HZ1K.Rows.Count == 0)
             {
                 DataRowView row = (DataRowView)hZ1KBindingSource.AddNew();
-                row["HJ1001"] = HJ1001;
-                row["HC101"] = HC101;
+                hZ1KBindingSource.Position = hZ1KBindingSource.Count - 1;
                 row["HZ001"] = "1";
                 row["HZ002"] = "1";
                 row["HZ003"] = "原表";
-                hZ1KBindingSource.ResetCurrentItem();
+                hJ1001TextBox.Value = HJ1001;
+                HC101textBox.Value = HC101;
                 HZ1K状态 = 录入状态.添加;
             }
             else

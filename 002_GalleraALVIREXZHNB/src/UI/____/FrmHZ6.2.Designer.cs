@@ -160,7 +160,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.panel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel2.Location = new System.Drawing.Point(184, 25);
             this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(576, 448);
+            this.panel2.Size = new System.Drawing.Size(656, 476);
             this.panel2.TabIndex = 3;
             // 
             // label行政区
@@ -268,7 +268,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.groupBox1.Controls.Add(this.hZ623TextBox);
             this.groupBox1.Location = new System.Drawing.Point(10, 44);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(780, 338);
+            this.groupBox1.Size = new System.Drawing.Size(640, 366);
             this.groupBox1.TabIndex = 3;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "生活及其他污染情况";
@@ -277,7 +277,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             this.lblErrors.AutoSize = true;
             this.lblErrors.ForeColor = System.Drawing.Color.Red;
-            this.lblErrors.Location = new System.Drawing.Point(14, 392);
+            this.lblErrors.Location = new System.Drawing.Point(14, 420);
             this.lblErrors.Name = "lblErrors";
             this.lblErrors.Size = new System.Drawing.Size(0, 12);
             this.lblErrors.TabIndex = 4;
@@ -287,7 +287,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label1.AutoSize = true;
             label1.Location = new System.Drawing.Point(12, 27);
             label1.Name = "label1";
-            label1.Size = new System.Drawing.Size(250, 12);
+            label1.Size = new System.Drawing.Size(210, 12);
             label1.Text = "1.人口总数（万人）";
             // 
             // hZ601TextBox
@@ -296,9 +296,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ601TextBox.DataType = typeof(double);
             this.hZ601TextBox.EmptyAsNull = true;
             this.hZ601TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ601TextBox.Location = new System.Drawing.Point(272, 24);
+            this.hZ601TextBox.Location = new System.Drawing.Point(232, 24);
             this.hZ601TextBox.Name = "hZ601TextBox";
-            this.hZ601TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ601TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ601TextBox.TabIndex = 0;
             this.hZ601TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ601TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -309,7 +309,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label2.AutoSize = true;
             label2.Location = new System.Drawing.Point(12, 55);
             label2.Name = "label2";
-            label2.Size = new System.Drawing.Size(250, 12);
+            label2.Size = new System.Drawing.Size(210, 12);
             label2.Text = "2.城镇常住人口数（万人）";
             // 
             // hZ602TextBox
@@ -318,9 +318,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ602TextBox.DataType = typeof(double);
             this.hZ602TextBox.EmptyAsNull = true;
             this.hZ602TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ602TextBox.Location = new System.Drawing.Point(272, 52);
+            this.hZ602TextBox.Location = new System.Drawing.Point(232, 52);
             this.hZ602TextBox.Name = "hZ602TextBox";
-            this.hZ602TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ602TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ602TextBox.TabIndex = 1;
             this.hZ602TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ602TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -331,7 +331,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label3.AutoSize = true;
             label3.Location = new System.Drawing.Point(12, 83);
             label3.Name = "label3";
-            label3.Size = new System.Drawing.Size(250, 12);
+            label3.Size = new System.Drawing.Size(210, 12);
             label3.Text = "3.（HZ603）";
             // 
             // hZ603TextBox
@@ -340,9 +340,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ603TextBox.DataType = typeof(double);
             this.hZ603TextBox.EmptyAsNull = true;
             this.hZ603TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ603TextBox.Location = new System.Drawing.Point(272, 80);
+            this.hZ603TextBox.Location = new System.Drawing.Point(232, 80);
             this.hZ603TextBox.Name = "hZ603TextBox";
-            this.hZ603TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ603TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ603TextBox.TabIndex = 2;
             this.hZ603TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ603TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -353,7 +353,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label4.AutoSize = true;
             label4.Location = new System.Drawing.Point(12, 111);
             label4.Name = "label4";
-            label4.Size = new System.Drawing.Size(250, 12);
+            label4.Size = new System.Drawing.Size(210, 12);
             label4.Text = "4.煤炭消费总量（万吨）";
             // 
             // hZ604TextBox
@@ -362,9 +362,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ604TextBox.DataType = typeof(double);
             this.hZ604TextBox.EmptyAsNull = true;
             this.hZ604TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ604TextBox.Location = new System.Drawing.Point(272, 108);
+            this.hZ604TextBox.Location = new System.Drawing.Point(232, 108);
             this.hZ604TextBox.Name = "hZ604TextBox";
-            this.hZ604TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ604TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ604TextBox.TabIndex = 3;
             this.hZ604TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ604TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -375,7 +375,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label5.AutoSize = true;
             label5.Location = new System.Drawing.Point(12, 139);
             label5.Name = "label5";
-            label5.Size = new System.Drawing.Size(250, 12);
+            label5.Size = new System.Drawing.Size(210, 12);
             label5.Text = "5.其中：工业煤炭消费量（万吨）";
             // 
             // hZ605TextBox
@@ -384,9 +384,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ605TextBox.DataType = typeof(double);
             this.hZ605TextBox.EmptyAsNull = true;
             this.hZ605TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ605TextBox.Location = new System.Drawing.Point(272, 136);
+            this.hZ605TextBox.Location = new System.Drawing.Point(232, 136);
             this.hZ605TextBox.Name = "hZ605TextBox";
-            this.hZ605TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ605TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ605TextBox.TabIndex = 4;
             this.hZ605TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ605TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -397,7 +397,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label6.AutoSize = true;
             label6.Location = new System.Drawing.Point(12, 167);
             label6.Name = "label6";
-            label6.Size = new System.Drawing.Size(250, 12);
+            label6.Size = new System.Drawing.Size(210, 12);
             label6.Text = "6.　　　生活及其他煤炭消费量（万吨）";
             // 
             // hZ606TextBox
@@ -406,9 +406,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ606TextBox.DataType = typeof(double);
             this.hZ606TextBox.EmptyAsNull = true;
             this.hZ606TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ606TextBox.Location = new System.Drawing.Point(272, 164);
+            this.hZ606TextBox.Location = new System.Drawing.Point(232, 164);
             this.hZ606TextBox.Name = "hZ606TextBox";
-            this.hZ606TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ606TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ606TextBox.TabIndex = 5;
             this.hZ606TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ606TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -419,7 +419,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label7.AutoSize = true;
             label7.Location = new System.Drawing.Point(12, 195);
             label7.Name = "label7";
-            label7.Size = new System.Drawing.Size(250, 12);
+            label7.Size = new System.Drawing.Size(210, 12);
             label7.Text = "7.（HZ607）";
             // 
             // hZ607TextBox
@@ -428,9 +428,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ607TextBox.DataType = typeof(double);
             this.hZ607TextBox.EmptyAsNull = true;
             this.hZ607TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ607TextBox.Location = new System.Drawing.Point(272, 192);
+            this.hZ607TextBox.Location = new System.Drawing.Point(232, 192);
             this.hZ607TextBox.Name = "hZ607TextBox";
-            this.hZ607TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ607TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ607TextBox.TabIndex = 6;
             this.hZ607TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ607TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -441,7 +441,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label8.AutoSize = true;
             label8.Location = new System.Drawing.Point(12, 223);
             label8.Name = "label8";
-            label8.Size = new System.Drawing.Size(250, 12);
+            label8.Size = new System.Drawing.Size(210, 12);
             label8.Text = "8.城镇生活污水排放系数";
             // 
             // hZ608TextBox
@@ -450,9 +450,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ608TextBox.DataType = typeof(double);
             this.hZ608TextBox.EmptyAsNull = true;
             this.hZ608TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ608TextBox.Location = new System.Drawing.Point(272, 220);
+            this.hZ608TextBox.Location = new System.Drawing.Point(232, 220);
             this.hZ608TextBox.Name = "hZ608TextBox";
-            this.hZ608TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ608TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ608TextBox.TabIndex = 7;
             this.hZ608TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ608TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -463,7 +463,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label9.AutoSize = true;
             label9.Location = new System.Drawing.Point(12, 251);
             label9.Name = "label9";
-            label9.Size = new System.Drawing.Size(250, 12);
+            label9.Size = new System.Drawing.Size(210, 12);
             label9.Text = "9.城镇生活污水排放量（万吨）";
             // 
             // hZ609TextBox
@@ -472,9 +472,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ609TextBox.DataType = typeof(double);
             this.hZ609TextBox.EmptyAsNull = true;
             this.hZ609TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ609TextBox.Location = new System.Drawing.Point(272, 248);
+            this.hZ609TextBox.Location = new System.Drawing.Point(232, 248);
             this.hZ609TextBox.Name = "hZ609TextBox";
-            this.hZ609TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ609TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ609TextBox.TabIndex = 8;
             this.hZ609TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ609TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -485,7 +485,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label10.AutoSize = true;
             label10.Location = new System.Drawing.Point(12, 279);
             label10.Name = "label10";
-            label10.Size = new System.Drawing.Size(250, 12);
+            label10.Size = new System.Drawing.Size(210, 12);
             label10.Text = "10.处理生活污水量（万吨）";
             // 
             // hZ610TextBox
@@ -494,9 +494,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ610TextBox.DataType = typeof(double);
             this.hZ610TextBox.EmptyAsNull = true;
             this.hZ610TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ610TextBox.Location = new System.Drawing.Point(272, 276);
+            this.hZ610TextBox.Location = new System.Drawing.Point(232, 276);
             this.hZ610TextBox.Name = "hZ610TextBox";
-            this.hZ610TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ610TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ610TextBox.TabIndex = 9;
             this.hZ610TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ610TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -507,7 +507,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label11.AutoSize = true;
             label11.Location = new System.Drawing.Point(12, 307);
             label11.Name = "label11";
-            label11.Size = new System.Drawing.Size(250, 12);
+            label11.Size = new System.Drawing.Size(210, 12);
             label11.Text = "11.（HZ611）";
             // 
             // hZ611TextBox
@@ -516,9 +516,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ611TextBox.DataType = typeof(double);
             this.hZ611TextBox.EmptyAsNull = true;
             this.hZ611TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ611TextBox.Location = new System.Drawing.Point(272, 304);
+            this.hZ611TextBox.Location = new System.Drawing.Point(232, 304);
             this.hZ611TextBox.Name = "hZ611TextBox";
-            this.hZ611TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ611TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ611TextBox.TabIndex = 10;
             this.hZ611TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ611TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -527,9 +527,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label12
             // 
             label12.AutoSize = true;
-            label12.Location = new System.Drawing.Point(392, 27);
+            label12.Location = new System.Drawing.Point(327, 27);
             label12.Name = "label12";
-            label12.Size = new System.Drawing.Size(250, 12);
+            label12.Size = new System.Drawing.Size(210, 12);
             label12.Text = "12.城镇生活污水中COD产生系数";
             // 
             // hZ612TextBox
@@ -538,9 +538,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ612TextBox.DataType = typeof(double);
             this.hZ612TextBox.EmptyAsNull = true;
             this.hZ612TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ612TextBox.Location = new System.Drawing.Point(652, 24);
+            this.hZ612TextBox.Location = new System.Drawing.Point(547, 24);
             this.hZ612TextBox.Name = "hZ612TextBox";
-            this.hZ612TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ612TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ612TextBox.TabIndex = 11;
             this.hZ612TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ612TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -549,9 +549,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label13
             // 
             label13.AutoSize = true;
-            label13.Location = new System.Drawing.Point(392, 55);
+            label13.Location = new System.Drawing.Point(327, 55);
             label13.Name = "label13";
-            label13.Size = new System.Drawing.Size(250, 12);
+            label13.Size = new System.Drawing.Size(210, 12);
             label13.Text = "13.城镇生活污水中COD产生量（吨）";
             // 
             // hZ613TextBox
@@ -560,9 +560,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ613TextBox.DataType = typeof(double);
             this.hZ613TextBox.EmptyAsNull = true;
             this.hZ613TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ613TextBox.Location = new System.Drawing.Point(652, 52);
+            this.hZ613TextBox.Location = new System.Drawing.Point(547, 52);
             this.hZ613TextBox.Name = "hZ613TextBox";
-            this.hZ613TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ613TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ613TextBox.TabIndex = 12;
             this.hZ613TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ613TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -571,9 +571,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label14
             // 
             label14.AutoSize = true;
-            label14.Location = new System.Drawing.Point(392, 83);
+            label14.Location = new System.Drawing.Point(327, 83);
             label14.Name = "label14";
-            label14.Size = new System.Drawing.Size(250, 12);
+            label14.Size = new System.Drawing.Size(210, 12);
             label14.Text = "14.（HZ614）";
             // 
             // hZ614TextBox
@@ -582,9 +582,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ614TextBox.DataType = typeof(double);
             this.hZ614TextBox.EmptyAsNull = true;
             this.hZ614TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ614TextBox.Location = new System.Drawing.Point(652, 80);
+            this.hZ614TextBox.Location = new System.Drawing.Point(547, 80);
             this.hZ614TextBox.Name = "hZ614TextBox";
-            this.hZ614TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ614TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ614TextBox.TabIndex = 13;
             this.hZ614TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ614TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -593,9 +593,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label15
             // 
             label15.AutoSize = true;
-            label15.Location = new System.Drawing.Point(392, 111);
+            label15.Location = new System.Drawing.Point(327, 111);
             label15.Name = "label15";
-            label15.Size = new System.Drawing.Size(250, 12);
+            label15.Size = new System.Drawing.Size(210, 12);
             label15.Text = "15.城镇生活污水中化学需氧量排放量（吨）";
             // 
             // hZ615TextBox
@@ -604,9 +604,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ615TextBox.DataType = typeof(double);
             this.hZ615TextBox.EmptyAsNull = true;
             this.hZ615TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ615TextBox.Location = new System.Drawing.Point(652, 108);
+            this.hZ615TextBox.Location = new System.Drawing.Point(547, 108);
             this.hZ615TextBox.Name = "hZ615TextBox";
-            this.hZ615TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ615TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ615TextBox.TabIndex = 14;
             this.hZ615TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ615TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -615,9 +615,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label16
             // 
             label16.AutoSize = true;
-            label16.Location = new System.Drawing.Point(392, 139);
+            label16.Location = new System.Drawing.Point(327, 139);
             label16.Name = "label16";
-            label16.Size = new System.Drawing.Size(250, 12);
+            label16.Size = new System.Drawing.Size(210, 12);
             label16.Text = "16.城镇生活污水中氨氮产生系数";
             // 
             // hZ616TextBox
@@ -626,9 +626,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ616TextBox.DataType = typeof(double);
             this.hZ616TextBox.EmptyAsNull = true;
             this.hZ616TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ616TextBox.Location = new System.Drawing.Point(652, 136);
+            this.hZ616TextBox.Location = new System.Drawing.Point(547, 136);
             this.hZ616TextBox.Name = "hZ616TextBox";
-            this.hZ616TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ616TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ616TextBox.TabIndex = 15;
             this.hZ616TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ616TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -637,9 +637,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label17
             // 
             label17.AutoSize = true;
-            label17.Location = new System.Drawing.Point(392, 167);
+            label17.Location = new System.Drawing.Point(327, 167);
             label17.Name = "label17";
-            label17.Size = new System.Drawing.Size(250, 12);
+            label17.Size = new System.Drawing.Size(210, 12);
             label17.Text = "17.城镇生活污水中氨氮产生量（吨）";
             // 
             // hZ617TextBox
@@ -648,9 +648,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ617TextBox.DataType = typeof(double);
             this.hZ617TextBox.EmptyAsNull = true;
             this.hZ617TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ617TextBox.Location = new System.Drawing.Point(652, 164);
+            this.hZ617TextBox.Location = new System.Drawing.Point(547, 164);
             this.hZ617TextBox.Name = "hZ617TextBox";
-            this.hZ617TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ617TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ617TextBox.TabIndex = 16;
             this.hZ617TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ617TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -659,9 +659,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label18
             // 
             label18.AutoSize = true;
-            label18.Location = new System.Drawing.Point(392, 195);
+            label18.Location = new System.Drawing.Point(327, 195);
             label18.Name = "label18";
-            label18.Size = new System.Drawing.Size(250, 12);
+            label18.Size = new System.Drawing.Size(210, 12);
             label18.Text = "18.（HZ618）";
             // 
             // hZ618TextBox
@@ -670,9 +670,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ618TextBox.DataType = typeof(double);
             this.hZ618TextBox.EmptyAsNull = true;
             this.hZ618TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ618TextBox.Location = new System.Drawing.Point(652, 192);
+            this.hZ618TextBox.Location = new System.Drawing.Point(547, 192);
             this.hZ618TextBox.Name = "hZ618TextBox";
-            this.hZ618TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ618TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ618TextBox.TabIndex = 17;
             this.hZ618TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ618TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -681,9 +681,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label19
             // 
             label19.AutoSize = true;
-            label19.Location = new System.Drawing.Point(392, 223);
+            label19.Location = new System.Drawing.Point(327, 223);
             label19.Name = "label19";
-            label19.Size = new System.Drawing.Size(250, 12);
+            label19.Size = new System.Drawing.Size(210, 12);
             label19.Text = "19.城镇生活污水中氨氮排放量（吨）";
             // 
             // hZ619TextBox
@@ -692,9 +692,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ619TextBox.DataType = typeof(double);
             this.hZ619TextBox.EmptyAsNull = true;
             this.hZ619TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ619TextBox.Location = new System.Drawing.Point(652, 220);
+            this.hZ619TextBox.Location = new System.Drawing.Point(547, 220);
             this.hZ619TextBox.Name = "hZ619TextBox";
-            this.hZ619TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ619TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ619TextBox.TabIndex = 18;
             this.hZ619TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ619TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -703,9 +703,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label20
             // 
             label20.AutoSize = true;
-            label20.Location = new System.Drawing.Point(392, 251);
+            label20.Location = new System.Drawing.Point(327, 251);
             label20.Name = "label20";
-            label20.Size = new System.Drawing.Size(250, 12);
+            label20.Size = new System.Drawing.Size(210, 12);
             label20.Text = "20.生活及其它二氧化硫排放量（吨）";
             // 
             // hZ620TextBox
@@ -714,9 +714,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ620TextBox.DataType = typeof(double);
             this.hZ620TextBox.EmptyAsNull = true;
             this.hZ620TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ620TextBox.Location = new System.Drawing.Point(652, 248);
+            this.hZ620TextBox.Location = new System.Drawing.Point(547, 248);
             this.hZ620TextBox.Name = "hZ620TextBox";
-            this.hZ620TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ620TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ620TextBox.TabIndex = 19;
             this.hZ620TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ620TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -725,9 +725,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label21
             // 
             label21.AutoSize = true;
-            label21.Location = new System.Drawing.Point(392, 279);
+            label21.Location = new System.Drawing.Point(327, 279);
             label21.Name = "label21";
-            label21.Size = new System.Drawing.Size(250, 12);
+            label21.Size = new System.Drawing.Size(210, 12);
             label21.Text = "21.生活及其它烟尘排放量（吨）";
             // 
             // hZ621TextBox
@@ -736,9 +736,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ621TextBox.DataType = typeof(double);
             this.hZ621TextBox.EmptyAsNull = true;
             this.hZ621TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ621TextBox.Location = new System.Drawing.Point(652, 276);
+            this.hZ621TextBox.Location = new System.Drawing.Point(547, 276);
             this.hZ621TextBox.Name = "hZ621TextBox";
-            this.hZ621TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ621TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ621TextBox.TabIndex = 20;
             this.hZ621TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ621TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -747,9 +747,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label22
             // 
             label22.AutoSize = true;
-            label22.Location = new System.Drawing.Point(392, 307);
+            label22.Location = new System.Drawing.Point(327, 307);
             label22.Name = "label22";
-            label22.Size = new System.Drawing.Size(250, 12);
+            label22.Size = new System.Drawing.Size(210, 12);
             label22.Text = "22.生活及其它氮氧化物排放量（吨）";
             // 
             // hZ622TextBox
@@ -758,9 +758,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ622TextBox.DataType = typeof(double);
             this.hZ622TextBox.EmptyAsNull = true;
             this.hZ622TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ622TextBox.Location = new System.Drawing.Point(652, 304);
+            this.hZ622TextBox.Location = new System.Drawing.Point(547, 304);
             this.hZ622TextBox.Name = "hZ622TextBox";
-            this.hZ622TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ622TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ622TextBox.TabIndex = 21;
             this.hZ622TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ622TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -769,9 +769,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // label23
             // 
             label23.AutoSize = true;
-            label23.Location = new System.Drawing.Point(392, 335);
+            label23.Location = new System.Drawing.Point(327, 335);
             label23.Name = "label23";
-            label23.Size = new System.Drawing.Size(250, 12);
+            label23.Size = new System.Drawing.Size(210, 12);
             label23.Text = "23.（HZ623）";
             // 
             // hZ623TextBox
@@ -780,9 +780,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ623TextBox.DataType = typeof(double);
             this.hZ623TextBox.EmptyAsNull = true;
             this.hZ623TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hZ623TextBox.Location = new System.Drawing.Point(652, 332);
+            this.hZ623TextBox.Location = new System.Drawing.Point(547, 332);
             this.hZ623TextBox.Name = "hZ623TextBox";
-            this.hZ623TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hZ623TextBox.Size = new System.Drawing.Size(80, 21);
             this.hZ623TextBox.TabIndex = 22;
             this.hZ623TextBox.Leave += new System.EventHandler(this.AllTextBox_Leave);
             this.hZ623TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -792,7 +792,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             this.splitter1.Location = new System.Drawing.Point(180, 25);
             this.splitter1.Name = "splitter1";
-            this.splitter1.Size = new System.Drawing.Size(4, 448);
+            this.splitter1.Size = new System.Drawing.Size(4, 476);
             this.splitter1.TabIndex = 2;
             this.splitter1.TabStop = false;
             // 
@@ -802,7 +802,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.treeView1.HideSelection = false;
             this.treeView1.Location = new System.Drawing.Point(0, 25);
             this.treeView1.Name = "treeView1";
-            this.treeView1.Size = new System.Drawing.Size(180, 448);
+            this.treeView1.Size = new System.Drawing.Size(180, 476);
             this.treeView1.TabIndex = 1;
             this.treeView1.BeforeSelect += new System.Windows.Forms.TreeViewCancelEventHandler(this.treeView1_BeforeSelect);
             this.treeView1.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterSelect);
@@ -826,7 +826,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hZ6BindingNavigator.MovePreviousItem = null;
             this.hZ6BindingNavigator.Name = "hZ6BindingNavigator";
             this.hZ6BindingNavigator.PositionItem = null;
-            this.hZ6BindingNavigator.Size = new System.Drawing.Size(760, 25);
+            this.hZ6BindingNavigator.Size = new System.Drawing.Size(840, 25);
             this.hZ6BindingNavigator.TabIndex = 0;
             this.hZ6BindingNavigator.Text = "hZ6BindingNavigator";
             // 
@@ -893,7 +893,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
-            this.ClientSize = new System.Drawing.Size(760, 473);
+            this.ClientSize = new System.Drawing.Size(840, 501);
             this.Controls.Add(this.panel2);
             this.Controls.Add(this.splitter1);
             this.Controls.Add(this.treeView1);

@@ -66,12 +66,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             if (hZ6DataSet.HZ6.Rows.Count == 0)
             {
                 DataRowView row = (DataRowView)hZ6BindingSource.AddNew();
-                row["HJ1001"] = HJ1001;
-                row["HC101"] = HC101;
+                hZ6BindingSource.Position = hZ6BindingSource.Count - 1;
                 row["HZ001"] = "1";
                 row["HZ002"] = "1";
                 row["HZ003"] = "原表";
-                hZ6BindingSource.ResetCurrentItem();
+                hJ1001TextBox.Value = HJ1001;
+                HC101textBox.Value = HC101;
                 HZ6状态 = 录入状态.添加;
             }
             else

@@ -34,6 +34,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             this.textBox1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.textBox1.Size = new System.Drawing.Size(424, 262);
             this.textBox1.TabIndex = 0;
+            this.textBox1.TabStop = false;
             // 
             // panel1
             // 

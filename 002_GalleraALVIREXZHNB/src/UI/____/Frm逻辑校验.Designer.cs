@@ -51,7 +51,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.逻辑校验
             // 
             this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.AllowUserToDeleteRows = false;
-            this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridView1.Location = new System.Drawing.Point(0, 36);
@@ -59,7 +58,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.逻辑校验
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowTemplate.Height = 23;
             this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridView1.Size = new System.Drawing.Size(790, 590);
+            this.dataGridView1.Size = new System.Drawing.Size(630, 504);
             this.dataGridView1.TabIndex = 0;
             this.dataGridView1.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellDoubleClick);
             // 
@@ -69,7 +68,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.逻辑校验
             this.label4.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.label4.Location = new System.Drawing.Point(0, 0);
             this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(790, 36);
+            this.label4.Size = new System.Drawing.Size(630, 36);
             this.label4.TabIndex = 1;
             this.label4.Text = "逻辑校验";
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -87,9 +86,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.逻辑校验
             this.panel1.Controls.Add(this.btn退出);
             this.panel1.Controls.Add(this.label5);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Right;
-            this.panel1.Location = new System.Drawing.Point(790, 0);
+            this.panel1.Location = new System.Drawing.Point(630, 0);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(210, 626);
+            this.panel1.Size = new System.Drawing.Size(210, 540);
             this.panel1.TabIndex = 2;
             // 
             // label1
@@ -310,7 +309,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.逻辑校验
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1000, 626);
+            this.ClientSize = new System.Drawing.Size(840, 540);
             this.Controls.Add(this.dataGridView1);
             this.Controls.Add(this.label4);
             this.Controls.Add(this.panel1);

@@ -64,6 +64,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.逻辑校验
                 }
             }
             dataGridView1.DataSource = bindTable;
+            dataGridView1.Columns["项目"].Visible = m_table == "HJ3" || m_table == "HZJH2";
+            dataGridView1.AutoResizeColumns();
             label4.Text = checkedButton.Text + "逻辑校验结果：" + bindTable.Rows.Count + "条记录有错误";
             m_msg.Message = "逻辑校验完毕！";
         }
@@ -91,7 +93,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.逻辑校验
                 MessageBox.Show("没有信息可以导出！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            DataExchangeRules.ExportExcel(bindTable, this.Cursor, "逻辑校验结果", comboBox1.Text + "逻辑校验结果" + DateTime.Now.ToString().Replace(":", "-") + ".xls", m_msg, new GxProgressBar(this.ParentForm));
+            DataExchangeRules.ExportExcel(bindTable, this.Cursor, "逻辑校验结果", comboBox1.Text + "逻辑校验结果" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".xls", m_msg, new GxProgressBar(this.ParentForm));
         }
 
         private void btn退出_Click(object sender, EventArgs e)
@@ -201,7 +203,16 @@ namespace Gallera.ALVIREX.ZHNB.UI.逻辑校验
                 名称 = t.Rows.Count != 0 ? t.Rows[0][0].ToString() : string.Empty;
             }
             string 项目 = table == "HJ3" ? row["HJ3001"].ToString() : (table == "HZJH2" ? row["HJJ01"].ToString() : string.Empty);
-            return result.Rows.Add(result.Rows.Count + 1, row["HJ1001"], hc101, hj1002, 名称, 项目, 逻辑);
+            DataRow r = result.NewRow();
+            r["序号"] = result.Rows.Count + 1;
+            r["统计年份"] = row["HJ1001"];
+            r["行政区代码"] = hc101;
+            r["企业法人代码"] = hj1002;
+            r["名称"] = 名称;
+            r["项目"] = 项目;
+            r["逻辑校验结果"] = 逻辑;
+            result.Rows.Add(r);
+            return r;
         }
 
         /// <summary>

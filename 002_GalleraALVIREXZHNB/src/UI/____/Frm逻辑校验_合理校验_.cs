@@ -57,7 +57,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.逻辑校验
                 }
             }
             bindTable = Frm逻辑校验.结果表();
-            bindTable.Columns.Add("合理性校验结果");
+            bindTable.Columns.Add("合理性校验结果").SetOrdinal(bindTable.Columns["逻辑校验结果"].Ordinal);
             foreach (DataRow row in Frm逻辑校验.读取(m_table, year, hc101).Rows)
             {
                 string 逻辑 = Frm逻辑校验.校验(m_table, row);
@@ -69,6 +69,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.逻辑校验
                 }
             }
             dataGridView1.DataSource = bindTable;
+            dataGridView1.Columns["项目"].Visible = false;
+            dataGridView1.AutoResizeColumns();
             label4.Text = checkedButton.Text + "校验结果：" + bindTable.Rows.Count + "条记录有错误或不合理";
             m_msg.Message = "合理性校验完毕！";
         }
@@ -96,7 +98,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.逻辑校验
                 MessageBox.Show("没有信息可以导出！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            DataExchangeRules.ExportExcel(bindTable, this.Cursor, "合理性校验结果", comboBox1.Text + "合理性校验结果" + DateTime.Now.ToString().Replace(":", "-") + ".xls", m_msg, new GxProgressBar(this.ParentForm));
+            DataExchangeRules.ExportExcel(bindTable, this.Cursor, "合理性校验结果", comboBox1.Text + "合理性校验结果" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".xls", m_msg, new GxProgressBar(this.ParentForm));
         }
 
         private void btn退出_Click(object sender, EventArgs e)
