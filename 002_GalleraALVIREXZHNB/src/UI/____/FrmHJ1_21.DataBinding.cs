@@ -81,7 +81,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         {
             // The total row holds computed values, so its inputs are locked. Every other unit is
             // editable.
-            if (hj1_21000ComboBox.SelectedItem.ToString() == "合计")
+            if (hj1_21000ComboBox.SelectedItem != null && hj1_21000ComboBox.GetItemText(hj1_21000ComboBox.SelectedItem) == "合计")
             {
                 SetTextBoxReadOnly(true);
             }

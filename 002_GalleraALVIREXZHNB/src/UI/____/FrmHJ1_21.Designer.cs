@@ -1866,7 +1866,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hj1_21068TextBox
             // 
-            this.hj1_21068TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ1_21BindingSource, "HJ1_21068", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "yyyy-MM"));
+            this.hj1_21068TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ1_21BindingSource, "HJ1_21068", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, "", "yyyy-MM"));
             this.hj1_21068TextBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hj1_21068TextBox.Name = "hj1_21068TextBox";
             this.hj1_21068TextBox.TabIndex = 4;
@@ -2034,7 +2034,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hj1_21081TextBox
             // 
-            this.hj1_21081TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ1_21BindingSource, "HJ1_21081", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "yyyy-MM"));
+            this.hj1_21081TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ1_21BindingSource, "HJ1_21081", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, "", "yyyy-MM"));
             this.hj1_21081TextBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hj1_21081TextBox.Name = "hj1_21081TextBox";
             this.hj1_21081TextBox.TabIndex = 17;
@@ -2068,7 +2068,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hj1_21084TextBox
             // 
-            this.hj1_21084TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ1_21BindingSource, "HJ1_21084", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "yyyy-MM"));
+            this.hj1_21084TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ1_21BindingSource, "HJ1_21084", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, "", "yyyy-MM"));
             this.hj1_21084TextBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hj1_21084TextBox.Name = "hj1_21084TextBox";
             this.hj1_21084TextBox.TabIndex = 20;
@@ -2076,7 +2076,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hj1_21085TextBox
             // 
-            this.hj1_21085TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ1_21BindingSource, "HJ1_21085", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "yyyy-MM"));
+            this.hj1_21085TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ1_21BindingSource, "HJ1_21085", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, "", "yyyy-MM"));
             this.hj1_21085TextBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hj1_21085TextBox.Name = "hj1_21085TextBox";
             this.hj1_21085TextBox.TabIndex = 21;
@@ -2084,7 +2084,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hj1_21086TextBox
             // 
-            this.hj1_21086TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ1_21BindingSource, "HJ1_21086", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "yyyy-MM"));
+            this.hj1_21086TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ1_21BindingSource, "HJ1_21086", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, "", "yyyy-MM"));
             this.hj1_21086TextBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hj1_21086TextBox.Name = "hj1_21086TextBox";
             this.hj1_21086TextBox.TabIndex = 22;
@@ -2092,7 +2092,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hj1_21087TextBox
             // 
-            this.hj1_21087TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ1_21BindingSource, "HJ1_21087", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "yyyy-MM"));
+            this.hj1_21087TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ1_21BindingSource, "HJ1_21087", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, "", "yyyy-MM"));
             this.hj1_21087TextBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hj1_21087TextBox.Name = "hj1_21087TextBox";
             this.hj1_21087TextBox.TabIndex = 23;
@@ -2100,7 +2100,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hj1_21088TextBox
             // 
-            this.hj1_21088TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ1_21BindingSource, "HJ1_21088", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "yyyy-MM"));
+            this.hj1_21088TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ1_21BindingSource, "HJ1_21088", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, "", "yyyy-MM"));
             this.hj1_21088TextBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hj1_21088TextBox.Name = "hj1_21088TextBox";
             this.hj1_21088TextBox.TabIndex = 24;
@@ -2108,7 +2108,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hj1_21089TextBox
             // 
-            this.hj1_21089TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ1_21BindingSource, "HJ1_21089", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "yyyy-MM"));
+            this.hj1_21089TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ1_21BindingSource, "HJ1_21089", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, "", "yyyy-MM"));
             this.hj1_21089TextBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hj1_21089TextBox.Name = "hj1_21089TextBox";
             this.hj1_21089TextBox.TabIndex = 25;

@@ -709,7 +709,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hJ1001TextBox
             // 
-            this.hJ1001TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ2_1BindingSource, "HJ1001", true));
+            this.hJ1001TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ2_1BindingSource, "HJ1001", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.hJ1001TextBox.Location = new System.Drawing.Point(70, 17);
             this.hJ1001TextBox.Name = "hJ1001TextBox";
             this.hJ1001TextBox.ReadOnly = true;
@@ -1040,7 +1040,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hJ2_1001TextBox
             // 
-            this.hJ2_1001TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ2_1BindingSource, "HJ2_1001", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "MM-dd"));
+            this.hJ2_1001TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ2_1BindingSource, "HJ2_1001", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, "", "MM-dd"));
             this.hJ2_1001TextBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_1001TextBox.Name = "hJ2_1001TextBox";
             this.hJ2_1001TextBox.Tag = null;
@@ -1093,7 +1093,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hJ2_1005ComboBox
             // 
-            this.hJ2_1005ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1005", true));
+            this.hJ2_1005ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1005", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.hJ2_1005ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_1005ComboBox.DropDownHeight = 150;
             this.hJ2_1005ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1118,7 +1118,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hJ2_1007ComboBox
             // 
-            this.hJ2_1007ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1007", true));
+            this.hJ2_1007ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1007", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.hJ2_1007ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_1007ComboBox.DropDownHeight = 150;
             this.hJ2_1007ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1143,7 +1143,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hJ2_1009ComboBox
             // 
-            this.hJ2_1009ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1009", true));
+            this.hJ2_1009ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1009", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.hJ2_1009ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_1009ComboBox.DropDownHeight = 150;
             this.hJ2_1009ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1168,7 +1168,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hJ2_1011ComboBox
             // 
-            this.hJ2_1011ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1011", true));
+            this.hJ2_1011ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1011", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.hJ2_1011ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_1011ComboBox.DropDownHeight = 150;
             this.hJ2_1011ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1193,7 +1193,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hJ2_1013ComboBox
             // 
-            this.hJ2_1013ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1013", true));
+            this.hJ2_1013ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1013", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.hJ2_1013ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_1013ComboBox.DropDownHeight = 150;
             this.hJ2_1013ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1299,7 +1299,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hJ1001TextBox2
             // 
-            this.hJ1001TextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ2_2BindingSource, "HJ1001", true));
+            this.hJ1001TextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ2_2BindingSource, "HJ1001", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.hJ1001TextBox2.Location = new System.Drawing.Point(70, 17);
             this.hJ1001TextBox2.Name = "hJ1001TextBox2";
             this.hJ1001TextBox2.ReadOnly = true;
@@ -1630,7 +1630,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hJ2_2001TextBox
             // 
-            this.hJ2_2001TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ2_2BindingSource, "HJ2_2001", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, "", "MM-dd"));
+            this.hJ2_2001TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ2_2BindingSource, "HJ2_2001", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged, "", "MM-dd"));
             this.hJ2_2001TextBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_2001TextBox.Name = "hJ2_2001TextBox";
             this.hJ2_2001TextBox.Tag = null;
@@ -1682,7 +1682,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hJ2_2005ComboBox
             // 
-            this.hJ2_2005ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2005", true));
+            this.hJ2_2005ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2005", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.hJ2_2005ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_2005ComboBox.DropDownHeight = 150;
             this.hJ2_2005ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1707,7 +1707,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hJ2_2007ComboBox
             // 
-            this.hJ2_2007ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2007", true));
+            this.hJ2_2007ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2007", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.hJ2_2007ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_2007ComboBox.DropDownHeight = 150;
             this.hJ2_2007ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1732,7 +1732,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hJ2_2009ComboBox
             // 
-            this.hJ2_2009ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2009", true));
+            this.hJ2_2009ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2009", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.hJ2_2009ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_2009ComboBox.DropDownHeight = 150;
             this.hJ2_2009ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1757,7 +1757,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hJ2_2011ComboBox
             // 
-            this.hJ2_2011ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2011", true));
+            this.hJ2_2011ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2011", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.hJ2_2011ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_2011ComboBox.DropDownHeight = 150;
             this.hJ2_2011ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1782,7 +1782,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hJ2_2013ComboBox
             // 
-            this.hJ2_2013ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2013", true));
+            this.hJ2_2013ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2013", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.hJ2_2013ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_2013ComboBox.DropDownHeight = 150;
             this.hJ2_2013ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
