@@ -208,7 +208,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         }
 
         /// <summary>
-        /// 显示当前项目所属企业的名称：为某企业打开时即调用方给出的名称，否则按年份和法人代码查环年基表。
+        /// 显示当前项目所属企业的名称：为某企业打开时即调用方给出的名称，否则按年份和法人代码查环年基表（火电企业查环年基1-2表）。
         /// </summary>
         private void Show企业()
         {
@@ -220,7 +220,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             else if (row != null && !(row["HJ1002"] is DBNull))
             {
                 DataTable t = new DataTable();
-                Fill(t, "SELECT HJ1003 FROM HJ WHERE HJ1001 = ? AND HJ1002 = ?", row["HJ1001"], row["HJ1002"]);
+                Fill(t, "SELECT HJ1003 FROM HJ WHERE HJ1001 = ? AND HJ1002 = ? UNION SELECT HJ1003 FROM HJ1_2 WHERE HJ1001 = ? AND HJ1002 = ?",
+                    row["HJ1001"], row["HJ1002"], row["HJ1001"], row["HJ1002"]);
                 hJ1003TextBox.Text = t.Rows.Count != 0 ? t.Rows[0]["HJ1003"].ToString() : string.Empty;
             }
             else
