@@ -1,0 +1,77 @@
+using System.Data;
+using DevExpress.XtraReports.UI;
+using Gallera.ALVIREX.ZHNB.BusinessRules;
+
+namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
+{
+    public partial class XtraReport各地区工业废气排放及处理情况4 : XtraReport
+    {
+        private DetailBand Detail;
+        private PageHeaderBand PageHeader;
+        private PageFooterBand PageFooter;
+        private XRLabel xrLabel1;
+        private XRLabel labYear;
+        private XRTable xrTable1;
+        private XRTableRow xrTableRow1;
+        private XRTableCell xrTableCell1;
+        private XRTableCell xrTableCell2;
+        private XRTableCell xrTableCell3;
+        private XRTableCell xrTableCell4;
+        private XRTableCell xrTableCell5;
+        private XRTableCell xrTableCell6;
+        private XRTableCell xrTableCell7;
+        private XRTable xrTable2;
+        private XRTableRow xrTableRow2;
+        private XRTableCell xrRegion;
+        private XRTableCell HZ1076;
+        private XRTableCell HZ1077;
+        private XRTableCell HZ1078;
+        private XRTableCell HZ1079;
+        private XRTableCell HZ1080;
+        private XRTableCell HZ1081;
+        private XRLine xrLine1;
+
+        public XtraReport各地区工业废气排放及处理情况4()
+        {
+            InitializeComponent();
+        }
+
+        #region 子类中设计的方法
+
+        /// <summary>
+        /// 各地区工业废气排放及处理情况（四）的数据：全国近八年（AreaRules.年份 - 7 至 AreaRules.年份）的行，再是该年各省的行。
+        /// </summary>
+        public void QuerySql()
+        {
+            string sql = null;
+            DataTable dataTable = null;
+            SqlImplimentation sqlImp = null;
+
+            sqlImp = new SqlImplimentation();
+            this.DataAdapter = sqlImp.adapter;
+            labYear.Text = AreaRules.年份.ToString();
+
+            //全国近八年的值，年份写在地区列
+            sql = "select HJ1001 & '' as HC102, round(HZ1076,2) as HZ1076, round(HZ1077,2) as HZ1077, round(HZ1078,2) as HZ1078, round(HZ1079,2) as HZ1079, round(HZ1080,2) as HZ1080, round(HZ1081,2) as HZ1081 from HZ1 where HJ1001 between ? and ? and HC101 = '100000' and HZ003 = '总计' order by HJ1001";
+            dataTable = sqlImp.SqlExcute(sql, AreaRules.年份 - 7, AreaRules.年份);
+
+            //各省（行政区代码后四位为0000，不含全国）
+            sql = "select HC1.HC102 as HC102, round(HZ1076,2) as HZ1076, round(HZ1077,2) as HZ1077, round(HZ1078,2) as HZ1078, round(HZ1079,2) as HZ1079, round(HZ1080,2) as HZ1080, round(HZ1081,2) as HZ1081 from HZ1, HC1 where HZ1.HJ1001 = ? and HZ1.HZ003 = '总计' and HC1.HC101 = HZ1.HC101 and right(HC1.HC101,4) = '0000' and right(HC1.HC101,5) <> '00000' order by HC1.HC101";
+            foreach (DataRow row in sqlImp.SqlExcute(sql, AreaRules.年份).Rows)
+            {
+                dataTable.Rows.Add(row.ItemArray);
+            }
+
+            this.DataSource = dataTable;
+            xrRegion.DataBindings.Add("Text", dataTable, "HC102");
+            HZ1076.DataBindings.Add("Text", dataTable, "HZ1076");
+            HZ1077.DataBindings.Add("Text", dataTable, "HZ1077");
+            HZ1078.DataBindings.Add("Text", dataTable, "HZ1078");
+            HZ1079.DataBindings.Add("Text", dataTable, "HZ1079");
+            HZ1080.DataBindings.Add("Text", dataTable, "HZ1080");
+            HZ1081.DataBindings.Add("Text", dataTable, "HZ1081");
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,77 @@
+using System.Data;
+using DevExpress.XtraReports.UI;
+using Gallera.ALVIREX.ZHNB.BusinessRules;
+
+namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
+{
+    public partial class XtraReport各地区工业污染治理项目建设情况1 : XtraReport
+    {
+        private DetailBand Detail;
+        private PageHeaderBand PageHeader;
+        private PageFooterBand PageFooter;
+        private XRLabel xrLabel1;
+        private XRLabel labYear;
+        private XRTable xrTable1;
+        private XRTableRow xrTableRow1;
+        private XRTableCell xrTableCell1;
+        private XRTableCell xrTableCell2;
+        private XRTableCell xrTableCell3;
+        private XRTableCell xrTableCell4;
+        private XRTableCell xrTableCell5;
+        private XRTableCell xrTableCell6;
+        private XRTableCell xrTableCell7;
+        private XRTable xrTable2;
+        private XRTableRow xrTableRow2;
+        private XRTableCell xrRegion;
+        private XRTableCell HZ202;
+        private XRTableCell HZ203;
+        private XRTableCell HZ204;
+        private XRTableCell HZ205;
+        private XRTableCell HZ206;
+        private XRTableCell HZ207;
+        private XRLine xrLine1;
+
+        public XtraReport各地区工业污染治理项目建设情况1()
+        {
+            InitializeComponent();
+        }
+
+        #region 子类中设计的方法
+
+        /// <summary>
+        /// 各地区工业污染治理项目建设情况（一）的数据：全国近八年（AreaRules.年份 - 7 至 AreaRules.年份）的行，再是该年各省的行。
+        /// </summary>
+        public void QuerySql()
+        {
+            string sql = null;
+            DataTable dataTable = null;
+            SqlImplimentation sqlImp = null;
+
+            sqlImp = new SqlImplimentation();
+            this.DataAdapter = sqlImp.adapter;
+            labYear.Text = AreaRules.年份.ToString();
+
+            //全国近八年的值，年份写在地区列
+            sql = "select HJ1001 & '' as HC102, round(HZ202,2) as HZ202, round(HZ203,2) as HZ203, round(HZ204,2) as HZ204, round(HZ205,2) as HZ205, round(HZ206,2) as HZ206, round(HZ207,2) as HZ207 from HZ2 where HJ1001 between ? and ? and HC101 = '100000' and HZ003 = '原表' order by HJ1001";
+            dataTable = sqlImp.SqlExcute(sql, AreaRules.年份 - 7, AreaRules.年份);
+
+            //各省（行政区代码后四位为0000，不含全国）
+            sql = "select HC1.HC102 as HC102, round(HZ202,2) as HZ202, round(HZ203,2) as HZ203, round(HZ204,2) as HZ204, round(HZ205,2) as HZ205, round(HZ206,2) as HZ206, round(HZ207,2) as HZ207 from HZ2, HC1 where HZ2.HJ1001 = ? and HZ2.HZ003 = '原表' and HC1.HC101 = HZ2.HC101 and right(HC1.HC101,4) = '0000' and right(HC1.HC101,5) <> '00000' order by HC1.HC101";
+            foreach (DataRow row in sqlImp.SqlExcute(sql, AreaRules.年份).Rows)
+            {
+                dataTable.Rows.Add(row.ItemArray);
+            }
+
+            this.DataSource = dataTable;
+            xrRegion.DataBindings.Add("Text", dataTable, "HC102");
+            HZ202.DataBindings.Add("Text", dataTable, "HZ202");
+            HZ203.DataBindings.Add("Text", dataTable, "HZ203");
+            HZ204.DataBindings.Add("Text", dataTable, "HZ204");
+            HZ205.DataBindings.Add("Text", dataTable, "HZ205");
+            HZ206.DataBindings.Add("Text", dataTable, "HZ206");
+            HZ207.DataBindings.Add("Text", dataTable, "HZ207");
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,80 @@
+using System.Data;
+using DevExpress.XtraReports.UI;
+using Gallera.ALVIREX.ZHNB.BusinessRules;
+
+namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
+{
+    public partial class XtraReport重点城市工业污染治理项目建设情况3 : XtraReport
+    {
+        private DetailBand Detail;
+        private PageHeaderBand PageHeader;
+        private PageFooterBand PageFooter;
+        private XRLabel xrLabel1;
+        private XRLabel labYear;
+        private XRTable xrTable1;
+        private XRTableRow xrTableRow1;
+        private XRTableCell xrTableCell1;
+        private XRTableCell xrTableCell2;
+        private XRTableCell xrTableCell3;
+        private XRTableCell xrTableCell4;
+        private XRTableCell xrTableCell5;
+        private XRTableCell xrTableCell6;
+        private XRTableCell xrTableCell7;
+        private XRTableCell xrTableCell8;
+        private XRTable xrTable2;
+        private XRTableRow xrTableRow2;
+        private XRTableCell xrCity;
+        private XRTableCell HZ201;
+        private XRTableCell HZ227;
+        private XRTableCell HZ228;
+        private XRTableCell HZ229;
+        private XRTableCell HZ230;
+        private XRTableCell HZ231;
+        private XRTableCell HZ232;
+        private XRLine xrLine1;
+
+        public XtraReport重点城市工业污染治理项目建设情况3()
+        {
+            InitializeComponent();
+        }
+
+        #region 子类中设计的方法
+
+        /// <summary>
+        /// 重点城市工业污染治理项目建设情况（三）的数据：全国重点城市的总计行，再是各重点城市的行。
+        /// </summary>
+        public void QuerySql()
+        {
+            string sql = null;
+            DataTable dataTable = null;
+            SqlImplimentation sqlImp = null;
+
+            sqlImp = new SqlImplimentation();
+            this.DataAdapter = sqlImp.adapter;
+            labYear.Text = AreaRules.年份.ToString();
+
+            //全国重点城市的总计
+            sql = "select '总计' as HC102, round(HZ201,2) as HZ201, round(HZ227,2) as HZ227, round(HZ228,2) as HZ228, round(HZ229,2) as HZ229, round(HZ230,2) as HZ230, round(HZ231,2) as HZ231, round(HZ232,2) as HZ232 from HZ2 where HJ1001 = ? and HC101 = '100000' and HZ003 = '重点城市'";
+            dataTable = sqlImp.SqlExcute(sql, AreaRules.年份);
+
+            //各重点城市（HC1.HC103 = -1）
+            sql = "select HC1.HC102 as HC102, round(HZ201,2) as HZ201, round(HZ227,2) as HZ227, round(HZ228,2) as HZ228, round(HZ229,2) as HZ229, round(HZ230,2) as HZ230, round(HZ231,2) as HZ231, round(HZ232,2) as HZ232 from HZ2, HC1 where HZ2.HJ1001 = ? and HC1.HC103 = -1 and HC1.HC101 = HZ2.HC101 and HZ2.HZ003 = '重点城市' order by HC1.HC101";
+            foreach (DataRow row in sqlImp.SqlExcute(sql, AreaRules.年份).Rows)
+            {
+                dataTable.Rows.Add(row.ItemArray);
+            }
+
+            this.DataSource = dataTable;
+            xrCity.DataBindings.Add("Text", dataTable, "HC102");
+            HZ201.DataBindings.Add("Text", dataTable, "HZ201");
+            HZ227.DataBindings.Add("Text", dataTable, "HZ227");
+            HZ228.DataBindings.Add("Text", dataTable, "HZ228");
+            HZ229.DataBindings.Add("Text", dataTable, "HZ229");
+            HZ230.DataBindings.Add("Text", dataTable, "HZ230");
+            HZ231.DataBindings.Add("Text", dataTable, "HZ231");
+            HZ232.DataBindings.Add("Text", dataTable, "HZ232");
+        }
+
+        #endregion
+    }
+}
