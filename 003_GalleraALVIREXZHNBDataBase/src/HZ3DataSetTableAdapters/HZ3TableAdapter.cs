@@ -98,6 +98,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ3DataSetTableAdapters {
             return this.Get("SELECT * FROM HZ3" + WhereClause);
         }
 
+        /// <summary>
+        ///打印用：HZ003 为“区划代码|区划名称”，flag 为 false 时数值保留两位小数。
+        ///</summary>
+        public int Fillprint(HZ3DataSet.HZ3DataTable dataTable, string WhereClause, bool flag) {
+            string fields = HZQuery.List(HZ3DataSet.HZ3DataTable.Spec, flag ? "{0}" : "Round(HZ3.{0},2) AS {0}", null);
+            return this.Load(dataTable, "SELECT HJ1001, HC11.HC101 + '|' + HC11.HC102 AS hz003, HZ001, HZ002, HZ3.hc101, " + fields + " FROM HZ3, HC11 where HC11.hc101 = HZ3.hc101 " + WhereClause + " order by HZ3.hc101");
+        }
+
         public DataTable FillAsChinese(string WhereClause) {
             string fields = HZQuery.List(HZ3DataSet.HZ3DataTable.Spec, "Round({0},9) as [{1}]", this.Connection);
             return this.Get(HZQuery.AsChinese("HZ3", fields, WhereClause, out this.连接串select, out this.连接串where));

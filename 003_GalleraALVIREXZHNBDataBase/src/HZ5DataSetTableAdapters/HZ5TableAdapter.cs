@@ -98,6 +98,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ5DataSetTableAdapters {
             return this.Get("SELECT * FROM HZ5" + WhereClause);
         }
 
+        /// <summary>
+        ///打印用：HZ003 为“区划代码|区划名称”，flag 为 false 时数值保留两位小数。
+        ///</summary>
+        public int Fillprint(HZ5DataSet.HZ5DataTable dataTable, string WhereClause, bool flag) {
+            string fields = HZQuery.List(HZ5DataSet.HZ5DataTable.Spec, flag ? "{0}" : "Round(HZ5.{0},2) AS {0}", null);
+            return this.Load(dataTable, "SELECT HJ1001, HC11.HC101 + '|' + HC11.HC102 AS hz003, HZ001, HZ002, HZ5.hc101, " + fields + " FROM HZ5, HC11 where HC11.hc101 = HZ5.hc101 " + WhereClause + " order by HZ5.hc101");
+        }
+
         public DataTable FillAsChinese(string WhereClause) {
             string fields = HZQuery.List(HZ5DataSet.HZ5DataTable.Spec, "Round({0},9) as [{1}]", this.Connection);
             return this.Get(HZQuery.AsChinese("HZ5", fields, WhereClause, out this.连接串select, out this.连接串where));

@@ -98,6 +98,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters {
             return this.Get("SELECT * FROM HZ6" + WhereClause);
         }
 
+        /// <summary>
+        ///打印用：HZ003 为“区划代码|区划名称”，flag 为 false 时数值保留两位小数。
+        ///</summary>
+        public int Fillprint(HZ6DataSet.HZ6DataTable dataTable, string WhereClause, bool flag) {
+            string fields = HZQuery.List(HZ6DataSet.HZ6DataTable.Spec, flag ? "{0}" : "Round(HZ6.{0},2) AS {0}", null);
+            return this.Load(dataTable, "SELECT HJ1001, HC11.HC101 + '|' + HC11.HC102 AS hz003, HZ001, HZ002, HZ6.hc101, " + fields + " FROM HZ6, HC11 where HC11.hc101 = HZ6.hc101 " + WhereClause + " order by HZ6.hc101");
+        }
+
         public DataTable FillAsChinese(string WhereClause) {
             string fields = HZQuery.List(HZ6DataSet.HZ6DataTable.Spec, "Round({0},9) as [{1}]", this.Connection);
             return this.Get(HZQuery.AsChinese("HZ6", fields, WhereClause, out this.连接串select, out this.连接串where));

@@ -106,6 +106,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
             return this.Get("SELECT * FROM HZH3" + WhereClause);
         }
 
+        /// <summary>
+        ///打印用：HZ003 为“区划代码|区划名称”，flag 为 false 时数值保留两位小数。
+        ///</summary>
+        public int Fillprint(HZH3DataSet.HZH3DataTable dataTable, string WhereClause, bool flag) {
+            string fields = HZQuery.List(HZH3DataSet.HZH3DataTable.Spec, flag ? "{0}" : "Round(HZH3.{0},2) AS {0}", null);
+            return this.Load(dataTable, "SELECT HJ1001, HC11.HC101 + '|' + HC11.HC102 AS hz003, HZ001, HZ002, HZH3.hc101, " + fields + " FROM HZH3, HC11 where HC11.hc101 = HZH3.hc101 " + WhereClause + " order by HZH3.hc101");
+        }
+
         public int Del(HZH3DataSet.HZH3DataTable dataTable, string WhereClause) {
             return this.Load(dataTable, "DELETE FROM HZH3 " + WhereClause);
         }

@@ -96,6 +96,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZJH2DataSetTableAdapters {
             return this.Get("SELECT * FROM HZJH2" + WhereClause);
         }
 
+        /// <summary>
+        ///打印用：HZ003 为“区划代码|区划名称”，flag 为 false 时数值保留两位小数。
+        ///</summary>
+        public int Fillprint(HZJH2DataSet.HZJH2DataTable dataTable, string WhereClause, bool flag) {
+            string fields = HZQuery.List(HZJH2DataSet.HZJH2DataTable.Spec, flag ? "{0}" : "Round(HZJH2.{0},2) AS {0}", null);
+            return this.Load(dataTable, "SELECT HJ1001, HJJ01, HC11.HC101 + '|' + HC11.HC102 AS hz003, HZ001, HZ002, HZJH2.hc101, " + fields + " FROM HZJH2, HC11 where HC11.hc101 = HZJH2.hc101 " + WhereClause + " order by HZJH2.hc101");
+        }
+
         public DataTable FillAsChinese(string WhereClause) {
             string fields = HZQuery.List(HZJH2DataSet.HZJH2DataTable.Spec, "Round({0},9) as [{1}]", this.Connection);
             return this.Get(HZQuery.AsChinese("HZJH2", fields, WhereClause, out this.连接串select, out this.连接串where));
