@@ -1,0 +1,31 @@
+using DevExpress.XtraReports.UI;
+
+namespace Gallera.ALVIREX.ZHNB.UI.报表输出
+{
+    public partial class XtraRbrowseHZH2_1 : DevExpress.XtraReports.UI.XtraReport
+    {
+        private Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters.HC11TableAdapter HC11DataSetTableAdapter;
+
+        public XtraRbrowseHZH2_1()
+        {
+            InitializeComponent();
+            HC11DataSetTableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HC11DataSetTableAdapters.HC11TableAdapter();
+            HC11DataSetTableAdapter.Connection = AppConfig.GxConnection;
+            hZH2TableAdapter.Connection = AppConfig.GxConnection;
+        }
+
+        /// <summary>
+        /// 各地区非重点调查工业污染排放及处理利用情况：条件内各地区的行
+        /// </summary>
+        /// <param name="queryhzh2">查询条件</param>
+        /// <param name="hc101">综合机关的行政区代码</param>
+        /// <param name="flag">是否原始数据输出（否则保留两位小数）</param>
+        public void QyHZH2_1(string queryhzh2, string hc101, bool flag)
+        {
+            queryhzh2 = queryhzh2.Replace("where", "and");
+            queryhzh2 = queryhzh2.Replace("HC101", "HZH2.hc101");
+            hZH2TableAdapter.Fillprint(hZH2DataSet.HZH2, queryhzh2, flag);
+            xrTHC101.Text = HC11DataSetTableAdapter.FillUnite(" WHERE HC101 = '" + (hc101 ?? "").Replace("'", "''") + "'").Rows[0][2].ToString();
+        }
+    }
+}

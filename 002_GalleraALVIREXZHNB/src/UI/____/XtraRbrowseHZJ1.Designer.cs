@@ -1,0 +1,756 @@
+using System.Drawing;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+
+namespace Gallera.ALVIREX.ZHNB.UI.报表输出
+{
+    partial class XtraRbrowseHZJ1
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.Detail = new DetailBand();
+            this.PageHeader = new PageHeaderBand();
+            this.PageFooter = new PageFooterBand();
+            this.xrTableRow1 = new XRTableRow();
+            this.xrTableCell1 = new XRTableCell();
+            this.xrTableCell2 = new XRTableCell();
+            this.xrTableCell3 = new XRTableCell();
+            this.xrTableCell4 = new XRTableCell();
+            this.xrTableCell5 = new XRTableCell();
+            this.xrTableCell6 = new XRTableCell();
+            this.xrTableCell7 = new XRTableCell();
+            this.xrTableCell8 = new XRTableCell();
+            this.xrTableCell9 = new XRTableCell();
+            this.xrTableCell10 = new XRTableCell();
+            this.xrTableCell11 = new XRTableCell();
+            this.xrTableCell12 = new XRTableCell();
+            this.xrTableRow2 = new XRTableRow();
+            this.xrTableCell13 = new XRTableCell();
+            this.xrTableCell14 = new XRTableCell();
+            this.xrTableCell15 = new XRTableCell();
+            this.xrTableCell16 = new XRTableCell();
+            this.xrTableCell17 = new XRTableCell();
+            this.xrTableCell18 = new XRTableCell();
+            this.xrTableCell19 = new XRTableCell();
+            this.xrTableCell20 = new XRTableCell();
+            this.xrTableCell21 = new XRTableCell();
+            this.xrTableCell22 = new XRTableCell();
+            this.xrTableCell23 = new XRTableCell();
+            this.xrTableCell24 = new XRTableCell();
+            this.xrTableRow3 = new XRTableRow();
+            this.xrTableCell25 = new XRTableCell();
+            this.xrTableCell26 = new XRTableCell();
+            this.xrTableCell27 = new XRTableCell();
+            this.xrTableCell28 = new XRTableCell();
+            this.xrTableCell29 = new XRTableCell();
+            this.xrTableCell30 = new XRTableCell();
+            this.xrTableCell31 = new XRTableCell();
+            this.xrTableCell32 = new XRTableCell();
+            this.xrTableCell33 = new XRTableCell();
+            this.xrTableCell34 = new XRTableCell();
+            this.xrTableCell35 = new XRTableCell();
+            this.xrTableCell36 = new XRTableCell();
+            this.xrTableRow4 = new XRTableRow();
+            this.xrTableCell37 = new XRTableCell();
+            this.xrTableCell38 = new XRTableCell();
+            this.xrTableCell39 = new XRTableCell();
+            this.xrTableCell40 = new XRTableCell();
+            this.xrTableCell41 = new XRTableCell();
+            this.xrTableCell42 = new XRTableCell();
+            this.xrTableCell43 = new XRTableCell();
+            this.xrTableCell44 = new XRTableCell();
+            this.xrTableCell45 = new XRTableCell();
+            this.xrTableCell46 = new XRTableCell();
+            this.xrTableCell47 = new XRTableCell();
+            this.xrTableCell48 = new XRTableCell();
+            this.xrTable1 = new XRTable();
+            this.xrTableRow5 = new XRTableRow();
+            this.xrTableCell49 = new XRTableCell();
+            this.xrTableCell50 = new XRTableCell();
+            this.xrTableCell51 = new XRTableCell();
+            this.xrTableCell52 = new XRTableCell();
+            this.xrTableCell53 = new XRTableCell();
+            this.xrTableCell54 = new XRTableCell();
+            this.xrTableCell55 = new XRTableCell();
+            this.xrTableCell56 = new XRTableCell();
+            this.xrTableCell57 = new XRTableCell();
+            this.xrTableCell58 = new XRTableCell();
+            this.xrTableCell59 = new XRTableCell();
+            this.xrTableCell60 = new XRTableCell();
+            this.xrTableRow6 = new XRTableRow();
+            this.xrTableCell61 = new XRTableCell();
+            this.xrTableCell62 = new XRTableCell();
+            this.xrTableCell63 = new XRTableCell();
+            this.xrTableCell64 = new XRTableCell();
+            this.xrTableCell65 = new XRTableCell();
+            this.xrTableCell66 = new XRTableCell();
+            this.xrTableCell67 = new XRTableCell();
+            this.xrTableCell68 = new XRTableCell();
+            this.xrTableCell69 = new XRTableCell();
+            this.xrTableCell70 = new XRTableCell();
+            this.xrTableCell71 = new XRTableCell();
+            this.xrTableCell72 = new XRTableCell();
+            this.xrTable2 = new XRTable();
+            this.xrLabel1 = new XRLabel();
+            this.xrLabel2 = new XRLabel();
+            this.xrLabel3 = new XRLabel();
+            this.xrLabel4 = new XRLabel();
+            this.xrLabel5 = new XRLabel();
+            this.xrLabel6 = new XRLabel();
+            this.xrLabel7 = new XRLabel();
+            this.xrTHC101 = new XRLabel();
+            this.xrPageInfo1 = new XRPageInfo();
+            this.hZJ1DataSet = new Gallera.ALVIREX.ZHNB.DataBase.HZJ1DataSet();
+            this.hZJ1TableAdapter = new Gallera.ALVIREX.ZHNB.DataBase.HZJ1DataSetTableAdapters.HZJ1TableAdapter();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.hZJ1DataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            this.xrTableRow1.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell1,
+                this.xrTableCell2,
+                this.xrTableCell3,
+                this.xrTableCell4,
+                this.xrTableCell5,
+                this.xrTableCell6,
+                this.xrTableCell7,
+                this.xrTableCell8,
+                this.xrTableCell9,
+                this.xrTableCell10,
+                this.xrTableCell11,
+                this.xrTableCell12});
+            this.xrTableRow1.Name = "xrTableRow1";
+            this.xrTableRow1.Size = new Size(900, 70);
+            this.xrTableCell1.Location = new Point(0, 0);
+            this.xrTableCell1.Name = "xrTableCell1";
+            this.xrTableCell1.Size = new Size(100, 70);
+            this.xrTableCell1.Text = "本期";
+            this.xrTableCell2.Location = new Point(100, 0);
+            this.xrTableCell2.Name = "xrTableCell2";
+            this.xrTableCell2.Size = new Size(72, 70);
+            this.xrTableCell2.Text = "汇总工业企业数(个)";
+            this.xrTableCell3.Location = new Point(172, 0);
+            this.xrTableCell3.Name = "xrTableCell3";
+            this.xrTableCell3.Size = new Size(72, 70);
+            this.xrTableCell3.Text = "工业总产值（现价）(万元)";
+            this.xrTableCell4.Location = new Point(244, 0);
+            this.xrTableCell4.Name = "xrTableCell4";
+            this.xrTableCell4.Size = new Size(72, 70);
+            this.xrTableCell4.Text = "工业用水总量(万吨)";
+            this.xrTableCell5.Location = new Point(316, 0);
+            this.xrTableCell5.Name = "xrTableCell5";
+            this.xrTableCell5.Size = new Size(72, 70);
+            this.xrTableCell5.Text = "其中：新鲜用水量(万吨)";
+            this.xrTableCell6.Location = new Point(388, 0);
+            this.xrTableCell6.Name = "xrTableCell6";
+            this.xrTableCell6.Size = new Size(72, 70);
+            this.xrTableCell6.Text = "重复用水量(万吨)";
+            this.xrTableCell7.Location = new Point(460, 0);
+            this.xrTableCell7.Name = "xrTableCell7";
+            this.xrTableCell7.Size = new Size(72, 70);
+            this.xrTableCell7.Text = "工业用水重复利用率(%)";
+            this.xrTableCell8.Location = new Point(532, 0);
+            this.xrTableCell8.Name = "xrTableCell8";
+            this.xrTableCell8.Size = new Size(72, 70);
+            this.xrTableCell8.Text = "工业废水排放量(万吨)";
+            this.xrTableCell9.Location = new Point(604, 0);
+            this.xrTableCell9.Name = "xrTableCell9";
+            this.xrTableCell9.Size = new Size(72, 70);
+            this.xrTableCell9.Text = "其中：排放达标量(万吨)";
+            this.xrTableCell10.Location = new Point(676, 0);
+            this.xrTableCell10.Name = "xrTableCell10";
+            this.xrTableCell10.Size = new Size(72, 70);
+            this.xrTableCell10.Text = "工业废水排放达标率(%)";
+            this.xrTableCell11.Location = new Point(748, 0);
+            this.xrTableCell11.Name = "xrTableCell11";
+            this.xrTableCell11.Size = new Size(72, 70);
+            this.xrTableCell11.Text = "工业化学需氧量排放量(吨)";
+            this.xrTableCell12.Location = new Point(820, 0);
+            this.xrTableCell12.Name = "xrTableCell12";
+            this.xrTableCell12.Size = new Size(80, 70);
+            this.xrTableCell12.Text = "工业氨氮排放量(吨)";
+            this.xrTableRow2.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell13,
+                this.xrTableCell14,
+                this.xrTableCell15,
+                this.xrTableCell16,
+                this.xrTableCell17,
+                this.xrTableCell18,
+                this.xrTableCell19,
+                this.xrTableCell20,
+                this.xrTableCell21,
+                this.xrTableCell22,
+                this.xrTableCell23,
+                this.xrTableCell24});
+            this.xrTableRow2.Name = "xrTableRow2";
+            this.xrTableRow2.Size = new Size(900, 18);
+            this.xrTableCell13.Location = new Point(0, 0);
+            this.xrTableCell13.Name = "xrTableCell13";
+            this.xrTableCell13.Size = new Size(100, 18);
+            this.xrTableCell13.Text = "甲";
+            this.xrTableCell14.Location = new Point(100, 0);
+            this.xrTableCell14.Name = "xrTableCell14";
+            this.xrTableCell14.Size = new Size(72, 18);
+            this.xrTableCell14.Text = "1";
+            this.xrTableCell15.Location = new Point(172, 0);
+            this.xrTableCell15.Name = "xrTableCell15";
+            this.xrTableCell15.Size = new Size(72, 18);
+            this.xrTableCell15.Text = "2";
+            this.xrTableCell16.Location = new Point(244, 0);
+            this.xrTableCell16.Name = "xrTableCell16";
+            this.xrTableCell16.Size = new Size(72, 18);
+            this.xrTableCell16.Text = "3";
+            this.xrTableCell17.Location = new Point(316, 0);
+            this.xrTableCell17.Name = "xrTableCell17";
+            this.xrTableCell17.Size = new Size(72, 18);
+            this.xrTableCell17.Text = "4";
+            this.xrTableCell18.Location = new Point(388, 0);
+            this.xrTableCell18.Name = "xrTableCell18";
+            this.xrTableCell18.Size = new Size(72, 18);
+            this.xrTableCell18.Text = "5";
+            this.xrTableCell19.Location = new Point(460, 0);
+            this.xrTableCell19.Name = "xrTableCell19";
+            this.xrTableCell19.Size = new Size(72, 18);
+            this.xrTableCell19.Text = "6";
+            this.xrTableCell20.Location = new Point(532, 0);
+            this.xrTableCell20.Name = "xrTableCell20";
+            this.xrTableCell20.Size = new Size(72, 18);
+            this.xrTableCell20.Text = "7";
+            this.xrTableCell21.Location = new Point(604, 0);
+            this.xrTableCell21.Name = "xrTableCell21";
+            this.xrTableCell21.Size = new Size(72, 18);
+            this.xrTableCell21.Text = "8";
+            this.xrTableCell22.Location = new Point(676, 0);
+            this.xrTableCell22.Name = "xrTableCell22";
+            this.xrTableCell22.Size = new Size(72, 18);
+            this.xrTableCell22.Text = "9";
+            this.xrTableCell23.Location = new Point(748, 0);
+            this.xrTableCell23.Name = "xrTableCell23";
+            this.xrTableCell23.Size = new Size(72, 18);
+            this.xrTableCell23.Text = "10";
+            this.xrTableCell24.Location = new Point(820, 0);
+            this.xrTableCell24.Name = "xrTableCell24";
+            this.xrTableCell24.Size = new Size(80, 18);
+            this.xrTableCell24.Text = "11";
+            this.xrTableRow3.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell25,
+                this.xrTableCell26,
+                this.xrTableCell27,
+                this.xrTableCell28,
+                this.xrTableCell29,
+                this.xrTableCell30,
+                this.xrTableCell31,
+                this.xrTableCell32,
+                this.xrTableCell33,
+                this.xrTableCell34,
+                this.xrTableCell35,
+                this.xrTableCell36});
+            this.xrTableRow3.Name = "xrTableRow3";
+            this.xrTableRow3.Size = new Size(900, 70);
+            this.xrTableCell25.Location = new Point(0, 0);
+            this.xrTableCell25.Name = "xrTableCell25";
+            this.xrTableCell25.Size = new Size(100, 70);
+            this.xrTableCell25.Text = "累计";
+            this.xrTableCell26.Location = new Point(100, 0);
+            this.xrTableCell26.Name = "xrTableCell26";
+            this.xrTableCell26.Size = new Size(72, 70);
+            this.xrTableCell26.Text = "汇总工业企业数(个)";
+            this.xrTableCell27.Location = new Point(172, 0);
+            this.xrTableCell27.Name = "xrTableCell27";
+            this.xrTableCell27.Size = new Size(72, 70);
+            this.xrTableCell27.Text = "工业总产值（现价）(万元)";
+            this.xrTableCell28.Location = new Point(244, 0);
+            this.xrTableCell28.Name = "xrTableCell28";
+            this.xrTableCell28.Size = new Size(72, 70);
+            this.xrTableCell28.Text = "工业用水总量(万吨)";
+            this.xrTableCell29.Location = new Point(316, 0);
+            this.xrTableCell29.Name = "xrTableCell29";
+            this.xrTableCell29.Size = new Size(72, 70);
+            this.xrTableCell29.Text = "其中：新鲜用水量(万吨)";
+            this.xrTableCell30.Location = new Point(388, 0);
+            this.xrTableCell30.Name = "xrTableCell30";
+            this.xrTableCell30.Size = new Size(72, 70);
+            this.xrTableCell30.Text = "重复用水量(万吨)";
+            this.xrTableCell31.Location = new Point(460, 0);
+            this.xrTableCell31.Name = "xrTableCell31";
+            this.xrTableCell31.Size = new Size(72, 70);
+            this.xrTableCell31.Text = "工业用水重复利用率(%)";
+            this.xrTableCell32.Location = new Point(532, 0);
+            this.xrTableCell32.Name = "xrTableCell32";
+            this.xrTableCell32.Size = new Size(72, 70);
+            this.xrTableCell32.Text = "工业废水排放量(万吨)";
+            this.xrTableCell33.Location = new Point(604, 0);
+            this.xrTableCell33.Name = "xrTableCell33";
+            this.xrTableCell33.Size = new Size(72, 70);
+            this.xrTableCell33.Text = "其中：排放达标量(万吨)";
+            this.xrTableCell34.Location = new Point(676, 0);
+            this.xrTableCell34.Name = "xrTableCell34";
+            this.xrTableCell34.Size = new Size(72, 70);
+            this.xrTableCell34.Text = "工业废水排放达标率(%)";
+            this.xrTableCell35.Location = new Point(748, 0);
+            this.xrTableCell35.Name = "xrTableCell35";
+            this.xrTableCell35.Size = new Size(72, 70);
+            this.xrTableCell35.Text = "工业化学需氧量排放量(吨)";
+            this.xrTableCell36.Location = new Point(820, 0);
+            this.xrTableCell36.Name = "xrTableCell36";
+            this.xrTableCell36.Size = new Size(80, 70);
+            this.xrTableCell36.Text = "工业氨氮排放量(吨)";
+            this.xrTableRow4.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell37,
+                this.xrTableCell38,
+                this.xrTableCell39,
+                this.xrTableCell40,
+                this.xrTableCell41,
+                this.xrTableCell42,
+                this.xrTableCell43,
+                this.xrTableCell44,
+                this.xrTableCell45,
+                this.xrTableCell46,
+                this.xrTableCell47,
+                this.xrTableCell48});
+            this.xrTableRow4.Name = "xrTableRow4";
+            this.xrTableRow4.Size = new Size(900, 18);
+            this.xrTableCell37.Location = new Point(0, 0);
+            this.xrTableCell37.Name = "xrTableCell37";
+            this.xrTableCell37.Size = new Size(100, 18);
+            this.xrTableCell37.Text = "甲";
+            this.xrTableCell38.Location = new Point(100, 0);
+            this.xrTableCell38.Name = "xrTableCell38";
+            this.xrTableCell38.Size = new Size(72, 18);
+            this.xrTableCell38.Text = "1";
+            this.xrTableCell39.Location = new Point(172, 0);
+            this.xrTableCell39.Name = "xrTableCell39";
+            this.xrTableCell39.Size = new Size(72, 18);
+            this.xrTableCell39.Text = "2";
+            this.xrTableCell40.Location = new Point(244, 0);
+            this.xrTableCell40.Name = "xrTableCell40";
+            this.xrTableCell40.Size = new Size(72, 18);
+            this.xrTableCell40.Text = "3";
+            this.xrTableCell41.Location = new Point(316, 0);
+            this.xrTableCell41.Name = "xrTableCell41";
+            this.xrTableCell41.Size = new Size(72, 18);
+            this.xrTableCell41.Text = "4";
+            this.xrTableCell42.Location = new Point(388, 0);
+            this.xrTableCell42.Name = "xrTableCell42";
+            this.xrTableCell42.Size = new Size(72, 18);
+            this.xrTableCell42.Text = "5";
+            this.xrTableCell43.Location = new Point(460, 0);
+            this.xrTableCell43.Name = "xrTableCell43";
+            this.xrTableCell43.Size = new Size(72, 18);
+            this.xrTableCell43.Text = "6";
+            this.xrTableCell44.Location = new Point(532, 0);
+            this.xrTableCell44.Name = "xrTableCell44";
+            this.xrTableCell44.Size = new Size(72, 18);
+            this.xrTableCell44.Text = "7";
+            this.xrTableCell45.Location = new Point(604, 0);
+            this.xrTableCell45.Name = "xrTableCell45";
+            this.xrTableCell45.Size = new Size(72, 18);
+            this.xrTableCell45.Text = "8";
+            this.xrTableCell46.Location = new Point(676, 0);
+            this.xrTableCell46.Name = "xrTableCell46";
+            this.xrTableCell46.Size = new Size(72, 18);
+            this.xrTableCell46.Text = "9";
+            this.xrTableCell47.Location = new Point(748, 0);
+            this.xrTableCell47.Name = "xrTableCell47";
+            this.xrTableCell47.Size = new Size(72, 18);
+            this.xrTableCell47.Text = "10";
+            this.xrTableCell48.Location = new Point(820, 0);
+            this.xrTableCell48.Name = "xrTableCell48";
+            this.xrTableCell48.Size = new Size(80, 18);
+            this.xrTableCell48.Text = "11";
+            // 
+            // xrTable1
+            // 
+            this.xrTable1.Borders = BorderSide.All;
+            this.xrTable1.Font = new Font("宋体", 8F);
+            this.xrTable1.Location = new Point(0, 125);
+            this.xrTable1.Name = "xrTable1";
+            this.xrTable1.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrTable1.Rows.AddRange(new XRTableRow[] { this.xrTableRow1, this.xrTableRow2, this.xrTableRow3, this.xrTableRow4 });
+            this.xrTable1.Size = new Size(900, 176);
+            this.xrTable1.TextAlignment = TextAlignment.MiddleCenter;
+            this.xrTableRow5.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell49,
+                this.xrTableCell50,
+                this.xrTableCell51,
+                this.xrTableCell52,
+                this.xrTableCell53,
+                this.xrTableCell54,
+                this.xrTableCell55,
+                this.xrTableCell56,
+                this.xrTableCell57,
+                this.xrTableCell58,
+                this.xrTableCell59,
+                this.xrTableCell60});
+            this.xrTableRow5.Name = "xrTableRow5";
+            this.xrTableRow5.Size = new Size(900, 23);
+            this.xrTableCell49.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZ003", "") });
+            this.xrTableCell49.Location = new Point(0, 0);
+            this.xrTableCell49.Name = "xrTableCell49";
+            this.xrTableCell49.Size = new Size(100, 23);
+            this.xrTableCell49.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell50.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1001", "") });
+            this.xrTableCell50.Location = new Point(100, 0);
+            this.xrTableCell50.Name = "xrTableCell50";
+            this.xrTableCell50.Size = new Size(72, 23);
+            this.xrTableCell51.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1002", "") });
+            this.xrTableCell51.Location = new Point(172, 0);
+            this.xrTableCell51.Name = "xrTableCell51";
+            this.xrTableCell51.Size = new Size(72, 23);
+            this.xrTableCell52.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1003", "") });
+            this.xrTableCell52.Location = new Point(244, 0);
+            this.xrTableCell52.Name = "xrTableCell52";
+            this.xrTableCell52.Size = new Size(72, 23);
+            this.xrTableCell53.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1004", "") });
+            this.xrTableCell53.Location = new Point(316, 0);
+            this.xrTableCell53.Name = "xrTableCell53";
+            this.xrTableCell53.Size = new Size(72, 23);
+            this.xrTableCell54.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1005", "") });
+            this.xrTableCell54.Location = new Point(388, 0);
+            this.xrTableCell54.Name = "xrTableCell54";
+            this.xrTableCell54.Size = new Size(72, 23);
+            this.xrTableCell55.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1006", "") });
+            this.xrTableCell55.Location = new Point(460, 0);
+            this.xrTableCell55.Name = "xrTableCell55";
+            this.xrTableCell55.Size = new Size(72, 23);
+            this.xrTableCell56.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1007", "") });
+            this.xrTableCell56.Location = new Point(532, 0);
+            this.xrTableCell56.Name = "xrTableCell56";
+            this.xrTableCell56.Size = new Size(72, 23);
+            this.xrTableCell57.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1008", "") });
+            this.xrTableCell57.Location = new Point(604, 0);
+            this.xrTableCell57.Name = "xrTableCell57";
+            this.xrTableCell57.Size = new Size(72, 23);
+            this.xrTableCell58.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1009", "") });
+            this.xrTableCell58.Location = new Point(676, 0);
+            this.xrTableCell58.Name = "xrTableCell58";
+            this.xrTableCell58.Size = new Size(72, 23);
+            this.xrTableCell59.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1010", "") });
+            this.xrTableCell59.Location = new Point(748, 0);
+            this.xrTableCell59.Name = "xrTableCell59";
+            this.xrTableCell59.Size = new Size(72, 23);
+            this.xrTableCell60.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1011", "") });
+            this.xrTableCell60.Location = new Point(820, 0);
+            this.xrTableCell60.Name = "xrTableCell60";
+            this.xrTableCell60.Size = new Size(80, 23);
+            this.xrTableRow6.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell61,
+                this.xrTableCell62,
+                this.xrTableCell63,
+                this.xrTableCell64,
+                this.xrTableCell65,
+                this.xrTableCell66,
+                this.xrTableCell67,
+                this.xrTableCell68,
+                this.xrTableCell69,
+                this.xrTableCell70,
+                this.xrTableCell71,
+                this.xrTableCell72});
+            this.xrTableRow6.Name = "xrTableRow6";
+            this.xrTableRow6.Size = new Size(900, 23);
+            this.xrTableCell61.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZ003", "") });
+            this.xrTableCell61.Location = new Point(0, 0);
+            this.xrTableCell61.Name = "xrTableCell61";
+            this.xrTableCell61.Size = new Size(100, 23);
+            this.xrTableCell61.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell62.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1026", "") });
+            this.xrTableCell62.Location = new Point(100, 0);
+            this.xrTableCell62.Name = "xrTableCell62";
+            this.xrTableCell62.Size = new Size(72, 23);
+            this.xrTableCell63.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1027", "") });
+            this.xrTableCell63.Location = new Point(172, 0);
+            this.xrTableCell63.Name = "xrTableCell63";
+            this.xrTableCell63.Size = new Size(72, 23);
+            this.xrTableCell64.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1028", "") });
+            this.xrTableCell64.Location = new Point(244, 0);
+            this.xrTableCell64.Name = "xrTableCell64";
+            this.xrTableCell64.Size = new Size(72, 23);
+            this.xrTableCell65.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1029", "") });
+            this.xrTableCell65.Location = new Point(316, 0);
+            this.xrTableCell65.Name = "xrTableCell65";
+            this.xrTableCell65.Size = new Size(72, 23);
+            this.xrTableCell66.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1030", "") });
+            this.xrTableCell66.Location = new Point(388, 0);
+            this.xrTableCell66.Name = "xrTableCell66";
+            this.xrTableCell66.Size = new Size(72, 23);
+            this.xrTableCell67.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1031", "") });
+            this.xrTableCell67.Location = new Point(460, 0);
+            this.xrTableCell67.Name = "xrTableCell67";
+            this.xrTableCell67.Size = new Size(72, 23);
+            this.xrTableCell68.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1032", "") });
+            this.xrTableCell68.Location = new Point(532, 0);
+            this.xrTableCell68.Name = "xrTableCell68";
+            this.xrTableCell68.Size = new Size(72, 23);
+            this.xrTableCell69.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1033", "") });
+            this.xrTableCell69.Location = new Point(604, 0);
+            this.xrTableCell69.Name = "xrTableCell69";
+            this.xrTableCell69.Size = new Size(72, 23);
+            this.xrTableCell70.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1034", "") });
+            this.xrTableCell70.Location = new Point(676, 0);
+            this.xrTableCell70.Name = "xrTableCell70";
+            this.xrTableCell70.Size = new Size(72, 23);
+            this.xrTableCell71.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1035", "") });
+            this.xrTableCell71.Location = new Point(748, 0);
+            this.xrTableCell71.Name = "xrTableCell71";
+            this.xrTableCell71.Size = new Size(72, 23);
+            this.xrTableCell72.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HZJ1036", "") });
+            this.xrTableCell72.Location = new Point(820, 0);
+            this.xrTableCell72.Name = "xrTableCell72";
+            this.xrTableCell72.Size = new Size(80, 23);
+            // 
+            // xrTable2
+            // 
+            this.xrTable2.Borders = BorderSide.All;
+            this.xrTable2.Font = new Font("宋体", 9F);
+            this.xrTable2.Location = new Point(0, 0);
+            this.xrTable2.Name = "xrTable2";
+            this.xrTable2.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrTable2.Rows.AddRange(new XRTableRow[] { this.xrTableRow5, this.xrTableRow6 });
+            this.xrTable2.Size = new Size(900, 46);
+            this.xrTable2.TextAlignment = TextAlignment.MiddleRight;
+            // 
+            // xrLabel1
+            // 
+            this.xrLabel1.Font = new Font("宋体", 15.75F, FontStyle.Bold);
+            this.xrLabel1.Location = new Point(150, 10);
+            this.xrLabel1.Name = "xrLabel1";
+            this.xrLabel1.Size = new Size(600, 30);
+            this.xrLabel1.Text = "各地区工业企业污染排放季报表";
+            this.xrLabel1.TextAlignment = TextAlignment.TopCenter;
+            // 
+            // xrLabel2
+            // 
+            this.xrLabel2.Font = new Font("宋体", 9F);
+            this.xrLabel2.Location = new Point(700, 40);
+            this.xrLabel2.Multiline = true;
+            this.xrLabel2.Name = "xrLabel2";
+            this.xrLabel2.Size = new Size(200, 85);
+            this.xrLabel2.Text = "表\u3000  号：环季综1表\r\n制表机关：环境保护部\r\n批准机关：国家统计局\r\n批准文号：国统制(2008)89号\r\n有效期至：2010年10月 日";
+            // 
+            // xrLabel3
+            // 
+            this.xrLabel3.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HJ1001", "") });
+            this.xrLabel3.Font = new Font("宋体", 9F);
+            this.xrLabel3.Location = new Point(340, 50);
+            this.xrLabel3.Name = "xrLabel3";
+            this.xrLabel3.Size = new Size(60, 20);
+            this.xrLabel3.TextAlignment = TextAlignment.MiddleRight;
+            // 
+            // xrLabel4
+            // 
+            this.xrLabel4.Font = new Font("宋体", 9F);
+            this.xrLabel4.Location = new Point(400, 50);
+            this.xrLabel4.Name = "xrLabel4";
+            this.xrLabel4.Size = new Size(40, 20);
+            this.xrLabel4.Text = "年 第";
+            this.xrLabel4.TextAlignment = TextAlignment.MiddleLeft;
+            // 
+            // xrLabel5
+            // 
+            this.xrLabel5.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZJ1.HJJ01", "") });
+            this.xrLabel5.Font = new Font("宋体", 9F);
+            this.xrLabel5.Location = new Point(440, 50);
+            this.xrLabel5.Name = "xrLabel5";
+            this.xrLabel5.Size = new Size(20, 20);
+            this.xrLabel5.TextAlignment = TextAlignment.MiddleCenter;
+            // 
+            // xrLabel6
+            // 
+            this.xrLabel6.Font = new Font("宋体", 9F);
+            this.xrLabel6.Location = new Point(460, 50);
+            this.xrLabel6.Name = "xrLabel6";
+            this.xrLabel6.Size = new Size(40, 20);
+            this.xrLabel6.Text = "季度";
+            this.xrLabel6.TextAlignment = TextAlignment.MiddleLeft;
+            // 
+            // xrLabel7
+            // 
+            this.xrLabel7.Font = new Font("宋体", 9F);
+            this.xrLabel7.Location = new Point(0, 102);
+            this.xrLabel7.Name = "xrLabel7";
+            this.xrLabel7.Size = new Size(100, 20);
+            this.xrLabel7.Text = "综合机关名称：";
+            this.xrLabel7.TextAlignment = TextAlignment.MiddleLeft;
+            // 
+            // xrTHC101
+            // 
+            this.xrTHC101.Font = new Font("宋体", 9F);
+            this.xrTHC101.Location = new Point(100, 102);
+            this.xrTHC101.Name = "xrTHC101";
+            this.xrTHC101.Size = new Size(300, 20);
+            this.xrTHC101.TextAlignment = TextAlignment.MiddleLeft;
+            // 
+            // Detail
+            // 
+            this.Detail.Controls.AddRange(new XRControl[] { this.xrTable2 });
+            this.Detail.Height = 46;
+            this.Detail.Name = "Detail";
+            // 
+            // PageHeader
+            // 
+            this.PageHeader.Controls.AddRange(new XRControl[] {
+                this.xrLabel1,
+                this.xrLabel2,
+                this.xrLabel3,
+                this.xrLabel4,
+                this.xrLabel5,
+                this.xrLabel6,
+                this.xrLabel7,
+                this.xrTHC101,
+                this.xrTable1});
+            this.PageHeader.Height = 301;
+            this.PageHeader.Name = "PageHeader";
+            // 
+            // PageFooter
+            // 
+            this.PageFooter.Controls.AddRange(new XRControl[] { this.xrPageInfo1 });
+            this.PageFooter.Height = 23;
+            this.PageFooter.Name = "PageFooter";
+            // 
+            // xrPageInfo1
+            // 
+            this.xrPageInfo1.Location = new Point(400, 0);
+            this.xrPageInfo1.Name = "xrPageInfo1";
+            this.xrPageInfo1.PageInfo = PageInfo.Number;
+            this.xrPageInfo1.Size = new Size(100, 23);
+            this.xrPageInfo1.TextAlignment = TextAlignment.BottomCenter;
+            // 
+            // hZJ1DataSet
+            // 
+            this.hZJ1DataSet.DataSetName = "HZJ1DataSet";
+            // 
+            // hZJ1TableAdapter
+            // 
+            this.hZJ1TableAdapter.ClearBeforeFill = true;
+            // 
+            // XtraRbrowseHZJ1
+            // 
+            this.Bands.AddRange(new Band[] {
+                this.Detail,
+                this.PageHeader,
+                this.PageFooter});
+            this.DataAdapter = this.hZJ1TableAdapter;
+            this.DataMember = "HZJ1";
+            this.DataSource = this.hZJ1DataSet;
+            this.Landscape = true;
+            this.Margins = new System.Drawing.Printing.Margins(100, 100, 10, 10);
+            this.PageHeight = 827;
+            this.PageWidth = 1169;
+            this.Version = "8.1";
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.hZJ1DataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+
+        #endregion
+
+        private DetailBand Detail;
+        private PageHeaderBand PageHeader;
+        private PageFooterBand PageFooter;
+        private XRTableRow xrTableRow1;
+        private XRTableCell xrTableCell1;
+        private XRTableCell xrTableCell2;
+        private XRTableCell xrTableCell3;
+        private XRTableCell xrTableCell4;
+        private XRTableCell xrTableCell5;
+        private XRTableCell xrTableCell6;
+        private XRTableCell xrTableCell7;
+        private XRTableCell xrTableCell8;
+        private XRTableCell xrTableCell9;
+        private XRTableCell xrTableCell10;
+        private XRTableCell xrTableCell11;
+        private XRTableCell xrTableCell12;
+        private XRTableRow xrTableRow2;
+        private XRTableCell xrTableCell13;
+        private XRTableCell xrTableCell14;
+        private XRTableCell xrTableCell15;
+        private XRTableCell xrTableCell16;
+        private XRTableCell xrTableCell17;
+        private XRTableCell xrTableCell18;
+        private XRTableCell xrTableCell19;
+        private XRTableCell xrTableCell20;
+        private XRTableCell xrTableCell21;
+        private XRTableCell xrTableCell22;
+        private XRTableCell xrTableCell23;
+        private XRTableCell xrTableCell24;
+        private XRTableRow xrTableRow3;
+        private XRTableCell xrTableCell25;
+        private XRTableCell xrTableCell26;
+        private XRTableCell xrTableCell27;
+        private XRTableCell xrTableCell28;
+        private XRTableCell xrTableCell29;
+        private XRTableCell xrTableCell30;
+        private XRTableCell xrTableCell31;
+        private XRTableCell xrTableCell32;
+        private XRTableCell xrTableCell33;
+        private XRTableCell xrTableCell34;
+        private XRTableCell xrTableCell35;
+        private XRTableCell xrTableCell36;
+        private XRTableRow xrTableRow4;
+        private XRTableCell xrTableCell37;
+        private XRTableCell xrTableCell38;
+        private XRTableCell xrTableCell39;
+        private XRTableCell xrTableCell40;
+        private XRTableCell xrTableCell41;
+        private XRTableCell xrTableCell42;
+        private XRTableCell xrTableCell43;
+        private XRTableCell xrTableCell44;
+        private XRTableCell xrTableCell45;
+        private XRTableCell xrTableCell46;
+        private XRTableCell xrTableCell47;
+        private XRTableCell xrTableCell48;
+        private XRTable xrTable1;
+        private XRTableRow xrTableRow5;
+        private XRTableCell xrTableCell49;
+        private XRTableCell xrTableCell50;
+        private XRTableCell xrTableCell51;
+        private XRTableCell xrTableCell52;
+        private XRTableCell xrTableCell53;
+        private XRTableCell xrTableCell54;
+        private XRTableCell xrTableCell55;
+        private XRTableCell xrTableCell56;
+        private XRTableCell xrTableCell57;
+        private XRTableCell xrTableCell58;
+        private XRTableCell xrTableCell59;
+        private XRTableCell xrTableCell60;
+        private XRTableRow xrTableRow6;
+        private XRTableCell xrTableCell61;
+        private XRTableCell xrTableCell62;
+        private XRTableCell xrTableCell63;
+        private XRTableCell xrTableCell64;
+        private XRTableCell xrTableCell65;
+        private XRTableCell xrTableCell66;
+        private XRTableCell xrTableCell67;
+        private XRTableCell xrTableCell68;
+        private XRTableCell xrTableCell69;
+        private XRTableCell xrTableCell70;
+        private XRTableCell xrTableCell71;
+        private XRTableCell xrTableCell72;
+        private XRTable xrTable2;
+        private XRLabel xrLabel1;
+        private XRLabel xrLabel2;
+        private XRLabel xrLabel3;
+        private XRLabel xrLabel4;
+        private XRLabel xrLabel5;
+        private XRLabel xrLabel6;
+        private XRLabel xrLabel7;
+        private XRLabel xrTHC101;
+        private XRPageInfo xrPageInfo1;
+        private Gallera.ALVIREX.ZHNB.DataBase.HZJ1DataSet hZJ1DataSet;
+        private Gallera.ALVIREX.ZHNB.DataBase.HZJ1DataSetTableAdapters.HZJ1TableAdapter hZJ1TableAdapter;
+    }
+}
