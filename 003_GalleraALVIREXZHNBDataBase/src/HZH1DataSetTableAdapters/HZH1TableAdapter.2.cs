@@ -140,8 +140,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
             return this.Load(dataTable, "SELECT HJ1001, HC11.HC101 + '|' + HC11.HC102 AS hz003, HZ001, HZ002, HZH1.hc101, " + fields + " FROM HZH1, HC11 where HC11.hc101 = HZH1.hc101 " + WhereClause + " order by HZH1.hc101");
         }
 
+        /// <summary>
+        ///打印其它综1-1表用：一个行政区按某汇总方式的各行，HZ003 为各行自己的名称（经济类型、行业等）。
+        ///</summary>
         public int Fillprint1(HZH1DataSet.HZH1DataTable dataTable, string WhereClause, bool flag) {
-            return this.Fillprint(dataTable, WhereClause, flag);
+            string fields = HZQuery.List(HZH1DataSet.HZH1DataTable.Spec, flag ? "{0}" : "Round(HZH1.{0},2) AS {0}", null);
+            return this.Load(dataTable, "SELECT HJ1001, HZ003, HZ001, HZ002, HZH1.hc101, " + fields + " FROM HZH1, HC11 where HC11.hc101 = HZH1.hc101 " + WhereClause + " order by HZH1.hc101, HZ002");
         }
 
         public DataTable SummaryData(DataTable dataTable, string WhereClause, string hc101) {
