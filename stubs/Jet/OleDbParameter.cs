@@ -19,6 +19,19 @@ namespace System.Data.OleDb
         {
             ParameterName = name;
             Value = value;
+            // As the provider does, the type follows the value (a bool goes in as a Yes/No, not as text).
+            switch (value == null ? TypeCode.Empty : Type.GetTypeCode(value.GetType()))
+            {
+                case TypeCode.Boolean: OleDbType = OleDbType.Boolean; break;
+                case TypeCode.Byte: OleDbType = OleDbType.UnsignedTinyInt; break;
+                case TypeCode.Int16: OleDbType = OleDbType.SmallInt; break;
+                case TypeCode.Int32: OleDbType = OleDbType.Integer; break;
+                case TypeCode.Int64: OleDbType = OleDbType.BigInt; break;
+                case TypeCode.Single: OleDbType = OleDbType.Single; break;
+                case TypeCode.Double: OleDbType = OleDbType.Double; break;
+                case TypeCode.Decimal: OleDbType = OleDbType.Decimal; break;
+                case TypeCode.DateTime: OleDbType = OleDbType.Date; break;
+            }
         }
 
         public OleDbParameter(string parameterName, OleDbType dbType, int size, ParameterDirection direction, byte precision, byte scale,
