@@ -29,6 +29,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         private string str连续移动 = string.Empty;
         private string hj1002改动前 = string.Empty;
         private string hj1002改动后 = string.Empty;
+        private string hj1_21000;
+        private Gallera.ALVIREX.ZHNB.BusinessRules.Data.HJ1_2Data m_hj1_2Data;
+        private Gallera.ALVIREX.ZHNB.FrameWork.GxMessage m_msg;
 
         #endregion
 

@@ -340,8 +340,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label2 = new System.Windows.Forms.Label();
             hJ1_21000Label = new System.Windows.Forms.Label();
             label1 = new System.Windows.Forms.Label();
-            ((System.ComponentModel.ISupportInitialize)(this.hJ1_21BindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hJ1_21DataSet)).BeginInit();
             this.tableLayoutPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.hj1_21064TextBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.hj1_21065TextBox)).BeginInit();
@@ -2392,8 +2390,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "环年基1-2表机组情况";
             this.Load += new System.EventHandler(this.FrmHJ1_21_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.hJ1_21BindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hJ1_21DataSet)).EndInit();
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.hj1_21064TextBox)).EndInit();

@@ -34,6 +34,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
         //工业源代码改动属性
         string hj1002改动前 = string.Empty;
         string hj1002改动后 = string.Empty;
+        string hj1_21000;
+        HJ1_2Data m_hj1_2Data;
+        GxMessage m_msg;
         public FrmHJ1_2()
         {
             InitializeComponent();

@@ -224,10 +224,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             label53 = new System.Windows.Forms.Label();
             label54 = new System.Windows.Forms.Label();
             label2 = new System.Windows.Forms.Label();
-            ((System.ComponentModel.ISupportInitialize)(this.hJ2_1BindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hJ2_1DataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hJ2_2BindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hJ2_2DataSet)).BeginInit();
             this.tabControl1.SuspendLayout();
             this.tabPage1.SuspendLayout();
             this.groupBox1.SuspendLayout();
@@ -1926,10 +1922,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "工业企业排放废水、废气中污染物监测情况";
             this.Load += new System.EventHandler(this.FrmHJ2_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.hJ2_1BindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hJ2_1DataSet)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hJ2_2BindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.hJ2_2DataSet)).EndInit();
             this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();
