@@ -75,5 +75,15 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HCLDataSetTableAdapters {
             this.FillBy(dataTable, "SELECT HCL01, HCL02 FROM HCL WHERE HCL03 = '废水'");
             return dataTable;
         }
+        
+        /// <summary>
+        ///Waste-gas pollutants (HJ2_2 combos bind hcl02).
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual global::System.Data.DataTable Fill_废气() {
+            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
+            this.FillBy(dataTable, "SELECT HCL01, HCL02 FROM HCL WHERE HCL03 = '废气'");
+            return dataTable;
+        }
     }
 }

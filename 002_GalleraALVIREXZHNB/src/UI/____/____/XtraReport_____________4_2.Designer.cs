@@ -2372,10 +2372,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             int sY;
             System.Data.DataRow dr = null;
             System.Data.DataTable cbdt = null;
-            GlobalUtilities.DataConverter dc = null;
+            DataConverter dc = null;
             SqlImplimentation sc = null;
             sc = new SqlImplimentation();
-            dc = new GlobalUtilities.DataConverter();
+            dc = new DataConverter();
 
             sY = Gallera.ALVIREX.ZHNB.BusinessRules.AreaRules.年份;
             labYear.Text = sY.ToString();
