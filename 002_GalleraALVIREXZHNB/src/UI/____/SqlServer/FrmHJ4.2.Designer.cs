@@ -749,7 +749,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             this.hJ4009TextBox.ErrorInfo.ShowErrorMessage = false;
             this.hJ4009TextBox.Location = new System.Drawing.Point(80, 110);
             this.hJ4009TextBox.Name = "hJ4009TextBox";
-            this.hJ4009TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hJ4009TextBox.Size = new System.Drawing.Size(130, 21);
             this.hJ4009TextBox.TabIndex = 28;
             this.hJ4009TextBox.Leave += new System.EventHandler(this.hJ4009TextBox_Leave);
             this.hJ4009TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -757,7 +757,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // label20
             // 
             this.label20.AutoSize = true;
-            this.label20.Location = new System.Drawing.Point(214, 113);
+            this.label20.Location = new System.Drawing.Point(244, 113);
             this.label20.Name = "label20";
             this.label20.Size = new System.Drawing.Size(89, 12);
             this.label20.TabIndex = 29;
@@ -769,7 +769,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             this.hJ4010TextBox.DataType = typeof(decimal);
             this.hJ4010TextBox.EmptyAsNull = true;
             this.hJ4010TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hJ4010TextBox.Location = new System.Drawing.Point(306, 110);
+            this.hJ4010TextBox.Location = new System.Drawing.Point(336, 110);
             this.hJ4010TextBox.Name = "hJ4010TextBox";
             this.hJ4010TextBox.Size = new System.Drawing.Size(60, 21);
             this.hJ4010TextBox.TabIndex = 30;
@@ -779,7 +779,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // label21
             // 
             this.label21.AutoSize = true;
-            this.label21.Location = new System.Drawing.Point(370, 113);
+            this.label21.Location = new System.Drawing.Point(400, 113);
             this.label21.Name = "label21";
             this.label21.Size = new System.Drawing.Size(17, 12);
             this.label21.TabIndex = 31;
@@ -877,11 +877,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             this.tableLayoutPanel1.Controls.Add(this.groupBox11, 1, 1);
             this.tableLayoutPanel1.Location = new System.Drawing.Point(9, 207);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
-            this.tableLayoutPanel1.Size = new System.Drawing.Size(995, 334);
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(995, 375);
             this.tableLayoutPanel1.TabIndex = 2;
             this.tableLayoutPanel1.RowCount = 2;
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 192F));
-            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 142F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 215F));
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 160F));
             // 
             // groupBox8
             // 
@@ -903,7 +903,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             this.groupBox8.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupBox8.Location = new System.Drawing.Point(0, 0);
             this.groupBox8.Name = "groupBox8";
-            this.groupBox8.Size = new System.Drawing.Size(491, 188);
+            this.groupBox8.Size = new System.Drawing.Size(491, 209);
             this.groupBox8.TabIndex = 0;
             this.groupBox8.TabStop = false;
             this.groupBox8.Text = "10.处置能力";
@@ -1085,7 +1085,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             this.groupBox9.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupBox9.Location = new System.Drawing.Point(0, 0);
             this.groupBox9.Name = "groupBox9";
-            this.groupBox9.Size = new System.Drawing.Size(491, 188);
+            this.groupBox9.Size = new System.Drawing.Size(491, 209);
             this.groupBox9.TabIndex = 1;
             this.groupBox9.TabStop = false;
             this.groupBox9.Text = "11.危险废物处置情况";
@@ -1281,7 +1281,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             this.groupBox10.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupBox10.Location = new System.Drawing.Point(0, 0);
             this.groupBox10.Name = "groupBox10";
-            this.groupBox10.Size = new System.Drawing.Size(491, 140);
+            this.groupBox10.Size = new System.Drawing.Size(491, 154);
             this.groupBox10.TabIndex = 2;
             this.groupBox10.TabStop = false;
             this.groupBox10.Text = "12.综合利用及焚烧残渣";
@@ -1409,7 +1409,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             this.groupBox11.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupBox11.Location = new System.Drawing.Point(0, 0);
             this.groupBox11.Name = "groupBox11";
-            this.groupBox11.Size = new System.Drawing.Size(491, 140);
+            this.groupBox11.Size = new System.Drawing.Size(491, 154);
             this.groupBox11.TabIndex = 3;
             this.groupBox11.TabStop = false;
             this.groupBox11.Text = "13.运行费用";
@@ -1446,7 +1446,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // label115
             // 
             this.label115.AutoSize = true;
-            this.label115.Location = new System.Drawing.Point(12, 550);
+            this.label115.Location = new System.Drawing.Point(12, 592);
             this.label115.Name = "label115";
             this.label115.Size = new System.Drawing.Size(65, 12);
             this.label115.TabIndex = 3;
@@ -1456,7 +1456,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             this.lblErrors.AutoSize = true;
             this.lblErrors.ForeColor = System.Drawing.Color.Red;
-            this.lblErrors.Location = new System.Drawing.Point(78, 550);
+            this.lblErrors.Location = new System.Drawing.Point(78, 592);
             this.lblErrors.Name = "lblErrors";
             this.lblErrors.Size = new System.Drawing.Size(5, 12);
             this.lblErrors.TabIndex = 4;

@@ -875,7 +875,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             this.hJ5012TextBox.ErrorInfo.ShowErrorMessage = false;
             this.hJ5012TextBox.Location = new System.Drawing.Point(396, 140);
             this.hJ5012TextBox.Name = "hJ5012TextBox";
-            this.hJ5012TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hJ5012TextBox.Size = new System.Drawing.Size(130, 21);
             this.hJ5012TextBox.TabIndex = 36;
             this.hJ5012TextBox.Leave += new System.EventHandler(this.hJ5012TextBox_Leave);
             this.hJ5012TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -883,7 +883,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // label23
             // 
             this.label23.AutoSize = true;
-            this.label23.Location = new System.Drawing.Point(530, 143);
+            this.label23.Location = new System.Drawing.Point(560, 143);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(95, 12);
             this.label23.TabIndex = 37;
@@ -895,7 +895,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             this.hJ5013TextBox.DataType = typeof(decimal);
             this.hJ5013TextBox.EmptyAsNull = true;
             this.hJ5013TextBox.ErrorInfo.ShowErrorMessage = false;
-            this.hJ5013TextBox.Location = new System.Drawing.Point(628, 140);
+            this.hJ5013TextBox.Location = new System.Drawing.Point(658, 140);
             this.hJ5013TextBox.Name = "hJ5013TextBox";
             this.hJ5013TextBox.Size = new System.Drawing.Size(60, 21);
             this.hJ5013TextBox.TabIndex = 38;
@@ -904,7 +904,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // label24
             // 
             this.label24.AutoSize = true;
-            this.label24.Location = new System.Drawing.Point(692, 143);
+            this.label24.Location = new System.Drawing.Point(722, 143);
             this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(17, 12);
             this.label24.TabIndex = 39;
@@ -982,6 +982,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             // tableLayoutPanel1
             // 
+            this.tableLayoutPanel1.AutoSize = true;
+            this.tableLayoutPanel1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tableLayoutPanel1.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Inset;
             this.tableLayoutPanel1.ColumnCount = 6;
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 225F));

@@ -831,7 +831,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             this.hJ6009TextBox.ErrorInfo.ShowErrorMessage = false;
             this.hJ6009TextBox.Location = new System.Drawing.Point(80, 110);
             this.hJ6009TextBox.Name = "hJ6009TextBox";
-            this.hJ6009TextBox.Size = new System.Drawing.Size(100, 21);
+            this.hJ6009TextBox.Size = new System.Drawing.Size(130, 21);
             this.hJ6009TextBox.TabIndex = 13;
             this.hJ6009TextBox.Leave += new System.EventHandler(this.hJ6009TextBox_Leave);
             this.hJ6009TextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
@@ -840,7 +840,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // label17
             // 
             label17.AutoSize = true;
-            label17.Location = new System.Drawing.Point(214, 113);
+            label17.Location = new System.Drawing.Point(244, 113);
             label17.Name = "label17";
             label17.Size = new System.Drawing.Size(65, 12);
             label17.Text = "8.医院等级";
@@ -852,7 +852,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             this.hJ6010ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.hJ6010ComboBox.FormattingEnabled = true;
             this.hJ6010ComboBox.IntegralHeight = false;
-            this.hJ6010ComboBox.Location = new System.Drawing.Point(282, 110);
+            this.hJ6010ComboBox.Location = new System.Drawing.Point(312, 110);
             this.hJ6010ComboBox.Name = "hJ6010ComboBox";
             this.hJ6010ComboBox.Size = new System.Drawing.Size(140, 20);
             this.hJ6010ComboBox.TabIndex = 14;
@@ -862,7 +862,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // label18
             // 
             label18.AutoSize = true;
-            label18.Location = new System.Drawing.Point(456, 113);
+            label18.Location = new System.Drawing.Point(486, 113);
             label18.Name = "label18";
             label18.Size = new System.Drawing.Size(65, 12);
             label18.Text = "9.处理级别";
@@ -874,7 +874,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             this.hCE01ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.hCE01ComboBox.FormattingEnabled = true;
             this.hCE01ComboBox.IntegralHeight = false;
-            this.hCE01ComboBox.Location = new System.Drawing.Point(524, 110);
+            this.hCE01ComboBox.Location = new System.Drawing.Point(554, 110);
             this.hCE01ComboBox.Name = "hCE01ComboBox";
             this.hCE01ComboBox.Size = new System.Drawing.Size(120, 20);
             this.hCE01ComboBox.TabIndex = 15;
@@ -1002,6 +1002,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             // tableLayoutPanel1
             // 
+            this.tableLayoutPanel1.AutoSize = true;
+            this.tableLayoutPanel1.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tableLayoutPanel1.CellBorderStyle = System.Windows.Forms.TableLayoutPanelCellBorderStyle.Inset;
             this.tableLayoutPanel1.ColumnCount = 6;
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 225F));
