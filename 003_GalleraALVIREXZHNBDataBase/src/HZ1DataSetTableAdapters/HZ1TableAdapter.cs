@@ -103,6 +103,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
             return this.Get("SELECT * FROM HZ1" + WhereClause);
         }
 
+        /// <summary>
+        ///flag 为 false 时数值保留两位小数。
+        ///</summary>
+        public int Fill(HZ1DataSet.HZ1DataTable dataTable, string WhereClause, bool flag) {
+            string fields = flag ? "*" : "HJ1001, HC101, HZ001, HZ002, HZ003, " + HZQuery.List(HZ1DataSet.HZ1DataTable.Spec, "Round(HZ1.{0},2) AS {0}", null);
+            return this.Load(dataTable, "SELECT " + fields + " FROM HZ1" + WhereClause);
+        }
+
         public DataTable FillAsChinese(string WhereClause) {
             string fields = HZQuery.List(HZ1DataSet.HZ1DataTable.Spec, "Round({0},9) as [{1}]", this.Connection);
             return this.Get(HZQuery.AsChinese("HZ1", fields, WhereClause, out this.连接串select, out this.连接串where));

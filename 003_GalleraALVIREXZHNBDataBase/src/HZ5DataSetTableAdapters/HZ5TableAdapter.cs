@@ -99,6 +99,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ5DataSetTableAdapters {
         }
 
         /// <summary>
+        ///flag 为 false 时数值保留两位小数。
+        ///</summary>
+        public int Fill(HZ5DataSet.HZ5DataTable dataTable, string WhereClause, bool flag) {
+            string fields = flag ? "*" : "HJ1001, HC101, HZ001, HZ002, HZ003, " + HZQuery.List(HZ5DataSet.HZ5DataTable.Spec, "Round(HZ5.{0},2) AS {0}", null);
+            return this.Load(dataTable, "SELECT " + fields + " FROM HZ5" + WhereClause);
+        }
+
+        /// <summary>
         ///打印用：HZ003 为“区划代码|区划名称”，flag 为 false 时数值保留两位小数。
         ///</summary>
         public int Fillprint(HZ5DataSet.HZ5DataTable dataTable, string WhereClause, bool flag) {

@@ -99,6 +99,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters {
         }
 
         /// <summary>
+        ///flag 为 false 时数值保留两位小数。
+        ///</summary>
+        public int Fill(HZ6DataSet.HZ6DataTable dataTable, string WhereClause, bool flag) {
+            string fields = flag ? "*" : "HJ1001, HC101, HZ001, HZ002, HZ003, " + HZQuery.List(HZ6DataSet.HZ6DataTable.Spec, "Round(HZ6.{0},2) AS {0}", null);
+            return this.Load(dataTable, "SELECT " + fields + " FROM HZ6" + WhereClause);
+        }
+
+        /// <summary>
         ///打印用：HZ003 为“区划代码|区划名称”，flag 为 false 时数值保留两位小数。
         ///</summary>
         public int Fillprint(HZ6DataSet.HZ6DataTable dataTable, string WhereClause, bool flag) {

@@ -96,6 +96,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
             return this.Get("SELECT * FROM HZH1" + WhereClause);
         }
 
+        /// <summary>
+        ///flag 为 false 时数值保留两位小数。
+        ///</summary>
+        public int Fill(HZH1DataSet.HZH1DataTable dataTable, string WhereClause, bool flag) {
+            string fields = flag ? "*" : "HJ1001, HC101, HZ001, HZ002, HZ003, " + HZQuery.List(HZH1DataSet.HZH1DataTable.Spec, "Round(HZH1.{0},2) AS {0}", null);
+            return this.Load(dataTable, "SELECT " + fields + " FROM HZH1" + WhereClause);
+        }
+
         public DataTable FillAsChinese(string WhereClause) {
             string fields = HZQuery.List(HZH1DataSet.HZH1DataTable.Spec, "Round({0},9) as [{1}]", this.Connection);
             return this.Get(HZQuery.AsChinese("HZH1", fields, WhereClause, out this.连接串select, out this.连接串where));

@@ -107,6 +107,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
         }
 
         /// <summary>
+        ///flag 为 false 时数值保留两位小数。
+        ///</summary>
+        public int Fill(HZH3DataSet.HZH3DataTable dataTable, string WhereClause, bool flag) {
+            string fields = flag ? "*" : "HJ1001, HC101, HZ001, HZ002, HZ003, " + HZQuery.List(HZH3DataSet.HZH3DataTable.Spec, "Round(HZH3.{0},2) AS {0}", null);
+            return this.Load(dataTable, "SELECT " + fields + " FROM HZH3" + WhereClause);
+        }
+
+        /// <summary>
         ///打印用：HZ003 为“区划代码|区划名称”，flag 为 false 时数值保留两位小数。
         ///</summary>
         public int Fillprint(HZH3DataSet.HZH3DataTable dataTable, string WhereClause, bool flag) {

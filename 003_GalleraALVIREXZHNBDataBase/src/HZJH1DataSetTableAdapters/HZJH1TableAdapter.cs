@@ -97,6 +97,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZJH1DataSetTableAdapters {
         }
 
         /// <summary>
+        ///flag 为 false 时数值保留两位小数。
+        ///</summary>
+        public int Fill(HZJH1DataSet.HZJH1DataTable dataTable, string WhereClause, bool flag) {
+            string fields = flag ? "*" : "HJ1001, HJJ01, HC101, HZ001, HZ002, HZ003, " + HZQuery.List(HZJH1DataSet.HZJH1DataTable.Spec, "Round(HZJH1.{0},2) AS {0}", null);
+            return this.Load(dataTable, "SELECT " + fields + " FROM HZJH1" + WhereClause);
+        }
+
+        /// <summary>
         ///打印用：HZ003 为“区划代码|区划名称”，flag 为 false 时数值保留两位小数。
         ///</summary>
         public int Fillprint(HZJH1DataSet.HZJH1DataTable dataTable, string WhereClause, bool flag) {
