@@ -401,6 +401,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             }
             #endregion
 
+            //代码表下拉框的数据源在填充记录之后才设置，重新读取当前记录的绑定
+            if (HJ1_1状态 != 录入状态.添加)
+            {
+                this.hJBindingSource.ResetBindings(false);
+            }
+
             //设置地理经纬度极值
             m_HJ1_1Data.Set地理经纬度极值();
             m_msg.Message = "工业企业污染排放及处理利用情况（HJ1_1）维护";

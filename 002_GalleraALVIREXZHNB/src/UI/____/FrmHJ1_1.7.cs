@@ -15,6 +15,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 		/// </summary>
 		private void hJBindingSource_PositionChanged(object sender, EventArgs e)
 		{
+			if (hJBindingSource.Current == null)
+			{
+				return;
+			}
 			LoadHJ1_1HJ1_11();
 			Clear_企业标识和台蒸吨();
 			Get_导航企业标识和台蒸吨();
