@@ -499,6 +499,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hCH01ComboBox.DataSource = dtHJ5Data;
             this.hCH01ComboBox.DisplayMember = "HJ1003";
             this.hCH01ComboBox.ValueMember = "HJ1002";
+            //下拉框的数据源设置之后重新读取当前记录的绑定
+            this.hJ1_2BindingSource.ResetBindings(false);
         }
 
         private void ResetControls()

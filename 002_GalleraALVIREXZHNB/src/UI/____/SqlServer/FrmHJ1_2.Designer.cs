@@ -1544,7 +1544,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             // hC701ComboBox
             // 
-            this.hC701ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ1_2BindingSource, "HC701", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.hC701ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ1_2BindingSource, "HC701", true));
             this.hC701ComboBox.DropDownHeight = 150;
             this.hC701ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.hC701ComboBox.DropDownWidth = 230;
@@ -1621,7 +1621,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             // hC101ComboBox
             // 
-            this.hC101ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ1_2BindingSource, "HC101", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.hC101ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ1_2BindingSource, "HC101", true));
             this.hC101ComboBox.DropDownHeight = 150;
             this.hC101ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.hC101ComboBox.DropDownWidth = 80;
@@ -1692,7 +1692,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             // hC201ComboBox
             // 
-            this.hC201ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ1_2BindingSource, "HC201", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.hC201ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ1_2BindingSource, "HC201", true));
             this.hC201ComboBox.DropDownHeight = 150;
             this.hC201ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.hC201ComboBox.FormattingEnabled = true;
@@ -1715,7 +1715,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             // hC801ComboBox
             // 
-            this.hC801ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ1_2BindingSource, "HC801", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.hC801ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ1_2BindingSource, "HC801", true));
             this.hC801ComboBox.DropDownHeight = 150;
             this.hC801ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.hC801ComboBox.DropDownWidth = 230;
@@ -1767,7 +1767,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             // hCI01ComboBox
             // 
-            this.hCI01ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ1_2BindingSource, "HCI01", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.hCI01ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ1_2BindingSource, "HCI01", true));
             this.hCI01ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.hCI01ComboBox.FormattingEnabled = true;
             this.hCI01ComboBox.Location = new System.Drawing.Point(415, 155);

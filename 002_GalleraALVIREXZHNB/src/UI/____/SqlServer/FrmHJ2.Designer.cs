@@ -1089,7 +1089,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             // hJ2_1005ComboBox
             // 
-            this.hJ2_1005ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1005", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.hJ2_1005ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1005", true));
             this.hJ2_1005ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_1005ComboBox.DropDownHeight = 150;
             this.hJ2_1005ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1114,7 +1114,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             // hJ2_1007ComboBox
             // 
-            this.hJ2_1007ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1007", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.hJ2_1007ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1007", true));
             this.hJ2_1007ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_1007ComboBox.DropDownHeight = 150;
             this.hJ2_1007ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1139,7 +1139,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             // hJ2_1009ComboBox
             // 
-            this.hJ2_1009ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1009", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.hJ2_1009ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1009", true));
             this.hJ2_1009ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_1009ComboBox.DropDownHeight = 150;
             this.hJ2_1009ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1164,7 +1164,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             // hJ2_1011ComboBox
             // 
-            this.hJ2_1011ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1011", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.hJ2_1011ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1011", true));
             this.hJ2_1011ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_1011ComboBox.DropDownHeight = 150;
             this.hJ2_1011ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1189,7 +1189,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             // hJ2_1013ComboBox
             // 
-            this.hJ2_1013ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1013", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.hJ2_1013ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_1BindingSource, "HJ2_1013", true));
             this.hJ2_1013ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_1013ComboBox.DropDownHeight = 150;
             this.hJ2_1013ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1678,7 +1678,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             // hJ2_2005ComboBox
             // 
-            this.hJ2_2005ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2005", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.hJ2_2005ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2005", true));
             this.hJ2_2005ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_2005ComboBox.DropDownHeight = 150;
             this.hJ2_2005ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1703,7 +1703,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             // hJ2_2007ComboBox
             // 
-            this.hJ2_2007ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2007", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.hJ2_2007ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2007", true));
             this.hJ2_2007ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_2007ComboBox.DropDownHeight = 150;
             this.hJ2_2007ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1728,7 +1728,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             // hJ2_2009ComboBox
             // 
-            this.hJ2_2009ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2009", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.hJ2_2009ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2009", true));
             this.hJ2_2009ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_2009ComboBox.DropDownHeight = 150;
             this.hJ2_2009ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1753,7 +1753,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             // hJ2_2011ComboBox
             // 
-            this.hJ2_2011ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2011", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.hJ2_2011ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2011", true));
             this.hJ2_2011ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_2011ComboBox.DropDownHeight = 150;
             this.hJ2_2011ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -1778,7 +1778,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             // hJ2_2013ComboBox
             // 
-            this.hJ2_2013ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2013", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.hJ2_2013ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.hJ2_2BindingSource, "HJ2_2013", true));
             this.hJ2_2013ComboBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.hJ2_2013ComboBox.DropDownHeight = 150;
             this.hJ2_2013ComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
