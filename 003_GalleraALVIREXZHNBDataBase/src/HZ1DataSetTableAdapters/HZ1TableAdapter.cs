@@ -169,24 +169,44 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
         }
 
         /// <summary>
-        ///统计数据分析表：HZ1 的数值列。
+        ///统计数据分析表的指标：列名，及其在 HZ1、HZH1、HZH2（非重点测算；无此项为 0）中的列。
+        ///</summary>
+        private static readonly string[,] 分析表指标 = {
+            { "工业废水排放量(万吨)", "HZ1037", "HZH1038", "HZH2005" }, { "工业废水排放达标量(万吨)", "HZ1040", "HZH1041", "HZH2006" },
+            { "化学需氧量排放量(吨)", "HZ1048", "HZH1049", "HZH2009" }, { "氨氮排放量(吨)", "HZ1049", "HZH1050", "HZH2010" },
+            { "其中：燃料煤消费量(万吨)", "HZ1011", "HZH1012", "HZH2011" }, { "原料煤消费量(万吨)", "HZ1012", "HZH1013", "HZH2012" },
+            { "二氧化硫排放量(吨)", "HZ1071", "HZH1072", "HZH2013" }, { "烟尘排放量(吨)", "HZ1080", "HZH1081", "HZH2019" },
+            { "工业粉尘排放量(吨)", "HZ1083", "HZH1084", "HZH2022" }, { "危险废物产生量(吨)", "HZ1086", "HZH1087", "0" },
+            { "工业固体废物排放量(万吨)", "HZ1112", "HZH1113", "HZH2033" }, { "工业固体废物综合利用量(万吨)", "HZ1095", "HZH1096", "HZH2029" },
+            { "工业固体废物贮存量(万吨)", "HZ1106", "HZH1107", "HZH2031" }, { "工业固体废物处置量(万吨)", "HZ1108", "HZH1109", "HZH2032" } };
+
+        private DataTable 分析表(int table, string from, string WhereClause) {
+            string[] fields = new string[分析表指标.GetLength(0)];
+            for (int i = 0; i < fields.Length; i++) {
+                fields[i] = 分析表指标[i, table] + " AS [" + 分析表指标[i, 0] + "]";
+            }
+            return this.Get("SELECT " + string.Join(", ", fields) + " FROM " + from + WhereClause);
+        }
+
+        /// <summary>
+        ///统计数据分析表：HZ1 的各项指标。
         ///</summary>
         public DataTable FillHZ1打印统计数据分析表(string WhereClause) {
-            return this.Get("SELECT " + HZQuery.List(HZ1DataSet.HZ1DataTable.Spec, "{0}", null) + " FROM HZ1" + WhereClause);
+            return this.分析表(1, "HZ1", WhereClause);
         }
 
         /// <summary>
-        ///统计数据分析表：HZH1 的数值列。
+        ///统计数据分析表：HZH1 的各项指标。
         ///</summary>
         public DataTable FillHZH1打印统计数据分析表(string WhereClause) {
-            return this.Get("SELECT " + HZQuery.List(HZH1DataSet.HZH1DataTable.Spec, "{0}", null) + " FROM HZH1" + WhereClause);
+            return this.分析表(2, "HZH1", WhereClause);
         }
 
         /// <summary>
-        ///统计数据分析表：HZH2 的数值列。
+        ///统计数据分析表：HZH2 的各项指标。
         ///</summary>
         public DataTable FillHZH2打印统计数据分析表(string WhereClause) {
-            return this.Get("SELECT " + HZQuery.List(HZH2DataSet.HZH2DataTable.Spec, "{0}", null) + " FROM HZH2" + WhereClause);
+            return this.分析表(3, "HZH2", WhereClause);
         }
 
         public DataTable SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause) {

@@ -150,10 +150,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters {
         }
 
         /// <summary>
-        ///统计数据分析表：HZ6 的数值列。
+        ///统计数据分析表（二）：HZ6 的各项指标。
         ///</summary>
         public DataTable Fill打印统计数据分析表(string WhereClause) {
-            return this.Get("SELECT " + HZQuery.List(HZ6DataSet.HZ6DataTable.Spec, "{0}", null) + " FROM HZ6" + WhereClause);
+            return this.Get("SELECT HZ601 AS [人口总数(万人)], HZ602 AS [城镇常住人口数(万人)], HZ604 AS [煤炭消费总量(万吨)], HZ605 AS [其中：工业煤炭消费量(万吨)], "
+                + "HZ606 AS [生活及其他煤炭消费量(万吨)], HZ609 AS [城镇生活污水排放量(万吨)], HZ610 AS [处理生活污水量(万吨)], HZ615 AS [城镇生活污水中化学需氧量排放量(吨)], "
+                + "HZ619 AS [城镇生活污水中氨氮排放量(吨)], HZ620 AS [生活及其它二氧化硫排放量(吨)], HZ621 AS [生活及其它烟尘排放量(吨)], HZ622 AS [生活及其它氮氧化物排放量(吨)] FROM HZ6" + WhereClause);
         }
 
         public DataTable SummaryData(DataTable dataTable, string WhereClause, string hc101) {
