@@ -1,0 +1,1475 @@
+using System.Drawing;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+
+namespace Gallera.ALVIREX.ZHNB.UI.报表输出
+{
+    partial class XtraRHJ5
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.GroupHeader1 = new GroupHeaderBand();
+            this.xrLabel1 = new XRLabel();
+            this.xrTable1 = new XRTable();
+            this.xrTableRow1 = new XRTableRow();
+            this.xrTableCell1 = new XRTableCell();
+            this.xrTableCell2 = new XRTableCell();
+            this.xrTable2 = new XRTable();
+            this.xrTableRow2 = new XRTableRow();
+            this.xrTableCell3 = new XRTableCell();
+            this.xrTableRow3 = new XRTableRow();
+            this.xrTableCell4 = new XRTableCell();
+            this.xrTableRow4 = new XRTableRow();
+            this.xrTableCell5 = new XRTableCell();
+            this.xrTableRow5 = new XRTableRow();
+            this.xrTableCell6 = new XRTableCell();
+            this.xrTableRow6 = new XRTableRow();
+            this.xrTableCell7 = new XRTableCell();
+            this.xrTable3 = new XRTable();
+            this.xrTableRow7 = new XRTableRow();
+            this.xrTableCell8 = new XRTableCell();
+            this.xrTableCell9 = new XRTableCell();
+            this.xrTableCell10 = new XRTableCell();
+            this.xrTableCell11 = new XRTableCell();
+            this.xrTableRow8 = new XRTableRow();
+            this.xrTableCell12 = new XRTableCell();
+            this.xrTableCell13 = new XRTableCell();
+            this.xrTableCell14 = new XRTableCell();
+            this.xrTableCell15 = new XRTableCell();
+            this.xrTableRow9 = new XRTableRow();
+            this.xrTableCell16 = new XRTableCell();
+            this.xrTableCell17 = new XRTableCell();
+            this.xrTableRow10 = new XRTableRow();
+            this.xrTableCell18 = new XRTableCell();
+            this.xrTableCell19 = new XRTableCell();
+            this.xrTableCell20 = new XRTableCell();
+            this.xrTableCell21 = new XRTableCell();
+            this.xrTableCell22 = new XRTableCell();
+            this.xrTableCell23 = new XRTableCell();
+            this.xrTableCell24 = new XRTableCell();
+            this.xrTableCell25 = new XRTableCell();
+            this.xrTableCell26 = new XRTableCell();
+            this.xrTableCell27 = new XRTableCell();
+            this.xrTableCell28 = new XRTableCell();
+            this.xrTableCell29 = new XRTableCell();
+            this.xrTableCell30 = new XRTableCell();
+            this.xrTableCell31 = new XRTableCell();
+            this.xrTableCell32 = new XRTableCell();
+            this.xrTableCell33 = new XRTableCell();
+            this.xrTableRow11 = new XRTableRow();
+            this.xrTableCell34 = new XRTableCell();
+            this.xrTableCell35 = new XRTableCell();
+            this.xrTableCell36 = new XRTableCell();
+            this.xrTableCell37 = new XRTableCell();
+            this.xrTableCell38 = new XRTableCell();
+            this.xrTableCell39 = new XRTableCell();
+            this.xrTableCell40 = new XRTableCell();
+            this.xrTableRow12 = new XRTableRow();
+            this.xrTableCell41 = new XRTableCell();
+            this.xrTableCell42 = new XRTableCell();
+            this.xrTableCell43 = new XRTableCell();
+            this.xrTableCell44 = new XRTableCell();
+            this.xrTableRow13 = new XRTableRow();
+            this.xrTableCell45 = new XRTableCell();
+            this.xrTableCell46 = new XRTableCell();
+            this.xrTableCell47 = new XRTableCell();
+            this.xrTableCell48 = new XRTableCell();
+            this.Detail = new DetailBand();
+            this.xrTable4 = new XRTable();
+            this.xrTableRow14 = new XRTableRow();
+            this.xrTableCell49 = new XRTableCell();
+            this.xrTableCell50 = new XRTableCell();
+            this.xrTableCell51 = new XRTableCell();
+            this.xrTableCell52 = new XRTableCell();
+            this.xrTableCell53 = new XRTableCell();
+            this.xrTableCell54 = new XRTableCell();
+            this.xrTableCell55 = new XRTableCell();
+            this.xrTableCell56 = new XRTableCell();
+            this.xrTableRow15 = new XRTableRow();
+            this.xrTableCell57 = new XRTableCell();
+            this.xrTableCell58 = new XRTableCell();
+            this.xrTableCell59 = new XRTableCell();
+            this.xrTableCell60 = new XRTableCell();
+            this.xrTableCell61 = new XRTableCell();
+            this.xrTableCell62 = new XRTableCell();
+            this.xrTableCell63 = new XRTableCell();
+            this.xrTableCell64 = new XRTableCell();
+            this.xrTableRow16 = new XRTableRow();
+            this.xrTableCell65 = new XRTableCell();
+            this.xrTableCell66 = new XRTableCell();
+            this.xrTableCell67 = new XRTableCell();
+            this.xrTableCell68 = new XRTableCell();
+            this.xrTableCell69 = new XRTableCell();
+            this.xrTableCell70 = new XRTableCell();
+            this.xrTableCell71 = new XRTableCell();
+            this.xrTableCell72 = new XRTableCell();
+            this.xrTableRow17 = new XRTableRow();
+            this.xrTableCell73 = new XRTableCell();
+            this.xrTableCell74 = new XRTableCell();
+            this.xrTableCell75 = new XRTableCell();
+            this.xrTableCell76 = new XRTableCell();
+            this.xrTableCell77 = new XRTableCell();
+            this.xrTableCell78 = new XRTableCell();
+            this.xrTableCell79 = new XRTableCell();
+            this.xrTableCell80 = new XRTableCell();
+            this.xrTableRow18 = new XRTableRow();
+            this.xrTableCell81 = new XRTableCell();
+            this.xrTableCell82 = new XRTableCell();
+            this.xrTableCell83 = new XRTableCell();
+            this.xrTableCell84 = new XRTableCell();
+            this.xrTableCell85 = new XRTableCell();
+            this.xrTableCell86 = new XRTableCell();
+            this.xrTableCell87 = new XRTableCell();
+            this.xrTableCell88 = new XRTableCell();
+            this.xrTableRow19 = new XRTableRow();
+            this.xrTableCell89 = new XRTableCell();
+            this.xrTableCell90 = new XRTableCell();
+            this.xrTableCell91 = new XRTableCell();
+            this.xrTableCell92 = new XRTableCell();
+            this.xrTableCell93 = new XRTableCell();
+            this.xrTableCell94 = new XRTableCell();
+            this.xrTableCell95 = new XRTableCell();
+            this.xrTableCell96 = new XRTableCell();
+            this.xrTableRow20 = new XRTableRow();
+            this.xrTableCell97 = new XRTableCell();
+            this.xrTableCell98 = new XRTableCell();
+            this.xrTableCell99 = new XRTableCell();
+            this.xrTableCell100 = new XRTableCell();
+            this.xrTableCell101 = new XRTableCell();
+            this.xrTableCell102 = new XRTableCell();
+            this.xrTableCell103 = new XRTableCell();
+            this.xrTableCell104 = new XRTableCell();
+            this.xrTableRow21 = new XRTableRow();
+            this.xrTableCell105 = new XRTableCell();
+            this.xrTableCell106 = new XRTableCell();
+            this.xrTableCell107 = new XRTableCell();
+            this.xrTableCell108 = new XRTableCell();
+            this.xrTableCell109 = new XRTableCell();
+            this.xrTableCell110 = new XRTableCell();
+            this.xrTableCell111 = new XRTableCell();
+            this.xrTableCell112 = new XRTableCell();
+            this.xrTableRow22 = new XRTableRow();
+            this.xrTableCell113 = new XRTableCell();
+            this.xrTableCell114 = new XRTableCell();
+            this.xrTableCell115 = new XRTableCell();
+            this.xrTableCell116 = new XRTableCell();
+            this.xrTableCell117 = new XRTableCell();
+            this.xrTableCell118 = new XRTableCell();
+            this.xrTableCell119 = new XRTableCell();
+            this.xrTableCell120 = new XRTableCell();
+            this.xrTableRow23 = new XRTableRow();
+            this.xrTableCell121 = new XRTableCell();
+            this.xrTableCell122 = new XRTableCell();
+            this.xrTableCell123 = new XRTableCell();
+            this.xrTableCell124 = new XRTableCell();
+            this.xrTableCell125 = new XRTableCell();
+            this.xrTableCell126 = new XRTableCell();
+            this.xrTableCell127 = new XRTableCell();
+            this.xrTableCell128 = new XRTableCell();
+            this.xrTableRow24 = new XRTableRow();
+            this.xrTableCell129 = new XRTableCell();
+            this.xrTableCell130 = new XRTableCell();
+            this.xrTableCell131 = new XRTableCell();
+            this.xrTableCell132 = new XRTableCell();
+            this.xrTableCell133 = new XRTableCell();
+            this.xrTableCell134 = new XRTableCell();
+            this.xrTableCell135 = new XRTableCell();
+            this.xrTableCell136 = new XRTableCell();
+            this.xrTable5 = new XRTable();
+            this.xrTableRow25 = new XRTableRow();
+            this.xrTableCell137 = new XRTableCell();
+            this.xrTableCell138 = new XRTableCell();
+            this.xrTable6 = new XRTable();
+            this.xrTableRow26 = new XRTableRow();
+            this.xrTableCell139 = new XRTableCell();
+            this.xrTableCell140 = new XRTableCell();
+            this.xrTable7 = new XRTable();
+            this.xrTableRow27 = new XRTableRow();
+            this.xrTableCell141 = new XRTableCell();
+            this.xrTableCell142 = new XRTableCell();
+            this.xrTable8 = new XRTable();
+            this.xrTableRow28 = new XRTableRow();
+            this.xrTableCell143 = new XRTableCell();
+            this.xrTableCell489 = new XRTableCell();
+            this.xrTableCell144 = new XRTableCell();
+            this.xrTableCell754 = new XRTableCell();
+            this.xrTableCell145 = new XRTableCell();
+            this.xrTableCell756 = new XRTableCell();
+            this.xrTableCell146 = new XRTableCell();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable5)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable7)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable8)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).BeginInit();
+            this.GroupHeader1.Controls.AddRange(new XRControl[] {
+                this.xrLabel1,
+                this.xrTable1,
+                this.xrTable2,
+                this.xrTable3});
+            this.GroupHeader1.Height = 291;
+            this.GroupHeader1.Name = "GroupHeader1";
+            this.xrLabel1.Font = new Font("宋体", 15.75F, FontStyle.Bold);
+            this.xrLabel1.Location = new Point(200, 4);
+            this.xrLabel1.Name = "xrLabel1";
+            this.xrLabel1.Size = new Size(550, 34);
+            this.xrLabel1.Text = "城市污水处理厂运行情况";
+            this.xrLabel1.TextAlignment = TextAlignment.MiddleCenter;
+            this.xrTable1.Font = new Font("宋体", 9F);
+            this.xrTable1.Location = new Point(410, 44);
+            this.xrTable1.Name = "xrTable1";
+            this.xrTable1.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrTable1.Rows.AddRange(new XRTableRow[] {
+                this.xrTableRow1});
+            this.xrTable1.Size = new Size(85, 23);
+            this.xrTable1.TextAlignment = TextAlignment.MiddleCenter;
+            this.xrTableRow1.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell1,
+                this.xrTableCell2});
+            this.xrTableRow1.Name = "xrTableRow1";
+            this.xrTableRow1.Size = new Size(85, 23);
+            this.xrTableCell1.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ1001", "")});
+            this.xrTableCell1.Location = new Point(0, 0);
+            this.xrTableCell1.Name = "xrTableCell1";
+            this.xrTableCell1.Size = new Size(60, 23);
+            this.xrTableCell1.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell2.Location = new Point(60, 0);
+            this.xrTableCell2.Name = "xrTableCell2";
+            this.xrTableCell2.Size = new Size(25, 23);
+            this.xrTableCell2.Text = "年";
+            this.xrTableCell2.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTable2.Font = new Font("宋体", 9F);
+            this.xrTable2.Location = new Point(740, 20);
+            this.xrTable2.Name = "xrTable2";
+            this.xrTable2.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrTable2.Rows.AddRange(new XRTableRow[] {
+                this.xrTableRow2,
+                this.xrTableRow3,
+                this.xrTableRow4,
+                this.xrTableRow5,
+                this.xrTableRow6});
+            this.xrTable2.Size = new Size(210, 100);
+            this.xrTable2.TextAlignment = TextAlignment.MiddleCenter;
+            this.xrTableRow2.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell3});
+            this.xrTableRow2.Name = "xrTableRow2";
+            this.xrTableRow2.Size = new Size(210, 20);
+            this.xrTableCell3.Location = new Point(0, 0);
+            this.xrTableCell3.Name = "xrTableCell3";
+            this.xrTableCell3.Size = new Size(210, 20);
+            this.xrTableCell3.Text = "表　  号：环年基5表";
+            this.xrTableCell3.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableRow3.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell4});
+            this.xrTableRow3.Name = "xrTableRow3";
+            this.xrTableRow3.Size = new Size(210, 20);
+            this.xrTableCell4.Location = new Point(0, 0);
+            this.xrTableCell4.Name = "xrTableCell4";
+            this.xrTableCell4.Size = new Size(210, 20);
+            this.xrTableCell4.Text = "制表机关：环境保护部";
+            this.xrTableCell4.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableRow4.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell5});
+            this.xrTableRow4.Name = "xrTableRow4";
+            this.xrTableRow4.Size = new Size(210, 20);
+            this.xrTableCell5.Location = new Point(0, 0);
+            this.xrTableCell5.Name = "xrTableCell5";
+            this.xrTableCell5.Size = new Size(210, 20);
+            this.xrTableCell5.Text = "批准机关：国家统计局";
+            this.xrTableCell5.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableRow5.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell6});
+            this.xrTableRow5.Name = "xrTableRow5";
+            this.xrTableRow5.Size = new Size(210, 20);
+            this.xrTableCell6.Location = new Point(0, 0);
+            this.xrTableCell6.Name = "xrTableCell6";
+            this.xrTableCell6.Size = new Size(210, 20);
+            this.xrTableCell6.Text = "批准文号：国统制(2008)89号";
+            this.xrTableCell6.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableRow6.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell7});
+            this.xrTableRow6.Name = "xrTableRow6";
+            this.xrTableRow6.Size = new Size(210, 20);
+            this.xrTableCell7.Location = new Point(0, 0);
+            this.xrTableCell7.Name = "xrTableCell7";
+            this.xrTableCell7.Size = new Size(210, 20);
+            this.xrTableCell7.Text = "有效期至：2010年10月 日";
+            this.xrTableCell7.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTable3.Borders = BorderSide.All;
+            this.xrTable3.Font = new Font("宋体", 9F);
+            this.xrTable3.Location = new Point(0, 125);
+            this.xrTable3.Name = "xrTable3";
+            this.xrTable3.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrTable3.Rows.AddRange(new XRTableRow[] {
+                this.xrTableRow7,
+                this.xrTableRow8,
+                this.xrTableRow9,
+                this.xrTableRow10,
+                this.xrTableRow11,
+                this.xrTableRow12,
+                this.xrTableRow13});
+            this.xrTable3.Size = new Size(950, 161);
+            this.xrTable3.TextAlignment = TextAlignment.MiddleCenter;
+            this.xrTableRow7.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell8,
+                this.xrTableCell9,
+                this.xrTableCell10,
+                this.xrTableCell11});
+            this.xrTableRow7.Name = "xrTableRow7";
+            this.xrTableRow7.Size = new Size(950, 23);
+            this.xrTableCell8.Location = new Point(0, 0);
+            this.xrTableCell8.Name = "xrTableCell8";
+            this.xrTableCell8.Size = new Size(120, 23);
+            this.xrTableCell8.Text = "企业法人代码";
+            this.xrTableCell8.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell9.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ1002", "")});
+            this.xrTableCell9.Location = new Point(120, 0);
+            this.xrTableCell9.Name = "xrTableCell9";
+            this.xrTableCell9.Size = new Size(355, 23);
+            this.xrTableCell9.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell10.Location = new Point(475, 0);
+            this.xrTableCell10.Name = "xrTableCell10";
+            this.xrTableCell10.Size = new Size(120, 23);
+            this.xrTableCell10.Text = "企业详细名称";
+            this.xrTableCell10.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell11.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ1003", "")});
+            this.xrTableCell11.Location = new Point(595, 0);
+            this.xrTableCell11.Name = "xrTableCell11";
+            this.xrTableCell11.Size = new Size(355, 23);
+            this.xrTableCell11.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableRow8.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell12,
+                this.xrTableCell13,
+                this.xrTableCell14,
+                this.xrTableCell15});
+            this.xrTableRow8.Name = "xrTableRow8";
+            this.xrTableRow8.Size = new Size(950, 23);
+            this.xrTableCell12.Location = new Point(0, 0);
+            this.xrTableCell12.Name = "xrTableCell12";
+            this.xrTableCell12.Size = new Size(120, 23);
+            this.xrTableCell12.Text = "联系电话";
+            this.xrTableCell12.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell13.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5001", "")});
+            this.xrTableCell13.Location = new Point(120, 0);
+            this.xrTableCell13.Name = "xrTableCell13";
+            this.xrTableCell13.Size = new Size(355, 23);
+            this.xrTableCell13.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell14.Location = new Point(475, 0);
+            this.xrTableCell14.Name = "xrTableCell14";
+            this.xrTableCell14.Size = new Size(120, 23);
+            this.xrTableCell14.Text = "行政区代码";
+            this.xrTableCell14.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell15.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HC101", "")});
+            this.xrTableCell15.Location = new Point(595, 0);
+            this.xrTableCell15.Name = "xrTableCell15";
+            this.xrTableCell15.Size = new Size(355, 23);
+            this.xrTableCell15.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableRow9.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell16,
+                this.xrTableCell17});
+            this.xrTableRow9.Name = "xrTableRow9";
+            this.xrTableRow9.Size = new Size(950, 23);
+            this.xrTableCell16.Location = new Point(0, 0);
+            this.xrTableCell16.Name = "xrTableCell16";
+            this.xrTableCell16.Size = new Size(120, 23);
+            this.xrTableCell16.Text = "企业详细地址";
+            this.xrTableCell16.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell17.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5008", "")});
+            this.xrTableCell17.Location = new Point(120, 0);
+            this.xrTableCell17.Name = "xrTableCell17";
+            this.xrTableCell17.Size = new Size(830, 23);
+            this.xrTableCell17.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableRow10.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell18,
+                this.xrTableCell19,
+                this.xrTableCell20,
+                this.xrTableCell21,
+                this.xrTableCell22,
+                this.xrTableCell23,
+                this.xrTableCell24,
+                this.xrTableCell25,
+                this.xrTableCell26,
+                this.xrTableCell27,
+                this.xrTableCell28,
+                this.xrTableCell29,
+                this.xrTableCell30,
+                this.xrTableCell31,
+                this.xrTableCell32,
+                this.xrTableCell33});
+            this.xrTableRow10.Name = "xrTableRow10";
+            this.xrTableRow10.Size = new Size(950, 23);
+            this.xrTableCell18.Location = new Point(0, 0);
+            this.xrTableCell18.Name = "xrTableCell18";
+            this.xrTableCell18.Size = new Size(120, 23);
+            this.xrTableCell18.Text = "中心经度";
+            this.xrTableCell18.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell19.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5002", "")});
+            this.xrTableCell19.Location = new Point(120, 0);
+            this.xrTableCell19.Name = "xrTableCell19";
+            this.xrTableCell19.Size = new Size(45, 23);
+            this.xrTableCell19.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell20.Location = new Point(165, 0);
+            this.xrTableCell20.Name = "xrTableCell20";
+            this.xrTableCell20.Size = new Size(25, 23);
+            this.xrTableCell20.Text = "度";
+            this.xrTableCell20.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell21.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5003", "")});
+            this.xrTableCell21.Location = new Point(190, 0);
+            this.xrTableCell21.Name = "xrTableCell21";
+            this.xrTableCell21.Size = new Size(45, 23);
+            this.xrTableCell21.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell22.Location = new Point(235, 0);
+            this.xrTableCell22.Name = "xrTableCell22";
+            this.xrTableCell22.Size = new Size(25, 23);
+            this.xrTableCell22.Text = "分";
+            this.xrTableCell22.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell23.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5004", "")});
+            this.xrTableCell23.Location = new Point(260, 0);
+            this.xrTableCell23.Name = "xrTableCell23";
+            this.xrTableCell23.Size = new Size(45, 23);
+            this.xrTableCell23.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell24.Location = new Point(305, 0);
+            this.xrTableCell24.Name = "xrTableCell24";
+            this.xrTableCell24.Size = new Size(25, 23);
+            this.xrTableCell24.Text = "秒";
+            this.xrTableCell24.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell25.Location = new Point(330, 0);
+            this.xrTableCell25.Name = "xrTableCell25";
+            this.xrTableCell25.Size = new Size(145, 23);
+            this.xrTableCell26.Location = new Point(475, 0);
+            this.xrTableCell26.Name = "xrTableCell26";
+            this.xrTableCell26.Size = new Size(120, 23);
+            this.xrTableCell26.Text = "中心纬度";
+            this.xrTableCell26.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell27.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5005", "")});
+            this.xrTableCell27.Location = new Point(595, 0);
+            this.xrTableCell27.Name = "xrTableCell27";
+            this.xrTableCell27.Size = new Size(45, 23);
+            this.xrTableCell27.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell28.Location = new Point(640, 0);
+            this.xrTableCell28.Name = "xrTableCell28";
+            this.xrTableCell28.Size = new Size(25, 23);
+            this.xrTableCell28.Text = "度";
+            this.xrTableCell28.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell29.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5006", "")});
+            this.xrTableCell29.Location = new Point(665, 0);
+            this.xrTableCell29.Name = "xrTableCell29";
+            this.xrTableCell29.Size = new Size(45, 23);
+            this.xrTableCell29.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell30.Location = new Point(710, 0);
+            this.xrTableCell30.Name = "xrTableCell30";
+            this.xrTableCell30.Size = new Size(25, 23);
+            this.xrTableCell30.Text = "分";
+            this.xrTableCell30.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell31.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5007", "")});
+            this.xrTableCell31.Location = new Point(735, 0);
+            this.xrTableCell31.Name = "xrTableCell31";
+            this.xrTableCell31.Size = new Size(45, 23);
+            this.xrTableCell31.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell32.Location = new Point(780, 0);
+            this.xrTableCell32.Name = "xrTableCell32";
+            this.xrTableCell32.Size = new Size(25, 23);
+            this.xrTableCell32.Text = "秒";
+            this.xrTableCell32.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell33.Location = new Point(805, 0);
+            this.xrTableCell33.Name = "xrTableCell33";
+            this.xrTableCell33.Size = new Size(145, 23);
+            this.xrTableRow11.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell34,
+                this.xrTableCell35,
+                this.xrTableCell36,
+                this.xrTableCell37,
+                this.xrTableCell38,
+                this.xrTableCell39,
+                this.xrTableCell40});
+            this.xrTableRow11.Name = "xrTableRow11";
+            this.xrTableRow11.Size = new Size(950, 23);
+            this.xrTableCell34.Location = new Point(0, 0);
+            this.xrTableCell34.Name = "xrTableCell34";
+            this.xrTableCell34.Size = new Size(120, 23);
+            this.xrTableCell34.Text = "污水处理方法";
+            this.xrTableCell34.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell35.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5009", "")});
+            this.xrTableCell35.Location = new Point(120, 0);
+            this.xrTableCell35.Name = "xrTableCell35";
+            this.xrTableCell35.Size = new Size(45, 23);
+            this.xrTableCell35.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell36.Location = new Point(165, 0);
+            this.xrTableCell36.Name = "xrTableCell36";
+            this.xrTableCell36.Size = new Size(25, 23);
+            this.xrTableCell36.Text = "、";
+            this.xrTableCell36.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell37.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5010", "")});
+            this.xrTableCell37.Location = new Point(190, 0);
+            this.xrTableCell37.Name = "xrTableCell37";
+            this.xrTableCell37.Size = new Size(45, 23);
+            this.xrTableCell37.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell38.Location = new Point(235, 0);
+            this.xrTableCell38.Name = "xrTableCell38";
+            this.xrTableCell38.Size = new Size(25, 23);
+            this.xrTableCell38.Text = "、";
+            this.xrTableCell38.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell39.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5011", "")});
+            this.xrTableCell39.Location = new Point(260, 0);
+            this.xrTableCell39.Name = "xrTableCell39";
+            this.xrTableCell39.Size = new Size(45, 23);
+            this.xrTableCell39.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell40.Location = new Point(305, 0);
+            this.xrTableCell40.Name = "xrTableCell40";
+            this.xrTableCell40.Size = new Size(645, 23);
+            this.xrTableRow12.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell41,
+                this.xrTableCell42,
+                this.xrTableCell43,
+                this.xrTableCell44});
+            this.xrTableRow12.Name = "xrTableRow12";
+            this.xrTableRow12.Size = new Size(950, 23);
+            this.xrTableCell41.Location = new Point(0, 0);
+            this.xrTableCell41.Name = "xrTableCell41";
+            this.xrTableCell41.Size = new Size(120, 23);
+            this.xrTableCell41.Text = "开业时间";
+            this.xrTableCell41.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell42.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5012", "")});
+            this.xrTableCell42.Location = new Point(120, 0);
+            this.xrTableCell42.Name = "xrTableCell42";
+            this.xrTableCell42.Size = new Size(355, 23);
+            this.xrTableCell42.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell43.Location = new Point(475, 0);
+            this.xrTableCell43.Name = "xrTableCell43";
+            this.xrTableCell43.Size = new Size(120, 23);
+            this.xrTableCell43.Text = "排水去向类型";
+            this.xrTableCell43.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell44.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HC801", "")});
+            this.xrTableCell44.Location = new Point(595, 0);
+            this.xrTableCell44.Name = "xrTableCell44";
+            this.xrTableCell44.Size = new Size(355, 23);
+            this.xrTableCell44.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableRow13.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell45,
+                this.xrTableCell46,
+                this.xrTableCell47,
+                this.xrTableCell48});
+            this.xrTableRow13.Name = "xrTableRow13";
+            this.xrTableRow13.Size = new Size(950, 23);
+            this.xrTableCell45.Location = new Point(0, 0);
+            this.xrTableCell45.Name = "xrTableCell45";
+            this.xrTableCell45.Size = new Size(120, 23);
+            this.xrTableCell45.Text = "受纳水体";
+            this.xrTableCell45.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell46.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HC702", "")});
+            this.xrTableCell46.Location = new Point(120, 0);
+            this.xrTableCell46.Name = "xrTableCell46";
+            this.xrTableCell46.Size = new Size(355, 23);
+            this.xrTableCell46.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell47.Location = new Point(475, 0);
+            this.xrTableCell47.Name = "xrTableCell47";
+            this.xrTableCell47.Size = new Size(120, 23);
+            this.xrTableCell47.Text = "处理级别";
+            this.xrTableCell47.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell48.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HCE01", "")});
+            this.xrTableCell48.Location = new Point(595, 0);
+            this.xrTableCell48.Name = "xrTableCell48";
+            this.xrTableCell48.Size = new Size(355, 23);
+            this.xrTableCell48.TextAlignment = TextAlignment.MiddleLeft;
+            this.Detail.Controls.AddRange(new XRControl[] {
+                this.xrTable4,
+                this.xrTable5,
+                this.xrTable6,
+                this.xrTable7,
+                this.xrTable8});
+            this.Detail.Height = 320;
+            this.Detail.Name = "Detail";
+            this.xrTable4.Borders = BorderSide.All;
+            this.xrTable4.Font = new Font("宋体", 9F);
+            this.xrTable4.Location = new Point(0, 0);
+            this.xrTable4.Name = "xrTable4";
+            this.xrTable4.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrTable4.Rows.AddRange(new XRTableRow[] {
+                this.xrTableRow14,
+                this.xrTableRow15,
+                this.xrTableRow16,
+                this.xrTableRow17,
+                this.xrTableRow18,
+                this.xrTableRow19,
+                this.xrTableRow20,
+                this.xrTableRow21,
+                this.xrTableRow22,
+                this.xrTableRow23,
+                this.xrTableRow24});
+            this.xrTable4.Size = new Size(950, 280);
+            this.xrTable4.TextAlignment = TextAlignment.MiddleCenter;
+            this.xrTableRow14.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell49,
+                this.xrTableCell50,
+                this.xrTableCell51,
+                this.xrTableCell52,
+                this.xrTableCell53,
+                this.xrTableCell54,
+                this.xrTableCell55,
+                this.xrTableCell56});
+            this.xrTableRow14.Name = "xrTableRow14";
+            this.xrTableRow14.Size = new Size(950, 30);
+            this.xrTableCell49.Location = new Point(0, 0);
+            this.xrTableCell49.Name = "xrTableCell49";
+            this.xrTableCell49.Size = new Size(235, 30);
+            this.xrTableCell49.Text = "指标名称";
+            this.xrTableCell50.Location = new Point(235, 0);
+            this.xrTableCell50.Name = "xrTableCell50";
+            this.xrTableCell50.Size = new Size(75, 30);
+            this.xrTableCell50.Text = "计量单位";
+            this.xrTableCell51.Location = new Point(310, 0);
+            this.xrTableCell51.Name = "xrTableCell51";
+            this.xrTableCell51.Size = new Size(40, 30);
+            this.xrTableCell51.Text = "代码";
+            this.xrTableCell52.Location = new Point(350, 0);
+            this.xrTableCell52.Name = "xrTableCell52";
+            this.xrTableCell52.Size = new Size(125, 30);
+            this.xrTableCell52.Text = "本年实际";
+            this.xrTableCell53.Location = new Point(475, 0);
+            this.xrTableCell53.Name = "xrTableCell53";
+            this.xrTableCell53.Size = new Size(235, 30);
+            this.xrTableCell53.Text = "指标名称";
+            this.xrTableCell54.Location = new Point(710, 0);
+            this.xrTableCell54.Name = "xrTableCell54";
+            this.xrTableCell54.Size = new Size(75, 30);
+            this.xrTableCell54.Text = "计量单位";
+            this.xrTableCell55.Location = new Point(785, 0);
+            this.xrTableCell55.Name = "xrTableCell55";
+            this.xrTableCell55.Size = new Size(40, 30);
+            this.xrTableCell55.Text = "代码";
+            this.xrTableCell56.Location = new Point(825, 0);
+            this.xrTableCell56.Name = "xrTableCell56";
+            this.xrTableCell56.Size = new Size(125, 30);
+            this.xrTableCell56.Text = "本年实际";
+            this.xrTableRow15.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell57,
+                this.xrTableCell58,
+                this.xrTableCell59,
+                this.xrTableCell60,
+                this.xrTableCell61,
+                this.xrTableCell62,
+                this.xrTableCell63,
+                this.xrTableCell64});
+            this.xrTableRow15.Name = "xrTableRow15";
+            this.xrTableRow15.Size = new Size(950, 25);
+            this.xrTableCell57.Location = new Point(0, 0);
+            this.xrTableCell57.Name = "xrTableCell57";
+            this.xrTableCell57.Size = new Size(235, 25);
+            this.xrTableCell57.Text = "本年运行天数";
+            this.xrTableCell57.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell58.Location = new Point(235, 0);
+            this.xrTableCell58.Name = "xrTableCell58";
+            this.xrTableCell58.Size = new Size(75, 25);
+            this.xrTableCell59.Location = new Point(310, 0);
+            this.xrTableCell59.Name = "xrTableCell59";
+            this.xrTableCell59.Size = new Size(40, 25);
+            this.xrTableCell59.Text = "1";
+            this.xrTableCell60.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5013", "")});
+            this.xrTableCell60.Location = new Point(350, 0);
+            this.xrTableCell60.Name = "xrTableCell60";
+            this.xrTableCell60.Size = new Size(125, 25);
+            this.xrTableCell60.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell61.Location = new Point(475, 0);
+            this.xrTableCell61.Name = "xrTableCell61";
+            this.xrTableCell61.Size = new Size(235, 25);
+            this.xrTableCell61.Text = "出水总磷平均浓度";
+            this.xrTableCell61.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell62.Location = new Point(710, 0);
+            this.xrTableCell62.Name = "xrTableCell62";
+            this.xrTableCell62.Size = new Size(75, 25);
+            this.xrTableCell62.Text = "毫克/升";
+            this.xrTableCell63.Location = new Point(785, 0);
+            this.xrTableCell63.Name = "xrTableCell63";
+            this.xrTableCell63.Size = new Size(40, 25);
+            this.xrTableCell63.Text = "11";
+            this.xrTableCell64.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5023", "")});
+            this.xrTableCell64.Location = new Point(825, 0);
+            this.xrTableCell64.Name = "xrTableCell64";
+            this.xrTableCell64.Size = new Size(125, 25);
+            this.xrTableCell64.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableRow16.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell65,
+                this.xrTableCell66,
+                this.xrTableCell67,
+                this.xrTableCell68,
+                this.xrTableCell69,
+                this.xrTableCell70,
+                this.xrTableCell71,
+                this.xrTableCell72});
+            this.xrTableRow16.Name = "xrTableRow16";
+            this.xrTableRow16.Size = new Size(950, 25);
+            this.xrTableCell65.Location = new Point(0, 0);
+            this.xrTableCell65.Name = "xrTableCell65";
+            this.xrTableCell65.Size = new Size(235, 25);
+            this.xrTableCell65.Text = "污水设计处理能力";
+            this.xrTableCell65.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell66.Location = new Point(235, 0);
+            this.xrTableCell66.Name = "xrTableCell66";
+            this.xrTableCell66.Size = new Size(75, 25);
+            this.xrTableCell66.Text = "吨/日";
+            this.xrTableCell67.Location = new Point(310, 0);
+            this.xrTableCell67.Name = "xrTableCell67";
+            this.xrTableCell67.Size = new Size(40, 25);
+            this.xrTableCell67.Text = "2";
+            this.xrTableCell68.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5014", "")});
+            this.xrTableCell68.Location = new Point(350, 0);
+            this.xrTableCell68.Name = "xrTableCell68";
+            this.xrTableCell68.Size = new Size(125, 25);
+            this.xrTableCell68.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell69.Location = new Point(475, 0);
+            this.xrTableCell69.Name = "xrTableCell69";
+            this.xrTableCell69.Size = new Size(235, 25);
+            this.xrTableCell69.Text = "污泥产生量";
+            this.xrTableCell69.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell70.Location = new Point(710, 0);
+            this.xrTableCell70.Name = "xrTableCell70";
+            this.xrTableCell70.Size = new Size(75, 25);
+            this.xrTableCell71.Location = new Point(785, 0);
+            this.xrTableCell71.Name = "xrTableCell71";
+            this.xrTableCell71.Size = new Size(40, 25);
+            this.xrTableCell71.Text = "12";
+            this.xrTableCell72.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5024", "")});
+            this.xrTableCell72.Location = new Point(825, 0);
+            this.xrTableCell72.Name = "xrTableCell72";
+            this.xrTableCell72.Size = new Size(125, 25);
+            this.xrTableCell72.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableRow17.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell73,
+                this.xrTableCell74,
+                this.xrTableCell75,
+                this.xrTableCell76,
+                this.xrTableCell77,
+                this.xrTableCell78,
+                this.xrTableCell79,
+                this.xrTableCell80});
+            this.xrTableRow17.Name = "xrTableRow17";
+            this.xrTableRow17.Size = new Size(950, 25);
+            this.xrTableCell73.Location = new Point(0, 0);
+            this.xrTableCell73.Name = "xrTableCell73";
+            this.xrTableCell73.Size = new Size(235, 25);
+            this.xrTableCell73.Text = "污水实际处理能力";
+            this.xrTableCell73.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell74.Location = new Point(235, 0);
+            this.xrTableCell74.Name = "xrTableCell74";
+            this.xrTableCell74.Size = new Size(75, 25);
+            this.xrTableCell74.Text = "吨/日";
+            this.xrTableCell75.Location = new Point(310, 0);
+            this.xrTableCell75.Name = "xrTableCell75";
+            this.xrTableCell75.Size = new Size(40, 25);
+            this.xrTableCell75.Text = "3";
+            this.xrTableCell76.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5015", "")});
+            this.xrTableCell76.Location = new Point(350, 0);
+            this.xrTableCell76.Name = "xrTableCell76";
+            this.xrTableCell76.Size = new Size(125, 25);
+            this.xrTableCell76.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell77.Location = new Point(475, 0);
+            this.xrTableCell77.Name = "xrTableCell77";
+            this.xrTableCell77.Size = new Size(235, 25);
+            this.xrTableCell77.Text = "污泥处置量";
+            this.xrTableCell77.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell78.Location = new Point(710, 0);
+            this.xrTableCell78.Name = "xrTableCell78";
+            this.xrTableCell78.Size = new Size(75, 25);
+            this.xrTableCell79.Location = new Point(785, 0);
+            this.xrTableCell79.Name = "xrTableCell79";
+            this.xrTableCell79.Size = new Size(40, 25);
+            this.xrTableCell79.Text = "13";
+            this.xrTableCell80.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5025", "")});
+            this.xrTableCell80.Location = new Point(825, 0);
+            this.xrTableCell80.Name = "xrTableCell80";
+            this.xrTableCell80.Size = new Size(125, 25);
+            this.xrTableCell80.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableRow18.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell81,
+                this.xrTableCell82,
+                this.xrTableCell83,
+                this.xrTableCell84,
+                this.xrTableCell85,
+                this.xrTableCell86,
+                this.xrTableCell87,
+                this.xrTableCell88});
+            this.xrTableRow18.Name = "xrTableRow18";
+            this.xrTableRow18.Size = new Size(950, 25);
+            this.xrTableCell81.Location = new Point(0, 0);
+            this.xrTableCell81.Name = "xrTableCell81";
+            this.xrTableCell81.Size = new Size(235, 25);
+            this.xrTableCell81.Text = "污水年处理量";
+            this.xrTableCell81.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell82.Location = new Point(235, 0);
+            this.xrTableCell82.Name = "xrTableCell82";
+            this.xrTableCell82.Size = new Size(75, 25);
+            this.xrTableCell82.Text = "万吨";
+            this.xrTableCell83.Location = new Point(310, 0);
+            this.xrTableCell83.Name = "xrTableCell83";
+            this.xrTableCell83.Size = new Size(40, 25);
+            this.xrTableCell83.Text = "4";
+            this.xrTableCell84.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5016", "")});
+            this.xrTableCell84.Location = new Point(350, 0);
+            this.xrTableCell84.Name = "xrTableCell84";
+            this.xrTableCell84.Size = new Size(125, 25);
+            this.xrTableCell84.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell85.Location = new Point(475, 0);
+            this.xrTableCell85.Name = "xrTableCell85";
+            this.xrTableCell85.Size = new Size(235, 25);
+            this.xrTableCell85.Text = "污泥利用量";
+            this.xrTableCell85.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell86.Location = new Point(710, 0);
+            this.xrTableCell86.Name = "xrTableCell86";
+            this.xrTableCell86.Size = new Size(75, 25);
+            this.xrTableCell87.Location = new Point(785, 0);
+            this.xrTableCell87.Name = "xrTableCell87";
+            this.xrTableCell87.Size = new Size(40, 25);
+            this.xrTableCell87.Text = "14";
+            this.xrTableCell88.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5026", "")});
+            this.xrTableCell88.Location = new Point(825, 0);
+            this.xrTableCell88.Name = "xrTableCell88";
+            this.xrTableCell88.Size = new Size(125, 25);
+            this.xrTableCell88.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableRow19.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell89,
+                this.xrTableCell90,
+                this.xrTableCell91,
+                this.xrTableCell92,
+                this.xrTableCell93,
+                this.xrTableCell94,
+                this.xrTableCell95,
+                this.xrTableCell96});
+            this.xrTableRow19.Name = "xrTableRow19";
+            this.xrTableRow19.Size = new Size(950, 25);
+            this.xrTableCell89.Location = new Point(0, 0);
+            this.xrTableCell89.Name = "xrTableCell89";
+            this.xrTableCell89.Size = new Size(235, 25);
+            this.xrTableCell89.Text = "其中：污水再生利用量";
+            this.xrTableCell89.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell90.Location = new Point(235, 0);
+            this.xrTableCell90.Name = "xrTableCell90";
+            this.xrTableCell90.Size = new Size(75, 25);
+            this.xrTableCell90.Text = "万吨";
+            this.xrTableCell91.Location = new Point(310, 0);
+            this.xrTableCell91.Name = "xrTableCell91";
+            this.xrTableCell91.Size = new Size(40, 25);
+            this.xrTableCell91.Text = "5";
+            this.xrTableCell92.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5017", "")});
+            this.xrTableCell92.Location = new Point(350, 0);
+            this.xrTableCell92.Name = "xrTableCell92";
+            this.xrTableCell92.Size = new Size(125, 25);
+            this.xrTableCell92.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell93.Location = new Point(475, 0);
+            this.xrTableCell93.Name = "xrTableCell93";
+            this.xrTableCell93.Size = new Size(235, 25);
+            this.xrTableCell93.Text = "污泥排放量";
+            this.xrTableCell93.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell94.Location = new Point(710, 0);
+            this.xrTableCell94.Name = "xrTableCell94";
+            this.xrTableCell94.Size = new Size(75, 25);
+            this.xrTableCell95.Location = new Point(785, 0);
+            this.xrTableCell95.Name = "xrTableCell95";
+            this.xrTableCell95.Size = new Size(40, 25);
+            this.xrTableCell95.Text = "15";
+            this.xrTableCell96.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5027", "")});
+            this.xrTableCell96.Location = new Point(825, 0);
+            this.xrTableCell96.Name = "xrTableCell96";
+            this.xrTableCell96.Size = new Size(125, 25);
+            this.xrTableCell96.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableRow20.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell97,
+                this.xrTableCell98,
+                this.xrTableCell99,
+                this.xrTableCell100,
+                this.xrTableCell101,
+                this.xrTableCell102,
+                this.xrTableCell103,
+                this.xrTableCell104});
+            this.xrTableRow20.Name = "xrTableRow20";
+            this.xrTableRow20.Size = new Size(950, 25);
+            this.xrTableCell97.Location = new Point(0, 0);
+            this.xrTableCell97.Name = "xrTableCell97";
+            this.xrTableCell97.Size = new Size(235, 25);
+            this.xrTableCell97.Text = "进水化学需氧量平均浓度";
+            this.xrTableCell97.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell98.Location = new Point(235, 0);
+            this.xrTableCell98.Name = "xrTableCell98";
+            this.xrTableCell98.Size = new Size(75, 25);
+            this.xrTableCell98.Text = "毫克/升";
+            this.xrTableCell99.Location = new Point(310, 0);
+            this.xrTableCell99.Name = "xrTableCell99";
+            this.xrTableCell99.Size = new Size(40, 25);
+            this.xrTableCell99.Text = "6";
+            this.xrTableCell100.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5018", "")});
+            this.xrTableCell100.Location = new Point(350, 0);
+            this.xrTableCell100.Name = "xrTableCell100";
+            this.xrTableCell100.Size = new Size(125, 25);
+            this.xrTableCell100.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell101.Location = new Point(475, 0);
+            this.xrTableCell101.Name = "xrTableCell101";
+            this.xrTableCell101.Size = new Size(235, 25);
+            this.xrTableCell101.Text = "本年运行费用";
+            this.xrTableCell101.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell102.Location = new Point(710, 0);
+            this.xrTableCell102.Name = "xrTableCell102";
+            this.xrTableCell102.Size = new Size(75, 25);
+            this.xrTableCell102.Text = "万元";
+            this.xrTableCell103.Location = new Point(785, 0);
+            this.xrTableCell103.Name = "xrTableCell103";
+            this.xrTableCell103.Size = new Size(40, 25);
+            this.xrTableCell103.Text = "16";
+            this.xrTableCell104.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5028", "")});
+            this.xrTableCell104.Location = new Point(825, 0);
+            this.xrTableCell104.Name = "xrTableCell104";
+            this.xrTableCell104.Size = new Size(125, 25);
+            this.xrTableCell104.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableRow21.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell105,
+                this.xrTableCell106,
+                this.xrTableCell107,
+                this.xrTableCell108,
+                this.xrTableCell109,
+                this.xrTableCell110,
+                this.xrTableCell111,
+                this.xrTableCell112});
+            this.xrTableRow21.Name = "xrTableRow21";
+            this.xrTableRow21.Size = new Size(950, 25);
+            this.xrTableCell105.Location = new Point(0, 0);
+            this.xrTableCell105.Name = "xrTableCell105";
+            this.xrTableCell105.Size = new Size(235, 25);
+            this.xrTableCell105.Text = "出水化学需氧量平均浓度";
+            this.xrTableCell105.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell106.Location = new Point(235, 0);
+            this.xrTableCell106.Name = "xrTableCell106";
+            this.xrTableCell106.Size = new Size(75, 25);
+            this.xrTableCell106.Text = "毫克/升";
+            this.xrTableCell107.Location = new Point(310, 0);
+            this.xrTableCell107.Name = "xrTableCell107";
+            this.xrTableCell107.Size = new Size(40, 25);
+            this.xrTableCell107.Text = "7";
+            this.xrTableCell108.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5019", "")});
+            this.xrTableCell108.Location = new Point(350, 0);
+            this.xrTableCell108.Name = "xrTableCell108";
+            this.xrTableCell108.Size = new Size(125, 25);
+            this.xrTableCell108.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell109.Location = new Point(475, 0);
+            this.xrTableCell109.Name = "xrTableCell109";
+            this.xrTableCell109.Size = new Size(235, 25);
+            this.xrTableCell109.Text = "其中政府补贴";
+            this.xrTableCell109.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell110.Location = new Point(710, 0);
+            this.xrTableCell110.Name = "xrTableCell110";
+            this.xrTableCell110.Size = new Size(75, 25);
+            this.xrTableCell110.Text = "万元";
+            this.xrTableCell111.Location = new Point(785, 0);
+            this.xrTableCell111.Name = "xrTableCell111";
+            this.xrTableCell111.Size = new Size(40, 25);
+            this.xrTableCell111.Text = "17";
+            this.xrTableCell112.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5029", "")});
+            this.xrTableCell112.Location = new Point(825, 0);
+            this.xrTableCell112.Name = "xrTableCell112";
+            this.xrTableCell112.Size = new Size(125, 25);
+            this.xrTableCell112.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableRow22.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell113,
+                this.xrTableCell114,
+                this.xrTableCell115,
+                this.xrTableCell116,
+                this.xrTableCell117,
+                this.xrTableCell118,
+                this.xrTableCell119,
+                this.xrTableCell120});
+            this.xrTableRow22.Name = "xrTableRow22";
+            this.xrTableRow22.Size = new Size(950, 25);
+            this.xrTableCell113.Location = new Point(0, 0);
+            this.xrTableCell113.Name = "xrTableCell113";
+            this.xrTableCell113.Size = new Size(235, 25);
+            this.xrTableCell113.Text = "进水氨氮平均浓度";
+            this.xrTableCell113.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell114.Location = new Point(235, 0);
+            this.xrTableCell114.Name = "xrTableCell114";
+            this.xrTableCell114.Size = new Size(75, 25);
+            this.xrTableCell114.Text = "毫克/升";
+            this.xrTableCell115.Location = new Point(310, 0);
+            this.xrTableCell115.Name = "xrTableCell115";
+            this.xrTableCell115.Size = new Size(40, 25);
+            this.xrTableCell115.Text = "8";
+            this.xrTableCell116.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5020", "")});
+            this.xrTableCell116.Location = new Point(350, 0);
+            this.xrTableCell116.Name = "xrTableCell116";
+            this.xrTableCell116.Size = new Size(125, 25);
+            this.xrTableCell116.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell117.Location = new Point(475, 0);
+            this.xrTableCell117.Name = "xrTableCell117";
+            this.xrTableCell117.Size = new Size(235, 25);
+            this.xrTableCell117.Text = "收费";
+            this.xrTableCell117.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell118.Location = new Point(710, 0);
+            this.xrTableCell118.Name = "xrTableCell118";
+            this.xrTableCell118.Size = new Size(75, 25);
+            this.xrTableCell118.Text = "万元";
+            this.xrTableCell119.Location = new Point(785, 0);
+            this.xrTableCell119.Name = "xrTableCell119";
+            this.xrTableCell119.Size = new Size(40, 25);
+            this.xrTableCell119.Text = "18";
+            this.xrTableCell120.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5030", "")});
+            this.xrTableCell120.Location = new Point(825, 0);
+            this.xrTableCell120.Name = "xrTableCell120";
+            this.xrTableCell120.Size = new Size(125, 25);
+            this.xrTableCell120.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableRow23.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell121,
+                this.xrTableCell122,
+                this.xrTableCell123,
+                this.xrTableCell124,
+                this.xrTableCell125,
+                this.xrTableCell126,
+                this.xrTableCell127,
+                this.xrTableCell128});
+            this.xrTableRow23.Name = "xrTableRow23";
+            this.xrTableRow23.Size = new Size(950, 25);
+            this.xrTableCell121.Location = new Point(0, 0);
+            this.xrTableCell121.Name = "xrTableCell121";
+            this.xrTableCell121.Size = new Size(235, 25);
+            this.xrTableCell121.Text = "出水氨氮平均浓度";
+            this.xrTableCell121.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell122.Location = new Point(235, 0);
+            this.xrTableCell122.Name = "xrTableCell122";
+            this.xrTableCell122.Size = new Size(75, 25);
+            this.xrTableCell122.Text = "毫克/升";
+            this.xrTableCell123.Location = new Point(310, 0);
+            this.xrTableCell123.Name = "xrTableCell123";
+            this.xrTableCell123.Size = new Size(40, 25);
+            this.xrTableCell123.Text = "9";
+            this.xrTableCell124.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5021", "")});
+            this.xrTableCell124.Location = new Point(350, 0);
+            this.xrTableCell124.Name = "xrTableCell124";
+            this.xrTableCell124.Size = new Size(125, 25);
+            this.xrTableCell124.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell125.Location = new Point(475, 0);
+            this.xrTableCell125.Name = "xrTableCell125";
+            this.xrTableCell125.Size = new Size(235, 25);
+            this.xrTableCell125.Text = "耗电量";
+            this.xrTableCell125.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell126.Location = new Point(710, 0);
+            this.xrTableCell126.Name = "xrTableCell126";
+            this.xrTableCell126.Size = new Size(75, 25);
+            this.xrTableCell127.Location = new Point(785, 0);
+            this.xrTableCell127.Name = "xrTableCell127";
+            this.xrTableCell127.Size = new Size(40, 25);
+            this.xrTableCell127.Text = "19";
+            this.xrTableCell128.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5031", "")});
+            this.xrTableCell128.Location = new Point(825, 0);
+            this.xrTableCell128.Name = "xrTableCell128";
+            this.xrTableCell128.Size = new Size(125, 25);
+            this.xrTableCell128.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableRow24.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell129,
+                this.xrTableCell130,
+                this.xrTableCell131,
+                this.xrTableCell132,
+                this.xrTableCell133,
+                this.xrTableCell134,
+                this.xrTableCell135,
+                this.xrTableCell136});
+            this.xrTableRow24.Name = "xrTableRow24";
+            this.xrTableRow24.Size = new Size(950, 25);
+            this.xrTableCell129.Location = new Point(0, 0);
+            this.xrTableCell129.Name = "xrTableCell129";
+            this.xrTableCell129.Size = new Size(235, 25);
+            this.xrTableCell129.Text = "进水总磷平均浓度";
+            this.xrTableCell129.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell130.Location = new Point(235, 0);
+            this.xrTableCell130.Name = "xrTableCell130";
+            this.xrTableCell130.Size = new Size(75, 25);
+            this.xrTableCell130.Text = "毫克/升";
+            this.xrTableCell131.Location = new Point(310, 0);
+            this.xrTableCell131.Name = "xrTableCell131";
+            this.xrTableCell131.Size = new Size(40, 25);
+            this.xrTableCell131.Text = "10";
+            this.xrTableCell132.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "HJ5022", "")});
+            this.xrTableCell132.Location = new Point(350, 0);
+            this.xrTableCell132.Name = "xrTableCell132";
+            this.xrTableCell132.Size = new Size(125, 25);
+            this.xrTableCell132.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell133.Location = new Point(475, 0);
+            this.xrTableCell133.Name = "xrTableCell133";
+            this.xrTableCell133.Size = new Size(235, 25);
+            this.xrTableCell134.Location = new Point(710, 0);
+            this.xrTableCell134.Name = "xrTableCell134";
+            this.xrTableCell134.Size = new Size(75, 25);
+            this.xrTableCell135.Location = new Point(785, 0);
+            this.xrTableCell135.Name = "xrTableCell135";
+            this.xrTableCell135.Size = new Size(40, 25);
+            this.xrTableCell136.Location = new Point(825, 0);
+            this.xrTableCell136.Name = "xrTableCell136";
+            this.xrTableCell136.Size = new Size(125, 25);
+            this.xrTable5.Font = new Font("宋体", 9F);
+            this.xrTable5.Location = new Point(0, 290);
+            this.xrTable5.Name = "xrTable5";
+            this.xrTable5.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrTable5.Rows.AddRange(new XRTableRow[] {
+                this.xrTableRow25});
+            this.xrTable5.Size = new Size(176, 23);
+            this.xrTable5.TextAlignment = TextAlignment.MiddleCenter;
+            this.xrTableRow25.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell137,
+                this.xrTableCell138});
+            this.xrTableRow25.Name = "xrTableRow25";
+            this.xrTableRow25.Size = new Size(176, 23);
+            this.xrTableCell137.Location = new Point(0, 0);
+            this.xrTableCell137.Name = "xrTableCell137";
+            this.xrTableCell137.Size = new Size(96, 23);
+            this.xrTableCell137.Text = "单位负责人：";
+            this.xrTableCell137.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell138.Location = new Point(96, 0);
+            this.xrTableCell138.Name = "xrTableCell138";
+            this.xrTableCell138.Size = new Size(80, 23);
+            this.xrTable6.Font = new Font("宋体", 9F);
+            this.xrTable6.Location = new Point(230, 290);
+            this.xrTable6.Name = "xrTable6";
+            this.xrTable6.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrTable6.Rows.AddRange(new XRTableRow[] {
+                this.xrTableRow26});
+            this.xrTable6.Size = new Size(176, 23);
+            this.xrTable6.TextAlignment = TextAlignment.MiddleCenter;
+            this.xrTableRow26.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell139,
+                this.xrTableCell140});
+            this.xrTableRow26.Name = "xrTableRow26";
+            this.xrTableRow26.Size = new Size(176, 23);
+            this.xrTableCell139.Location = new Point(0, 0);
+            this.xrTableCell139.Name = "xrTableCell139";
+            this.xrTableCell139.Size = new Size(96, 23);
+            this.xrTableCell139.Text = "统计负责人：";
+            this.xrTableCell139.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell140.Location = new Point(96, 0);
+            this.xrTableCell140.Name = "xrTableCell140";
+            this.xrTableCell140.Size = new Size(80, 23);
+            this.xrTable7.Font = new Font("宋体", 9F);
+            this.xrTable7.Location = new Point(460, 290);
+            this.xrTable7.Name = "xrTable7";
+            this.xrTable7.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrTable7.Rows.AddRange(new XRTableRow[] {
+                this.xrTableRow27});
+            this.xrTable7.Size = new Size(170, 23);
+            this.xrTable7.TextAlignment = TextAlignment.MiddleCenter;
+            this.xrTableRow27.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell141,
+                this.xrTableCell142});
+            this.xrTableRow27.Name = "xrTableRow27";
+            this.xrTableRow27.Size = new Size(170, 23);
+            this.xrTableCell141.Location = new Point(0, 0);
+            this.xrTableCell141.Name = "xrTableCell141";
+            this.xrTableCell141.Size = new Size(70, 23);
+            this.xrTableCell141.Text = "填表人：";
+            this.xrTableCell141.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell142.Location = new Point(70, 0);
+            this.xrTableCell142.Name = "xrTableCell142";
+            this.xrTableCell142.Size = new Size(100, 23);
+            this.xrTable8.Font = new Font("宋体", 9F);
+            this.xrTable8.Location = new Point(700, 290);
+            this.xrTable8.Name = "xrTable8";
+            this.xrTable8.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
+            this.xrTable8.Rows.AddRange(new XRTableRow[] {
+                this.xrTableRow28});
+            this.xrTable8.Size = new Size(226, 23);
+            this.xrTable8.TextAlignment = TextAlignment.MiddleCenter;
+            this.xrTableRow28.Cells.AddRange(new XRTableCell[] {
+                this.xrTableCell143,
+                this.xrTableCell489,
+                this.xrTableCell144,
+                this.xrTableCell754,
+                this.xrTableCell145,
+                this.xrTableCell756,
+                this.xrTableCell146});
+            this.xrTableRow28.Name = "xrTableRow28";
+            this.xrTableRow28.Size = new Size(226, 23);
+            this.xrTableCell143.Location = new Point(0, 0);
+            this.xrTableCell143.Name = "xrTableCell143";
+            this.xrTableCell143.Size = new Size(72, 23);
+            this.xrTableCell143.Text = "报出日期：";
+            this.xrTableCell143.TextAlignment = TextAlignment.MiddleLeft;
+            this.xrTableCell489.Location = new Point(72, 0);
+            this.xrTableCell489.Name = "xrTableCell489";
+            this.xrTableCell489.Size = new Size(40, 23);
+            this.xrTableCell489.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell144.Location = new Point(112, 0);
+            this.xrTableCell144.Name = "xrTableCell144";
+            this.xrTableCell144.Size = new Size(22, 23);
+            this.xrTableCell144.Text = "年";
+            this.xrTableCell754.Location = new Point(134, 0);
+            this.xrTableCell754.Name = "xrTableCell754";
+            this.xrTableCell754.Size = new Size(26, 23);
+            this.xrTableCell754.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell145.Location = new Point(160, 0);
+            this.xrTableCell145.Name = "xrTableCell145";
+            this.xrTableCell145.Size = new Size(20, 23);
+            this.xrTableCell145.Text = "月";
+            this.xrTableCell756.Location = new Point(180, 0);
+            this.xrTableCell756.Name = "xrTableCell756";
+            this.xrTableCell756.Size = new Size(26, 23);
+            this.xrTableCell756.TextAlignment = TextAlignment.MiddleRight;
+            this.xrTableCell146.Location = new Point(206, 0);
+            this.xrTableCell146.Name = "xrTableCell146";
+            this.xrTableCell146.Size = new Size(20, 23);
+            this.xrTableCell146.Text = "日";
+            this.Bands.AddRange(new Band[] {
+                this.GroupHeader1,
+                this.Detail});
+            this.Landscape = true;
+            this.Margins = new System.Drawing.Printing.Margins(100, 100, 50, 50);
+            this.PaperKind = System.Drawing.Printing.PaperKind.A4;
+            this.Version = "8.1";
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable8)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable7)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable6)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable5)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.xrTable1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
+        }
+
+        #endregion
+
+        private GroupHeaderBand GroupHeader1;
+        private XRLabel xrLabel1;
+        private XRTable xrTable1;
+        private XRTableRow xrTableRow1;
+        private XRTableCell xrTableCell1;
+        private XRTableCell xrTableCell2;
+        private XRTable xrTable2;
+        private XRTableRow xrTableRow2;
+        private XRTableCell xrTableCell3;
+        private XRTableRow xrTableRow3;
+        private XRTableCell xrTableCell4;
+        private XRTableRow xrTableRow4;
+        private XRTableCell xrTableCell5;
+        private XRTableRow xrTableRow5;
+        private XRTableCell xrTableCell6;
+        private XRTableRow xrTableRow6;
+        private XRTableCell xrTableCell7;
+        private XRTable xrTable3;
+        private XRTableRow xrTableRow7;
+        private XRTableCell xrTableCell8;
+        private XRTableCell xrTableCell9;
+        private XRTableCell xrTableCell10;
+        private XRTableCell xrTableCell11;
+        private XRTableRow xrTableRow8;
+        private XRTableCell xrTableCell12;
+        private XRTableCell xrTableCell13;
+        private XRTableCell xrTableCell14;
+        private XRTableCell xrTableCell15;
+        private XRTableRow xrTableRow9;
+        private XRTableCell xrTableCell16;
+        private XRTableCell xrTableCell17;
+        private XRTableRow xrTableRow10;
+        private XRTableCell xrTableCell18;
+        private XRTableCell xrTableCell19;
+        private XRTableCell xrTableCell20;
+        private XRTableCell xrTableCell21;
+        private XRTableCell xrTableCell22;
+        private XRTableCell xrTableCell23;
+        private XRTableCell xrTableCell24;
+        private XRTableCell xrTableCell25;
+        private XRTableCell xrTableCell26;
+        private XRTableCell xrTableCell27;
+        private XRTableCell xrTableCell28;
+        private XRTableCell xrTableCell29;
+        private XRTableCell xrTableCell30;
+        private XRTableCell xrTableCell31;
+        private XRTableCell xrTableCell32;
+        private XRTableCell xrTableCell33;
+        private XRTableRow xrTableRow11;
+        private XRTableCell xrTableCell34;
+        private XRTableCell xrTableCell35;
+        private XRTableCell xrTableCell36;
+        private XRTableCell xrTableCell37;
+        private XRTableCell xrTableCell38;
+        private XRTableCell xrTableCell39;
+        private XRTableCell xrTableCell40;
+        private XRTableRow xrTableRow12;
+        private XRTableCell xrTableCell41;
+        private XRTableCell xrTableCell42;
+        private XRTableCell xrTableCell43;
+        private XRTableCell xrTableCell44;
+        private XRTableRow xrTableRow13;
+        private XRTableCell xrTableCell45;
+        private XRTableCell xrTableCell46;
+        private XRTableCell xrTableCell47;
+        private XRTableCell xrTableCell48;
+        private DetailBand Detail;
+        private XRTable xrTable4;
+        private XRTableRow xrTableRow14;
+        private XRTableCell xrTableCell49;
+        private XRTableCell xrTableCell50;
+        private XRTableCell xrTableCell51;
+        private XRTableCell xrTableCell52;
+        private XRTableCell xrTableCell53;
+        private XRTableCell xrTableCell54;
+        private XRTableCell xrTableCell55;
+        private XRTableCell xrTableCell56;
+        private XRTableRow xrTableRow15;
+        private XRTableCell xrTableCell57;
+        private XRTableCell xrTableCell58;
+        private XRTableCell xrTableCell59;
+        private XRTableCell xrTableCell60;
+        private XRTableCell xrTableCell61;
+        private XRTableCell xrTableCell62;
+        private XRTableCell xrTableCell63;
+        private XRTableCell xrTableCell64;
+        private XRTableRow xrTableRow16;
+        private XRTableCell xrTableCell65;
+        private XRTableCell xrTableCell66;
+        private XRTableCell xrTableCell67;
+        private XRTableCell xrTableCell68;
+        private XRTableCell xrTableCell69;
+        private XRTableCell xrTableCell70;
+        private XRTableCell xrTableCell71;
+        private XRTableCell xrTableCell72;
+        private XRTableRow xrTableRow17;
+        private XRTableCell xrTableCell73;
+        private XRTableCell xrTableCell74;
+        private XRTableCell xrTableCell75;
+        private XRTableCell xrTableCell76;
+        private XRTableCell xrTableCell77;
+        private XRTableCell xrTableCell78;
+        private XRTableCell xrTableCell79;
+        private XRTableCell xrTableCell80;
+        private XRTableRow xrTableRow18;
+        private XRTableCell xrTableCell81;
+        private XRTableCell xrTableCell82;
+        private XRTableCell xrTableCell83;
+        private XRTableCell xrTableCell84;
+        private XRTableCell xrTableCell85;
+        private XRTableCell xrTableCell86;
+        private XRTableCell xrTableCell87;
+        private XRTableCell xrTableCell88;
+        private XRTableRow xrTableRow19;
+        private XRTableCell xrTableCell89;
+        private XRTableCell xrTableCell90;
+        private XRTableCell xrTableCell91;
+        private XRTableCell xrTableCell92;
+        private XRTableCell xrTableCell93;
+        private XRTableCell xrTableCell94;
+        private XRTableCell xrTableCell95;
+        private XRTableCell xrTableCell96;
+        private XRTableRow xrTableRow20;
+        private XRTableCell xrTableCell97;
+        private XRTableCell xrTableCell98;
+        private XRTableCell xrTableCell99;
+        private XRTableCell xrTableCell100;
+        private XRTableCell xrTableCell101;
+        private XRTableCell xrTableCell102;
+        private XRTableCell xrTableCell103;
+        private XRTableCell xrTableCell104;
+        private XRTableRow xrTableRow21;
+        private XRTableCell xrTableCell105;
+        private XRTableCell xrTableCell106;
+        private XRTableCell xrTableCell107;
+        private XRTableCell xrTableCell108;
+        private XRTableCell xrTableCell109;
+        private XRTableCell xrTableCell110;
+        private XRTableCell xrTableCell111;
+        private XRTableCell xrTableCell112;
+        private XRTableRow xrTableRow22;
+        private XRTableCell xrTableCell113;
+        private XRTableCell xrTableCell114;
+        private XRTableCell xrTableCell115;
+        private XRTableCell xrTableCell116;
+        private XRTableCell xrTableCell117;
+        private XRTableCell xrTableCell118;
+        private XRTableCell xrTableCell119;
+        private XRTableCell xrTableCell120;
+        private XRTableRow xrTableRow23;
+        private XRTableCell xrTableCell121;
+        private XRTableCell xrTableCell122;
+        private XRTableCell xrTableCell123;
+        private XRTableCell xrTableCell124;
+        private XRTableCell xrTableCell125;
+        private XRTableCell xrTableCell126;
+        private XRTableCell xrTableCell127;
+        private XRTableCell xrTableCell128;
+        private XRTableRow xrTableRow24;
+        private XRTableCell xrTableCell129;
+        private XRTableCell xrTableCell130;
+        private XRTableCell xrTableCell131;
+        private XRTableCell xrTableCell132;
+        private XRTableCell xrTableCell133;
+        private XRTableCell xrTableCell134;
+        private XRTableCell xrTableCell135;
+        private XRTableCell xrTableCell136;
+        private XRTable xrTable5;
+        private XRTableRow xrTableRow25;
+        private XRTableCell xrTableCell137;
+        private XRTableCell xrTableCell138;
+        private XRTable xrTable6;
+        private XRTableRow xrTableRow26;
+        private XRTableCell xrTableCell139;
+        private XRTableCell xrTableCell140;
+        private XRTable xrTable7;
+        private XRTableRow xrTableRow27;
+        private XRTableCell xrTableCell141;
+        private XRTableCell xrTableCell142;
+        private XRTable xrTable8;
+        private XRTableRow xrTableRow28;
+        private XRTableCell xrTableCell143;
+        private XRTableCell xrTableCell489;
+        private XRTableCell xrTableCell144;
+        private XRTableCell xrTableCell754;
+        private XRTableCell xrTableCell145;
+        private XRTableCell xrTableCell756;
+        private XRTableCell xrTableCell146;
+    }
+}
