@@ -1228,7 +1228,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             this.hJ2_1DataGridView.AllowUserToDeleteRows = false;
             this.hJ2_1DataGridView.AutoGenerateColumns = false;
             this.hJ2_1DataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.hJ2_1DataGridView.DataSource = this.hJ2_1BindingSource;
             this.hJ2_1DataGridView.Location = new System.Drawing.Point(6, 276);
             this.hJ2_1DataGridView.Name = "hJ2_1DataGridView";
             this.hJ2_1DataGridView.ReadOnly = true;
@@ -1817,7 +1816,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             this.hJ2_2DataGridView.AllowUserToDeleteRows = false;
             this.hJ2_2DataGridView.AutoGenerateColumns = false;
             this.hJ2_2DataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.hJ2_2DataGridView.DataSource = this.hJ2_2BindingSource;
             this.hJ2_2DataGridView.Location = new System.Drawing.Point(6, 276);
             this.hJ2_2DataGridView.Name = "hJ2_2DataGridView";
             this.hJ2_2DataGridView.ReadOnly = true;
@@ -1919,6 +1917,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.hJ2_1BindingNavigator);
             this.Name = "FrmHJ2";
+            // 表格的数据源在窗体容纳控件之后设置：在 Mono 上先设置会使窗体的其他绑定不生效
+            this.hJ2_1DataGridView.DataSource = this.hJ2_1BindingSource;
+            this.hJ2_2DataGridView.DataSource = this.hJ2_2BindingSource;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "工业企业排放废水、废气中污染物监测情况";
             this.Load += new System.EventHandler(this.FrmHJ2_Load);
