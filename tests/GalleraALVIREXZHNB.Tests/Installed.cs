@@ -1,0 +1,87 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Gallera.ALVIREX.ZHNB.Tests
+{
+    /// <summary>
+    /// Lays the test folder out like an installation (bin\ beside Data\), with fresh copies of the shipped databases,
+    /// and reaches the program's members the way its own forms do.
+    /// </summary>
+    static class Installed
+    {
+        static readonly string Root = Path.GetFullPath(Path.Combine(Application.StartupPath, "..", "..", ".."));
+
+        public static void FreshData()
+        {
+            string data = Path.Combine(Path.GetDirectoryName(Application.StartupPath), "Data");
+            Directory.CreateDirectory(data);
+            foreach (string mdb in Directory.GetFiles(Path.Combine(Root, "002_GalleraALVIREXZHNB", "Data"), "*.mdb"))
+                File.Copy(mdb, Path.Combine(data, Path.GetFileName(mdb)), true);
+            Copy(Path.Combine(Root, "002_GalleraALVIREXZHNB", "bin", "Common"), Path.Combine(Application.StartupPath, "Common"));
+        }
+
+        static void Copy(string from, string to)
+        {
+            Directory.CreateDirectory(to);
+            foreach (string f in Directory.GetFiles(from)) File.Copy(f, Path.Combine(to, Path.GetFileName(f)), true);
+            foreach (string d in Directory.GetDirectories(from)) Copy(d, Path.Combine(to, Path.GetFileName(d)));
+        }
+
+        public static Type Type(string name)
+        {
+            return typeof(MdiForm).Assembly.GetTypes().Single(t => t.FullName == "Gallera.ALVIREX.ZHNB." + name);
+        }
+
+        public static object Get(object o, string name)
+        {
+            Type t = o as Type ?? o.GetType();
+            const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+            for (; t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, all);
+                if (f != null) return f.GetValue(o is Type ? null : o);
+                PropertyInfo p = t.GetProperty(name, all);
+                if (p != null) return p.GetValue(o is Type ? null : o, null);
+            }
+            throw new MissingMemberException(name);
+        }
+
+        public static object Call(object o, string name, params object[] args)
+        {
+            Type t = o as Type ?? o.GetType();
+            MethodInfo m = t.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static)
+                .First(x => x.Name == name && x.GetParameters().Length == args.Length);
+            try { return m.Invoke(o is Type ? null : o, args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        /// <summary>Clicks a button or menu item the way the user does (its Click handlers run).</summary>
+        public static void Click(object form, string control)
+        {
+            object c = Get(form, control);
+            if (c is Button) ((Button)c).PerformClick(); else ((ToolStripItem)c).PerformClick();
+        }
+
+        /// <summary>Runs an action while every modal window it opens is answered and closed; returns their captions.</summary>
+        public static string[] Answering(Action action, DialogResult answer = DialogResult.OK)
+        {
+            var shown = new System.Collections.Generic.List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 300 };
+            var before = Application.OpenForms.Cast<Form>().ToList();
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.Modal && !before.Contains(f)) { shown.Add(f.Text); f.DialogResult = answer; f.Close(); }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+            return shown.ToArray();
+        }
+    }
+}
