@@ -64,7 +64,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报 {
             // 
             this.xrTable2.Borders = ((DevExpress.XtraPrinting.BorderSide)(((DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Right) 
             | DevExpress.XtraPrinting.BorderSide.Bottom)));
-            this.xrTable2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.xrTable2.Font = new System.Drawing.Font("宋体", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.xrTable2.Location = new System.Drawing.Point(0, 0);
             this.xrTable2.Name = "xrTable2";
             this.xrTable2.Padding = new DevExpress.XtraPrinting.PaddingInfo(3, 3, 0, 0, 100F);
@@ -72,7 +72,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报 {
             this.xrTable2.ParentStyleUsing.UseFont = false;
             this.xrTable2.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
             this.xrTableRow2});
-            this.xrTable2.Size = new System.Drawing.Size(650, 25);
+            this.xrTable2.Size = new System.Drawing.Size(900, 25);
             // 
             // xrTableRow2
             // 
@@ -86,7 +86,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报 {
             this.HZH1034,
             this.HZH1035});
             this.xrTableRow2.Name = "xrTableRow2";
-            this.xrTableRow2.Size = new System.Drawing.Size(650, 25);
+            this.xrTableRow2.Size = new System.Drawing.Size(900, 25);
             this.xrTableRow2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // xrIndustry
@@ -100,43 +100,43 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报 {
             // 
             this.HZH1008.Location = new System.Drawing.Point(175, 0);
             this.HZH1008.Name = "HZH1008";
-            this.HZH1008.Size = new System.Drawing.Size(67, 25);
+            this.HZH1008.Size = new System.Drawing.Size(103, 25);
             // 
             // HZH1009
             // 
-            this.HZH1009.Location = new System.Drawing.Point(242, 0);
+            this.HZH1009.Location = new System.Drawing.Point(278, 0);
             this.HZH1009.Name = "HZH1009";
-            this.HZH1009.Size = new System.Drawing.Size(67, 25);
+            this.HZH1009.Size = new System.Drawing.Size(103, 25);
             // 
             // HZH1010
             // 
-            this.HZH1010.Location = new System.Drawing.Point(309, 0);
+            this.HZH1010.Location = new System.Drawing.Point(381, 0);
             this.HZH1010.Name = "HZH1010";
-            this.HZH1010.Size = new System.Drawing.Size(67, 25);
+            this.HZH1010.Size = new System.Drawing.Size(103, 25);
             // 
             // HZH1036
             // 
-            this.HZH1036.Location = new System.Drawing.Point(376, 0);
+            this.HZH1036.Location = new System.Drawing.Point(484, 0);
             this.HZH1036.Name = "HZH1036";
-            this.HZH1036.Size = new System.Drawing.Size(67, 25);
+            this.HZH1036.Size = new System.Drawing.Size(103, 25);
             // 
             // HZH1033
             // 
-            this.HZH1033.Location = new System.Drawing.Point(443, 0);
+            this.HZH1033.Location = new System.Drawing.Point(587, 0);
             this.HZH1033.Name = "HZH1033";
-            this.HZH1033.Size = new System.Drawing.Size(67, 25);
+            this.HZH1033.Size = new System.Drawing.Size(103, 25);
             // 
             // HZH1034
             // 
-            this.HZH1034.Location = new System.Drawing.Point(510, 0);
+            this.HZH1034.Location = new System.Drawing.Point(690, 0);
             this.HZH1034.Name = "HZH1034";
-            this.HZH1034.Size = new System.Drawing.Size(67, 25);
+            this.HZH1034.Size = new System.Drawing.Size(103, 25);
             // 
             // HZH1035
             // 
-            this.HZH1035.Location = new System.Drawing.Point(577, 0);
+            this.HZH1035.Location = new System.Drawing.Point(793, 0);
             this.HZH1035.Name = "HZH1035";
-            this.HZH1035.Size = new System.Drawing.Size(73, 25);
+            this.HZH1035.Size = new System.Drawing.Size(107, 25);
             // 
             // PageHeader
             // 
@@ -153,13 +153,13 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报 {
             this.xrLabel1.Location = new System.Drawing.Point(0, 0);
             this.xrLabel1.Name = "xrLabel1";
             this.xrLabel1.ParentStyleUsing.UseFont = false;
-            this.xrLabel1.Size = new System.Drawing.Size(650, 30);
+            this.xrLabel1.Size = new System.Drawing.Size(900, 30);
             this.xrLabel1.Text = "按行业分重点调查工业废水排放及处理情况（一）";
             this.xrLabel1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomCenter;
             // 
             // labYear
             // 
-            this.labYear.Location = new System.Drawing.Point(275, 33);
+            this.labYear.Location = new System.Drawing.Point(400, 33);
             this.labYear.Name = "labYear";
             this.labYear.Size = new System.Drawing.Size(100, 25);
             this.labYear.Text = "labYear";
@@ -175,7 +175,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报 {
             this.xrTable1.ParentStyleUsing.UseFont = false;
             this.xrTable1.Rows.AddRange(new DevExpress.XtraReports.UI.XRTableRow[] {
             this.xrTableRow1});
-            this.xrTable1.Size = new System.Drawing.Size(650, 100);
+            this.xrTable1.Size = new System.Drawing.Size(900, 100);
             // 
             // xrTableRow1
             // 
@@ -189,7 +189,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报 {
             this.xrTableCell7,
             this.xrTableCell8});
             this.xrTableRow1.Name = "xrTableRow1";
-            this.xrTableRow1.Size = new System.Drawing.Size(650, 100);
+            this.xrTableRow1.Size = new System.Drawing.Size(900, 100);
             this.xrTableRow1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             // 
             // xrTableCell1
@@ -205,55 +205,55 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报 {
             this.xrTableCell2.Location = new System.Drawing.Point(175, 0);
             this.xrTableCell2.Multiline = true;
             this.xrTableCell2.Name = "xrTableCell2";
-            this.xrTableCell2.Size = new System.Drawing.Size(67, 100);
+            this.xrTableCell2.Size = new System.Drawing.Size(103, 100);
             this.xrTableCell2.Text = "工业用水总量\r\n（万吨）";
             // 
             // xrTableCell3
             // 
-            this.xrTableCell3.Location = new System.Drawing.Point(242, 0);
+            this.xrTableCell3.Location = new System.Drawing.Point(278, 0);
             this.xrTableCell3.Multiline = true;
             this.xrTableCell3.Name = "xrTableCell3";
-            this.xrTableCell3.Size = new System.Drawing.Size(67, 100);
+            this.xrTableCell3.Size = new System.Drawing.Size(103, 100);
             this.xrTableCell3.Text = "新鲜用水量\r\n（万吨）";
             // 
             // xrTableCell4
             // 
-            this.xrTableCell4.Location = new System.Drawing.Point(309, 0);
+            this.xrTableCell4.Location = new System.Drawing.Point(381, 0);
             this.xrTableCell4.Multiline = true;
             this.xrTableCell4.Name = "xrTableCell4";
-            this.xrTableCell4.Size = new System.Drawing.Size(67, 100);
+            this.xrTableCell4.Size = new System.Drawing.Size(103, 100);
             this.xrTableCell4.Text = "重复用水量\r\n（万吨）";
             // 
             // xrTableCell5
             // 
-            this.xrTableCell5.Location = new System.Drawing.Point(376, 0);
+            this.xrTableCell5.Location = new System.Drawing.Point(484, 0);
             this.xrTableCell5.Multiline = true;
             this.xrTableCell5.Name = "xrTableCell5";
-            this.xrTableCell5.Size = new System.Drawing.Size(67, 100);
+            this.xrTableCell5.Size = new System.Drawing.Size(103, 100);
             this.xrTableCell5.Text = "工业用水重复利用率\r\n（%）";
             // 
             // xrTableCell6
             // 
-            this.xrTableCell6.Location = new System.Drawing.Point(443, 0);
+            this.xrTableCell6.Location = new System.Drawing.Point(587, 0);
             this.xrTableCell6.Multiline = true;
             this.xrTableCell6.Name = "xrTableCell6";
-            this.xrTableCell6.Size = new System.Drawing.Size(67, 100);
+            this.xrTableCell6.Size = new System.Drawing.Size(103, 100);
             this.xrTableCell6.Text = "废水治理设施数\r\n（套）";
             // 
             // xrTableCell7
             // 
-            this.xrTableCell7.Location = new System.Drawing.Point(510, 0);
+            this.xrTableCell7.Location = new System.Drawing.Point(690, 0);
             this.xrTableCell7.Multiline = true;
             this.xrTableCell7.Name = "xrTableCell7";
-            this.xrTableCell7.Size = new System.Drawing.Size(67, 100);
+            this.xrTableCell7.Size = new System.Drawing.Size(103, 100);
             this.xrTableCell7.Text = "废水治理设施处理能力\r\n（万吨/日）";
             // 
             // xrTableCell8
             // 
-            this.xrTableCell8.Location = new System.Drawing.Point(577, 0);
+            this.xrTableCell8.Location = new System.Drawing.Point(793, 0);
             this.xrTableCell8.Multiline = true;
             this.xrTableCell8.Name = "xrTableCell8";
-            this.xrTableCell8.Size = new System.Drawing.Size(73, 100);
+            this.xrTableCell8.Size = new System.Drawing.Size(107, 100);
             this.xrTableCell8.Text = "废水治理设施运行费用\r\n（万元）";
             // 
             // PageFooter
@@ -268,7 +268,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报 {
             this.xrLine1.LineWidth = 2;
             this.xrLine1.Location = new System.Drawing.Point(0, 0);
             this.xrLine1.Name = "xrLine1";
-            this.xrLine1.Size = new System.Drawing.Size(650, 8);
+            this.xrLine1.Size = new System.Drawing.Size(900, 8);
             // 
             // XtraReport按行业分重点调查工业废水排放及处理情况1
             // 
@@ -276,6 +276,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报 {
             this.Detail,
             this.PageHeader,
             this.PageFooter});
+            this.Landscape = true;
+            this.PageHeight = 850;
+            this.PageWidth = 1100;
             this.Version = "8.1";
             ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTable1)).EndInit();
