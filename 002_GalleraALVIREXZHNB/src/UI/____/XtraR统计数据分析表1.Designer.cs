@@ -88,7 +88,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTable1.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
             this.xrTable1.Rows.AddRange(new XRTableRow[] {
                 this.xrTableRow1});
-            this.xrTable1.Size = new Size(948, 70);
+            this.xrTable1.Size = new Size(940, 70);
             this.xrTable1.TextAlignment = TextAlignment.MiddleCenter;
             this.xrTableRow1.Cells.AddRange(new XRTableCell[] {
                 this.xrTableCell1,
@@ -107,81 +107,81 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
                 this.xrTableCell14,
                 this.xrTableCell15});
             this.xrTableRow1.Name = "xrTableRow1";
-            this.xrTableRow1.Size = new Size(948, 70);
+            this.xrTableRow1.Size = new Size(940, 70);
             this.xrTableCell1.Location = new Point(0, 0);
             this.xrTableCell1.Multiline = true;
             this.xrTableCell1.Name = "xrTableCell1";
-            this.xrTableCell1.Size = new Size(150, 70);
+            this.xrTableCell1.Size = new Size(170, 70);
             this.xrTableCell1.Text = "项目";
-            this.xrTableCell2.Location = new Point(150, 0);
+            this.xrTableCell2.Location = new Point(170, 0);
             this.xrTableCell2.Multiline = true;
             this.xrTableCell2.Name = "xrTableCell2";
-            this.xrTableCell2.Size = new Size(57, 70);
+            this.xrTableCell2.Size = new Size(55, 70);
             this.xrTableCell2.Text = "工业废水排放量(万吨)";
-            this.xrTableCell3.Location = new Point(207, 0);
+            this.xrTableCell3.Location = new Point(225, 0);
             this.xrTableCell3.Multiline = true;
             this.xrTableCell3.Name = "xrTableCell3";
-            this.xrTableCell3.Size = new Size(57, 70);
+            this.xrTableCell3.Size = new Size(55, 70);
             this.xrTableCell3.Text = "工业废水排放达标量(万吨)";
-            this.xrTableCell4.Location = new Point(264, 0);
+            this.xrTableCell4.Location = new Point(280, 0);
             this.xrTableCell4.Multiline = true;
             this.xrTableCell4.Name = "xrTableCell4";
-            this.xrTableCell4.Size = new Size(57, 70);
+            this.xrTableCell4.Size = new Size(55, 70);
             this.xrTableCell4.Text = "化学需氧量排放量(吨)";
-            this.xrTableCell5.Location = new Point(321, 0);
+            this.xrTableCell5.Location = new Point(335, 0);
             this.xrTableCell5.Multiline = true;
             this.xrTableCell5.Name = "xrTableCell5";
-            this.xrTableCell5.Size = new Size(57, 70);
+            this.xrTableCell5.Size = new Size(55, 70);
             this.xrTableCell5.Text = "氨氮排放量(吨)";
-            this.xrTableCell6.Location = new Point(378, 0);
+            this.xrTableCell6.Location = new Point(390, 0);
             this.xrTableCell6.Multiline = true;
             this.xrTableCell6.Name = "xrTableCell6";
-            this.xrTableCell6.Size = new Size(57, 70);
+            this.xrTableCell6.Size = new Size(55, 70);
             this.xrTableCell6.Text = "其中：燃料煤消费量(万吨)";
-            this.xrTableCell7.Location = new Point(435, 0);
+            this.xrTableCell7.Location = new Point(445, 0);
             this.xrTableCell7.Multiline = true;
             this.xrTableCell7.Name = "xrTableCell7";
-            this.xrTableCell7.Size = new Size(57, 70);
+            this.xrTableCell7.Size = new Size(55, 70);
             this.xrTableCell7.Text = "原料煤消费量(万吨)";
-            this.xrTableCell8.Location = new Point(492, 0);
+            this.xrTableCell8.Location = new Point(500, 0);
             this.xrTableCell8.Multiline = true;
             this.xrTableCell8.Name = "xrTableCell8";
-            this.xrTableCell8.Size = new Size(57, 70);
+            this.xrTableCell8.Size = new Size(55, 70);
             this.xrTableCell8.Text = "二氧化硫排放量(吨)";
-            this.xrTableCell9.Location = new Point(549, 0);
+            this.xrTableCell9.Location = new Point(555, 0);
             this.xrTableCell9.Multiline = true;
             this.xrTableCell9.Name = "xrTableCell9";
-            this.xrTableCell9.Size = new Size(57, 70);
+            this.xrTableCell9.Size = new Size(55, 70);
             this.xrTableCell9.Text = "烟尘排放量(吨)";
-            this.xrTableCell10.Location = new Point(606, 0);
+            this.xrTableCell10.Location = new Point(610, 0);
             this.xrTableCell10.Multiline = true;
             this.xrTableCell10.Name = "xrTableCell10";
-            this.xrTableCell10.Size = new Size(57, 70);
+            this.xrTableCell10.Size = new Size(55, 70);
             this.xrTableCell10.Text = "工业粉尘排放量(吨)";
-            this.xrTableCell11.Location = new Point(663, 0);
+            this.xrTableCell11.Location = new Point(665, 0);
             this.xrTableCell11.Multiline = true;
             this.xrTableCell11.Name = "xrTableCell11";
-            this.xrTableCell11.Size = new Size(57, 70);
+            this.xrTableCell11.Size = new Size(55, 70);
             this.xrTableCell11.Text = "危险废物产生量(吨)";
             this.xrTableCell12.Location = new Point(720, 0);
             this.xrTableCell12.Multiline = true;
             this.xrTableCell12.Name = "xrTableCell12";
-            this.xrTableCell12.Size = new Size(57, 70);
+            this.xrTableCell12.Size = new Size(55, 70);
             this.xrTableCell12.Text = "工业固体废物排放量(万吨)";
-            this.xrTableCell13.Location = new Point(777, 0);
+            this.xrTableCell13.Location = new Point(775, 0);
             this.xrTableCell13.Multiline = true;
             this.xrTableCell13.Name = "xrTableCell13";
-            this.xrTableCell13.Size = new Size(57, 70);
+            this.xrTableCell13.Size = new Size(55, 70);
             this.xrTableCell13.Text = "工业固体废物综合利用量(万吨)";
-            this.xrTableCell14.Location = new Point(834, 0);
+            this.xrTableCell14.Location = new Point(830, 0);
             this.xrTableCell14.Multiline = true;
             this.xrTableCell14.Name = "xrTableCell14";
-            this.xrTableCell14.Size = new Size(57, 70);
+            this.xrTableCell14.Size = new Size(55, 70);
             this.xrTableCell14.Text = "工业固体废物贮存量(万吨)";
-            this.xrTableCell15.Location = new Point(891, 0);
+            this.xrTableCell15.Location = new Point(885, 0);
             this.xrTableCell15.Multiline = true;
             this.xrTableCell15.Name = "xrTableCell15";
-            this.xrTableCell15.Size = new Size(57, 70);
+            this.xrTableCell15.Size = new Size(55, 70);
             this.xrTableCell15.Text = "工业固体废物处置量(万吨)";
             this.Detail.Controls.AddRange(new XRControl[] {
                 this.xrTable2});
@@ -194,7 +194,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTable2.Padding = new PaddingInfo(2, 2, 0, 0, 100F);
             this.xrTable2.Rows.AddRange(new XRTableRow[] {
                 this.xrTableRow2});
-            this.xrTable2.Size = new Size(948, 25);
+            this.xrTable2.Size = new Size(940, 25);
             this.xrTable2.TextAlignment = TextAlignment.MiddleCenter;
             this.xrTableRow2.Cells.AddRange(new XRTableCell[] {
                 this.xrTableCell16,
@@ -213,96 +213,96 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
                 this.xrTableCell29,
                 this.xrTableCell30});
             this.xrTableRow2.Name = "xrTableRow2";
-            this.xrTableRow2.Size = new Size(948, 25);
+            this.xrTableRow2.Size = new Size(940, 25);
             this.xrTableCell16.DataBindings.AddRange(new XRBinding[] {
                 new XRBinding("Text", null, "项目", "")});
             this.xrTableCell16.Location = new Point(0, 0);
             this.xrTableCell16.Name = "xrTableCell16";
-            this.xrTableCell16.Size = new Size(150, 25);
+            this.xrTableCell16.Size = new Size(170, 25);
             this.xrTableCell16.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell17.DataBindings.AddRange(new XRBinding[] {
                 new XRBinding("Text", null, "工业废水排放量(万吨)", "")});
-            this.xrTableCell17.Location = new Point(150, 0);
+            this.xrTableCell17.Location = new Point(170, 0);
             this.xrTableCell17.Name = "xrTableCell17";
-            this.xrTableCell17.Size = new Size(57, 25);
+            this.xrTableCell17.Size = new Size(55, 25);
             this.xrTableCell17.TextAlignment = TextAlignment.MiddleRight;
             this.xrTableCell18.DataBindings.AddRange(new XRBinding[] {
                 new XRBinding("Text", null, "工业废水排放达标量(万吨)", "")});
-            this.xrTableCell18.Location = new Point(207, 0);
+            this.xrTableCell18.Location = new Point(225, 0);
             this.xrTableCell18.Name = "xrTableCell18";
-            this.xrTableCell18.Size = new Size(57, 25);
+            this.xrTableCell18.Size = new Size(55, 25);
             this.xrTableCell18.TextAlignment = TextAlignment.MiddleRight;
             this.xrTableCell19.DataBindings.AddRange(new XRBinding[] {
                 new XRBinding("Text", null, "化学需氧量排放量(吨)", "")});
-            this.xrTableCell19.Location = new Point(264, 0);
+            this.xrTableCell19.Location = new Point(280, 0);
             this.xrTableCell19.Name = "xrTableCell19";
-            this.xrTableCell19.Size = new Size(57, 25);
+            this.xrTableCell19.Size = new Size(55, 25);
             this.xrTableCell19.TextAlignment = TextAlignment.MiddleRight;
             this.xrTableCell20.DataBindings.AddRange(new XRBinding[] {
                 new XRBinding("Text", null, "氨氮排放量(吨)", "")});
-            this.xrTableCell20.Location = new Point(321, 0);
+            this.xrTableCell20.Location = new Point(335, 0);
             this.xrTableCell20.Name = "xrTableCell20";
-            this.xrTableCell20.Size = new Size(57, 25);
+            this.xrTableCell20.Size = new Size(55, 25);
             this.xrTableCell20.TextAlignment = TextAlignment.MiddleRight;
             this.xrTableCell21.DataBindings.AddRange(new XRBinding[] {
                 new XRBinding("Text", null, "其中：燃料煤消费量(万吨)", "")});
-            this.xrTableCell21.Location = new Point(378, 0);
+            this.xrTableCell21.Location = new Point(390, 0);
             this.xrTableCell21.Name = "xrTableCell21";
-            this.xrTableCell21.Size = new Size(57, 25);
+            this.xrTableCell21.Size = new Size(55, 25);
             this.xrTableCell21.TextAlignment = TextAlignment.MiddleRight;
             this.xrTableCell22.DataBindings.AddRange(new XRBinding[] {
                 new XRBinding("Text", null, "原料煤消费量(万吨)", "")});
-            this.xrTableCell22.Location = new Point(435, 0);
+            this.xrTableCell22.Location = new Point(445, 0);
             this.xrTableCell22.Name = "xrTableCell22";
-            this.xrTableCell22.Size = new Size(57, 25);
+            this.xrTableCell22.Size = new Size(55, 25);
             this.xrTableCell22.TextAlignment = TextAlignment.MiddleRight;
             this.xrTableCell23.DataBindings.AddRange(new XRBinding[] {
                 new XRBinding("Text", null, "二氧化硫排放量(吨)", "")});
-            this.xrTableCell23.Location = new Point(492, 0);
+            this.xrTableCell23.Location = new Point(500, 0);
             this.xrTableCell23.Name = "xrTableCell23";
-            this.xrTableCell23.Size = new Size(57, 25);
+            this.xrTableCell23.Size = new Size(55, 25);
             this.xrTableCell23.TextAlignment = TextAlignment.MiddleRight;
             this.xrTableCell24.DataBindings.AddRange(new XRBinding[] {
                 new XRBinding("Text", null, "烟尘排放量(吨)", "")});
-            this.xrTableCell24.Location = new Point(549, 0);
+            this.xrTableCell24.Location = new Point(555, 0);
             this.xrTableCell24.Name = "xrTableCell24";
-            this.xrTableCell24.Size = new Size(57, 25);
+            this.xrTableCell24.Size = new Size(55, 25);
             this.xrTableCell24.TextAlignment = TextAlignment.MiddleRight;
             this.xrTableCell25.DataBindings.AddRange(new XRBinding[] {
                 new XRBinding("Text", null, "工业粉尘排放量(吨)", "")});
-            this.xrTableCell25.Location = new Point(606, 0);
+            this.xrTableCell25.Location = new Point(610, 0);
             this.xrTableCell25.Name = "xrTableCell25";
-            this.xrTableCell25.Size = new Size(57, 25);
+            this.xrTableCell25.Size = new Size(55, 25);
             this.xrTableCell25.TextAlignment = TextAlignment.MiddleRight;
             this.xrTableCell26.DataBindings.AddRange(new XRBinding[] {
                 new XRBinding("Text", null, "危险废物产生量(吨)", "")});
-            this.xrTableCell26.Location = new Point(663, 0);
+            this.xrTableCell26.Location = new Point(665, 0);
             this.xrTableCell26.Name = "xrTableCell26";
-            this.xrTableCell26.Size = new Size(57, 25);
+            this.xrTableCell26.Size = new Size(55, 25);
             this.xrTableCell26.TextAlignment = TextAlignment.MiddleRight;
             this.xrTableCell27.DataBindings.AddRange(new XRBinding[] {
                 new XRBinding("Text", null, "工业固体废物排放量(万吨)", "")});
             this.xrTableCell27.Location = new Point(720, 0);
             this.xrTableCell27.Name = "xrTableCell27";
-            this.xrTableCell27.Size = new Size(57, 25);
+            this.xrTableCell27.Size = new Size(55, 25);
             this.xrTableCell27.TextAlignment = TextAlignment.MiddleRight;
             this.xrTableCell28.DataBindings.AddRange(new XRBinding[] {
                 new XRBinding("Text", null, "工业固体废物综合利用量(万吨)", "")});
-            this.xrTableCell28.Location = new Point(777, 0);
+            this.xrTableCell28.Location = new Point(775, 0);
             this.xrTableCell28.Name = "xrTableCell28";
-            this.xrTableCell28.Size = new Size(57, 25);
+            this.xrTableCell28.Size = new Size(55, 25);
             this.xrTableCell28.TextAlignment = TextAlignment.MiddleRight;
             this.xrTableCell29.DataBindings.AddRange(new XRBinding[] {
                 new XRBinding("Text", null, "工业固体废物贮存量(万吨)", "")});
-            this.xrTableCell29.Location = new Point(834, 0);
+            this.xrTableCell29.Location = new Point(830, 0);
             this.xrTableCell29.Name = "xrTableCell29";
-            this.xrTableCell29.Size = new Size(57, 25);
+            this.xrTableCell29.Size = new Size(55, 25);
             this.xrTableCell29.TextAlignment = TextAlignment.MiddleRight;
             this.xrTableCell30.DataBindings.AddRange(new XRBinding[] {
                 new XRBinding("Text", null, "工业固体废物处置量(万吨)", "")});
-            this.xrTableCell30.Location = new Point(891, 0);
+            this.xrTableCell30.Location = new Point(885, 0);
             this.xrTableCell30.Name = "xrTableCell30";
-            this.xrTableCell30.Size = new Size(57, 25);
+            this.xrTableCell30.Size = new Size(55, 25);
             this.xrTableCell30.TextAlignment = TextAlignment.MiddleRight;
             this.PageFooter.Controls.AddRange(new XRControl[] {
                 this.xrPageInfo1});
