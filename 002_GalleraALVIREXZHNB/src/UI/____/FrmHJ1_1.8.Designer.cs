@@ -2543,705 +2543,549 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // label11
             // 
-            this.label11.AutoSize = true;
             this.label11.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label11.Name = "label11";
             this.label11.Text = "代码";
             this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label11.TabIndex = 0;
             // 
             // label12
             // 
-            this.label12.AutoSize = true;
             this.label12.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label12.Name = "label12";
             this.label12.Text = "指标名称";
             this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label12.TabIndex = 1;
             // 
             // label14
             // 
-            this.label14.AutoSize = true;
             this.label14.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label14.Name = "label14";
             this.label14.Text = "计量\r\n单位";
             this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label14.TabIndex = 2;
             // 
             // label16
             // 
-            this.label16.AutoSize = true;
             this.label16.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label16.Name = "label16";
             this.label16.Text = "本年实际";
             this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label16.TabIndex = 3;
             // 
             // label17
             // 
-            this.label17.AutoSize = true;
             this.label17.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label17.Name = "label17";
             this.label17.Text = "1";
             this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label17.TabIndex = 4;
             // 
             // label18
             // 
-            this.label18.AutoSize = true;
             this.label18.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label18.Name = "label18";
             this.label18.Text = "工业总产值（现价）";
             this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label18.TabIndex = 5;
             // 
             // label19
             // 
-            this.label19.AutoSize = true;
             this.label19.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label19.Name = "label19";
             this.label19.Text = "万元";
             this.label19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label19.TabIndex = 6;
             // 
             // label20
             // 
-            this.label20.AutoSize = true;
             this.label20.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label20.Name = "label20";
             this.label20.Text = "2";
             this.label20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label20.TabIndex = 7;
             // 
             // label21
             // 
-            this.label21.AutoSize = true;
             this.label21.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label21.Name = "label21";
             this.label21.Text = "“三废”综合利用产品产值";
             this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label21.TabIndex = 8;
             // 
             // label22
             // 
-            this.label22.AutoSize = true;
             this.label22.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label22.Name = "label22";
             this.label22.Text = "万元";
             this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label22.TabIndex = 9;
             // 
             // label23
             // 
-            this.label23.AutoSize = true;
             this.label23.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label23.Name = "label23";
             this.label23.Text = "3";
             this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label23.TabIndex = 10;
             // 
             // label24
             // 
-            this.label24.AutoSize = true;
             this.label24.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label24.Name = "label24";
             this.label24.Text = "企业专职环保人员数";
             this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label24.TabIndex = 11;
             // 
             // label31
             // 
-            this.label31.AutoSize = true;
             this.label31.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label31.Name = "label31";
             this.label31.Text = "人";
             this.label31.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label31.TabIndex = 12;
             // 
             // label34
             // 
-            this.label34.AutoSize = true;
             this.label34.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label34.Name = "label34";
             this.label34.Text = "4";
             this.label34.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label34.TabIndex = 13;
             // 
             // label35
             // 
-            this.label35.AutoSize = true;
             this.label35.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label35.Name = "label35";
             this.label35.Text = "正常生产时间";
             this.label35.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label35.TabIndex = 14;
             // 
             // label36
             // 
-            this.label36.AutoSize = true;
             this.label36.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label36.Name = "label36";
             this.label36.Text = "小时";
             this.label36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label36.TabIndex = 15;
             // 
             // label37
             // 
-            this.label37.AutoSize = true;
             this.label37.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label37.Name = "label37";
             this.label37.Text = "5";
             this.label37.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label37.TabIndex = 16;
             // 
             // label38
             // 
-            this.label38.AutoSize = true;
             this.label38.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label38.Name = "label38";
             this.label38.Text = "工业用水量";
             this.label38.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label38.TabIndex = 17;
             // 
             // label39
             // 
-            this.label39.AutoSize = true;
             this.label39.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label39.Name = "label39";
             this.label39.Text = "吨";
             this.label39.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label39.TabIndex = 18;
             // 
             // label42
             // 
-            this.label42.AutoSize = true;
             this.label42.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label42.Name = "label42";
             this.label42.Text = "6";
             this.label42.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label42.TabIndex = 19;
             // 
             // label45
             // 
-            this.label45.AutoSize = true;
             this.label45.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label45.Name = "label45";
             this.label45.Text = "其中：新鲜用水量";
             this.label45.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label45.TabIndex = 20;
             // 
             // label46
             // 
-            this.label46.AutoSize = true;
             this.label46.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label46.Name = "label46";
             this.label46.Text = "吨";
             this.label46.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label46.TabIndex = 21;
             // 
             // label49
             // 
-            this.label49.AutoSize = true;
             this.label49.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label49.Name = "label49";
             this.label49.Text = "7";
             this.label49.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label49.TabIndex = 22;
             // 
             // label50
             // 
-            this.label50.AutoSize = true;
             this.label50.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label50.Name = "label50";
             this.label50.Text = "重复用水量";
             this.label50.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label50.TabIndex = 23;
             // 
             // label51
             // 
-            this.label51.AutoSize = true;
             this.label51.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label51.Name = "label51";
             this.label51.Text = "吨";
             this.label51.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label51.TabIndex = 24;
             // 
             // label52
             // 
-            this.label52.AutoSize = true;
             this.label52.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label52.Name = "label52";
             this.label52.Text = "8";
             this.label52.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label52.TabIndex = 25;
             // 
             // label53
             // 
-            this.label53.AutoSize = true;
             this.label53.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label53.Name = "label53";
             this.label53.Text = "工业煤炭消费量";
             this.label53.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label53.TabIndex = 26;
             // 
             // label54
             // 
-            this.label54.AutoSize = true;
             this.label54.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label54.Name = "label54";
             this.label54.Text = "吨";
             this.label54.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label54.TabIndex = 27;
             // 
             // label55
             // 
-            this.label55.AutoSize = true;
             this.label55.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label55.Name = "label55";
             this.label55.Text = "9";
             this.label55.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label55.TabIndex = 28;
             // 
             // label60
             // 
-            this.label60.AutoSize = true;
             this.label60.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label60.Name = "label60";
             this.label60.Text = "其中：燃料煤消费量";
             this.label60.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label60.TabIndex = 29;
             // 
             // label62
             // 
-            this.label62.AutoSize = true;
             this.label62.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label62.Name = "label62";
             this.label62.Text = "吨";
             this.label62.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label62.TabIndex = 30;
             // 
             // label63
             // 
-            this.label63.AutoSize = true;
             this.label63.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label63.Name = "label63";
             this.label63.Text = "10";
             this.label63.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label63.TabIndex = 31;
             // 
             // label64
             // 
-            this.label64.AutoSize = true;
             this.label64.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label64.Name = "label64";
             this.label64.Text = "原料煤消费量";
             this.label64.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label64.TabIndex = 32;
             // 
             // label65
             // 
-            this.label65.AutoSize = true;
             this.label65.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label65.Name = "label65";
             this.label65.Text = "吨";
             this.label65.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label65.TabIndex = 33;
             // 
             // label67
             // 
-            this.label67.AutoSize = true;
             this.label67.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label67.Name = "label67";
             this.label67.Text = "11";
             this.label67.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label67.TabIndex = 34;
             // 
             // label68
             // 
-            this.label68.AutoSize = true;
             this.label68.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label68.Name = "label68";
             this.label68.Text = "燃料煤平均硫份";
             this.label68.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label68.TabIndex = 35;
             // 
             // label69
             // 
-            this.label69.AutoSize = true;
             this.label69.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label69.Name = "label69";
             this.label69.Text = "%";
             this.label69.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label69.TabIndex = 36;
             // 
             // label70
             // 
-            this.label70.AutoSize = true;
             this.label70.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label70.Name = "label70";
             this.label70.Text = "12";
             this.label70.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label70.TabIndex = 37;
             // 
             // label71
             // 
-            this.label71.AutoSize = true;
             this.label71.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label71.Name = "label71";
             this.label71.Text = "燃料油消费量（不含车船用）";
             this.label71.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label71.TabIndex = 38;
             // 
             // label72
             // 
-            this.label72.AutoSize = true;
             this.label72.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label72.Name = "label72";
             this.label72.Text = "吨";
             this.label72.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label72.TabIndex = 39;
             // 
             // label73
             // 
-            this.label73.AutoSize = true;
             this.label73.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label73.Name = "label73";
             this.label73.Text = "13";
             this.label73.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label73.TabIndex = 40;
             // 
             // label74
             // 
-            this.label74.AutoSize = true;
             this.label74.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label74.Name = "label74";
             this.label74.Text = "其中：重油";
             this.label74.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label74.TabIndex = 41;
             // 
             // label75
             // 
-            this.label75.AutoSize = true;
             this.label75.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label75.Name = "label75";
             this.label75.Text = "吨";
             this.label75.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label75.TabIndex = 42;
             // 
             // label76
             // 
-            this.label76.AutoSize = true;
             this.label76.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label76.Name = "label76";
             this.label76.Text = "14";
             this.label76.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label76.TabIndex = 43;
             // 
             // label77
             // 
-            this.label77.AutoSize = true;
             this.label77.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label77.Name = "label77";
             this.label77.Text = "柴油";
             this.label77.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label77.TabIndex = 44;
             // 
             // label78
             // 
-            this.label78.AutoSize = true;
             this.label78.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label78.Name = "label78";
             this.label78.Text = "吨";
             this.label78.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label78.TabIndex = 45;
             // 
             // label79
             // 
-            this.label79.AutoSize = true;
             this.label79.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label79.Name = "label79";
             this.label79.Text = "15";
             this.label79.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label79.TabIndex = 46;
             // 
             // label80
             // 
-            this.label80.AutoSize = true;
             this.label80.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label80.Name = "label80";
             this.label80.Text = "重油平均硫份";
             this.label80.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label80.TabIndex = 47;
             // 
             // label84
             // 
-            this.label84.AutoSize = true;
             this.label84.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label84.Name = "label84";
             this.label84.Text = "%";
             this.label84.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label84.TabIndex = 48;
             // 
             // label85
             // 
-            this.label85.AutoSize = true;
             this.label85.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label85.Name = "label85";
             this.label85.Text = "16";
             this.label85.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label85.TabIndex = 49;
             // 
             // label86
             // 
-            this.label86.AutoSize = true;
             this.label86.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label86.Name = "label86";
             this.label86.Text = "洁净燃气消费量";
             this.label86.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label86.TabIndex = 50;
             // 
             // label87
             // 
-            this.label87.AutoSize = true;
             this.label87.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label87.Name = "label87";
             this.label87.Text = "万立方米";
             this.label87.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label87.TabIndex = 51;
             // 
             // label91
             // 
-            this.label91.AutoSize = true;
             this.label91.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label91.Name = "label91";
             this.label91.Text = "17";
             this.label91.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label91.TabIndex = 52;
             // 
             // label92
             // 
-            this.label92.AutoSize = true;
             this.label92.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label92.Name = "label92";
             this.label92.Text = "工业锅炉数/蒸吨数";
             this.label92.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label92.TabIndex = 53;
             // 
             // label93
             // 
-            this.label93.AutoSize = true;
             this.label93.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label93.Name = "label93";
             this.label93.Text = "台/蒸吨";
             this.label93.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label93.TabIndex = 54;
             // 
             // label94
             // 
-            this.label94.AutoSize = true;
             this.label94.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label94.Name = "label94";
             this.label94.Text = "18";
             this.label94.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label94.TabIndex = 55;
             // 
             // label95
             // 
-            this.label95.AutoSize = true;
             this.label95.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label95.Name = "label95";
             this.label95.Text = "其中：烟尘排放达标的锅炉数/蒸吨数";
             this.label95.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label95.TabIndex = 56;
             // 
             // label96
             // 
-            this.label96.AutoSize = true;
             this.label96.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label96.Name = "label96";
             this.label96.Text = "台/蒸吨";
             this.label96.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label96.TabIndex = 57;
             // 
             // label97
             // 
-            this.label97.AutoSize = true;
             this.label97.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label97.Name = "label97";
             this.label97.Text = "19";
             this.label97.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label97.TabIndex = 58;
             // 
             // label98
             // 
-            this.label98.AutoSize = true;
             this.label98.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label98.Name = "label98";
             this.label98.Text = "二氧化硫排放达标的锅炉数/蒸吨数";
             this.label98.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label98.TabIndex = 59;
             // 
             // label102
             // 
-            this.label102.AutoSize = true;
             this.label102.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label102.Name = "label102";
             this.label102.Text = "台/蒸吨";
             this.label102.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label102.TabIndex = 60;
             // 
             // label104
             // 
-            this.label104.AutoSize = true;
             this.label104.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label104.Name = "label104";
             this.label104.Text = "20";
             this.label104.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label104.TabIndex = 61;
             // 
             // label111
             // 
-            this.label111.AutoSize = true;
             this.label111.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label111.Name = "label111";
             this.label111.Text = "工业炉窑数";
             this.label111.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label111.TabIndex = 62;
             // 
             // label112
             // 
-            this.label112.AutoSize = true;
             this.label112.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label112.Name = "label112";
             this.label112.Text = "座";
             this.label112.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label112.TabIndex = 63;
             // 
             // label117
             // 
-            this.label117.AutoSize = true;
             this.label117.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label117.Name = "label117";
             this.label117.Text = "21";
             this.label117.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label117.TabIndex = 64;
             // 
             // label118
             // 
-            this.label118.AutoSize = true;
             this.label118.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label118.Name = "label118";
             this.label118.Text = "其中：烟尘排放达标的工业炉窑数";
             this.label118.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label118.TabIndex = 65;
             // 
             // label119
             // 
-            this.label119.AutoSize = true;
             this.label119.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label119.Name = "label119";
             this.label119.Text = "座";
             this.label119.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label119.TabIndex = 66;
             // 
             // label120
             // 
-            this.label120.AutoSize = true;
             this.label120.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label120.Name = "label120";
             this.label120.Text = "22";
             this.label120.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label120.TabIndex = 67;
             // 
             // label278
             // 
-            this.label278.AutoSize = true;
             this.label278.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label278.Name = "label278";
             this.label278.Text = "二氧化硫排放达标的工业炉窑数";
             this.label278.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label278.TabIndex = 68;
             // 
             // label279
             // 
-            this.label279.AutoSize = true;
             this.label279.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label279.Name = "label279";
             this.label279.Text = "座";
             this.label279.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label279.TabIndex = 69;
             // 
             // label280
             // 
-            this.label280.AutoSize = true;
             this.label280.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label280.Name = "label280";
             this.label280.Text = "主要产品生产情况（产品名称、计量单位、产量）";
             this.label280.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label280.TabIndex = 70;
             // 
             // label281
             // 
-            this.label281.AutoSize = true;
             this.label281.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label281.Name = "label281";
             this.label281.Text = "23";
             this.label281.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label281.TabIndex = 71;
             // 
             // label282
             // 
-            this.label282.AutoSize = true;
             this.label282.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label282.Name = "label282";
             this.label282.Text = "24";
             this.label282.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label282.TabIndex = 72;
             // 
             // label284
             // 
-            this.label284.AutoSize = true;
             this.label284.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label284.Name = "label284";
             this.label284.Text = "25";
             this.label284.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label284.TabIndex = 73;
             // 
             // label285
             // 
-            this.label285.AutoSize = true;
             this.label285.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label285.Name = "label285";
             this.label285.Text = "26";
             this.label285.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label285.TabIndex = 74;
             // 
             // label286
             // 
-            this.label286.AutoSize = true;
             this.label286.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label286.Name = "label286";
             this.label286.Text = "HJ1170";
             this.label286.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label286.TabIndex = 75;
             // 
             // label287
             // 
-            this.label287.AutoSize = true;
             this.label287.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label287.Name = "label287";
             this.label287.Text = "27";
             this.label287.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label287.TabIndex = 76;
             // 
             // label288
             // 
-            this.label288.AutoSize = true;
             this.label288.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label288.Name = "label288";
             this.label288.Text = "HJ1171";
             this.label288.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label288.TabIndex = 77;
             // 
             // hJ1021TextBox
             // 
@@ -3764,7 +3608,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label604.Location = new System.Drawing.Point(6, 8);
             label604.Name = "label604";
             label604.Text = "统计年份";
-            label604.TabIndex = 0;
             // 
             // hJ1001TextBox2
             // 
@@ -3782,7 +3625,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label605.Location = new System.Drawing.Point(126, 8);
             label605.Name = "label605";
             label605.Text = "企业法人代码";
-            label605.TabIndex = 2;
             // 
             // hJ1002TextBox2
             // 
@@ -3803,7 +3645,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label606.Location = new System.Drawing.Point(336, 8);
             label606.Name = "label606";
             label606.Text = "行政区代码";
-            label606.TabIndex = 4;
             // 
             // hC101TextBox2
             // 
@@ -4069,1335 +3910,1039 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // label290
             // 
-            this.label290.AutoSize = true;
             this.label290.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label290.Name = "label290";
             this.label290.Text = "代码";
             this.label290.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label290.TabIndex = 0;
             // 
             // label291
             // 
-            this.label291.AutoSize = true;
             this.label291.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label291.Name = "label291";
             this.label291.Text = "指标名称";
             this.label291.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label291.TabIndex = 1;
             // 
             // label293
             // 
-            this.label293.AutoSize = true;
             this.label293.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label293.Name = "label293";
             this.label293.Text = "计量\r\n单位";
             this.label293.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label293.TabIndex = 2;
             // 
             // label294
             // 
-            this.label294.AutoSize = true;
             this.label294.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label294.Name = "label294";
             this.label294.Text = "本年实际";
             this.label294.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label294.TabIndex = 3;
             // 
             // label295
             // 
-            this.label295.AutoSize = true;
             this.label295.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label295.Name = "label295";
             this.label295.Text = "代码";
             this.label295.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label295.TabIndex = 4;
             // 
             // label296
             // 
-            this.label296.AutoSize = true;
             this.label296.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label296.Name = "label296";
             this.label296.Text = "指标名称";
             this.label296.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label296.TabIndex = 5;
             // 
             // label297
             // 
-            this.label297.AutoSize = true;
             this.label297.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label297.Name = "label297";
             this.label297.Text = "计量\r\n单位";
             this.label297.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label297.TabIndex = 6;
             // 
             // label304
             // 
-            this.label304.AutoSize = true;
             this.label304.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label304.Name = "label304";
             this.label304.Text = "本年实际";
             this.label304.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label304.TabIndex = 7;
             // 
             // label337
             // 
-            this.label337.AutoSize = true;
             this.label337.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label337.Name = "label337";
             this.label337.Text = "主要产品生产情况（续）";
             this.label337.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label337.TabIndex = 8;
             // 
             // label338
             // 
-            this.label338.AutoSize = true;
             this.label338.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label338.Name = "label338";
             this.label338.Text = "1";
             this.label338.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label338.TabIndex = 9;
             // 
             // label359
             // 
-            this.label359.AutoSize = true;
             this.label359.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label359.Name = "label359";
             this.label359.Text = "2";
             this.label359.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label359.TabIndex = 10;
             // 
             // label360
             // 
-            this.label360.AutoSize = true;
             this.label360.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label360.Name = "label360";
             this.label360.Text = "3";
             this.label360.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label360.TabIndex = 11;
             // 
             // label361
             // 
-            this.label361.AutoSize = true;
             this.label361.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label361.Name = "label361";
             this.label361.Text = "4";
             this.label361.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label361.TabIndex = 12;
             // 
             // label362
             // 
-            this.label362.AutoSize = true;
             this.label362.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label362.Name = "label362";
             this.label362.Text = "污水排放口数";
             this.label362.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label362.TabIndex = 13;
             // 
             // label363
             // 
-            this.label363.AutoSize = true;
             this.label363.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label363.Name = "label363";
             this.label363.Text = "个";
             this.label363.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label363.TabIndex = 14;
             // 
             // label364
             // 
-            this.label364.AutoSize = true;
             this.label364.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label364.Name = "label364";
             this.label364.Text = "5";
             this.label364.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label364.TabIndex = 15;
             // 
             // label365
             // 
-            this.label365.AutoSize = true;
             this.label365.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label365.Name = "label365";
             this.label365.Text = "直排海的污水排放口数";
             this.label365.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label365.TabIndex = 16;
             // 
             // label368
             // 
-            this.label368.AutoSize = true;
             this.label368.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label368.Name = "label368";
             this.label368.Text = "个";
             this.label368.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label368.TabIndex = 17;
             // 
             // label369
             // 
-            this.label369.AutoSize = true;
             this.label369.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label369.Name = "label369";
             this.label369.Text = "6";
             this.label369.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label369.TabIndex = 18;
             // 
             // label370
             // 
-            this.label370.AutoSize = true;
             this.label370.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label370.Name = "label370";
             this.label370.Text = "废水污染物在线监测仪器套数";
             this.label370.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label370.TabIndex = 19;
             // 
             // label371
             // 
-            this.label371.AutoSize = true;
             this.label371.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label371.Name = "label371";
             this.label371.Text = "套";
             this.label371.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label371.TabIndex = 20;
             // 
             // label372
             // 
-            this.label372.AutoSize = true;
             this.label372.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label372.Name = "label372";
             this.label372.Text = "7";
             this.label372.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label372.TabIndex = 21;
             // 
             // label373
             // 
-            this.label373.AutoSize = true;
             this.label373.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label373.Name = "label373";
             this.label373.Text = "废气污染物在线监测仪器套数";
             this.label373.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label373.TabIndex = 22;
             // 
             // label374
             // 
-            this.label374.AutoSize = true;
             this.label374.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label374.Name = "label374";
             this.label374.Text = "套";
             this.label374.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label374.TabIndex = 23;
             // 
             // label375
             // 
-            this.label375.AutoSize = true;
             this.label375.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label375.Name = "label375";
             this.label375.Text = "8";
             this.label375.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label375.TabIndex = 24;
             // 
             // label376
             // 
-            this.label376.AutoSize = true;
             this.label376.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label376.Name = "label376";
             this.label376.Text = "废水治理设施数";
             this.label376.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label376.TabIndex = 25;
             // 
             // label377
             // 
-            this.label377.AutoSize = true;
             this.label377.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label377.Name = "label377";
             this.label377.Text = "套";
             this.label377.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label377.TabIndex = 26;
             // 
             // label378
             // 
-            this.label378.AutoSize = true;
             this.label378.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label378.Name = "label378";
             this.label378.Text = "9";
             this.label378.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label378.TabIndex = 27;
             // 
             // label379
             // 
-            this.label379.AutoSize = true;
             this.label379.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label379.Name = "label379";
             this.label379.Text = "废水治理设施处理能力";
             this.label379.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label379.TabIndex = 28;
             // 
             // label382
             // 
-            this.label382.AutoSize = true;
             this.label382.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label382.Name = "label382";
             this.label382.Text = "吨/日";
             this.label382.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label382.TabIndex = 29;
             // 
             // label383
             // 
-            this.label383.AutoSize = true;
             this.label383.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label383.Name = "label383";
             this.label383.Text = "10";
             this.label383.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label383.TabIndex = 30;
             // 
             // label384
             // 
-            this.label384.AutoSize = true;
             this.label384.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label384.Name = "label384";
             this.label384.Text = "废水治理设施运行费用";
             this.label384.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label384.TabIndex = 31;
             // 
             // label385
             // 
-            this.label385.AutoSize = true;
             this.label385.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label385.Name = "label385";
             this.label385.Text = "万元";
             this.label385.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label385.TabIndex = 32;
             // 
             // label386
             // 
-            this.label386.AutoSize = true;
             this.label386.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label386.Name = "label386";
             this.label386.Text = "11";
             this.label386.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label386.TabIndex = 33;
             // 
             // label387
             // 
-            this.label387.AutoSize = true;
             this.label387.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label387.Name = "label387";
             this.label387.Text = "工业废水处理量";
             this.label387.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label387.TabIndex = 34;
             // 
             // label388
             // 
-            this.label388.AutoSize = true;
             this.label388.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label388.Name = "label388";
             this.label388.Text = "吨";
             this.label388.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label388.TabIndex = 35;
             // 
             // label389
             // 
-            this.label389.AutoSize = true;
             this.label389.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label389.Name = "label389";
             this.label389.Text = "12";
             this.label389.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label389.TabIndex = 36;
             // 
             // label390
             // 
-            this.label390.AutoSize = true;
             this.label390.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label390.Name = "label390";
             this.label390.Text = "工业废水排放量";
             this.label390.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label390.TabIndex = 37;
             // 
             // label391
             // 
-            this.label391.AutoSize = true;
             this.label391.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label391.Name = "label391";
             this.label391.Text = "吨";
             this.label391.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label391.TabIndex = 38;
             // 
             // label392
             // 
-            this.label392.AutoSize = true;
             this.label392.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label392.Name = "label392";
             this.label392.Text = "13";
             this.label392.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label392.TabIndex = 39;
             // 
             // label393
             // 
-            this.label393.AutoSize = true;
             this.label393.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label393.Name = "label393";
             this.label393.Text = "其中：直接排入海的";
             this.label393.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label393.TabIndex = 40;
             // 
             // label394
             // 
-            this.label394.AutoSize = true;
             this.label394.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label394.Name = "label394";
             this.label394.Text = "吨";
             this.label394.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label394.TabIndex = 41;
             // 
             // label395
             // 
-            this.label395.AutoSize = true;
             this.label395.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label395.Name = "label395";
             this.label395.Text = "14";
             this.label395.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label395.TabIndex = 42;
             // 
             // label396
             // 
-            this.label396.AutoSize = true;
             this.label396.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label396.Name = "label396";
             this.label396.Text = "排入污水处理厂的";
             this.label396.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.label396.TabIndex = 43;
             // 
             // label407
             // 
-            this.label407.AutoSize = true;
             this.label407.Dock = System.Windows.Forms.DockStyle.Fill;
             this.label407.Name = "label407";
             this.label407.Text = "吨";
             this.label407.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label407.TabIndex = 44;
             // 
             // label501
             // 
-            label501.AutoSize = true;
             label501.Dock = System.Windows.Forms.DockStyle.Fill;
             label501.Name = "label501";
             label501.Text = "15";
             label501.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label501.TabIndex = 45;
             // 
             // label502
             // 
-            label502.AutoSize = true;
             label502.Dock = System.Windows.Forms.DockStyle.Fill;
             label502.Name = "label502";
             label502.Text = "HJ1075";
             label502.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label502.TabIndex = 46;
             // 
             // label503
             // 
-            label503.AutoSize = true;
             label503.Dock = System.Windows.Forms.DockStyle.Fill;
             label503.Name = "label503";
             label503.Text = "16";
             label503.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label503.TabIndex = 47;
             // 
             // label504
             // 
-            label504.AutoSize = true;
             label504.Dock = System.Windows.Forms.DockStyle.Fill;
             label504.Name = "label504";
             label504.Text = "HJ1076";
             label504.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label504.TabIndex = 48;
             // 
             // label505
             // 
-            label505.AutoSize = true;
             label505.Dock = System.Windows.Forms.DockStyle.Fill;
             label505.Name = "label505";
             label505.Text = "17";
             label505.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label505.TabIndex = 49;
             // 
             // label506
             // 
-            label506.AutoSize = true;
             label506.Dock = System.Windows.Forms.DockStyle.Fill;
             label506.Name = "label506";
             label506.Text = "工业废水排放达标量";
             label506.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label506.TabIndex = 50;
             // 
             // label507
             // 
-            label507.AutoSize = true;
             label507.Dock = System.Windows.Forms.DockStyle.Fill;
             label507.Name = "label507";
             label507.Text = "吨";
             label507.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label507.TabIndex = 51;
             // 
             // label508
             // 
-            label508.AutoSize = true;
             label508.Dock = System.Windows.Forms.DockStyle.Fill;
             label508.Name = "label508";
             label508.Text = "18";
             label508.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label508.TabIndex = 52;
             // 
             // label509
             // 
-            label509.AutoSize = true;
             label509.Dock = System.Windows.Forms.DockStyle.Fill;
             label509.Name = "label509";
             label509.Text = "化学需氧量（去除量）";
             label509.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label509.TabIndex = 53;
             // 
             // label510
             // 
-            label510.AutoSize = true;
             label510.Dock = System.Windows.Forms.DockStyle.Fill;
             label510.Name = "label510";
             label510.Text = "千克";
             label510.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label510.TabIndex = 54;
             // 
             // label511
             // 
-            label511.AutoSize = true;
             label511.Dock = System.Windows.Forms.DockStyle.Fill;
             label511.Name = "label511";
             label511.Text = "19";
             label511.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label511.TabIndex = 55;
             // 
             // label512
             // 
-            label512.AutoSize = true;
             label512.Dock = System.Windows.Forms.DockStyle.Fill;
             label512.Name = "label512";
             label512.Text = "其中：当年新增设施去除的";
             label512.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label512.TabIndex = 56;
             // 
             // label513
             // 
-            label513.AutoSize = true;
             label513.Dock = System.Windows.Forms.DockStyle.Fill;
             label513.Name = "label513";
             label513.Text = "千克";
             label513.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label513.TabIndex = 57;
             // 
             // label514
             // 
-            label514.AutoSize = true;
             label514.Dock = System.Windows.Forms.DockStyle.Fill;
             label514.Name = "label514";
             label514.Text = "20";
             label514.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label514.TabIndex = 58;
             // 
             // label515
             // 
-            label515.AutoSize = true;
             label515.Dock = System.Windows.Forms.DockStyle.Fill;
             label515.Name = "label515";
             label515.Text = "氨氮（去除量）";
             label515.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label515.TabIndex = 59;
             // 
             // label516
             // 
-            label516.AutoSize = true;
             label516.Dock = System.Windows.Forms.DockStyle.Fill;
             label516.Name = "label516";
             label516.Text = "千克";
             label516.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label516.TabIndex = 60;
             // 
             // label517
             // 
-            label517.AutoSize = true;
             label517.Dock = System.Windows.Forms.DockStyle.Fill;
             label517.Name = "label517";
             label517.Text = "21";
             label517.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label517.TabIndex = 61;
             // 
             // label518
             // 
-            label518.AutoSize = true;
             label518.Dock = System.Windows.Forms.DockStyle.Fill;
             label518.Name = "label518";
             label518.Text = "石油类（去除量）";
             label518.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label518.TabIndex = 62;
             // 
             // label519
             // 
-            label519.AutoSize = true;
             label519.Dock = System.Windows.Forms.DockStyle.Fill;
             label519.Name = "label519";
             label519.Text = "千克";
             label519.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label519.TabIndex = 63;
             // 
             // label520
             // 
-            label520.AutoSize = true;
             label520.Dock = System.Windows.Forms.DockStyle.Fill;
             label520.Name = "label520";
             label520.Text = "22";
             label520.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label520.TabIndex = 64;
             // 
             // label521
             // 
-            label521.AutoSize = true;
             label521.Dock = System.Windows.Forms.DockStyle.Fill;
             label521.Name = "label521";
             label521.Text = "挥发酚（去除量）";
             label521.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label521.TabIndex = 65;
             // 
             // label522
             // 
-            label522.AutoSize = true;
             label522.Dock = System.Windows.Forms.DockStyle.Fill;
             label522.Name = "label522";
             label522.Text = "千克";
             label522.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label522.TabIndex = 66;
             // 
             // label523
             // 
-            label523.AutoSize = true;
             label523.Dock = System.Windows.Forms.DockStyle.Fill;
             label523.Name = "label523";
             label523.Text = "23";
             label523.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label523.TabIndex = 67;
             // 
             // label524
             // 
-            label524.AutoSize = true;
             label524.Dock = System.Windows.Forms.DockStyle.Fill;
             label524.Name = "label524";
             label524.Text = "氰化物（去除量）";
             label524.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label524.TabIndex = 68;
             // 
             // label525
             // 
-            label525.AutoSize = true;
             label525.Dock = System.Windows.Forms.DockStyle.Fill;
             label525.Name = "label525";
             label525.Text = "千克";
             label525.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label525.TabIndex = 69;
             // 
             // label526
             // 
-            label526.AutoSize = true;
             label526.Dock = System.Windows.Forms.DockStyle.Fill;
             label526.Name = "label526";
             label526.Text = "24";
             label526.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label526.TabIndex = 70;
             // 
             // label527
             // 
-            label527.AutoSize = true;
             label527.Dock = System.Windows.Forms.DockStyle.Fill;
             label527.Name = "label527";
             label527.Text = "化学需氧量（排放量）";
             label527.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label527.TabIndex = 71;
             // 
             // label528
             // 
-            label528.AutoSize = true;
             label528.Dock = System.Windows.Forms.DockStyle.Fill;
             label528.Name = "label528";
             label528.Text = "千克";
             label528.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label528.TabIndex = 72;
             // 
             // label529
             // 
-            label529.AutoSize = true;
             label529.Dock = System.Windows.Forms.DockStyle.Fill;
             label529.Name = "label529";
             label529.Text = "25";
             label529.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label529.TabIndex = 73;
             // 
             // label530
             // 
-            label530.AutoSize = true;
             label530.Dock = System.Windows.Forms.DockStyle.Fill;
             label530.Name = "label530";
             label530.Text = "氨氮（排放量）";
             label530.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label530.TabIndex = 74;
             // 
             // label531
             // 
-            label531.AutoSize = true;
             label531.Dock = System.Windows.Forms.DockStyle.Fill;
             label531.Name = "label531";
             label531.Text = "千克";
             label531.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label531.TabIndex = 75;
             // 
             // label532
             // 
-            label532.AutoSize = true;
             label532.Dock = System.Windows.Forms.DockStyle.Fill;
             label532.Name = "label532";
             label532.Text = "26";
             label532.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label532.TabIndex = 76;
             // 
             // label533
             // 
-            label533.AutoSize = true;
             label533.Dock = System.Windows.Forms.DockStyle.Fill;
             label533.Name = "label533";
             label533.Text = "石油类（排放量）";
             label533.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label533.TabIndex = 77;
             // 
             // label534
             // 
-            label534.AutoSize = true;
             label534.Dock = System.Windows.Forms.DockStyle.Fill;
             label534.Name = "label534";
             label534.Text = "千克";
             label534.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label534.TabIndex = 78;
             // 
             // label535
             // 
-            label535.AutoSize = true;
             label535.Dock = System.Windows.Forms.DockStyle.Fill;
             label535.Name = "label535";
             label535.Text = "27";
             label535.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label535.TabIndex = 79;
             // 
             // label536
             // 
-            label536.AutoSize = true;
             label536.Dock = System.Windows.Forms.DockStyle.Fill;
             label536.Name = "label536";
             label536.Text = "挥发酚（排放量）";
             label536.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label536.TabIndex = 80;
             // 
             // label537
             // 
-            label537.AutoSize = true;
             label537.Dock = System.Windows.Forms.DockStyle.Fill;
             label537.Name = "label537";
             label537.Text = "千克";
             label537.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label537.TabIndex = 81;
             // 
             // label538
             // 
-            label538.AutoSize = true;
             label538.Dock = System.Windows.Forms.DockStyle.Fill;
             label538.Name = "label538";
             label538.Text = "28";
             label538.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label538.TabIndex = 82;
             // 
             // label539
             // 
-            label539.AutoSize = true;
             label539.Dock = System.Windows.Forms.DockStyle.Fill;
             label539.Name = "label539";
             label539.Text = "氰化物（排放量）";
             label539.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label539.TabIndex = 83;
             // 
             // label540
             // 
-            label540.AutoSize = true;
             label540.Dock = System.Windows.Forms.DockStyle.Fill;
             label540.Name = "label540";
             label540.Text = "千克";
             label540.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label540.TabIndex = 84;
             // 
             // label541
             // 
-            label541.AutoSize = true;
             label541.Dock = System.Windows.Forms.DockStyle.Fill;
             label541.Name = "label541";
             label541.Text = "29";
             label541.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label541.TabIndex = 85;
             // 
             // label542
             // 
-            label542.AutoSize = true;
             label542.Dock = System.Windows.Forms.DockStyle.Fill;
             label542.Name = "label542";
             label542.Text = "砷（排放量）";
             label542.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label542.TabIndex = 86;
             // 
             // label543
             // 
-            label543.AutoSize = true;
             label543.Dock = System.Windows.Forms.DockStyle.Fill;
             label543.Name = "label543";
             label543.Text = "千克";
             label543.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label543.TabIndex = 87;
             // 
             // label544
             // 
-            label544.AutoSize = true;
             label544.Dock = System.Windows.Forms.DockStyle.Fill;
             label544.Name = "label544";
             label544.Text = "30";
             label544.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label544.TabIndex = 88;
             // 
             // label545
             // 
-            label545.AutoSize = true;
             label545.Dock = System.Windows.Forms.DockStyle.Fill;
             label545.Name = "label545";
             label545.Text = "铅（排放量）";
             label545.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label545.TabIndex = 89;
             // 
             // label546
             // 
-            label546.AutoSize = true;
             label546.Dock = System.Windows.Forms.DockStyle.Fill;
             label546.Name = "label546";
             label546.Text = "千克";
             label546.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label546.TabIndex = 90;
             // 
             // label547
             // 
-            label547.AutoSize = true;
             label547.Dock = System.Windows.Forms.DockStyle.Fill;
             label547.Name = "label547";
             label547.Text = "31";
             label547.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label547.TabIndex = 91;
             // 
             // label548
             // 
-            label548.AutoSize = true;
             label548.Dock = System.Windows.Forms.DockStyle.Fill;
             label548.Name = "label548";
             label548.Text = "汞（排放量）";
             label548.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label548.TabIndex = 92;
             // 
             // label549
             // 
-            label549.AutoSize = true;
             label549.Dock = System.Windows.Forms.DockStyle.Fill;
             label549.Name = "label549";
             label549.Text = "千克";
             label549.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label549.TabIndex = 93;
             // 
             // label550
             // 
-            label550.AutoSize = true;
             label550.Dock = System.Windows.Forms.DockStyle.Fill;
             label550.Name = "label550";
             label550.Text = "32";
             label550.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label550.TabIndex = 94;
             // 
             // label551
             // 
-            label551.AutoSize = true;
             label551.Dock = System.Windows.Forms.DockStyle.Fill;
             label551.Name = "label551";
             label551.Text = "镉（排放量）";
             label551.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label551.TabIndex = 95;
             // 
             // label552
             // 
-            label552.AutoSize = true;
             label552.Dock = System.Windows.Forms.DockStyle.Fill;
             label552.Name = "label552";
             label552.Text = "千克";
             label552.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label552.TabIndex = 96;
             // 
             // label553
             // 
-            label553.AutoSize = true;
             label553.Dock = System.Windows.Forms.DockStyle.Fill;
             label553.Name = "label553";
             label553.Text = "33";
             label553.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label553.TabIndex = 97;
             // 
             // label554
             // 
-            label554.AutoSize = true;
             label554.Dock = System.Windows.Forms.DockStyle.Fill;
             label554.Name = "label554";
             label554.Text = "六价铬（排放量）";
             label554.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label554.TabIndex = 98;
             // 
             // label555
             // 
-            label555.AutoSize = true;
             label555.Dock = System.Windows.Forms.DockStyle.Fill;
             label555.Name = "label555";
             label555.Text = "千克";
             label555.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label555.TabIndex = 99;
             // 
             // label556
             // 
-            label556.AutoSize = true;
             label556.Dock = System.Windows.Forms.DockStyle.Fill;
             label556.Name = "label556";
             label556.Text = "34";
             label556.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label556.TabIndex = 100;
             // 
             // label557
             // 
-            label557.AutoSize = true;
             label557.Dock = System.Windows.Forms.DockStyle.Fill;
             label557.Name = "label557";
             label557.Text = "工业废气排放量";
             label557.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label557.TabIndex = 101;
             // 
             // label558
             // 
-            label558.AutoSize = true;
             label558.Dock = System.Windows.Forms.DockStyle.Fill;
             label558.Name = "label558";
             label558.Text = "万标立方米";
             label558.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label558.TabIndex = 102;
             // 
             // label559
             // 
-            label559.AutoSize = true;
             label559.Dock = System.Windows.Forms.DockStyle.Fill;
             label559.Name = "label559";
             label559.Text = "35";
             label559.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label559.TabIndex = 103;
             // 
             // label560
             // 
-            label560.AutoSize = true;
             label560.Dock = System.Windows.Forms.DockStyle.Fill;
             label560.Name = "label560";
             label560.Text = "燃料燃烧过程中废气排放量";
             label560.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label560.TabIndex = 104;
             // 
             // label561
             // 
-            label561.AutoSize = true;
             label561.Dock = System.Windows.Forms.DockStyle.Fill;
             label561.Name = "label561";
             label561.Text = "万标立方米";
             label561.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label561.TabIndex = 105;
             // 
             // label562
             // 
-            label562.AutoSize = true;
             label562.Dock = System.Windows.Forms.DockStyle.Fill;
             label562.Name = "label562";
             label562.Text = "36";
             label562.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label562.TabIndex = 106;
             // 
             // label563
             // 
-            label563.AutoSize = true;
             label563.Dock = System.Windows.Forms.DockStyle.Fill;
             label563.Name = "label563";
             label563.Text = "生产工艺过程中废气排放量";
             label563.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label563.TabIndex = 107;
             // 
             // label564
             // 
-            label564.AutoSize = true;
             label564.Dock = System.Windows.Forms.DockStyle.Fill;
             label564.Name = "label564";
             label564.Text = "万标立方米";
             label564.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label564.TabIndex = 108;
             // 
             // label565
             // 
-            label565.AutoSize = true;
             label565.Dock = System.Windows.Forms.DockStyle.Fill;
             label565.Name = "label565";
             label565.Text = "37";
             label565.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label565.TabIndex = 109;
             // 
             // label566
             // 
-            label566.AutoSize = true;
             label566.Dock = System.Windows.Forms.DockStyle.Fill;
             label566.Name = "label566";
             label566.Text = "废气治理设施数";
             label566.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label566.TabIndex = 110;
             // 
             // label567
             // 
-            label567.AutoSize = true;
             label567.Dock = System.Windows.Forms.DockStyle.Fill;
             label567.Name = "label567";
             label567.Text = "套";
             label567.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label567.TabIndex = 111;
             // 
             // label568
             // 
-            label568.AutoSize = true;
             label568.Dock = System.Windows.Forms.DockStyle.Fill;
             label568.Name = "label568";
             label568.Text = "38";
             label568.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label568.TabIndex = 112;
             // 
             // label569
             // 
-            label569.AutoSize = true;
             label569.Dock = System.Windows.Forms.DockStyle.Fill;
             label569.Name = "label569";
             label569.Text = "其中：脱硫设施数";
             label569.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label569.TabIndex = 113;
             // 
             // label570
             // 
-            label570.AutoSize = true;
             label570.Dock = System.Windows.Forms.DockStyle.Fill;
             label570.Name = "label570";
             label570.Text = "套";
             label570.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label570.TabIndex = 114;
             // 
             // label571
             // 
-            label571.AutoSize = true;
             label571.Dock = System.Windows.Forms.DockStyle.Fill;
             label571.Name = "label571";
             label571.Text = "39";
             label571.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label571.TabIndex = 115;
             // 
             // label572
             // 
-            label572.AutoSize = true;
             label572.Dock = System.Windows.Forms.DockStyle.Fill;
             label572.Name = "label572";
             label572.Text = "废气治理设施处理能力";
             label572.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label572.TabIndex = 116;
             // 
             // label573
             // 
-            label573.AutoSize = true;
             label573.Dock = System.Windows.Forms.DockStyle.Fill;
             label573.Name = "label573";
             label573.Text = "标立方米/时";
             label573.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label573.TabIndex = 117;
             // 
             // label574
             // 
-            label574.AutoSize = true;
             label574.Dock = System.Windows.Forms.DockStyle.Fill;
             label574.Name = "label574";
             label574.Text = "40";
             label574.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label574.TabIndex = 118;
             // 
             // label575
             // 
-            label575.AutoSize = true;
             label575.Dock = System.Windows.Forms.DockStyle.Fill;
             label575.Name = "label575";
             label575.Text = "其中：脱硫设施脱硫能力";
             label575.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label575.TabIndex = 119;
             // 
             // label576
             // 
-            label576.AutoSize = true;
             label576.Dock = System.Windows.Forms.DockStyle.Fill;
             label576.Name = "label576";
             label576.Text = "千克/时";
             label576.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label576.TabIndex = 120;
             // 
             // label577
             // 
-            label577.AutoSize = true;
             label577.Dock = System.Windows.Forms.DockStyle.Fill;
             label577.Name = "label577";
             label577.Text = "41";
             label577.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label577.TabIndex = 121;
             // 
             // label578
             // 
-            label578.AutoSize = true;
             label578.Dock = System.Windows.Forms.DockStyle.Fill;
             label578.Name = "label578";
             label578.Text = "废气治理设施运行费用";
             label578.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label578.TabIndex = 122;
             // 
             // label579
             // 
-            label579.AutoSize = true;
             label579.Dock = System.Windows.Forms.DockStyle.Fill;
             label579.Name = "label579";
             label579.Text = "万元";
             label579.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label579.TabIndex = 123;
             // 
             // label580
             // 
-            label580.AutoSize = true;
             label580.Dock = System.Windows.Forms.DockStyle.Fill;
             label580.Name = "label580";
             label580.Text = "42";
             label580.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label580.TabIndex = 124;
             // 
             // label581
             // 
-            label581.AutoSize = true;
             label581.Dock = System.Windows.Forms.DockStyle.Fill;
             label581.Name = "label581";
             label581.Text = "其中：脱硫设施运行费用";
             label581.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label581.TabIndex = 125;
             // 
             // label582
             // 
-            label582.AutoSize = true;
             label582.Dock = System.Windows.Forms.DockStyle.Fill;
             label582.Name = "label582";
             label582.Text = "万元";
             label582.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label582.TabIndex = 126;
             // 
             // label583
             // 
-            label583.AutoSize = true;
             label583.Dock = System.Windows.Forms.DockStyle.Fill;
             label583.Name = "label583";
             label583.Text = "43";
             label583.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label583.TabIndex = 127;
             // 
             // label584
             // 
-            label584.AutoSize = true;
             label584.Dock = System.Windows.Forms.DockStyle.Fill;
             label584.Name = "label584";
             label584.Text = "二氧化硫去除量";
             label584.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label584.TabIndex = 128;
             // 
             // label585
             // 
-            label585.AutoSize = true;
             label585.Dock = System.Windows.Forms.DockStyle.Fill;
             label585.Name = "label585";
             label585.Text = "千克";
             label585.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label585.TabIndex = 129;
             // 
             // label586
             // 
-            label586.AutoSize = true;
             label586.Dock = System.Windows.Forms.DockStyle.Fill;
             label586.Name = "label586";
             label586.Text = "44";
             label586.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label586.TabIndex = 130;
             // 
             // label587
             // 
-            label587.AutoSize = true;
             label587.Dock = System.Windows.Forms.DockStyle.Fill;
             label587.Name = "label587";
             label587.Text = "其中：燃料燃烧过程中去除量";
             label587.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label587.TabIndex = 131;
             // 
             // label588
             // 
-            label588.AutoSize = true;
             label588.Dock = System.Windows.Forms.DockStyle.Fill;
             label588.Name = "label588";
             label588.Text = "千克";
             label588.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label588.TabIndex = 132;
             // 
             // label589
             // 
-            label589.AutoSize = true;
             label589.Dock = System.Windows.Forms.DockStyle.Fill;
             label589.Name = "label589";
             label589.Text = "45";
             label589.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label589.TabIndex = 133;
             // 
             // label590
             // 
-            label590.AutoSize = true;
             label590.Dock = System.Windows.Forms.DockStyle.Fill;
             label590.Name = "label590";
             label590.Text = "生产工艺过程中去除量";
             label590.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label590.TabIndex = 134;
             // 
             // label591
             // 
-            label591.AutoSize = true;
             label591.Dock = System.Windows.Forms.DockStyle.Fill;
             label591.Name = "label591";
             label591.Text = "千克";
             label591.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label591.TabIndex = 135;
             // 
             // label592
             // 
-            label592.AutoSize = true;
             label592.Dock = System.Windows.Forms.DockStyle.Fill;
             label592.Name = "label592";
             label592.Text = "46";
             label592.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label592.TabIndex = 136;
             // 
             // label593
             // 
-            label593.AutoSize = true;
             label593.Dock = System.Windows.Forms.DockStyle.Fill;
             label593.Name = "label593";
             label593.Text = "其中：当年新增设施去除量";
             label593.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label593.TabIndex = 137;
             // 
             // label594
             // 
-            label594.AutoSize = true;
             label594.Dock = System.Windows.Forms.DockStyle.Fill;
             label594.Name = "label594";
             label594.Text = "千克";
             label594.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label594.TabIndex = 138;
             // 
             // label595
             // 
-            label595.AutoSize = true;
             label595.Dock = System.Windows.Forms.DockStyle.Fill;
             label595.Name = "label595";
             label595.Text = "47";
             label595.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label595.TabIndex = 139;
             // 
             // label596
             // 
-            label596.AutoSize = true;
             label596.Dock = System.Windows.Forms.DockStyle.Fill;
             label596.Name = "label596";
             label596.Text = "二氧化硫排放量";
             label596.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label596.TabIndex = 140;
             // 
             // label597
             // 
-            label597.AutoSize = true;
             label597.Dock = System.Windows.Forms.DockStyle.Fill;
             label597.Name = "label597";
             label597.Text = "千克";
             label597.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label597.TabIndex = 141;
             // 
             // label598
             // 
-            label598.AutoSize = true;
             label598.Dock = System.Windows.Forms.DockStyle.Fill;
             label598.Name = "label598";
             label598.Text = "48";
             label598.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label598.TabIndex = 142;
             // 
             // label599
             // 
-            label599.AutoSize = true;
             label599.Dock = System.Windows.Forms.DockStyle.Fill;
             label599.Name = "label599";
             label599.Text = "其中：燃料燃烧过程中排放量";
             label599.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label599.TabIndex = 143;
             // 
             // label600
             // 
-            label600.AutoSize = true;
             label600.Dock = System.Windows.Forms.DockStyle.Fill;
             label600.Name = "label600";
             label600.Text = "千克";
             label600.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label600.TabIndex = 144;
             // 
             // label601
             // 
-            label601.AutoSize = true;
             label601.Dock = System.Windows.Forms.DockStyle.Fill;
             label601.Name = "label601";
             label601.Text = "49";
             label601.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label601.TabIndex = 145;
             // 
             // label602
             // 
-            label602.AutoSize = true;
             label602.Dock = System.Windows.Forms.DockStyle.Fill;
             label602.Name = "label602";
             label602.Text = "其中：二氧化硫燃料燃烧过程中排放达标量";
             label602.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label602.TabIndex = 146;
             // 
             // label603
             // 
-            label603.AutoSize = true;
             label603.Dock = System.Windows.Forms.DockStyle.Fill;
             label603.Name = "label603";
             label603.Text = "千克";
             label603.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label603.TabIndex = 147;
             // 
             // hJ1055TextBox
             // 
@@ -6114,7 +5659,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label786.Location = new System.Drawing.Point(6, 8);
             label786.Name = "label786";
             label786.Text = "统计年份";
-            label786.TabIndex = 0;
             // 
             // hJ1001TextBox3
             // 
@@ -6132,7 +5676,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label787.Location = new System.Drawing.Point(126, 8);
             label787.Name = "label787";
             label787.Text = "企业法人代码";
-            label787.TabIndex = 2;
             // 
             // hJ1002TextBox3
             // 
@@ -6153,7 +5696,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label788.Location = new System.Drawing.Point(336, 8);
             label788.Name = "label788";
             label788.Text = "行政区代码";
-            label788.TabIndex = 4;
             // 
             // hC101TextBox3
             // 
@@ -6375,1128 +5917,878 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // label607
             // 
-            label607.AutoSize = true;
             label607.Dock = System.Windows.Forms.DockStyle.Fill;
             label607.Name = "label607";
             label607.Text = "代码";
             label607.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label607.TabIndex = 0;
             // 
             // label608
             // 
-            label608.AutoSize = true;
             label608.Dock = System.Windows.Forms.DockStyle.Fill;
             label608.Name = "label608";
             label608.Text = "指标名称";
             label608.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label608.TabIndex = 1;
             // 
             // label609
             // 
-            label609.AutoSize = true;
             label609.Dock = System.Windows.Forms.DockStyle.Fill;
             label609.Name = "label609";
             label609.Text = "计量\r\n单位";
             label609.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label609.TabIndex = 2;
             // 
             // label610
             // 
-            label610.AutoSize = true;
             label610.Dock = System.Windows.Forms.DockStyle.Fill;
             label610.Name = "label610";
             label610.Text = "本年实际";
             label610.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label610.TabIndex = 3;
             // 
             // label611
             // 
-            label611.AutoSize = true;
             label611.Dock = System.Windows.Forms.DockStyle.Fill;
             label611.Name = "label611";
             label611.Text = "代码";
             label611.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label611.TabIndex = 4;
             // 
             // label612
             // 
-            label612.AutoSize = true;
             label612.Dock = System.Windows.Forms.DockStyle.Fill;
             label612.Name = "label612";
             label612.Text = "指标名称";
             label612.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label612.TabIndex = 5;
             // 
             // label613
             // 
-            label613.AutoSize = true;
             label613.Dock = System.Windows.Forms.DockStyle.Fill;
             label613.Name = "label613";
             label613.Text = "计量\r\n单位";
             label613.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label613.TabIndex = 6;
             // 
             // label614
             // 
-            label614.AutoSize = true;
             label614.Dock = System.Windows.Forms.DockStyle.Fill;
             label614.Name = "label614";
             label614.Text = "本年实际";
             label614.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label614.TabIndex = 7;
             // 
             // label615
             // 
-            label615.AutoSize = true;
             label615.Dock = System.Windows.Forms.DockStyle.Fill;
             label615.Name = "label615";
             label615.Text = "1";
             label615.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label615.TabIndex = 8;
             // 
             // label616
             // 
-            label616.AutoSize = true;
             label616.Dock = System.Windows.Forms.DockStyle.Fill;
             label616.Name = "label616";
             label616.Text = "其中：生产工艺过程中排放量";
             label616.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label616.TabIndex = 9;
             // 
             // label617
             // 
-            label617.AutoSize = true;
             label617.Dock = System.Windows.Forms.DockStyle.Fill;
             label617.Name = "label617";
             label617.Text = "千克";
             label617.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label617.TabIndex = 10;
             // 
             // label618
             // 
-            label618.AutoSize = true;
             label618.Dock = System.Windows.Forms.DockStyle.Fill;
             label618.Name = "label618";
             label618.Text = "2";
             label618.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label618.TabIndex = 11;
             // 
             // label619
             // 
-            label619.AutoSize = true;
             label619.Dock = System.Windows.Forms.DockStyle.Fill;
             label619.Name = "label619";
             label619.Text = "其中：二氧化硫生产工艺过程中排放达标量";
             label619.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label619.TabIndex = 12;
             // 
             // label620
             // 
-            label620.AutoSize = true;
             label620.Dock = System.Windows.Forms.DockStyle.Fill;
             label620.Name = "label620";
             label620.Text = "千克";
             label620.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label620.TabIndex = 13;
             // 
             // label621
             // 
-            label621.AutoSize = true;
             label621.Dock = System.Windows.Forms.DockStyle.Fill;
             label621.Name = "label621";
             label621.Text = "3";
             label621.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label621.TabIndex = 14;
             // 
             // label622
             // 
-            label622.AutoSize = true;
             label622.Dock = System.Windows.Forms.DockStyle.Fill;
             label622.Name = "label622";
             label622.Text = "氮氧化物去除量";
             label622.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label622.TabIndex = 15;
             // 
             // label623
             // 
-            label623.AutoSize = true;
             label623.Dock = System.Windows.Forms.DockStyle.Fill;
             label623.Name = "label623";
             label623.Text = "千克";
             label623.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label623.TabIndex = 16;
             // 
             // label624
             // 
-            label624.AutoSize = true;
             label624.Dock = System.Windows.Forms.DockStyle.Fill;
             label624.Name = "label624";
             label624.Text = "4";
             label624.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label624.TabIndex = 17;
             // 
             // label625
             // 
-            label625.AutoSize = true;
             label625.Dock = System.Windows.Forms.DockStyle.Fill;
             label625.Name = "label625";
             label625.Text = "氮氧化物排放量";
             label625.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label625.TabIndex = 18;
             // 
             // label626
             // 
-            label626.AutoSize = true;
             label626.Dock = System.Windows.Forms.DockStyle.Fill;
             label626.Name = "label626";
             label626.Text = "千克";
             label626.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label626.TabIndex = 19;
             // 
             // label627
             // 
-            label627.AutoSize = true;
             label627.Dock = System.Windows.Forms.DockStyle.Fill;
             label627.Name = "label627";
             label627.Text = "5";
             label627.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label627.TabIndex = 20;
             // 
             // label628
             // 
-            label628.AutoSize = true;
             label628.Dock = System.Windows.Forms.DockStyle.Fill;
             label628.Name = "label628";
             label628.Text = "其中：氮氧化物排放达标量";
             label628.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label628.TabIndex = 21;
             // 
             // label629
             // 
-            label629.AutoSize = true;
             label629.Dock = System.Windows.Forms.DockStyle.Fill;
             label629.Name = "label629";
             label629.Text = "千克";
             label629.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label629.TabIndex = 22;
             // 
             // label630
             // 
-            label630.AutoSize = true;
             label630.Dock = System.Windows.Forms.DockStyle.Fill;
             label630.Name = "label630";
             label630.Text = "6";
             label630.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label630.TabIndex = 23;
             // 
             // label631
             // 
-            label631.AutoSize = true;
             label631.Dock = System.Windows.Forms.DockStyle.Fill;
             label631.Name = "label631";
             label631.Text = "烟尘去除量";
             label631.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label631.TabIndex = 24;
             // 
             // label632
             // 
-            label632.AutoSize = true;
             label632.Dock = System.Windows.Forms.DockStyle.Fill;
             label632.Name = "label632";
             label632.Text = "千克";
             label632.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label632.TabIndex = 25;
             // 
             // label633
             // 
-            label633.AutoSize = true;
             label633.Dock = System.Windows.Forms.DockStyle.Fill;
             label633.Name = "label633";
             label633.Text = "7";
             label633.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label633.TabIndex = 26;
             // 
             // label634
             // 
-            label634.AutoSize = true;
             label634.Dock = System.Windows.Forms.DockStyle.Fill;
             label634.Name = "label634";
             label634.Text = "烟尘排放量";
             label634.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label634.TabIndex = 27;
             // 
             // label635
             // 
-            label635.AutoSize = true;
             label635.Dock = System.Windows.Forms.DockStyle.Fill;
             label635.Name = "label635";
             label635.Text = "千克";
             label635.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label635.TabIndex = 28;
             // 
             // label636
             // 
-            label636.AutoSize = true;
             label636.Dock = System.Windows.Forms.DockStyle.Fill;
             label636.Name = "label636";
             label636.Text = "8";
             label636.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label636.TabIndex = 29;
             // 
             // label637
             // 
-            label637.AutoSize = true;
             label637.Dock = System.Windows.Forms.DockStyle.Fill;
             label637.Name = "label637";
             label637.Text = "其中：烟尘排放达标量";
             label637.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label637.TabIndex = 30;
             // 
             // label638
             // 
-            label638.AutoSize = true;
             label638.Dock = System.Windows.Forms.DockStyle.Fill;
             label638.Name = "label638";
             label638.Text = "千克";
             label638.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label638.TabIndex = 31;
             // 
             // label639
             // 
-            label639.AutoSize = true;
             label639.Dock = System.Windows.Forms.DockStyle.Fill;
             label639.Name = "label639";
             label639.Text = "9";
             label639.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label639.TabIndex = 32;
             // 
             // label640
             // 
-            label640.AutoSize = true;
             label640.Dock = System.Windows.Forms.DockStyle.Fill;
             label640.Name = "label640";
             label640.Text = "工业粉尘去除量";
             label640.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label640.TabIndex = 33;
             // 
             // label641
             // 
-            label641.AutoSize = true;
             label641.Dock = System.Windows.Forms.DockStyle.Fill;
             label641.Name = "label641";
             label641.Text = "千克";
             label641.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label641.TabIndex = 34;
             // 
             // label642
             // 
-            label642.AutoSize = true;
             label642.Dock = System.Windows.Forms.DockStyle.Fill;
             label642.Name = "label642";
             label642.Text = "10";
             label642.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label642.TabIndex = 35;
             // 
             // label643
             // 
-            label643.AutoSize = true;
             label643.Dock = System.Windows.Forms.DockStyle.Fill;
             label643.Name = "label643";
             label643.Text = "工业粉尘排放量";
             label643.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label643.TabIndex = 36;
             // 
             // label644
             // 
-            label644.AutoSize = true;
             label644.Dock = System.Windows.Forms.DockStyle.Fill;
             label644.Name = "label644";
             label644.Text = "千克";
             label644.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label644.TabIndex = 37;
             // 
             // label645
             // 
-            label645.AutoSize = true;
             label645.Dock = System.Windows.Forms.DockStyle.Fill;
             label645.Name = "label645";
             label645.Text = "11";
             label645.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label645.TabIndex = 38;
             // 
             // label646
             // 
-            label646.AutoSize = true;
             label646.Dock = System.Windows.Forms.DockStyle.Fill;
             label646.Name = "label646";
             label646.Text = "其中：工业粉尘排放达标量";
             label646.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label646.TabIndex = 39;
             // 
             // label647
             // 
-            label647.AutoSize = true;
             label647.Dock = System.Windows.Forms.DockStyle.Fill;
             label647.Name = "label647";
             label647.Text = "千克";
             label647.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label647.TabIndex = 40;
             // 
             // label648
             // 
-            label648.AutoSize = true;
             label648.Dock = System.Windows.Forms.DockStyle.Fill;
             label648.Name = "label648";
             label648.Text = "12";
             label648.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label648.TabIndex = 41;
             // 
             // label649
             // 
-            label649.AutoSize = true;
             label649.Dock = System.Windows.Forms.DockStyle.Fill;
             label649.Name = "label649";
             label649.Text = "工业固体废物产生量";
             label649.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label649.TabIndex = 42;
             // 
             // label650
             // 
-            label650.AutoSize = true;
             label650.Dock = System.Windows.Forms.DockStyle.Fill;
             label650.Name = "label650";
             label650.Text = "吨";
             label650.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label650.TabIndex = 43;
             // 
             // label651
             // 
-            label651.AutoSize = true;
             label651.Dock = System.Windows.Forms.DockStyle.Fill;
             label651.Name = "label651";
             label651.Text = "13";
             label651.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label651.TabIndex = 44;
             // 
             // label652
             // 
-            label652.AutoSize = true;
             label652.Dock = System.Windows.Forms.DockStyle.Fill;
             label652.Name = "label652";
             label652.Text = "工业固体废物产生量中危险废物";
             label652.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label652.TabIndex = 45;
             // 
             // label653
             // 
-            label653.AutoSize = true;
             label653.Dock = System.Windows.Forms.DockStyle.Fill;
             label653.Name = "label653";
             label653.Text = "吨";
             label653.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label653.TabIndex = 46;
             // 
             // label654
             // 
-            label654.AutoSize = true;
             label654.Dock = System.Windows.Forms.DockStyle.Fill;
             label654.Name = "label654";
             label654.Text = "14";
             label654.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label654.TabIndex = 47;
             // 
             // label655
             // 
-            label655.AutoSize = true;
             label655.Dock = System.Windows.Forms.DockStyle.Fill;
             label655.Name = "label655";
             label655.Text = "工业固体废物产生量冶炼废渣";
             label655.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label655.TabIndex = 48;
             // 
             // label656
             // 
-            label656.AutoSize = true;
             label656.Dock = System.Windows.Forms.DockStyle.Fill;
             label656.Name = "label656";
             label656.Text = "吨";
             label656.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label656.TabIndex = 49;
             // 
             // label657
             // 
-            label657.AutoSize = true;
             label657.Dock = System.Windows.Forms.DockStyle.Fill;
             label657.Name = "label657";
             label657.Text = "15";
             label657.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label657.TabIndex = 50;
             // 
             // label658
             // 
-            label658.AutoSize = true;
             label658.Dock = System.Windows.Forms.DockStyle.Fill;
             label658.Name = "label658";
             label658.Text = "工业固体废物产生量粉煤灰";
             label658.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label658.TabIndex = 51;
             // 
             // label659
             // 
-            label659.AutoSize = true;
             label659.Dock = System.Windows.Forms.DockStyle.Fill;
             label659.Name = "label659";
             label659.Text = "吨";
             label659.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label659.TabIndex = 52;
             // 
             // label660
             // 
-            label660.AutoSize = true;
             label660.Dock = System.Windows.Forms.DockStyle.Fill;
             label660.Name = "label660";
             label660.Text = "16";
             label660.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label660.TabIndex = 53;
             // 
             // label661
             // 
-            label661.AutoSize = true;
             label661.Dock = System.Windows.Forms.DockStyle.Fill;
             label661.Name = "label661";
             label661.Text = "工业固体废物产生量炉渣";
             label661.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label661.TabIndex = 54;
             // 
             // label662
             // 
-            label662.AutoSize = true;
             label662.Dock = System.Windows.Forms.DockStyle.Fill;
             label662.Name = "label662";
             label662.Text = "吨";
             label662.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label662.TabIndex = 55;
             // 
             // label663
             // 
-            label663.AutoSize = true;
             label663.Dock = System.Windows.Forms.DockStyle.Fill;
             label663.Name = "label663";
             label663.Text = "17";
             label663.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label663.TabIndex = 56;
             // 
             // label664
             // 
-            label664.AutoSize = true;
             label664.Dock = System.Windows.Forms.DockStyle.Fill;
             label664.Name = "label664";
             label664.Text = "工业固体废物产生量煤矸石";
             label664.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label664.TabIndex = 57;
             // 
             // label665
             // 
-            label665.AutoSize = true;
             label665.Dock = System.Windows.Forms.DockStyle.Fill;
             label665.Name = "label665";
             label665.Text = "吨";
             label665.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label665.TabIndex = 58;
             // 
             // label666
             // 
-            label666.AutoSize = true;
             label666.Dock = System.Windows.Forms.DockStyle.Fill;
             label666.Name = "label666";
             label666.Text = "18";
             label666.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label666.TabIndex = 59;
             // 
             // label667
             // 
-            label667.AutoSize = true;
             label667.Dock = System.Windows.Forms.DockStyle.Fill;
             label667.Name = "label667";
             label667.Text = "工业固体废物产生量尾矿";
             label667.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label667.TabIndex = 60;
             // 
             // label668
             // 
-            label668.AutoSize = true;
             label668.Dock = System.Windows.Forms.DockStyle.Fill;
             label668.Name = "label668";
             label668.Text = "吨";
             label668.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label668.TabIndex = 61;
             // 
             // label669
             // 
-            label669.AutoSize = true;
             label669.Dock = System.Windows.Forms.DockStyle.Fill;
             label669.Name = "label669";
             label669.Text = "19";
             label669.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label669.TabIndex = 62;
             // 
             // label670
             // 
-            label670.AutoSize = true;
             label670.Dock = System.Windows.Forms.DockStyle.Fill;
             label670.Name = "label670";
             label670.Text = "工业固体废物产生量放射性废物";
             label670.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label670.TabIndex = 63;
             // 
             // label671
             // 
-            label671.AutoSize = true;
             label671.Dock = System.Windows.Forms.DockStyle.Fill;
             label671.Name = "label671";
             label671.Text = "吨";
             label671.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label671.TabIndex = 64;
             // 
             // label672
             // 
-            label672.AutoSize = true;
             label672.Dock = System.Windows.Forms.DockStyle.Fill;
             label672.Name = "label672";
             label672.Text = "20";
             label672.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label672.TabIndex = 65;
             // 
             // label673
             // 
-            label673.AutoSize = true;
             label673.Dock = System.Windows.Forms.DockStyle.Fill;
             label673.Name = "label673";
             label673.Text = "工业固体废物产生量脱硫石膏";
             label673.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label673.TabIndex = 66;
             // 
             // label674
             // 
-            label674.AutoSize = true;
             label674.Dock = System.Windows.Forms.DockStyle.Fill;
             label674.Name = "label674";
             label674.Text = "吨";
             label674.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label674.TabIndex = 67;
             // 
             // label675
             // 
-            label675.AutoSize = true;
             label675.Dock = System.Windows.Forms.DockStyle.Fill;
             label675.Name = "label675";
             label675.Text = "21";
             label675.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label675.TabIndex = 68;
             // 
             // label676
             // 
-            label676.AutoSize = true;
             label676.Dock = System.Windows.Forms.DockStyle.Fill;
             label676.Name = "label676";
             label676.Text = "工业固体废物产生量其他废物";
             label676.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label676.TabIndex = 69;
             // 
             // label677
             // 
-            label677.AutoSize = true;
             label677.Dock = System.Windows.Forms.DockStyle.Fill;
             label677.Name = "label677";
             label677.Text = "吨";
             label677.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label677.TabIndex = 70;
             // 
             // label678
             // 
-            label678.AutoSize = true;
             label678.Dock = System.Windows.Forms.DockStyle.Fill;
             label678.Name = "label678";
             label678.Text = "22";
             label678.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label678.TabIndex = 71;
             // 
             // label679
             // 
-            label679.AutoSize = true;
             label679.Dock = System.Windows.Forms.DockStyle.Fill;
             label679.Name = "label679";
             label679.Text = "工业固体废物综合利用量";
             label679.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label679.TabIndex = 72;
             // 
             // label680
             // 
-            label680.AutoSize = true;
             label680.Dock = System.Windows.Forms.DockStyle.Fill;
             label680.Name = "label680";
             label680.Text = "吨";
             label680.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label680.TabIndex = 73;
             // 
             // label681
             // 
-            label681.AutoSize = true;
             label681.Dock = System.Windows.Forms.DockStyle.Fill;
             label681.Name = "label681";
             label681.Text = "23";
             label681.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label681.TabIndex = 74;
             // 
             // label682
             // 
-            label682.AutoSize = true;
             label682.Dock = System.Windows.Forms.DockStyle.Fill;
             label682.Name = "label682";
             label682.Text = "工业固体废物综合利用量中危险废物";
             label682.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label682.TabIndex = 75;
             // 
             // label683
             // 
-            label683.AutoSize = true;
             label683.Dock = System.Windows.Forms.DockStyle.Fill;
             label683.Name = "label683";
             label683.Text = "吨";
             label683.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label683.TabIndex = 76;
             // 
             // label684
             // 
-            label684.AutoSize = true;
             label684.Dock = System.Windows.Forms.DockStyle.Fill;
             label684.Name = "label684";
             label684.Text = "24";
             label684.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label684.TabIndex = 77;
             // 
             // label685
             // 
-            label685.AutoSize = true;
             label685.Dock = System.Windows.Forms.DockStyle.Fill;
             label685.Name = "label685";
             label685.Text = "工业固体废物综合利用量冶炼废渣";
             label685.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label685.TabIndex = 78;
             // 
             // label686
             // 
-            label686.AutoSize = true;
             label686.Dock = System.Windows.Forms.DockStyle.Fill;
             label686.Name = "label686";
             label686.Text = "吨";
             label686.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label686.TabIndex = 79;
             // 
             // label687
             // 
-            label687.AutoSize = true;
             label687.Dock = System.Windows.Forms.DockStyle.Fill;
             label687.Name = "label687";
             label687.Text = "25";
             label687.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label687.TabIndex = 80;
             // 
             // label688
             // 
-            label688.AutoSize = true;
             label688.Dock = System.Windows.Forms.DockStyle.Fill;
             label688.Name = "label688";
             label688.Text = "工业固体废物综合利用量粉煤灰";
             label688.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label688.TabIndex = 81;
             // 
             // label689
             // 
-            label689.AutoSize = true;
             label689.Dock = System.Windows.Forms.DockStyle.Fill;
             label689.Name = "label689";
             label689.Text = "吨";
             label689.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label689.TabIndex = 82;
             // 
             // label690
             // 
-            label690.AutoSize = true;
             label690.Dock = System.Windows.Forms.DockStyle.Fill;
             label690.Name = "label690";
             label690.Text = "26";
             label690.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label690.TabIndex = 83;
             // 
             // label691
             // 
-            label691.AutoSize = true;
             label691.Dock = System.Windows.Forms.DockStyle.Fill;
             label691.Name = "label691";
             label691.Text = "工业固体废物综合利用量炉渣";
             label691.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label691.TabIndex = 84;
             // 
             // label692
             // 
-            label692.AutoSize = true;
             label692.Dock = System.Windows.Forms.DockStyle.Fill;
             label692.Name = "label692";
             label692.Text = "吨";
             label692.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label692.TabIndex = 85;
             // 
             // label693
             // 
-            label693.AutoSize = true;
             label693.Dock = System.Windows.Forms.DockStyle.Fill;
             label693.Name = "label693";
             label693.Text = "27";
             label693.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label693.TabIndex = 86;
             // 
             // label694
             // 
-            label694.AutoSize = true;
             label694.Dock = System.Windows.Forms.DockStyle.Fill;
             label694.Name = "label694";
             label694.Text = "工业固体废物综合利用量煤矸石";
             label694.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label694.TabIndex = 87;
             // 
             // label695
             // 
-            label695.AutoSize = true;
             label695.Dock = System.Windows.Forms.DockStyle.Fill;
             label695.Name = "label695";
             label695.Text = "吨";
             label695.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label695.TabIndex = 88;
             // 
             // label696
             // 
-            label696.AutoSize = true;
             label696.Dock = System.Windows.Forms.DockStyle.Fill;
             label696.Name = "label696";
             label696.Text = "28";
             label696.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label696.TabIndex = 89;
             // 
             // label697
             // 
-            label697.AutoSize = true;
             label697.Dock = System.Windows.Forms.DockStyle.Fill;
             label697.Name = "label697";
             label697.Text = "工业固体废物综合利用量尾矿";
             label697.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label697.TabIndex = 90;
             // 
             // label698
             // 
-            label698.AutoSize = true;
             label698.Dock = System.Windows.Forms.DockStyle.Fill;
             label698.Name = "label698";
             label698.Text = "吨";
             label698.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label698.TabIndex = 91;
             // 
             // label699
             // 
-            label699.AutoSize = true;
             label699.Dock = System.Windows.Forms.DockStyle.Fill;
             label699.Name = "label699";
             label699.Text = "29";
             label699.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label699.TabIndex = 92;
             // 
             // label700
             // 
-            label700.AutoSize = true;
             label700.Dock = System.Windows.Forms.DockStyle.Fill;
             label700.Name = "label700";
             label700.Text = "工业固体废物综合利用量脱硫石膏";
             label700.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label700.TabIndex = 93;
             // 
             // label701
             // 
-            label701.AutoSize = true;
             label701.Dock = System.Windows.Forms.DockStyle.Fill;
             label701.Name = "label701";
             label701.Text = "吨";
             label701.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label701.TabIndex = 94;
             // 
             // label702
             // 
-            label702.AutoSize = true;
             label702.Dock = System.Windows.Forms.DockStyle.Fill;
             label702.Name = "label702";
             label702.Text = "30";
             label702.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label702.TabIndex = 95;
             // 
             // label703
             // 
-            label703.AutoSize = true;
             label703.Dock = System.Windows.Forms.DockStyle.Fill;
             label703.Name = "label703";
             label703.Text = "工业固体废物综合利用量其他废物";
             label703.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label703.TabIndex = 96;
             // 
             // label704
             // 
-            label704.AutoSize = true;
             label704.Dock = System.Windows.Forms.DockStyle.Fill;
             label704.Name = "label704";
             label704.Text = "吨";
             label704.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label704.TabIndex = 97;
             // 
             // label705
             // 
-            label705.AutoSize = true;
             label705.Dock = System.Windows.Forms.DockStyle.Fill;
             label705.Name = "label705";
             label705.Text = "31";
             label705.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label705.TabIndex = 98;
             // 
             // label706
             // 
-            label706.AutoSize = true;
             label706.Dock = System.Windows.Forms.DockStyle.Fill;
             label706.Name = "label706";
             label706.Text = "其中：综合利用往年贮存量";
             label706.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label706.TabIndex = 99;
             // 
             // label707
             // 
-            label707.AutoSize = true;
             label707.Dock = System.Windows.Forms.DockStyle.Fill;
             label707.Name = "label707";
             label707.Text = "吨";
             label707.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label707.TabIndex = 100;
             // 
             // label708
             // 
-            label708.AutoSize = true;
             label708.Dock = System.Windows.Forms.DockStyle.Fill;
             label708.Name = "label708";
             label708.Text = "32";
             label708.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label708.TabIndex = 101;
             // 
             // label709
             // 
-            label709.AutoSize = true;
             label709.Dock = System.Windows.Forms.DockStyle.Fill;
             label709.Name = "label709";
             label709.Text = "工业固体废物贮存量";
             label709.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label709.TabIndex = 102;
             // 
             // label710
             // 
-            label710.AutoSize = true;
             label710.Dock = System.Windows.Forms.DockStyle.Fill;
             label710.Name = "label710";
             label710.Text = "吨";
             label710.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label710.TabIndex = 103;
             // 
             // label711
             // 
-            label711.AutoSize = true;
             label711.Dock = System.Windows.Forms.DockStyle.Fill;
             label711.Name = "label711";
             label711.Text = "33";
             label711.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label711.TabIndex = 104;
             // 
             // label712
             // 
-            label712.AutoSize = true;
             label712.Dock = System.Windows.Forms.DockStyle.Fill;
             label712.Name = "label712";
             label712.Text = "其中：危险废物贮存量";
             label712.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label712.TabIndex = 105;
             // 
             // label713
             // 
-            label713.AutoSize = true;
             label713.Dock = System.Windows.Forms.DockStyle.Fill;
             label713.Name = "label713";
             label713.Text = "吨";
             label713.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label713.TabIndex = 106;
             // 
             // label714
             // 
-            label714.AutoSize = true;
             label714.Dock = System.Windows.Forms.DockStyle.Fill;
             label714.Name = "label714";
             label714.Text = "34";
             label714.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label714.TabIndex = 107;
             // 
             // label715
             // 
-            label715.AutoSize = true;
             label715.Dock = System.Windows.Forms.DockStyle.Fill;
             label715.Name = "label715";
             label715.Text = "工业固体废物处置量";
             label715.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label715.TabIndex = 108;
             // 
             // label716
             // 
-            label716.AutoSize = true;
             label716.Dock = System.Windows.Forms.DockStyle.Fill;
             label716.Name = "label716";
             label716.Text = "吨";
             label716.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label716.TabIndex = 109;
             // 
             // label717
             // 
-            label717.AutoSize = true;
             label717.Dock = System.Windows.Forms.DockStyle.Fill;
             label717.Name = "label717";
             label717.Text = "35";
             label717.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label717.TabIndex = 110;
             // 
             // label718
             // 
-            label718.AutoSize = true;
             label718.Dock = System.Windows.Forms.DockStyle.Fill;
             label718.Name = "label718";
             label718.Text = "其中：危险废物处置量";
             label718.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label718.TabIndex = 111;
             // 
             // label719
             // 
-            label719.AutoSize = true;
             label719.Dock = System.Windows.Forms.DockStyle.Fill;
             label719.Name = "label719";
             label719.Text = "吨";
             label719.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label719.TabIndex = 112;
             // 
             // label720
             // 
-            label720.AutoSize = true;
             label720.Dock = System.Windows.Forms.DockStyle.Fill;
             label720.Name = "label720";
             label720.Text = "36";
             label720.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label720.TabIndex = 113;
             // 
             // label721
             // 
-            label721.AutoSize = true;
             label721.Dock = System.Windows.Forms.DockStyle.Fill;
             label721.Name = "label721";
             label721.Text = "其中：送往集中处置厂处置量";
             label721.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label721.TabIndex = 114;
             // 
             // label722
             // 
-            label722.AutoSize = true;
             label722.Dock = System.Windows.Forms.DockStyle.Fill;
             label722.Name = "label722";
             label722.Text = "吨";
             label722.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label722.TabIndex = 115;
             // 
             // label723
             // 
-            label723.AutoSize = true;
             label723.Dock = System.Windows.Forms.DockStyle.Fill;
             label723.Name = "label723";
             label723.Text = "37";
             label723.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label723.TabIndex = 116;
             // 
             // label724
             // 
-            label724.AutoSize = true;
             label724.Dock = System.Windows.Forms.DockStyle.Fill;
             label724.Name = "label724";
             label724.Text = "其中：处置往年贮存量";
             label724.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label724.TabIndex = 117;
             // 
             // label725
             // 
-            label725.AutoSize = true;
             label725.Dock = System.Windows.Forms.DockStyle.Fill;
             label725.Name = "label725";
             label725.Text = "吨";
             label725.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label725.TabIndex = 118;
             // 
             // label726
             // 
-            label726.AutoSize = true;
             label726.Dock = System.Windows.Forms.DockStyle.Fill;
             label726.Name = "label726";
             label726.Text = "38";
             label726.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label726.TabIndex = 119;
             // 
             // label727
             // 
-            label727.AutoSize = true;
             label727.Dock = System.Windows.Forms.DockStyle.Fill;
             label727.Name = "label727";
             label727.Text = "工业固体废物排放量";
             label727.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label727.TabIndex = 120;
             // 
             // label728
             // 
-            label728.AutoSize = true;
             label728.Dock = System.Windows.Forms.DockStyle.Fill;
             label728.Name = "label728";
             label728.Text = "吨";
             label728.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label728.TabIndex = 121;
             // 
             // label729
             // 
-            label729.AutoSize = true;
             label729.Dock = System.Windows.Forms.DockStyle.Fill;
             label729.Name = "label729";
             label729.Text = "39";
             label729.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label729.TabIndex = 122;
             // 
             // label730
             // 
-            label730.AutoSize = true;
             label730.Dock = System.Windows.Forms.DockStyle.Fill;
             label730.Name = "label730";
             label730.Text = "其中：危险废物排放量";
             label730.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label730.TabIndex = 123;
             // 
             // label731
             // 
-            label731.AutoSize = true;
             label731.Dock = System.Windows.Forms.DockStyle.Fill;
             label731.Name = "label731";
             label731.Text = "吨";
             label731.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label731.TabIndex = 124;
             // 
             // hJ1110TextBox
             // 
@@ -8001,7 +7293,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.lbl_补充资料.Location = new System.Drawing.Point(6, 592);
             this.lbl_补充资料.Name = "lbl_补充资料";
             this.lbl_补充资料.Text = "补充资料";
-            this.lbl_补充资料.TabIndex = 7;
             // 
             // tableLayoutPanel4
             // 
@@ -8112,489 +7403,381 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // label732
             // 
-            label732.AutoSize = true;
             label732.Dock = System.Windows.Forms.DockStyle.Fill;
             label732.Name = "label732";
             label732.Text = "代码";
             label732.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label732.TabIndex = 0;
             // 
             // label733
             // 
-            label733.AutoSize = true;
             label733.Dock = System.Windows.Forms.DockStyle.Fill;
             label733.Name = "label733";
             label733.Text = "指标名称";
             label733.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label733.TabIndex = 1;
             // 
             // label734
             // 
-            label734.AutoSize = true;
             label734.Dock = System.Windows.Forms.DockStyle.Fill;
             label734.Name = "label734";
             label734.Text = "计量\r\n单位";
             label734.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label734.TabIndex = 2;
             // 
             // label735
             // 
-            label735.AutoSize = true;
             label735.Dock = System.Windows.Forms.DockStyle.Fill;
             label735.Name = "label735";
             label735.Text = "本年实际";
             label735.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label735.TabIndex = 3;
             // 
             // label736
             // 
-            label736.AutoSize = true;
             label736.Dock = System.Windows.Forms.DockStyle.Fill;
             label736.Name = "label736";
             label736.Text = "代码";
             label736.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label736.TabIndex = 4;
             // 
             // label737
             // 
-            label737.AutoSize = true;
             label737.Dock = System.Windows.Forms.DockStyle.Fill;
             label737.Name = "label737";
             label737.Text = "指标名称";
             label737.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label737.TabIndex = 5;
             // 
             // label738
             // 
-            label738.AutoSize = true;
             label738.Dock = System.Windows.Forms.DockStyle.Fill;
             label738.Name = "label738";
             label738.Text = "计量\r\n单位";
             label738.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label738.TabIndex = 6;
             // 
             // label739
             // 
-            label739.AutoSize = true;
             label739.Dock = System.Windows.Forms.DockStyle.Fill;
             label739.Name = "label739";
             label739.Text = "本年实际";
             label739.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label739.TabIndex = 7;
             // 
             // label740
             // 
-            label740.AutoSize = true;
             label740.Dock = System.Windows.Forms.DockStyle.Fill;
             label740.Name = "label740";
             label740.Text = "代码";
             label740.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label740.TabIndex = 8;
             // 
             // label741
             // 
-            label741.AutoSize = true;
             label741.Dock = System.Windows.Forms.DockStyle.Fill;
             label741.Name = "label741";
             label741.Text = "指标名称";
             label741.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label741.TabIndex = 9;
             // 
             // label742
             // 
-            label742.AutoSize = true;
             label742.Dock = System.Windows.Forms.DockStyle.Fill;
             label742.Name = "label742";
             label742.Text = "计量\r\n单位";
             label742.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label742.TabIndex = 10;
             // 
             // label743
             // 
-            label743.AutoSize = true;
             label743.Dock = System.Windows.Forms.DockStyle.Fill;
             label743.Name = "label743";
             label743.Text = "本年实际";
             label743.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label743.TabIndex = 11;
             // 
             // label744
             // 
-            label744.AutoSize = true;
             label744.Dock = System.Windows.Forms.DockStyle.Fill;
             label744.Name = "label744";
             label744.Text = "1";
             label744.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label744.TabIndex = 12;
             // 
             // label745
             // 
-            label745.AutoSize = true;
             label745.Dock = System.Windows.Forms.DockStyle.Fill;
             label745.Name = "label745";
             label745.Text = "HJ1149";
             label745.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label745.TabIndex = 13;
             // 
             // label746
             // 
-            label746.AutoSize = true;
             label746.Dock = System.Windows.Forms.DockStyle.Fill;
             label746.Name = "label746";
             label746.Text = "2";
             label746.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label746.TabIndex = 14;
             // 
             // label747
             // 
-            label747.AutoSize = true;
             label747.Dock = System.Windows.Forms.DockStyle.Fill;
             label747.Name = "label747";
             label747.Text = "HJ1150";
             label747.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label747.TabIndex = 15;
             // 
             // label748
             // 
-            label748.AutoSize = true;
             label748.Dock = System.Windows.Forms.DockStyle.Fill;
             label748.Name = "label748";
             label748.Text = "3";
             label748.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label748.TabIndex = 16;
             // 
             // label749
             // 
-            label749.AutoSize = true;
             label749.Dock = System.Windows.Forms.DockStyle.Fill;
             label749.Name = "label749";
             label749.Text = "HJ1151";
             label749.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label749.TabIndex = 17;
             // 
             // label750
             // 
-            label750.AutoSize = true;
             label750.Dock = System.Windows.Forms.DockStyle.Fill;
             label750.Name = "label750";
             label750.Text = "4";
             label750.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label750.TabIndex = 18;
             // 
             // label751
             // 
-            label751.AutoSize = true;
             label751.Dock = System.Windows.Forms.DockStyle.Fill;
             label751.Name = "label751";
             label751.Text = "HJ1152";
             label751.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label751.TabIndex = 19;
             // 
             // label752
             // 
-            label752.AutoSize = true;
             label752.Dock = System.Windows.Forms.DockStyle.Fill;
             label752.Name = "label752";
             label752.Text = "5";
             label752.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label752.TabIndex = 20;
             // 
             // label753
             // 
-            label753.AutoSize = true;
             label753.Dock = System.Windows.Forms.DockStyle.Fill;
             label753.Name = "label753";
             label753.Text = "HJ1153";
             label753.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label753.TabIndex = 21;
             // 
             // label754
             // 
-            label754.AutoSize = true;
             label754.Dock = System.Windows.Forms.DockStyle.Fill;
             label754.Name = "label754";
             label754.Text = "6";
             label754.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label754.TabIndex = 22;
             // 
             // label755
             // 
-            label755.AutoSize = true;
             label755.Dock = System.Windows.Forms.DockStyle.Fill;
             label755.Name = "label755";
             label755.Text = "HJ1154";
             label755.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label755.TabIndex = 23;
             // 
             // label756
             // 
-            label756.AutoSize = true;
             label756.Dock = System.Windows.Forms.DockStyle.Fill;
             label756.Name = "label756";
             label756.Text = "7";
             label756.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label756.TabIndex = 24;
             // 
             // label757
             // 
-            label757.AutoSize = true;
             label757.Dock = System.Windows.Forms.DockStyle.Fill;
             label757.Name = "label757";
             label757.Text = "HJ1155";
             label757.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label757.TabIndex = 25;
             // 
             // label758
             // 
-            label758.AutoSize = true;
             label758.Dock = System.Windows.Forms.DockStyle.Fill;
             label758.Name = "label758";
             label758.Text = "8";
             label758.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label758.TabIndex = 26;
             // 
             // label759
             // 
-            label759.AutoSize = true;
             label759.Dock = System.Windows.Forms.DockStyle.Fill;
             label759.Name = "label759";
             label759.Text = "HJ1156";
             label759.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label759.TabIndex = 27;
             // 
             // label760
             // 
-            label760.AutoSize = true;
             label760.Dock = System.Windows.Forms.DockStyle.Fill;
             label760.Name = "label760";
             label760.Text = "9";
             label760.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label760.TabIndex = 28;
             // 
             // label761
             // 
-            label761.AutoSize = true;
             label761.Dock = System.Windows.Forms.DockStyle.Fill;
             label761.Name = "label761";
             label761.Text = "HJ1157";
             label761.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label761.TabIndex = 29;
             // 
             // label762
             // 
-            label762.AutoSize = true;
             label762.Dock = System.Windows.Forms.DockStyle.Fill;
             label762.Name = "label762";
             label762.Text = "10";
             label762.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label762.TabIndex = 30;
             // 
             // label763
             // 
-            label763.AutoSize = true;
             label763.Dock = System.Windows.Forms.DockStyle.Fill;
             label763.Name = "label763";
             label763.Text = "HJ1158";
             label763.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label763.TabIndex = 31;
             // 
             // label764
             // 
-            label764.AutoSize = true;
             label764.Dock = System.Windows.Forms.DockStyle.Fill;
             label764.Name = "label764";
             label764.Text = "11";
             label764.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label764.TabIndex = 32;
             // 
             // label765
             // 
-            label765.AutoSize = true;
             label765.Dock = System.Windows.Forms.DockStyle.Fill;
             label765.Name = "label765";
             label765.Text = "HJ1159";
             label765.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label765.TabIndex = 33;
             // 
             // label766
             // 
-            label766.AutoSize = true;
             label766.Dock = System.Windows.Forms.DockStyle.Fill;
             label766.Name = "label766";
             label766.Text = "12";
             label766.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label766.TabIndex = 34;
             // 
             // label767
             // 
-            label767.AutoSize = true;
             label767.Dock = System.Windows.Forms.DockStyle.Fill;
             label767.Name = "label767";
             label767.Text = "HJ1160";
             label767.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label767.TabIndex = 35;
             // 
             // label768
             // 
-            label768.AutoSize = true;
             label768.Dock = System.Windows.Forms.DockStyle.Fill;
             label768.Name = "label768";
             label768.Text = "13";
             label768.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label768.TabIndex = 36;
             // 
             // label769
             // 
-            label769.AutoSize = true;
             label769.Dock = System.Windows.Forms.DockStyle.Fill;
             label769.Name = "label769";
             label769.Text = "HJ1161";
             label769.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label769.TabIndex = 37;
             // 
             // label770
             // 
-            label770.AutoSize = true;
             label770.Dock = System.Windows.Forms.DockStyle.Fill;
             label770.Name = "label770";
             label770.Text = "14";
             label770.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label770.TabIndex = 38;
             // 
             // label771
             // 
-            label771.AutoSize = true;
             label771.Dock = System.Windows.Forms.DockStyle.Fill;
             label771.Name = "label771";
             label771.Text = "HJ1162";
             label771.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label771.TabIndex = 39;
             // 
             // label772
             // 
-            label772.AutoSize = true;
             label772.Dock = System.Windows.Forms.DockStyle.Fill;
             label772.Name = "label772";
             label772.Text = "15";
             label772.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label772.TabIndex = 40;
             // 
             // label773
             // 
-            label773.AutoSize = true;
             label773.Dock = System.Windows.Forms.DockStyle.Fill;
             label773.Name = "label773";
             label773.Text = "HJ1163";
             label773.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label773.TabIndex = 41;
             // 
             // label774
             // 
-            label774.AutoSize = true;
             label774.Dock = System.Windows.Forms.DockStyle.Fill;
             label774.Name = "label774";
             label774.Text = "16";
             label774.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label774.TabIndex = 42;
             // 
             // label775
             // 
-            label775.AutoSize = true;
             label775.Dock = System.Windows.Forms.DockStyle.Fill;
             label775.Name = "label775";
             label775.Text = "HJ1164";
             label775.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label775.TabIndex = 43;
             // 
             // label776
             // 
-            label776.AutoSize = true;
             label776.Dock = System.Windows.Forms.DockStyle.Fill;
             label776.Name = "label776";
             label776.Text = "17";
             label776.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label776.TabIndex = 44;
             // 
             // label777
             // 
-            label777.AutoSize = true;
             label777.Dock = System.Windows.Forms.DockStyle.Fill;
             label777.Name = "label777";
             label777.Text = "HJ1165";
             label777.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label777.TabIndex = 45;
             // 
             // label778
             // 
-            label778.AutoSize = true;
             label778.Dock = System.Windows.Forms.DockStyle.Fill;
             label778.Name = "label778";
             label778.Text = "18";
             label778.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label778.TabIndex = 46;
             // 
             // label779
             // 
-            label779.AutoSize = true;
             label779.Dock = System.Windows.Forms.DockStyle.Fill;
             label779.Name = "label779";
             label779.Text = "HJ1166";
             label779.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label779.TabIndex = 47;
             // 
             // label780
             // 
-            label780.AutoSize = true;
             label780.Dock = System.Windows.Forms.DockStyle.Fill;
             label780.Name = "label780";
             label780.Text = "19";
             label780.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label780.TabIndex = 48;
             // 
             // label781
             // 
-            label781.AutoSize = true;
             label781.Dock = System.Windows.Forms.DockStyle.Fill;
             label781.Name = "label781";
             label781.Text = "HJ1167";
             label781.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label781.TabIndex = 49;
             // 
             // label782
             // 
-            label782.AutoSize = true;
             label782.Dock = System.Windows.Forms.DockStyle.Fill;
             label782.Name = "label782";
             label782.Text = "20";
             label782.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label782.TabIndex = 50;
             // 
             // label783
             // 
-            label783.AutoSize = true;
             label783.Dock = System.Windows.Forms.DockStyle.Fill;
             label783.Name = "label783";
             label783.Text = "HJ1168";
             label783.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label783.TabIndex = 51;
             // 
             // label784
             // 
-            label784.AutoSize = true;
             label784.Dock = System.Windows.Forms.DockStyle.Fill;
             label784.Name = "label784";
             label784.Text = "21";
             label784.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label784.TabIndex = 52;
             // 
             // label785
             // 
-            label785.AutoSize = true;
             label785.Dock = System.Windows.Forms.DockStyle.Fill;
             label785.Name = "label785";
             label785.Text = "HJ1169";
             label785.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label785.TabIndex = 53;
             // 
             // hJ1149TextBox
             // 
@@ -8878,7 +8061,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.lbl当前企业.Location = new System.Drawing.Point(12, 12);
             this.lbl当前企业.Name = "lbl当前企业";
             this.lbl当前企业.Text = "当前企业：";
-            this.lbl当前企业.TabIndex = 2;
             // 
             // lbl企业法人代码
             // 
@@ -8887,7 +8069,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.lbl企业法人代码.Location = new System.Drawing.Point(80, 12);
             this.lbl企业法人代码.Name = "lbl企业法人代码";
             this.lbl企业法人代码.Text = "";
-            this.lbl企业法人代码.TabIndex = 3;
             // 
             // hJBindingNavigator
             // 

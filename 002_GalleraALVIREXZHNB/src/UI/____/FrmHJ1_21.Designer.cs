@@ -741,1074 +741,836 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // label11
             // 
-            label11.AutoSize = true;
             label11.Dock = System.Windows.Forms.DockStyle.Fill;
             label11.Name = "label11";
             label11.Text = "代码";
             label11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label11.TabIndex = 0;
             // 
             // label12
             // 
-            label12.AutoSize = true;
             label12.Dock = System.Windows.Forms.DockStyle.Fill;
             label12.Name = "label12";
             label12.Text = "指标名称";
             label12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label12.TabIndex = 1;
             // 
             // label13
             // 
-            label13.AutoSize = true;
             label13.Dock = System.Windows.Forms.DockStyle.Fill;
             label13.Name = "label13";
             label13.Text = "计量\r\n单位";
             label13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label13.TabIndex = 2;
             // 
             // label14
             // 
-            label14.AutoSize = true;
             label14.Dock = System.Windows.Forms.DockStyle.Fill;
             label14.Name = "label14";
             label14.Text = "本年实际";
             label14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label14.TabIndex = 3;
             // 
             // label15
             // 
-            label15.AutoSize = true;
             label15.Dock = System.Windows.Forms.DockStyle.Fill;
             label15.Name = "label15";
             label15.Text = "代码";
             label15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label15.TabIndex = 4;
             // 
             // label16
             // 
-            label16.AutoSize = true;
             label16.Dock = System.Windows.Forms.DockStyle.Fill;
             label16.Name = "label16";
             label16.Text = "指标名称";
             label16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label16.TabIndex = 5;
             // 
             // label17
             // 
-            label17.AutoSize = true;
             label17.Dock = System.Windows.Forms.DockStyle.Fill;
             label17.Name = "label17";
             label17.Text = "计量\r\n单位";
             label17.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label17.TabIndex = 6;
             // 
             // label18
             // 
-            label18.AutoSize = true;
             label18.Dock = System.Windows.Forms.DockStyle.Fill;
             label18.Name = "label18";
             label18.Text = "本年实际";
             label18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label18.TabIndex = 7;
             // 
             // label19
             // 
-            label19.AutoSize = true;
             label19.Dock = System.Windows.Forms.DockStyle.Fill;
             label19.Name = "label19";
             label19.Text = "1";
             label19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label19.TabIndex = 8;
             // 
             // hJ1_21064Label
             // 
-            hJ1_21064Label.AutoSize = true;
             hJ1_21064Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21064Label.Name = "hJ1_21064Label";
             hJ1_21064Label.Text = "装机容量";
             hJ1_21064Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21064Label.TabIndex = 9;
             // 
             // label20
             // 
-            label20.AutoSize = true;
             label20.Dock = System.Windows.Forms.DockStyle.Fill;
             label20.Name = "label20";
             label20.Text = "万千瓦";
             label20.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label20.TabIndex = 10;
             // 
             // label21
             // 
-            label21.AutoSize = true;
             label21.Dock = System.Windows.Forms.DockStyle.Fill;
             label21.Name = "label21";
             label21.Text = "2";
             label21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label21.TabIndex = 11;
             // 
             // hJ1_21065Label
             // 
-            hJ1_21065Label.AutoSize = true;
             hJ1_21065Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21065Label.Name = "hJ1_21065Label";
             hJ1_21065Label.Text = "锅炉吨位";
             hJ1_21065Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21065Label.TabIndex = 12;
             // 
             // label22
             // 
-            label22.AutoSize = true;
             label22.Dock = System.Windows.Forms.DockStyle.Fill;
             label22.Name = "label22";
             label22.Text = "蒸吨/时";
             label22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label22.TabIndex = 13;
             // 
             // label23
             // 
-            label23.AutoSize = true;
             label23.Dock = System.Windows.Forms.DockStyle.Fill;
             label23.Name = "label23";
             label23.Text = "3";
             label23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label23.TabIndex = 14;
             // 
             // hJ1_21066Label
             // 
-            hJ1_21066Label.AutoSize = true;
             hJ1_21066Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21066Label.Name = "hJ1_21066Label";
             hJ1_21066Label.Text = "发电量";
             hJ1_21066Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21066Label.TabIndex = 15;
             // 
             // label24
             // 
-            label24.AutoSize = true;
             label24.Dock = System.Windows.Forms.DockStyle.Fill;
             label24.Name = "label24";
             label24.Text = "万千瓦时";
             label24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label24.TabIndex = 16;
             // 
             // label25
             // 
-            label25.AutoSize = true;
             label25.Dock = System.Windows.Forms.DockStyle.Fill;
             label25.Name = "label25";
             label25.Text = "4";
             label25.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label25.TabIndex = 17;
             // 
             // hJ1_21067Label
             // 
-            hJ1_21067Label.AutoSize = true;
             hJ1_21067Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21067Label.Name = "hJ1_21067Label";
             hJ1_21067Label.Text = "供热量";
             hJ1_21067Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21067Label.TabIndex = 18;
             // 
             // label26
             // 
-            label26.AutoSize = true;
             label26.Dock = System.Windows.Forms.DockStyle.Fill;
             label26.Name = "label26";
             label26.Text = "兆焦";
             label26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label26.TabIndex = 19;
             // 
             // label27
             // 
-            label27.AutoSize = true;
             label27.Dock = System.Windows.Forms.DockStyle.Fill;
             label27.Name = "label27";
             label27.Text = "5";
             label27.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label27.TabIndex = 20;
             // 
             // hJ1_21068Label
             // 
-            hJ1_21068Label.AutoSize = true;
             hJ1_21068Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21068Label.Name = "hJ1_21068Label";
             hJ1_21068Label.Text = "机组投产时间";
             hJ1_21068Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21068Label.TabIndex = 21;
             // 
             // label28
             // 
-            label28.AutoSize = true;
             label28.Dock = System.Windows.Forms.DockStyle.Fill;
             label28.Name = "label28";
             label28.Text = "年月";
             label28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label28.TabIndex = 22;
             // 
             // label29
             // 
-            label29.AutoSize = true;
             label29.Dock = System.Windows.Forms.DockStyle.Fill;
             label29.Name = "label29";
             label29.Text = "6";
             label29.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label29.TabIndex = 23;
             // 
             // hJ1_21069Label
             // 
-            hJ1_21069Label.AutoSize = true;
             hJ1_21069Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21069Label.Name = "hJ1_21069Label";
             hJ1_21069Label.Text = "发电设备平均利用小时数";
             hJ1_21069Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21069Label.TabIndex = 24;
             // 
             // label30
             // 
-            label30.AutoSize = true;
             label30.Dock = System.Windows.Forms.DockStyle.Fill;
             label30.Name = "label30";
             label30.Text = "小时";
             label30.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label30.TabIndex = 25;
             // 
             // label31
             // 
-            label31.AutoSize = true;
             label31.Dock = System.Windows.Forms.DockStyle.Fill;
             label31.Name = "label31";
             label31.Text = "7";
             label31.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label31.TabIndex = 26;
             // 
             // hJ1_21070Label
             // 
-            hJ1_21070Label.AutoSize = true;
             hJ1_21070Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21070Label.Name = "hJ1_21070Label";
             hJ1_21070Label.Text = "发电标准煤耗";
             hJ1_21070Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21070Label.TabIndex = 27;
             // 
             // label32
             // 
-            label32.AutoSize = true;
             label32.Dock = System.Windows.Forms.DockStyle.Fill;
             label32.Name = "label32";
             label32.Text = "克/千瓦时";
             label32.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label32.TabIndex = 28;
             // 
             // label33
             // 
-            label33.AutoSize = true;
             label33.Dock = System.Windows.Forms.DockStyle.Fill;
             label33.Name = "label33";
             label33.Text = "8";
             label33.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label33.TabIndex = 29;
             // 
             // hJ1_21071Label
             // 
-            hJ1_21071Label.AutoSize = true;
             hJ1_21071Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21071Label.Name = "hJ1_21071Label";
             hJ1_21071Label.Text = "其中：燃料煤消费量";
             hJ1_21071Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21071Label.TabIndex = 30;
             // 
             // label34
             // 
-            label34.AutoSize = true;
             label34.Dock = System.Windows.Forms.DockStyle.Fill;
             label34.Name = "label34";
             label34.Text = "吨";
             label34.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label34.TabIndex = 31;
             // 
             // label35
             // 
-            label35.AutoSize = true;
             label35.Dock = System.Windows.Forms.DockStyle.Fill;
             label35.Name = "label35";
             label35.Text = "9";
             label35.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label35.TabIndex = 32;
             // 
             // hJ1_21072Label
             // 
-            hJ1_21072Label.AutoSize = true;
             hJ1_21072Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21072Label.Name = "hJ1_21072Label";
             hJ1_21072Label.Text = "其中：发电消费量";
             hJ1_21072Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21072Label.TabIndex = 33;
             // 
             // label36
             // 
-            label36.AutoSize = true;
             label36.Dock = System.Windows.Forms.DockStyle.Fill;
             label36.Name = "label36";
             label36.Text = "万吨";
             label36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label36.TabIndex = 34;
             // 
             // label37
             // 
-            label37.AutoSize = true;
             label37.Dock = System.Windows.Forms.DockStyle.Fill;
             label37.Name = "label37";
             label37.Text = "10";
             label37.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label37.TabIndex = 35;
             // 
             // hJ1_21073Label
             // 
-            hJ1_21073Label.AutoSize = true;
             hJ1_21073Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21073Label.Name = "hJ1_21073Label";
             hJ1_21073Label.Text = "供热消费量";
             hJ1_21073Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21073Label.TabIndex = 36;
             // 
             // label38
             // 
-            label38.AutoSize = true;
             label38.Dock = System.Windows.Forms.DockStyle.Fill;
             label38.Name = "label38";
             label38.Text = "万吨";
             label38.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label38.TabIndex = 37;
             // 
             // label39
             // 
-            label39.AutoSize = true;
             label39.Dock = System.Windows.Forms.DockStyle.Fill;
             label39.Name = "label39";
             label39.Text = "11";
             label39.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label39.TabIndex = 38;
             // 
             // hJ1_21074Label
             // 
-            hJ1_21074Label.AutoSize = true;
             hJ1_21074Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21074Label.Name = "hJ1_21074Label";
             hJ1_21074Label.Text = "燃料油消费量（不含车船用）";
             hJ1_21074Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21074Label.TabIndex = 39;
             // 
             // label40
             // 
-            label40.AutoSize = true;
             label40.Dock = System.Windows.Forms.DockStyle.Fill;
             label40.Name = "label40";
             label40.Text = "吨";
             label40.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label40.TabIndex = 40;
             // 
             // label41
             // 
-            label41.AutoSize = true;
             label41.Dock = System.Windows.Forms.DockStyle.Fill;
             label41.Name = "label41";
             label41.Text = "12";
             label41.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label41.TabIndex = 41;
             // 
             // hJ1_21075Label
             // 
-            hJ1_21075Label.AutoSize = true;
             hJ1_21075Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21075Label.Name = "hJ1_21075Label";
             hJ1_21075Label.Text = "其中：重油";
             hJ1_21075Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21075Label.TabIndex = 42;
             // 
             // label42
             // 
-            label42.AutoSize = true;
             label42.Dock = System.Windows.Forms.DockStyle.Fill;
             label42.Name = "label42";
             label42.Text = "吨";
             label42.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label42.TabIndex = 43;
             // 
             // label43
             // 
-            label43.AutoSize = true;
             label43.Dock = System.Windows.Forms.DockStyle.Fill;
             label43.Name = "label43";
             label43.Text = "13";
             label43.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label43.TabIndex = 44;
             // 
             // hJ1_21076Label
             // 
-            hJ1_21076Label.AutoSize = true;
             hJ1_21076Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21076Label.Name = "hJ1_21076Label";
             hJ1_21076Label.Text = "柴油";
             hJ1_21076Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21076Label.TabIndex = 45;
             // 
             // label44
             // 
-            label44.AutoSize = true;
             label44.Dock = System.Windows.Forms.DockStyle.Fill;
             label44.Name = "label44";
             label44.Text = "吨";
             label44.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label44.TabIndex = 46;
             // 
             // label45
             // 
-            label45.AutoSize = true;
             label45.Dock = System.Windows.Forms.DockStyle.Fill;
             label45.Name = "label45";
             label45.Text = "14";
             label45.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label45.TabIndex = 47;
             // 
             // hJ1_21077Label
             // 
-            hJ1_21077Label.AutoSize = true;
             hJ1_21077Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21077Label.Name = "hJ1_21077Label";
             hJ1_21077Label.Text = "洁净燃气消费量";
             hJ1_21077Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21077Label.TabIndex = 48;
             // 
             // label46
             // 
-            label46.AutoSize = true;
             label46.Dock = System.Windows.Forms.DockStyle.Fill;
             label46.Name = "label46";
             label46.Text = "万立方米";
             label46.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label46.TabIndex = 49;
             // 
             // label47
             // 
-            label47.AutoSize = true;
             label47.Dock = System.Windows.Forms.DockStyle.Fill;
             label47.Name = "label47";
             label47.Text = "15";
             label47.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label47.TabIndex = 50;
             // 
             // hJ1_21078Label
             // 
-            hJ1_21078Label.AutoSize = true;
             hJ1_21078Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21078Label.Name = "hJ1_21078Label";
             hJ1_21078Label.Text = "煤矸石消耗量";
             hJ1_21078Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21078Label.TabIndex = 51;
             // 
             // label48
             // 
-            label48.AutoSize = true;
             label48.Dock = System.Windows.Forms.DockStyle.Fill;
             label48.Name = "label48";
             label48.Text = "吨";
             label48.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label48.TabIndex = 52;
             // 
             // label49
             // 
-            label49.AutoSize = true;
             label49.Dock = System.Windows.Forms.DockStyle.Fill;
             label49.Name = "label49";
             label49.Text = "16";
             label49.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label49.TabIndex = 53;
             // 
             // hJ1_21079Label
             // 
-            hJ1_21079Label.AutoSize = true;
             hJ1_21079Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21079Label.Name = "hJ1_21079Label";
             hJ1_21079Label.Text = "工业废气排放量";
             hJ1_21079Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21079Label.TabIndex = 54;
             // 
             // label50
             // 
-            label50.AutoSize = true;
             label50.Dock = System.Windows.Forms.DockStyle.Fill;
             label50.Name = "label50";
             label50.Text = "万标立方米";
             label50.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label50.TabIndex = 55;
             // 
             // label51
             // 
-            label51.AutoSize = true;
             label51.Dock = System.Windows.Forms.DockStyle.Fill;
             label51.Name = "label51";
             label51.Text = "17";
             label51.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label51.TabIndex = 56;
             // 
             // hJ1_21080Label
             // 
-            hJ1_21080Label.AutoSize = true;
             hJ1_21080Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21080Label.Name = "hJ1_21080Label";
             hJ1_21080Label.Text = "出口烟气温度";
             hJ1_21080Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21080Label.TabIndex = 57;
             // 
             // label52
             // 
-            label52.AutoSize = true;
             label52.Dock = System.Windows.Forms.DockStyle.Fill;
             label52.Name = "label52";
             label52.Text = "oC";
             label52.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label52.TabIndex = 58;
             // 
             // label53
             // 
-            label53.AutoSize = true;
             label53.Dock = System.Windows.Forms.DockStyle.Fill;
             label53.Name = "label53";
             label53.Text = "18";
             label53.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label53.TabIndex = 59;
             // 
             // hJ1_21081Label
             // 
-            hJ1_21081Label.AutoSize = true;
             hJ1_21081Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21081Label.Name = "hJ1_21081Label";
             hJ1_21081Label.Text = "脱硝设施投产时间";
             hJ1_21081Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21081Label.TabIndex = 60;
             // 
             // label54
             // 
-            label54.AutoSize = true;
             label54.Dock = System.Windows.Forms.DockStyle.Fill;
             label54.Name = "label54";
             label54.Text = "年月";
             label54.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label54.TabIndex = 61;
             // 
             // label55
             // 
-            label55.AutoSize = true;
             label55.Dock = System.Windows.Forms.DockStyle.Fill;
             label55.Name = "label55";
             label55.Text = "19";
             label55.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label55.TabIndex = 62;
             // 
             // hJ1_21082Label
             // 
-            hJ1_21082Label.AutoSize = true;
             hJ1_21082Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21082Label.Name = "hJ1_21082Label";
             hJ1_21082Label.Text = "脱硫剂消耗量";
             hJ1_21082Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21082Label.TabIndex = 63;
             // 
             // label56
             // 
-            label56.AutoSize = true;
             label56.Dock = System.Windows.Forms.DockStyle.Fill;
             label56.Name = "label56";
             label56.Text = "吨";
             label56.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label56.TabIndex = 64;
             // 
             // label57
             // 
-            label57.AutoSize = true;
             label57.Dock = System.Windows.Forms.DockStyle.Fill;
             label57.Name = "label57";
             label57.Text = "20";
             label57.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label57.TabIndex = 65;
             // 
             // hJ1_21083Label
             // 
-            hJ1_21083Label.AutoSize = true;
             hJ1_21083Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21083Label.Name = "hJ1_21083Label";
             hJ1_21083Label.Text = "脱硫设施脱硫效率";
             hJ1_21083Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21083Label.TabIndex = 66;
             // 
             // label58
             // 
-            label58.AutoSize = true;
             label58.Dock = System.Windows.Forms.DockStyle.Fill;
             label58.Name = "label58";
             label58.Text = "%";
             label58.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label58.TabIndex = 67;
             // 
             // label59
             // 
-            label59.AutoSize = true;
             label59.Dock = System.Windows.Forms.DockStyle.Fill;
             label59.Name = "label59";
             label59.Text = "21";
             label59.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label59.TabIndex = 68;
             // 
             // hJ1_21084Label
             // 
-            hJ1_21084Label.AutoSize = true;
             hJ1_21084Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21084Label.Name = "hJ1_21084Label";
             hJ1_21084Label.Text = "投产时间：其中氨法";
             hJ1_21084Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21084Label.TabIndex = 69;
             // 
             // label60
             // 
-            label60.AutoSize = true;
             label60.Dock = System.Windows.Forms.DockStyle.Fill;
             label60.Name = "label60";
             label60.Text = "年月";
             label60.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label60.TabIndex = 70;
             // 
             // label61
             // 
-            label61.AutoSize = true;
             label61.Dock = System.Windows.Forms.DockStyle.Fill;
             label61.Name = "label61";
             label61.Text = "22";
             label61.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label61.TabIndex = 71;
             // 
             // hJ1_21085Label
             // 
-            hJ1_21085Label.AutoSize = true;
             hJ1_21085Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21085Label.Name = "hJ1_21085Label";
             hJ1_21085Label.Text = "石灰/石膏法";
             hJ1_21085Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21085Label.TabIndex = 72;
             // 
             // label62
             // 
-            label62.AutoSize = true;
             label62.Dock = System.Windows.Forms.DockStyle.Fill;
             label62.Name = "label62";
             label62.Text = "年月";
             label62.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label62.TabIndex = 73;
             // 
             // label63
             // 
-            label63.AutoSize = true;
             label63.Dock = System.Windows.Forms.DockStyle.Fill;
             label63.Name = "label63";
             label63.Text = "23";
             label63.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label63.TabIndex = 74;
             // 
             // hJ1_21086Label
             // 
-            hJ1_21086Label.AutoSize = true;
             hJ1_21086Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21086Label.Name = "hJ1_21086Label";
             hJ1_21086Label.Text = "炉内喷钙炉外增湿法";
             hJ1_21086Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21086Label.TabIndex = 75;
             // 
             // label64
             // 
-            label64.AutoSize = true;
             label64.Dock = System.Windows.Forms.DockStyle.Fill;
             label64.Name = "label64";
             label64.Text = "年月";
             label64.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label64.TabIndex = 76;
             // 
             // label65
             // 
-            label65.AutoSize = true;
             label65.Dock = System.Windows.Forms.DockStyle.Fill;
             label65.Name = "label65";
             label65.Text = "24";
             label65.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label65.TabIndex = 77;
             // 
             // hJ1_21087Label
             // 
-            hJ1_21087Label.AutoSize = true;
             hJ1_21087Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21087Label.Name = "hJ1_21087Label";
             hJ1_21087Label.Text = "烟气循环硫化床法";
             hJ1_21087Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21087Label.TabIndex = 78;
             // 
             // label66
             // 
-            label66.AutoSize = true;
             label66.Dock = System.Windows.Forms.DockStyle.Fill;
             label66.Name = "label66";
             label66.Text = "年月";
             label66.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label66.TabIndex = 79;
             // 
             // label67
             // 
-            label67.AutoSize = true;
             label67.Dock = System.Windows.Forms.DockStyle.Fill;
             label67.Name = "label67";
             label67.Text = "25";
             label67.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label67.TabIndex = 80;
             // 
             // hJ1_21088Label
             // 
-            hJ1_21088Label.AutoSize = true;
             hJ1_21088Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21088Label.Name = "hJ1_21088Label";
             hJ1_21088Label.Text = "循环硫化床锅炉炉内脱硫";
             hJ1_21088Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21088Label.TabIndex = 81;
             // 
             // label68
             // 
-            label68.AutoSize = true;
             label68.Dock = System.Windows.Forms.DockStyle.Fill;
             label68.Name = "label68";
             label68.Text = "年月";
             label68.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label68.TabIndex = 82;
             // 
             // label69
             // 
-            label69.AutoSize = true;
             label69.Dock = System.Windows.Forms.DockStyle.Fill;
             label69.Name = "label69";
             label69.Text = "26";
             label69.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label69.TabIndex = 83;
             // 
             // hJ1_21089Label
             // 
-            hJ1_21089Label.AutoSize = true;
             hJ1_21089Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21089Label.Name = "hJ1_21089Label";
             hJ1_21089Label.Text = "其他方法";
             hJ1_21089Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21089Label.TabIndex = 84;
             // 
             // label70
             // 
-            label70.AutoSize = true;
             label70.Dock = System.Windows.Forms.DockStyle.Fill;
             label70.Name = "label70";
             label70.Text = "年月";
             label70.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label70.TabIndex = 85;
             // 
             // label71
             // 
-            label71.AutoSize = true;
             label71.Dock = System.Windows.Forms.DockStyle.Fill;
             label71.Name = "label71";
             label71.Text = "27";
             label71.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label71.TabIndex = 86;
             // 
             // hJ1_21090Label
             // 
-            hJ1_21090Label.AutoSize = true;
             hJ1_21090Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21090Label.Name = "hJ1_21090Label";
             hJ1_21090Label.Text = "二氧化硫排放浓度(mg/Nm3)";
             hJ1_21090Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21090Label.TabIndex = 87;
             // 
             // label72
             // 
-            label72.AutoSize = true;
             label72.Dock = System.Windows.Forms.DockStyle.Fill;
             label72.Name = "label72";
             label72.Text = "28";
             label72.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label72.TabIndex = 88;
             // 
             // hJ1_21091Label
             // 
-            hJ1_21091Label.AutoSize = true;
             hJ1_21091Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21091Label.Name = "hJ1_21091Label";
             hJ1_21091Label.Text = "烟尘排放浓度(mg/Nm3)";
             hJ1_21091Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21091Label.TabIndex = 89;
             // 
             // label73
             // 
-            label73.AutoSize = true;
             label73.Dock = System.Windows.Forms.DockStyle.Fill;
             label73.Name = "label73";
             label73.Text = "29";
             label73.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label73.TabIndex = 90;
             // 
             // hJ1_21092Label
             // 
-            hJ1_21092Label.AutoSize = true;
             hJ1_21092Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21092Label.Name = "hJ1_21092Label";
             hJ1_21092Label.Text = "氮氧化物排放浓度(mg/Nm3)";
             hJ1_21092Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21092Label.TabIndex = 91;
             // 
             // label74
             // 
-            label74.AutoSize = true;
             label74.Dock = System.Windows.Forms.DockStyle.Fill;
             label74.Name = "label74";
             label74.Text = "30";
             label74.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label74.TabIndex = 92;
             // 
             // hJ1_21093Label
             // 
-            hJ1_21093Label.AutoSize = true;
             hJ1_21093Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21093Label.Name = "hJ1_21093Label";
             hJ1_21093Label.Text = "二氧化硫去除量";
             hJ1_21093Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21093Label.TabIndex = 93;
             // 
             // label75
             // 
-            label75.AutoSize = true;
             label75.Dock = System.Windows.Forms.DockStyle.Fill;
             label75.Name = "label75";
             label75.Text = "千克";
             label75.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label75.TabIndex = 94;
             // 
             // label76
             // 
-            label76.AutoSize = true;
             label76.Dock = System.Windows.Forms.DockStyle.Fill;
             label76.Name = "label76";
             label76.Text = "31";
             label76.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label76.TabIndex = 95;
             // 
             // hJ1_21094Label
             // 
-            hJ1_21094Label.AutoSize = true;
             hJ1_21094Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21094Label.Name = "hJ1_21094Label";
             hJ1_21094Label.Text = "二氧化硫排放量";
             hJ1_21094Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21094Label.TabIndex = 96;
             // 
             // label77
             // 
-            label77.AutoSize = true;
             label77.Dock = System.Windows.Forms.DockStyle.Fill;
             label77.Name = "label77";
             label77.Text = "千克";
             label77.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label77.TabIndex = 97;
             // 
             // label78
             // 
-            label78.AutoSize = true;
             label78.Dock = System.Windows.Forms.DockStyle.Fill;
             label78.Name = "label78";
             label78.Text = "32";
             label78.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label78.TabIndex = 98;
             // 
             // hJ1_21095Label
             // 
-            hJ1_21095Label.AutoSize = true;
             hJ1_21095Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21095Label.Name = "hJ1_21095Label";
             hJ1_21095Label.Text = "其中：二氧化硫排放达标量";
             hJ1_21095Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21095Label.TabIndex = 99;
             // 
             // label79
             // 
-            label79.AutoSize = true;
             label79.Dock = System.Windows.Forms.DockStyle.Fill;
             label79.Name = "label79";
             label79.Text = "吨";
             label79.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label79.TabIndex = 100;
             // 
             // label80
             // 
-            label80.AutoSize = true;
             label80.Dock = System.Windows.Forms.DockStyle.Fill;
             label80.Name = "label80";
             label80.Text = "33";
             label80.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label80.TabIndex = 101;
             // 
             // hJ1_21096Label
             // 
-            hJ1_21096Label.AutoSize = true;
             hJ1_21096Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21096Label.Name = "hJ1_21096Label";
             hJ1_21096Label.Text = "氮氧化物去除量";
             hJ1_21096Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21096Label.TabIndex = 102;
             // 
             // label81
             // 
-            label81.AutoSize = true;
             label81.Dock = System.Windows.Forms.DockStyle.Fill;
             label81.Name = "label81";
             label81.Text = "千克";
             label81.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label81.TabIndex = 103;
             // 
             // label82
             // 
-            label82.AutoSize = true;
             label82.Dock = System.Windows.Forms.DockStyle.Fill;
             label82.Name = "label82";
             label82.Text = "34";
             label82.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label82.TabIndex = 104;
             // 
             // hJ1_21097Label
             // 
-            hJ1_21097Label.AutoSize = true;
             hJ1_21097Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21097Label.Name = "hJ1_21097Label";
             hJ1_21097Label.Text = "氮氧化物排放量";
             hJ1_21097Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21097Label.TabIndex = 105;
             // 
             // label83
             // 
-            label83.AutoSize = true;
             label83.Dock = System.Windows.Forms.DockStyle.Fill;
             label83.Name = "label83";
             label83.Text = "千克";
             label83.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label83.TabIndex = 106;
             // 
             // label84
             // 
-            label84.AutoSize = true;
             label84.Dock = System.Windows.Forms.DockStyle.Fill;
             label84.Name = "label84";
             label84.Text = "35";
             label84.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label84.TabIndex = 107;
             // 
             // hJ1_21098Label
             // 
-            hJ1_21098Label.AutoSize = true;
             hJ1_21098Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21098Label.Name = "hJ1_21098Label";
             hJ1_21098Label.Text = "其中：氮氧化物排放达标量";
             hJ1_21098Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21098Label.TabIndex = 108;
             // 
             // label85
             // 
-            label85.AutoSize = true;
             label85.Dock = System.Windows.Forms.DockStyle.Fill;
             label85.Name = "label85";
             label85.Text = "千克";
             label85.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label85.TabIndex = 109;
             // 
             // label86
             // 
-            label86.AutoSize = true;
             label86.Dock = System.Windows.Forms.DockStyle.Fill;
             label86.Name = "label86";
             label86.Text = "36";
             label86.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label86.TabIndex = 110;
             // 
             // hJ1_21099Label
             // 
-            hJ1_21099Label.AutoSize = true;
             hJ1_21099Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21099Label.Name = "hJ1_21099Label";
             hJ1_21099Label.Text = "烟尘去除量";
             hJ1_21099Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21099Label.TabIndex = 111;
             // 
             // label87
             // 
-            label87.AutoSize = true;
             label87.Dock = System.Windows.Forms.DockStyle.Fill;
             label87.Name = "label87";
             label87.Text = "千克";
             label87.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label87.TabIndex = 112;
             // 
             // label88
             // 
-            label88.AutoSize = true;
             label88.Dock = System.Windows.Forms.DockStyle.Fill;
             label88.Name = "label88";
             label88.Text = "37";
             label88.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label88.TabIndex = 113;
             // 
             // hJ1_21100Label
             // 
-            hJ1_21100Label.AutoSize = true;
             hJ1_21100Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21100Label.Name = "hJ1_21100Label";
             hJ1_21100Label.Text = "烟尘排放量";
             hJ1_21100Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21100Label.TabIndex = 114;
             // 
             // label89
             // 
-            label89.AutoSize = true;
             label89.Dock = System.Windows.Forms.DockStyle.Fill;
             label89.Name = "label89";
             label89.Text = "千克";
             label89.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label89.TabIndex = 115;
             // 
             // label90
             // 
-            label90.AutoSize = true;
             label90.Dock = System.Windows.Forms.DockStyle.Fill;
             label90.Name = "label90";
             label90.Text = "38";
             label90.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label90.TabIndex = 116;
             // 
             // hJ1_21101Label
             // 
-            hJ1_21101Label.AutoSize = true;
             hJ1_21101Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_21101Label.Name = "hJ1_21101Label";
             hJ1_21101Label.Text = "其中：烟尘排放达标量";
             hJ1_21101Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_21101Label.TabIndex = 117;
             // 
             // label91
             // 
-            label91.AutoSize = true;
             label91.Dock = System.Windows.Forms.DockStyle.Fill;
             label91.Name = "label91";
             label91.Text = "千克";
             label91.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label91.TabIndex = 118;
             // 
             // hj1_21064TextBox
             // 
@@ -2290,7 +2052,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label2.Location = new System.Drawing.Point(12, 22);
             label2.Name = "label2";
             label2.Text = "企业：";
-            label2.TabIndex = 0;
             // 
             // HJ1002label2
             // 
@@ -2299,7 +2060,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.HJ1002label2.Location = new System.Drawing.Point(60, 22);
             this.HJ1002label2.Name = "HJ1002label2";
             this.HJ1002label2.Text = "";
-            this.HJ1002label2.TabIndex = 1;
             // 
             // hJ1_21000Label
             // 
@@ -2307,7 +2067,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             hJ1_21000Label.Location = new System.Drawing.Point(560, 22);
             hJ1_21000Label.Name = "hJ1_21000Label";
             hJ1_21000Label.Text = "机组号：";
-            hJ1_21000Label.TabIndex = 2;
             // 
             // hj1_21000ComboBox
             // 
@@ -2336,7 +2095,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label1.Location = new System.Drawing.Point(300, 7);
             label1.Name = "label1";
             label1.Text = "火电企业分机组情况";
-            label1.TabIndex = 0;
             // 
             // hJ1_21BindingNavigator
             // 

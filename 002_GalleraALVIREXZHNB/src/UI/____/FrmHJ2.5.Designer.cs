@@ -701,7 +701,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label3.Location = new System.Drawing.Point(12, 20);
             label3.Name = "label3";
             label3.Text = "统计年份";
-            label3.TabIndex = 0;
             // 
             // hJ1001TextBox
             // 
@@ -719,7 +718,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label4.Location = new System.Drawing.Point(140, 20);
             label4.Name = "label4";
             label4.Text = "企业法人代码";
-            label4.TabIndex = 2;
             // 
             // hJ1002TextBox
             // 
@@ -741,7 +739,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label5.Location = new System.Drawing.Point(340, 20);
             label5.Name = "label5";
             label5.Text = "企业详细名称";
-            label5.TabIndex = 4;
             // 
             // hJ1003TextBox
             // 
@@ -759,7 +756,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label6.Location = new System.Drawing.Point(720, 20);
             label6.Name = "label6";
             label6.Text = "行政区代码";
-            label6.TabIndex = 6;
             // 
             // hC101TextBox
             // 
@@ -838,201 +834,157 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // label7
             // 
-            label7.AutoSize = true;
             label7.Dock = System.Windows.Forms.DockStyle.Fill;
             label7.Name = "label7";
             label7.Text = "代码";
             label7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label7.TabIndex = 0;
             // 
             // label8
             // 
-            label8.AutoSize = true;
             label8.Dock = System.Windows.Forms.DockStyle.Fill;
             label8.Name = "label8";
             label8.Text = "指标名称";
             label8.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label8.TabIndex = 1;
             // 
             // label9
             // 
-            label9.AutoSize = true;
             label9.Dock = System.Windows.Forms.DockStyle.Fill;
             label9.Name = "label9";
             label9.Text = "计量\r\n单位";
             label9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label9.TabIndex = 2;
             // 
             // label10
             // 
-            label10.AutoSize = true;
             label10.Dock = System.Windows.Forms.DockStyle.Fill;
             label10.Name = "label10";
             label10.Text = "监测值";
             label10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label10.TabIndex = 3;
             // 
             // label11
             // 
-            label11.AutoSize = true;
             label11.Dock = System.Windows.Forms.DockStyle.Fill;
             label11.Name = "label11";
             label11.Text = "代码";
             label11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label11.TabIndex = 4;
             // 
             // label12
             // 
-            label12.AutoSize = true;
             label12.Dock = System.Windows.Forms.DockStyle.Fill;
             label12.Name = "label12";
             label12.Text = "污染物名称（废水）";
             label12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label12.TabIndex = 5;
             // 
             // label13
             // 
-            label13.AutoSize = true;
             label13.Dock = System.Windows.Forms.DockStyle.Fill;
             label13.Name = "label13";
             label13.Text = "计量\r\n单位";
             label13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label13.TabIndex = 6;
             // 
             // label14
             // 
-            label14.AutoSize = true;
             label14.Dock = System.Windows.Forms.DockStyle.Fill;
             label14.Name = "label14";
             label14.Text = "监测值";
             label14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label14.TabIndex = 7;
             // 
             // label15
             // 
-            label15.AutoSize = true;
             label15.Dock = System.Windows.Forms.DockStyle.Fill;
             label15.Name = "label15";
             label15.Text = "1";
             label15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label15.TabIndex = 8;
             // 
             // label16
             // 
-            label16.AutoSize = true;
             label16.Dock = System.Windows.Forms.DockStyle.Fill;
             label16.Name = "label16";
             label16.Text = "监测日期（月-日）";
             label16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label16.TabIndex = 9;
             // 
             // label17
             // 
-            label17.AutoSize = true;
             label17.Dock = System.Windows.Forms.DockStyle.Fill;
             label17.Name = "label17";
             label17.Text = "2";
             label17.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label17.TabIndex = 10;
             // 
             // label18
             // 
-            label18.AutoSize = true;
             label18.Dock = System.Windows.Forms.DockStyle.Fill;
             label18.Name = "label18";
             label18.Text = "排口名称";
             label18.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label18.TabIndex = 11;
             // 
             // label19
             // 
-            label19.AutoSize = true;
             label19.Dock = System.Windows.Forms.DockStyle.Fill;
             label19.Name = "label19";
             label19.Text = "3";
             label19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label19.TabIndex = 12;
             // 
             // label20
             // 
-            label20.AutoSize = true;
             label20.Dock = System.Windows.Forms.DockStyle.Fill;
             label20.Name = "label20";
             label20.Text = "生产工况";
             label20.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label20.TabIndex = 13;
             // 
             // label21
             // 
-            label21.AutoSize = true;
             label21.Dock = System.Windows.Forms.DockStyle.Fill;
             label21.Name = "label21";
             label21.Text = "%";
             label21.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label21.TabIndex = 14;
             // 
             // label22
             // 
-            label22.AutoSize = true;
             label22.Dock = System.Windows.Forms.DockStyle.Fill;
             label22.Name = "label22";
             label22.Text = "4";
             label22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label22.TabIndex = 15;
             // 
             // label23
             // 
-            label23.AutoSize = true;
             label23.Dock = System.Windows.Forms.DockStyle.Fill;
             label23.Name = "label23";
             label23.Text = "pH(无量纲)";
             label23.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label23.TabIndex = 16;
             // 
             // label24
             // 
-            label24.AutoSize = true;
             label24.Dock = System.Windows.Forms.DockStyle.Fill;
             label24.Name = "label24";
             label24.Text = "5";
             label24.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label24.TabIndex = 17;
             // 
             // label25
             // 
-            label25.AutoSize = true;
             label25.Dock = System.Windows.Forms.DockStyle.Fill;
             label25.Name = "label25";
             label25.Text = "6";
             label25.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label25.TabIndex = 18;
             // 
             // label26
             // 
-            label26.AutoSize = true;
             label26.Dock = System.Windows.Forms.DockStyle.Fill;
             label26.Name = "label26";
             label26.Text = "7";
             label26.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label26.TabIndex = 19;
             // 
             // label27
             // 
-            label27.AutoSize = true;
             label27.Dock = System.Windows.Forms.DockStyle.Fill;
             label27.Name = "label27";
             label27.Text = "8";
             label27.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label27.TabIndex = 20;
             // 
             // label28
             // 
-            label28.AutoSize = true;
             label28.Dock = System.Windows.Forms.DockStyle.Fill;
             label28.Name = "label28";
             label28.Text = "9";
             label28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label28.TabIndex = 21;
             // 
             // hJ2_1001TextBox
             // 
@@ -1290,7 +1242,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label29.Location = new System.Drawing.Point(12, 20);
             label29.Name = "label29";
             label29.Text = "统计年份";
-            label29.TabIndex = 0;
             // 
             // hJ1001TextBox2
             // 
@@ -1308,7 +1259,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label30.Location = new System.Drawing.Point(140, 20);
             label30.Name = "label30";
             label30.Text = "企业法人代码";
-            label30.TabIndex = 2;
             // 
             // hJ1002TextBox2
             // 
@@ -1330,7 +1280,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label31.Location = new System.Drawing.Point(340, 20);
             label31.Name = "label31";
             label31.Text = "企业详细名称";
-            label31.TabIndex = 4;
             // 
             // hJ1003TextBox2
             // 
@@ -1348,7 +1297,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label32.Location = new System.Drawing.Point(720, 20);
             label32.Name = "label32";
             label32.Text = "行政区代码";
-            label32.TabIndex = 6;
             // 
             // hC101TextBox2
             // 
@@ -1427,201 +1375,157 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // label33
             // 
-            label33.AutoSize = true;
             label33.Dock = System.Windows.Forms.DockStyle.Fill;
             label33.Name = "label33";
             label33.Text = "代码";
             label33.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label33.TabIndex = 0;
             // 
             // label34
             // 
-            label34.AutoSize = true;
             label34.Dock = System.Windows.Forms.DockStyle.Fill;
             label34.Name = "label34";
             label34.Text = "指标名称";
             label34.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label34.TabIndex = 1;
             // 
             // label35
             // 
-            label35.AutoSize = true;
             label35.Dock = System.Windows.Forms.DockStyle.Fill;
             label35.Name = "label35";
             label35.Text = "计量\r\n单位";
             label35.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label35.TabIndex = 2;
             // 
             // label36
             // 
-            label36.AutoSize = true;
             label36.Dock = System.Windows.Forms.DockStyle.Fill;
             label36.Name = "label36";
             label36.Text = "监测值";
             label36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label36.TabIndex = 3;
             // 
             // label37
             // 
-            label37.AutoSize = true;
             label37.Dock = System.Windows.Forms.DockStyle.Fill;
             label37.Name = "label37";
             label37.Text = "代码";
             label37.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label37.TabIndex = 4;
             // 
             // label38
             // 
-            label38.AutoSize = true;
             label38.Dock = System.Windows.Forms.DockStyle.Fill;
             label38.Name = "label38";
             label38.Text = "污染物名称（废气）";
             label38.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label38.TabIndex = 5;
             // 
             // label39
             // 
-            label39.AutoSize = true;
             label39.Dock = System.Windows.Forms.DockStyle.Fill;
             label39.Name = "label39";
             label39.Text = "计量\r\n单位";
             label39.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label39.TabIndex = 6;
             // 
             // label40
             // 
-            label40.AutoSize = true;
             label40.Dock = System.Windows.Forms.DockStyle.Fill;
             label40.Name = "label40";
             label40.Text = "监测值";
             label40.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label40.TabIndex = 7;
             // 
             // label41
             // 
-            label41.AutoSize = true;
             label41.Dock = System.Windows.Forms.DockStyle.Fill;
             label41.Name = "label41";
             label41.Text = "1";
             label41.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label41.TabIndex = 8;
             // 
             // label42
             // 
-            label42.AutoSize = true;
             label42.Dock = System.Windows.Forms.DockStyle.Fill;
             label42.Name = "label42";
             label42.Text = "监测日期（月-日）";
             label42.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label42.TabIndex = 9;
             // 
             // label43
             // 
-            label43.AutoSize = true;
             label43.Dock = System.Windows.Forms.DockStyle.Fill;
             label43.Name = "label43";
             label43.Text = "2";
             label43.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label43.TabIndex = 10;
             // 
             // label44
             // 
-            label44.AutoSize = true;
             label44.Dock = System.Windows.Forms.DockStyle.Fill;
             label44.Name = "label44";
             label44.Text = "排口名称";
             label44.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label44.TabIndex = 11;
             // 
             // label45
             // 
-            label45.AutoSize = true;
             label45.Dock = System.Windows.Forms.DockStyle.Fill;
             label45.Name = "label45";
             label45.Text = "3";
             label45.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label45.TabIndex = 12;
             // 
             // label46
             // 
-            label46.AutoSize = true;
             label46.Dock = System.Windows.Forms.DockStyle.Fill;
             label46.Name = "label46";
             label46.Text = "生产工况";
             label46.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label46.TabIndex = 13;
             // 
             // label47
             // 
-            label47.AutoSize = true;
             label47.Dock = System.Windows.Forms.DockStyle.Fill;
             label47.Name = "label47";
             label47.Text = "%";
             label47.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label47.TabIndex = 14;
             // 
             // label48
             // 
-            label48.AutoSize = true;
             label48.Dock = System.Windows.Forms.DockStyle.Fill;
             label48.Name = "label48";
             label48.Text = "4";
             label48.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label48.TabIndex = 15;
             // 
             // label49
             // 
-            label49.AutoSize = true;
             label49.Dock = System.Windows.Forms.DockStyle.Fill;
             label49.Name = "label49";
             label49.Text = "HJ2_2004";
             label49.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            label49.TabIndex = 16;
             // 
             // label50
             // 
-            label50.AutoSize = true;
             label50.Dock = System.Windows.Forms.DockStyle.Fill;
             label50.Name = "label50";
             label50.Text = "5";
             label50.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label50.TabIndex = 17;
             // 
             // label51
             // 
-            label51.AutoSize = true;
             label51.Dock = System.Windows.Forms.DockStyle.Fill;
             label51.Name = "label51";
             label51.Text = "6";
             label51.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label51.TabIndex = 18;
             // 
             // label52
             // 
-            label52.AutoSize = true;
             label52.Dock = System.Windows.Forms.DockStyle.Fill;
             label52.Name = "label52";
             label52.Text = "7";
             label52.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label52.TabIndex = 19;
             // 
             // label53
             // 
-            label53.AutoSize = true;
             label53.Dock = System.Windows.Forms.DockStyle.Fill;
             label53.Name = "label53";
             label53.Text = "8";
             label53.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label53.TabIndex = 20;
             // 
             // label54
             // 
-            label54.AutoSize = true;
             label54.Dock = System.Windows.Forms.DockStyle.Fill;
             label54.Name = "label54";
             label54.Text = "9";
             label54.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label54.TabIndex = 21;
             // 
             // hJ2_2001TextBox
             // 
@@ -1859,7 +1763,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label2.Location = new System.Drawing.Point(200, 7);
             label2.Name = "label2";
             label2.Text = "工业企业排放废水、废气中污染物监测情况";
-            label2.TabIndex = 0;
             // 
             // btnQYInfo
             // 

@@ -1878,417 +1878,325 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             // label202
             // 
-            label202.AutoSize = true;
             label202.Dock = System.Windows.Forms.DockStyle.Fill;
             label202.Name = "label202";
             label202.Text = "代码";
             label202.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label202.TabIndex = 0;
             // 
             // label203
             // 
-            label203.AutoSize = true;
             label203.Dock = System.Windows.Forms.DockStyle.Fill;
             label203.Name = "label203";
             label203.Text = "指标名称";
             label203.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label203.TabIndex = 1;
             // 
             // label204
             // 
-            label204.AutoSize = true;
             label204.Dock = System.Windows.Forms.DockStyle.Fill;
             label204.Name = "label204";
             label204.Text = "计量\r\n单位";
             label204.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label204.TabIndex = 2;
             // 
             // label205
             // 
-            label205.AutoSize = true;
             label205.Dock = System.Windows.Forms.DockStyle.Fill;
             label205.Name = "label205";
             label205.Text = "本年实际";
             label205.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label205.TabIndex = 3;
             // 
             // label206
             // 
-            label206.AutoSize = true;
             label206.Dock = System.Windows.Forms.DockStyle.Fill;
             label206.Name = "label206";
             label206.Text = "1";
             label206.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label206.TabIndex = 4;
             // 
             // hJ1_2001Label
             // 
-            hJ1_2001Label.AutoSize = true;
             hJ1_2001Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2001Label.Name = "hJ1_2001Label";
             hJ1_2001Label.Text = "工业总产值（现价）";
             hJ1_2001Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2001Label.TabIndex = 5;
             // 
             // label207
             // 
-            label207.AutoSize = true;
             label207.Dock = System.Windows.Forms.DockStyle.Fill;
             label207.Name = "label207";
             label207.Text = "万元";
             label207.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label207.TabIndex = 6;
             // 
             // label208
             // 
-            label208.AutoSize = true;
             label208.Dock = System.Windows.Forms.DockStyle.Fill;
             label208.Name = "label208";
             label208.Text = "2";
             label208.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label208.TabIndex = 7;
             // 
             // hJ1_2002Label
             // 
-            hJ1_2002Label.AutoSize = true;
             hJ1_2002Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2002Label.Name = "hJ1_2002Label";
             hJ1_2002Label.Text = "“三废”综合利用产品产值";
             hJ1_2002Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2002Label.TabIndex = 8;
             // 
             // label209
             // 
-            label209.AutoSize = true;
             label209.Dock = System.Windows.Forms.DockStyle.Fill;
             label209.Name = "label209";
             label209.Text = "万元";
             label209.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label209.TabIndex = 9;
             // 
             // label210
             // 
-            label210.AutoSize = true;
             label210.Dock = System.Windows.Forms.DockStyle.Fill;
             label210.Name = "label210";
             label210.Text = "3";
             label210.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label210.TabIndex = 10;
             // 
             // hJ1_2003Label
             // 
-            hJ1_2003Label.AutoSize = true;
             hJ1_2003Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2003Label.Name = "hJ1_2003Label";
             hJ1_2003Label.Text = "企业专职环保人员数";
             hJ1_2003Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2003Label.TabIndex = 11;
             // 
             // label211
             // 
-            label211.AutoSize = true;
             label211.Dock = System.Windows.Forms.DockStyle.Fill;
             label211.Name = "label211";
             label211.Text = "人";
             label211.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label211.TabIndex = 12;
             // 
             // label212
             // 
-            label212.AutoSize = true;
             label212.Dock = System.Windows.Forms.DockStyle.Fill;
             label212.Name = "label212";
             label212.Text = "4";
             label212.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label212.TabIndex = 13;
             // 
             // hJ1_2004Label
             // 
-            hJ1_2004Label.AutoSize = true;
             hJ1_2004Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2004Label.Name = "hJ1_2004Label";
             hJ1_2004Label.Text = "工业用水量";
             hJ1_2004Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2004Label.TabIndex = 14;
             // 
             // label213
             // 
-            label213.AutoSize = true;
             label213.Dock = System.Windows.Forms.DockStyle.Fill;
             label213.Name = "label213";
             label213.Text = "吨";
             label213.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label213.TabIndex = 15;
             // 
             // label214
             // 
-            label214.AutoSize = true;
             label214.Dock = System.Windows.Forms.DockStyle.Fill;
             label214.Name = "label214";
             label214.Text = "5";
             label214.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label214.TabIndex = 16;
             // 
             // hJ1_2005Label
             // 
-            hJ1_2005Label.AutoSize = true;
             hJ1_2005Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2005Label.Name = "hJ1_2005Label";
             hJ1_2005Label.Text = "其中：新鲜用水量";
             hJ1_2005Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2005Label.TabIndex = 17;
             // 
             // label215
             // 
-            label215.AutoSize = true;
             label215.Dock = System.Windows.Forms.DockStyle.Fill;
             label215.Name = "label215";
             label215.Text = "吨";
             label215.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label215.TabIndex = 18;
             // 
             // label216
             // 
-            label216.AutoSize = true;
             label216.Dock = System.Windows.Forms.DockStyle.Fill;
             label216.Name = "label216";
             label216.Text = "6";
             label216.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label216.TabIndex = 19;
             // 
             // hJ1_2006Label
             // 
-            hJ1_2006Label.AutoSize = true;
             hJ1_2006Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2006Label.Name = "hJ1_2006Label";
             hJ1_2006Label.Text = "重复用水量";
             hJ1_2006Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2006Label.TabIndex = 20;
             // 
             // label217
             // 
-            label217.AutoSize = true;
             label217.Dock = System.Windows.Forms.DockStyle.Fill;
             label217.Name = "label217";
             label217.Text = "吨";
             label217.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label217.TabIndex = 21;
             // 
             // label218
             // 
-            label218.AutoSize = true;
             label218.Dock = System.Windows.Forms.DockStyle.Fill;
             label218.Name = "label218";
             label218.Text = "7";
             label218.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label218.TabIndex = 22;
             // 
             // hJ1_2007Label
             // 
-            hJ1_2007Label.AutoSize = true;
             hJ1_2007Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2007Label.Name = "hJ1_2007Label";
             hJ1_2007Label.Text = "燃料煤平均硫份";
             hJ1_2007Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2007Label.TabIndex = 23;
             // 
             // label219
             // 
-            label219.AutoSize = true;
             label219.Dock = System.Windows.Forms.DockStyle.Fill;
             label219.Name = "label219";
             label219.Text = "%";
             label219.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label219.TabIndex = 24;
             // 
             // label220
             // 
-            label220.AutoSize = true;
             label220.Dock = System.Windows.Forms.DockStyle.Fill;
             label220.Name = "label220";
             label220.Text = "8";
             label220.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label220.TabIndex = 25;
             // 
             // hJ1_2013Label
             // 
-            hJ1_2013Label.AutoSize = true;
             hJ1_2013Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2013Label.Name = "hJ1_2013Label";
             hJ1_2013Label.Text = "工业锅炉数/蒸吨数";
             hJ1_2013Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2013Label.TabIndex = 26;
             // 
             // label221
             // 
-            label221.AutoSize = true;
             label221.Dock = System.Windows.Forms.DockStyle.Fill;
             label221.Name = "label221";
             label221.Text = "台/蒸吨";
             label221.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label221.TabIndex = 27;
             // 
             // label222
             // 
-            label222.AutoSize = true;
             label222.Dock = System.Windows.Forms.DockStyle.Fill;
             label222.Name = "label222";
             label222.Text = "9";
             label222.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label222.TabIndex = 28;
             // 
             // hJ1_2015Label
             // 
-            hJ1_2015Label.AutoSize = true;
             hJ1_2015Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2015Label.Name = "hJ1_2015Label";
             hJ1_2015Label.Text = "其中：烟尘排放达标的锅炉数/蒸吨数";
             hJ1_2015Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2015Label.TabIndex = 29;
             // 
             // label223
             // 
-            label223.AutoSize = true;
             label223.Dock = System.Windows.Forms.DockStyle.Fill;
             label223.Name = "label223";
             label223.Text = "台/蒸吨";
             label223.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label223.TabIndex = 30;
             // 
             // label224
             // 
-            label224.AutoSize = true;
             label224.Dock = System.Windows.Forms.DockStyle.Fill;
             label224.Name = "label224";
             label224.Text = "10";
             label224.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label224.TabIndex = 31;
             // 
             // hJ1_2017Label
             // 
-            hJ1_2017Label.AutoSize = true;
             hJ1_2017Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2017Label.Name = "hJ1_2017Label";
             hJ1_2017Label.Text = "二氧化硫排放达标的锅炉数/蒸吨数";
             hJ1_2017Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2017Label.TabIndex = 32;
             // 
             // label225
             // 
-            label225.AutoSize = true;
             label225.Dock = System.Windows.Forms.DockStyle.Fill;
             label225.Name = "label225";
             label225.Text = "台/蒸吨";
             label225.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label225.TabIndex = 33;
             // 
             // label226
             // 
-            label226.AutoSize = true;
             label226.Dock = System.Windows.Forms.DockStyle.Fill;
             label226.Name = "label226";
             label226.Text = "11";
             label226.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label226.TabIndex = 34;
             // 
             // hJ1_2019Label
             // 
-            hJ1_2019Label.AutoSize = true;
             hJ1_2019Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2019Label.Name = "hJ1_2019Label";
             hJ1_2019Label.Text = "污水排放口数";
             hJ1_2019Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2019Label.TabIndex = 35;
             // 
             // label227
             // 
-            label227.AutoSize = true;
             label227.Dock = System.Windows.Forms.DockStyle.Fill;
             label227.Name = "label227";
             label227.Text = "个";
             label227.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label227.TabIndex = 36;
             // 
             // label228
             // 
-            label228.AutoSize = true;
             label228.Dock = System.Windows.Forms.DockStyle.Fill;
             label228.Name = "label228";
             label228.Text = "12";
             label228.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label228.TabIndex = 37;
             // 
             // hJ1_2020Label
             // 
-            hJ1_2020Label.AutoSize = true;
             hJ1_2020Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2020Label.Name = "hJ1_2020Label";
             hJ1_2020Label.Text = "直排海的污水排放口数";
             hJ1_2020Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2020Label.TabIndex = 38;
             // 
             // label229
             // 
-            label229.AutoSize = true;
             label229.Dock = System.Windows.Forms.DockStyle.Fill;
             label229.Name = "label229";
             label229.Text = "个";
             label229.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label229.TabIndex = 39;
             // 
             // label230
             // 
-            label230.AutoSize = true;
             label230.Dock = System.Windows.Forms.DockStyle.Fill;
             label230.Name = "label230";
             label230.Text = "13";
             label230.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label230.TabIndex = 40;
             // 
             // hJ1_2021Label
             // 
-            hJ1_2021Label.AutoSize = true;
             hJ1_2021Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2021Label.Name = "hJ1_2021Label";
             hJ1_2021Label.Text = "废水污染物在线监测仪器套数";
             hJ1_2021Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2021Label.TabIndex = 41;
             // 
             // label231
             // 
-            label231.AutoSize = true;
             label231.Dock = System.Windows.Forms.DockStyle.Fill;
             label231.Name = "label231";
             label231.Text = "套";
             label231.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label231.TabIndex = 42;
             // 
             // label232
             // 
-            label232.AutoSize = true;
             label232.Dock = System.Windows.Forms.DockStyle.Fill;
             label232.Name = "label232";
             label232.Text = "14";
             label232.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label232.TabIndex = 43;
             // 
             // hJ1_2022Label
             // 
-            hJ1_2022Label.AutoSize = true;
             hJ1_2022Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2022Label.Name = "hJ1_2022Label";
             hJ1_2022Label.Text = "废气污染物在线监测仪器套数";
             hJ1_2022Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2022Label.TabIndex = 44;
             // 
             // label233
             // 
-            label233.AutoSize = true;
             label233.Dock = System.Windows.Forms.DockStyle.Fill;
             label233.Name = "label233";
             label233.Text = "套";
             label233.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label233.TabIndex = 45;
             // 
             // hJ1_2001TextBox
             // 
@@ -2680,1074 +2588,836 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // 
             // label234
             // 
-            label234.AutoSize = true;
             label234.Dock = System.Windows.Forms.DockStyle.Fill;
             label234.Name = "label234";
             label234.Text = "代码";
             label234.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label234.TabIndex = 0;
             // 
             // label235
             // 
-            label235.AutoSize = true;
             label235.Dock = System.Windows.Forms.DockStyle.Fill;
             label235.Name = "label235";
             label235.Text = "指标名称";
             label235.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label235.TabIndex = 1;
             // 
             // label236
             // 
-            label236.AutoSize = true;
             label236.Dock = System.Windows.Forms.DockStyle.Fill;
             label236.Name = "label236";
             label236.Text = "计量\r\n单位";
             label236.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label236.TabIndex = 2;
             // 
             // label237
             // 
-            label237.AutoSize = true;
             label237.Dock = System.Windows.Forms.DockStyle.Fill;
             label237.Name = "label237";
             label237.Text = "本年实际";
             label237.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label237.TabIndex = 3;
             // 
             // label238
             // 
-            label238.AutoSize = true;
             label238.Dock = System.Windows.Forms.DockStyle.Fill;
             label238.Name = "label238";
             label238.Text = "代码";
             label238.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label238.TabIndex = 4;
             // 
             // label239
             // 
-            label239.AutoSize = true;
             label239.Dock = System.Windows.Forms.DockStyle.Fill;
             label239.Name = "label239";
             label239.Text = "指标名称";
             label239.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label239.TabIndex = 5;
             // 
             // label240
             // 
-            label240.AutoSize = true;
             label240.Dock = System.Windows.Forms.DockStyle.Fill;
             label240.Name = "label240";
             label240.Text = "计量\r\n单位";
             label240.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label240.TabIndex = 6;
             // 
             // label241
             // 
-            label241.AutoSize = true;
             label241.Dock = System.Windows.Forms.DockStyle.Fill;
             label241.Name = "label241";
             label241.Text = "本年实际";
             label241.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label241.TabIndex = 7;
             // 
             // label242
             // 
-            label242.AutoSize = true;
             label242.Dock = System.Windows.Forms.DockStyle.Fill;
             label242.Name = "label242";
             label242.Text = "1";
             label242.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label242.TabIndex = 8;
             // 
             // hJ1_2027Label
             // 
-            hJ1_2027Label.AutoSize = true;
             hJ1_2027Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2027Label.Name = "hJ1_2027Label";
             hJ1_2027Label.Text = "废水治理设施数";
             hJ1_2027Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2027Label.TabIndex = 9;
             // 
             // label243
             // 
-            label243.AutoSize = true;
             label243.Dock = System.Windows.Forms.DockStyle.Fill;
             label243.Name = "label243";
             label243.Text = "套";
             label243.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label243.TabIndex = 10;
             // 
             // label244
             // 
-            label244.AutoSize = true;
             label244.Dock = System.Windows.Forms.DockStyle.Fill;
             label244.Name = "label244";
             label244.Text = "2";
             label244.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label244.TabIndex = 11;
             // 
             // hJ1_2028Label
             // 
-            hJ1_2028Label.AutoSize = true;
             hJ1_2028Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2028Label.Name = "hJ1_2028Label";
             hJ1_2028Label.Text = "废水治理设施处理能力";
             hJ1_2028Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2028Label.TabIndex = 12;
             // 
             // label245
             // 
-            label245.AutoSize = true;
             label245.Dock = System.Windows.Forms.DockStyle.Fill;
             label245.Name = "label245";
             label245.Text = "吨/日";
             label245.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label245.TabIndex = 13;
             // 
             // label246
             // 
-            label246.AutoSize = true;
             label246.Dock = System.Windows.Forms.DockStyle.Fill;
             label246.Name = "label246";
             label246.Text = "3";
             label246.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label246.TabIndex = 14;
             // 
             // hJ1_2029Label
             // 
-            hJ1_2029Label.AutoSize = true;
             hJ1_2029Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2029Label.Name = "hJ1_2029Label";
             hJ1_2029Label.Text = "废水治理设施运行费用";
             hJ1_2029Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2029Label.TabIndex = 15;
             // 
             // label247
             // 
-            label247.AutoSize = true;
             label247.Dock = System.Windows.Forms.DockStyle.Fill;
             label247.Name = "label247";
             label247.Text = "万元";
             label247.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label247.TabIndex = 16;
             // 
             // label248
             // 
-            label248.AutoSize = true;
             label248.Dock = System.Windows.Forms.DockStyle.Fill;
             label248.Name = "label248";
             label248.Text = "4";
             label248.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label248.TabIndex = 17;
             // 
             // hJ1_2030Label
             // 
-            hJ1_2030Label.AutoSize = true;
             hJ1_2030Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2030Label.Name = "hJ1_2030Label";
             hJ1_2030Label.Text = "工业废水处理量";
             hJ1_2030Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2030Label.TabIndex = 18;
             // 
             // label249
             // 
-            label249.AutoSize = true;
             label249.Dock = System.Windows.Forms.DockStyle.Fill;
             label249.Name = "label249";
             label249.Text = "吨";
             label249.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label249.TabIndex = 19;
             // 
             // label250
             // 
-            label250.AutoSize = true;
             label250.Dock = System.Windows.Forms.DockStyle.Fill;
             label250.Name = "label250";
             label250.Text = "5";
             label250.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label250.TabIndex = 20;
             // 
             // hJ1_2031Label
             // 
-            hJ1_2031Label.AutoSize = true;
             hJ1_2031Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2031Label.Name = "hJ1_2031Label";
             hJ1_2031Label.Text = "工业废水排放量";
             hJ1_2031Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2031Label.TabIndex = 21;
             // 
             // label251
             // 
-            label251.AutoSize = true;
             label251.Dock = System.Windows.Forms.DockStyle.Fill;
             label251.Name = "label251";
             label251.Text = "吨";
             label251.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label251.TabIndex = 22;
             // 
             // label252
             // 
-            label252.AutoSize = true;
             label252.Dock = System.Windows.Forms.DockStyle.Fill;
             label252.Name = "label252";
             label252.Text = "6";
             label252.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label252.TabIndex = 23;
             // 
             // hJ1_2032Label
             // 
-            hJ1_2032Label.AutoSize = true;
             hJ1_2032Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2032Label.Name = "hJ1_2032Label";
             hJ1_2032Label.Text = "其中：直接排入海的";
             hJ1_2032Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2032Label.TabIndex = 24;
             // 
             // label253
             // 
-            label253.AutoSize = true;
             label253.Dock = System.Windows.Forms.DockStyle.Fill;
             label253.Name = "label253";
             label253.Text = "吨";
             label253.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label253.TabIndex = 25;
             // 
             // label254
             // 
-            label254.AutoSize = true;
             label254.Dock = System.Windows.Forms.DockStyle.Fill;
             label254.Name = "label254";
             label254.Text = "7";
             label254.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label254.TabIndex = 26;
             // 
             // hJ1_2033Label
             // 
-            hJ1_2033Label.AutoSize = true;
             hJ1_2033Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2033Label.Name = "hJ1_2033Label";
             hJ1_2033Label.Text = "排入污水处理厂的";
             hJ1_2033Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2033Label.TabIndex = 27;
             // 
             // label255
             // 
-            label255.AutoSize = true;
             label255.Dock = System.Windows.Forms.DockStyle.Fill;
             label255.Name = "label255";
             label255.Text = "吨";
             label255.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label255.TabIndex = 28;
             // 
             // label256
             // 
-            label256.AutoSize = true;
             label256.Dock = System.Windows.Forms.DockStyle.Fill;
             label256.Name = "label256";
             label256.Text = "8";
             label256.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label256.TabIndex = 29;
             // 
             // hJ1_2034Label
             // 
-            hJ1_2034Label.AutoSize = true;
             hJ1_2034Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2034Label.Name = "hJ1_2034Label";
             hJ1_2034Label.Text = "工业废水排放达标量";
             hJ1_2034Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2034Label.TabIndex = 30;
             // 
             // label257
             // 
-            label257.AutoSize = true;
             label257.Dock = System.Windows.Forms.DockStyle.Fill;
             label257.Name = "label257";
             label257.Text = "吨";
             label257.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label257.TabIndex = 31;
             // 
             // label258
             // 
-            label258.AutoSize = true;
             label258.Dock = System.Windows.Forms.DockStyle.Fill;
             label258.Name = "label258";
             label258.Text = "9";
             label258.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label258.TabIndex = 32;
             // 
             // hJ1_2035Label
             // 
-            hJ1_2035Label.AutoSize = true;
             hJ1_2035Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2035Label.Name = "hJ1_2035Label";
             hJ1_2035Label.Text = "化学需氧量（去除量）";
             hJ1_2035Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2035Label.TabIndex = 33;
             // 
             // label259
             // 
-            label259.AutoSize = true;
             label259.Dock = System.Windows.Forms.DockStyle.Fill;
             label259.Name = "label259";
             label259.Text = "千克";
             label259.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label259.TabIndex = 34;
             // 
             // label260
             // 
-            label260.AutoSize = true;
             label260.Dock = System.Windows.Forms.DockStyle.Fill;
             label260.Name = "label260";
             label260.Text = "10";
             label260.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label260.TabIndex = 35;
             // 
             // hJ1_2036Label
             // 
-            hJ1_2036Label.AutoSize = true;
             hJ1_2036Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2036Label.Name = "hJ1_2036Label";
             hJ1_2036Label.Text = "氨氮（去除量）";
             hJ1_2036Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2036Label.TabIndex = 36;
             // 
             // label261
             // 
-            label261.AutoSize = true;
             label261.Dock = System.Windows.Forms.DockStyle.Fill;
             label261.Name = "label261";
             label261.Text = "千克";
             label261.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label261.TabIndex = 37;
             // 
             // label262
             // 
-            label262.AutoSize = true;
             label262.Dock = System.Windows.Forms.DockStyle.Fill;
             label262.Name = "label262";
             label262.Text = "11";
             label262.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label262.TabIndex = 38;
             // 
             // hJ1_2037Label
             // 
-            hJ1_2037Label.AutoSize = true;
             hJ1_2037Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2037Label.Name = "hJ1_2037Label";
             hJ1_2037Label.Text = "石油类（去除量）";
             hJ1_2037Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2037Label.TabIndex = 39;
             // 
             // label263
             // 
-            label263.AutoSize = true;
             label263.Dock = System.Windows.Forms.DockStyle.Fill;
             label263.Name = "label263";
             label263.Text = "千克";
             label263.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label263.TabIndex = 40;
             // 
             // label264
             // 
-            label264.AutoSize = true;
             label264.Dock = System.Windows.Forms.DockStyle.Fill;
             label264.Name = "label264";
             label264.Text = "12";
             label264.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label264.TabIndex = 41;
             // 
             // hJ1_2038Label
             // 
-            hJ1_2038Label.AutoSize = true;
             hJ1_2038Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2038Label.Name = "hJ1_2038Label";
             hJ1_2038Label.Text = "挥发酚（去除量）";
             hJ1_2038Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2038Label.TabIndex = 42;
             // 
             // label265
             // 
-            label265.AutoSize = true;
             label265.Dock = System.Windows.Forms.DockStyle.Fill;
             label265.Name = "label265";
             label265.Text = "千克";
             label265.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label265.TabIndex = 43;
             // 
             // label266
             // 
-            label266.AutoSize = true;
             label266.Dock = System.Windows.Forms.DockStyle.Fill;
             label266.Name = "label266";
             label266.Text = "13";
             label266.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label266.TabIndex = 44;
             // 
             // hJ1_2039Label
             // 
-            hJ1_2039Label.AutoSize = true;
             hJ1_2039Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2039Label.Name = "hJ1_2039Label";
             hJ1_2039Label.Text = "化学需氧量（排放量）";
             hJ1_2039Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2039Label.TabIndex = 45;
             // 
             // label267
             // 
-            label267.AutoSize = true;
             label267.Dock = System.Windows.Forms.DockStyle.Fill;
             label267.Name = "label267";
             label267.Text = "千克";
             label267.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label267.TabIndex = 46;
             // 
             // label268
             // 
-            label268.AutoSize = true;
             label268.Dock = System.Windows.Forms.DockStyle.Fill;
             label268.Name = "label268";
             label268.Text = "14";
             label268.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label268.TabIndex = 47;
             // 
             // hJ1_2040Label
             // 
-            hJ1_2040Label.AutoSize = true;
             hJ1_2040Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2040Label.Name = "hJ1_2040Label";
             hJ1_2040Label.Text = "氨氮（排放量）";
             hJ1_2040Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2040Label.TabIndex = 48;
             // 
             // label269
             // 
-            label269.AutoSize = true;
             label269.Dock = System.Windows.Forms.DockStyle.Fill;
             label269.Name = "label269";
             label269.Text = "千克";
             label269.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label269.TabIndex = 49;
             // 
             // label270
             // 
-            label270.AutoSize = true;
             label270.Dock = System.Windows.Forms.DockStyle.Fill;
             label270.Name = "label270";
             label270.Text = "15";
             label270.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label270.TabIndex = 50;
             // 
             // hJ1_2041Label
             // 
-            hJ1_2041Label.AutoSize = true;
             hJ1_2041Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2041Label.Name = "hJ1_2041Label";
             hJ1_2041Label.Text = "石油类（排放量）";
             hJ1_2041Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2041Label.TabIndex = 51;
             // 
             // label271
             // 
-            label271.AutoSize = true;
             label271.Dock = System.Windows.Forms.DockStyle.Fill;
             label271.Name = "label271";
             label271.Text = "千克";
             label271.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label271.TabIndex = 52;
             // 
             // label272
             // 
-            label272.AutoSize = true;
             label272.Dock = System.Windows.Forms.DockStyle.Fill;
             label272.Name = "label272";
             label272.Text = "16";
             label272.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label272.TabIndex = 53;
             // 
             // hJ1_2042Label
             // 
-            hJ1_2042Label.AutoSize = true;
             hJ1_2042Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2042Label.Name = "hJ1_2042Label";
             hJ1_2042Label.Text = "挥发酚（排放量）";
             hJ1_2042Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2042Label.TabIndex = 54;
             // 
             // label273
             // 
-            label273.AutoSize = true;
             label273.Dock = System.Windows.Forms.DockStyle.Fill;
             label273.Name = "label273";
             label273.Text = "千克";
             label273.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label273.TabIndex = 55;
             // 
             // label274
             // 
-            label274.AutoSize = true;
             label274.Dock = System.Windows.Forms.DockStyle.Fill;
             label274.Name = "label274";
             label274.Text = "17";
             label274.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label274.TabIndex = 56;
             // 
             // hJ1_2043Label
             // 
-            hJ1_2043Label.AutoSize = true;
             hJ1_2043Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2043Label.Name = "hJ1_2043Label";
             hJ1_2043Label.Text = "废气治理设施数";
             hJ1_2043Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2043Label.TabIndex = 57;
             // 
             // label275
             // 
-            label275.AutoSize = true;
             label275.Dock = System.Windows.Forms.DockStyle.Fill;
             label275.Name = "label275";
             label275.Text = "套";
             label275.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label275.TabIndex = 58;
             // 
             // label276
             // 
-            label276.AutoSize = true;
             label276.Dock = System.Windows.Forms.DockStyle.Fill;
             label276.Name = "label276";
             label276.Text = "18";
             label276.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label276.TabIndex = 59;
             // 
             // hJ1_2044Label
             // 
-            hJ1_2044Label.AutoSize = true;
             hJ1_2044Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2044Label.Name = "hJ1_2044Label";
             hJ1_2044Label.Text = "其中：脱硫设施数";
             hJ1_2044Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2044Label.TabIndex = 60;
             // 
             // label277
             // 
-            label277.AutoSize = true;
             label277.Dock = System.Windows.Forms.DockStyle.Fill;
             label277.Name = "label277";
             label277.Text = "套";
             label277.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label277.TabIndex = 61;
             // 
             // label278
             // 
-            label278.AutoSize = true;
             label278.Dock = System.Windows.Forms.DockStyle.Fill;
             label278.Name = "label278";
             label278.Text = "19";
             label278.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label278.TabIndex = 62;
             // 
             // hJ1_2045Label
             // 
-            hJ1_2045Label.AutoSize = true;
             hJ1_2045Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2045Label.Name = "hJ1_2045Label";
             hJ1_2045Label.Text = "废气治理设施处理能力";
             hJ1_2045Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2045Label.TabIndex = 63;
             // 
             // label279
             // 
-            label279.AutoSize = true;
             label279.Dock = System.Windows.Forms.DockStyle.Fill;
             label279.Name = "label279";
             label279.Text = "标立方米/时";
             label279.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label279.TabIndex = 64;
             // 
             // label280
             // 
-            label280.AutoSize = true;
             label280.Dock = System.Windows.Forms.DockStyle.Fill;
             label280.Name = "label280";
             label280.Text = "20";
             label280.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label280.TabIndex = 65;
             // 
             // hJ1_2046Label
             // 
-            hJ1_2046Label.AutoSize = true;
             hJ1_2046Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2046Label.Name = "hJ1_2046Label";
             hJ1_2046Label.Text = "其中：脱硫设施脱硫能力";
             hJ1_2046Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2046Label.TabIndex = 66;
             // 
             // label281
             // 
-            label281.AutoSize = true;
             label281.Dock = System.Windows.Forms.DockStyle.Fill;
             label281.Name = "label281";
             label281.Text = "千克/时";
             label281.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label281.TabIndex = 67;
             // 
             // label282
             // 
-            label282.AutoSize = true;
             label282.Dock = System.Windows.Forms.DockStyle.Fill;
             label282.Name = "label282";
             label282.Text = "21";
             label282.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label282.TabIndex = 68;
             // 
             // hJ1_2047Label
             // 
-            hJ1_2047Label.AutoSize = true;
             hJ1_2047Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2047Label.Name = "hJ1_2047Label";
             hJ1_2047Label.Text = "废气治理设施运行费用";
             hJ1_2047Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2047Label.TabIndex = 69;
             // 
             // label283
             // 
-            label283.AutoSize = true;
             label283.Dock = System.Windows.Forms.DockStyle.Fill;
             label283.Name = "label283";
             label283.Text = "万元";
             label283.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label283.TabIndex = 70;
             // 
             // label284
             // 
-            label284.AutoSize = true;
             label284.Dock = System.Windows.Forms.DockStyle.Fill;
             label284.Name = "label284";
             label284.Text = "22";
             label284.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label284.TabIndex = 71;
             // 
             // hJ1_2048Label
             // 
-            hJ1_2048Label.AutoSize = true;
             hJ1_2048Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2048Label.Name = "hJ1_2048Label";
             hJ1_2048Label.Text = "其中：脱硫设施运行费用";
             hJ1_2048Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2048Label.TabIndex = 72;
             // 
             // label285
             // 
-            label285.AutoSize = true;
             label285.Dock = System.Windows.Forms.DockStyle.Fill;
             label285.Name = "label285";
             label285.Text = "万元";
             label285.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label285.TabIndex = 73;
             // 
             // label286
             // 
-            label286.AutoSize = true;
             label286.Dock = System.Windows.Forms.DockStyle.Fill;
             label286.Name = "label286";
             label286.Text = "23";
             label286.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label286.TabIndex = 74;
             // 
             // hJ1_2049Label
             // 
-            hJ1_2049Label.AutoSize = true;
             hJ1_2049Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2049Label.Name = "hJ1_2049Label";
             hJ1_2049Label.Text = "工业固体废物产生量";
             hJ1_2049Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2049Label.TabIndex = 75;
             // 
             // label287
             // 
-            label287.AutoSize = true;
             label287.Dock = System.Windows.Forms.DockStyle.Fill;
             label287.Name = "label287";
             label287.Text = "吨";
             label287.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label287.TabIndex = 76;
             // 
             // label288
             // 
-            label288.AutoSize = true;
             label288.Dock = System.Windows.Forms.DockStyle.Fill;
             label288.Name = "label288";
             label288.Text = "24";
             label288.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label288.TabIndex = 77;
             // 
             // hJ1_2050Label
             // 
-            hJ1_2050Label.AutoSize = true;
             hJ1_2050Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2050Label.Name = "hJ1_2050Label";
             hJ1_2050Label.Text = "工业固体废物产生量粉煤灰";
             hJ1_2050Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2050Label.TabIndex = 78;
             // 
             // label289
             // 
-            label289.AutoSize = true;
             label289.Dock = System.Windows.Forms.DockStyle.Fill;
             label289.Name = "label289";
             label289.Text = "吨";
             label289.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label289.TabIndex = 79;
             // 
             // label290
             // 
-            label290.AutoSize = true;
             label290.Dock = System.Windows.Forms.DockStyle.Fill;
             label290.Name = "label290";
             label290.Text = "25";
             label290.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label290.TabIndex = 80;
             // 
             // hJ1_2051Label
             // 
-            hJ1_2051Label.AutoSize = true;
             hJ1_2051Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2051Label.Name = "hJ1_2051Label";
             hJ1_2051Label.Text = "工业固体废物产生量炉渣";
             hJ1_2051Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2051Label.TabIndex = 81;
             // 
             // label291
             // 
-            label291.AutoSize = true;
             label291.Dock = System.Windows.Forms.DockStyle.Fill;
             label291.Name = "label291";
             label291.Text = "吨";
             label291.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label291.TabIndex = 82;
             // 
             // label292
             // 
-            label292.AutoSize = true;
             label292.Dock = System.Windows.Forms.DockStyle.Fill;
             label292.Name = "label292";
             label292.Text = "26";
             label292.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label292.TabIndex = 83;
             // 
             // hJ1_2052Label
             // 
-            hJ1_2052Label.AutoSize = true;
             hJ1_2052Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2052Label.Name = "hJ1_2052Label";
             hJ1_2052Label.Text = "工业固体废物产生量煤矸石";
             hJ1_2052Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2052Label.TabIndex = 84;
             // 
             // label293
             // 
-            label293.AutoSize = true;
             label293.Dock = System.Windows.Forms.DockStyle.Fill;
             label293.Name = "label293";
             label293.Text = "吨";
             label293.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label293.TabIndex = 85;
             // 
             // label294
             // 
-            label294.AutoSize = true;
             label294.Dock = System.Windows.Forms.DockStyle.Fill;
             label294.Name = "label294";
             label294.Text = "27";
             label294.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label294.TabIndex = 86;
             // 
             // hJ1_2053Label
             // 
-            hJ1_2053Label.AutoSize = true;
             hJ1_2053Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2053Label.Name = "hJ1_2053Label";
             hJ1_2053Label.Text = "工业固体废物产生量脱硫石膏";
             hJ1_2053Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2053Label.TabIndex = 87;
             // 
             // label295
             // 
-            label295.AutoSize = true;
             label295.Dock = System.Windows.Forms.DockStyle.Fill;
             label295.Name = "label295";
             label295.Text = "吨";
             label295.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label295.TabIndex = 88;
             // 
             // label296
             // 
-            label296.AutoSize = true;
             label296.Dock = System.Windows.Forms.DockStyle.Fill;
             label296.Name = "label296";
             label296.Text = "28";
             label296.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label296.TabIndex = 89;
             // 
             // hJ1_2054Label
             // 
-            hJ1_2054Label.AutoSize = true;
             hJ1_2054Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2054Label.Name = "hJ1_2054Label";
             hJ1_2054Label.Text = "工业固体废物综合利用量";
             hJ1_2054Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2054Label.TabIndex = 90;
             // 
             // label297
             // 
-            label297.AutoSize = true;
             label297.Dock = System.Windows.Forms.DockStyle.Fill;
             label297.Name = "label297";
             label297.Text = "吨";
             label297.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label297.TabIndex = 91;
             // 
             // label298
             // 
-            label298.AutoSize = true;
             label298.Dock = System.Windows.Forms.DockStyle.Fill;
             label298.Name = "label298";
             label298.Text = "29";
             label298.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label298.TabIndex = 92;
             // 
             // hJ1_2055Label
             // 
-            hJ1_2055Label.AutoSize = true;
             hJ1_2055Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2055Label.Name = "hJ1_2055Label";
             hJ1_2055Label.Text = "工业固体废物综合利用量粉煤灰";
             hJ1_2055Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2055Label.TabIndex = 93;
             // 
             // label299
             // 
-            label299.AutoSize = true;
             label299.Dock = System.Windows.Forms.DockStyle.Fill;
             label299.Name = "label299";
             label299.Text = "吨";
             label299.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label299.TabIndex = 94;
             // 
             // label300
             // 
-            label300.AutoSize = true;
             label300.Dock = System.Windows.Forms.DockStyle.Fill;
             label300.Name = "label300";
             label300.Text = "30";
             label300.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label300.TabIndex = 95;
             // 
             // hJ1_2056Label
             // 
-            hJ1_2056Label.AutoSize = true;
             hJ1_2056Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2056Label.Name = "hJ1_2056Label";
             hJ1_2056Label.Text = "工业固体废物综合利用量炉渣";
             hJ1_2056Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2056Label.TabIndex = 96;
             // 
             // label301
             // 
-            label301.AutoSize = true;
             label301.Dock = System.Windows.Forms.DockStyle.Fill;
             label301.Name = "label301";
             label301.Text = "吨";
             label301.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label301.TabIndex = 97;
             // 
             // label302
             // 
-            label302.AutoSize = true;
             label302.Dock = System.Windows.Forms.DockStyle.Fill;
             label302.Name = "label302";
             label302.Text = "31";
             label302.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label302.TabIndex = 98;
             // 
             // hJ1_2057Label
             // 
-            hJ1_2057Label.AutoSize = true;
             hJ1_2057Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2057Label.Name = "hJ1_2057Label";
             hJ1_2057Label.Text = "工业固体废物综合利用量煤矸石";
             hJ1_2057Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2057Label.TabIndex = 99;
             // 
             // label303
             // 
-            label303.AutoSize = true;
             label303.Dock = System.Windows.Forms.DockStyle.Fill;
             label303.Name = "label303";
             label303.Text = "吨";
             label303.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label303.TabIndex = 100;
             // 
             // label304
             // 
-            label304.AutoSize = true;
             label304.Dock = System.Windows.Forms.DockStyle.Fill;
             label304.Name = "label304";
             label304.Text = "32";
             label304.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label304.TabIndex = 101;
             // 
             // hJ1_2058Label
             // 
-            hJ1_2058Label.AutoSize = true;
             hJ1_2058Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2058Label.Name = "hJ1_2058Label";
             hJ1_2058Label.Text = "工业固体废物综合利用量脱硫石膏";
             hJ1_2058Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2058Label.TabIndex = 102;
             // 
             // label305
             // 
-            label305.AutoSize = true;
             label305.Dock = System.Windows.Forms.DockStyle.Fill;
             label305.Name = "label305";
             label305.Text = "吨";
             label305.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label305.TabIndex = 103;
             // 
             // label306
             // 
-            label306.AutoSize = true;
             label306.Dock = System.Windows.Forms.DockStyle.Fill;
             label306.Name = "label306";
             label306.Text = "33";
             label306.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label306.TabIndex = 104;
             // 
             // hJ1_2059Label
             // 
-            hJ1_2059Label.AutoSize = true;
             hJ1_2059Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2059Label.Name = "hJ1_2059Label";
             hJ1_2059Label.Text = "其中：综合利用往年贮存量";
             hJ1_2059Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2059Label.TabIndex = 105;
             // 
             // label307
             // 
-            label307.AutoSize = true;
             label307.Dock = System.Windows.Forms.DockStyle.Fill;
             label307.Name = "label307";
             label307.Text = "吨";
             label307.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label307.TabIndex = 106;
             // 
             // label308
             // 
-            label308.AutoSize = true;
             label308.Dock = System.Windows.Forms.DockStyle.Fill;
             label308.Name = "label308";
             label308.Text = "34";
             label308.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label308.TabIndex = 107;
             // 
             // hJ1_2060Label
             // 
-            hJ1_2060Label.AutoSize = true;
             hJ1_2060Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2060Label.Name = "hJ1_2060Label";
             hJ1_2060Label.Text = "工业固体废物贮存量";
             hJ1_2060Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2060Label.TabIndex = 108;
             // 
             // label309
             // 
-            label309.AutoSize = true;
             label309.Dock = System.Windows.Forms.DockStyle.Fill;
             label309.Name = "label309";
             label309.Text = "吨";
             label309.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label309.TabIndex = 109;
             // 
             // label310
             // 
-            label310.AutoSize = true;
             label310.Dock = System.Windows.Forms.DockStyle.Fill;
             label310.Name = "label310";
             label310.Text = "35";
             label310.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label310.TabIndex = 110;
             // 
             // hJ1_2061Label
             // 
-            hJ1_2061Label.AutoSize = true;
             hJ1_2061Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2061Label.Name = "hJ1_2061Label";
             hJ1_2061Label.Text = "工业固体废物处置量";
             hJ1_2061Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2061Label.TabIndex = 111;
             // 
             // label311
             // 
-            label311.AutoSize = true;
             label311.Dock = System.Windows.Forms.DockStyle.Fill;
             label311.Name = "label311";
             label311.Text = "吨";
             label311.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label311.TabIndex = 112;
             // 
             // label312
             // 
-            label312.AutoSize = true;
             label312.Dock = System.Windows.Forms.DockStyle.Fill;
             label312.Name = "label312";
             label312.Text = "36";
             label312.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label312.TabIndex = 113;
             // 
             // hJ1_2062Label
             // 
-            hJ1_2062Label.AutoSize = true;
             hJ1_2062Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2062Label.Name = "hJ1_2062Label";
             hJ1_2062Label.Text = "其中：危险废物处置量";
             hJ1_2062Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2062Label.TabIndex = 114;
             // 
             // label313
             // 
-            label313.AutoSize = true;
             label313.Dock = System.Windows.Forms.DockStyle.Fill;
             label313.Name = "label313";
             label313.Text = "吨";
             label313.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label313.TabIndex = 115;
             // 
             // label314
             // 
-            label314.AutoSize = true;
             label314.Dock = System.Windows.Forms.DockStyle.Fill;
             label314.Name = "label314";
             label314.Text = "37";
             label314.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label314.TabIndex = 116;
             // 
             // hJ1_2063Label
             // 
-            hJ1_2063Label.AutoSize = true;
             hJ1_2063Label.Dock = System.Windows.Forms.DockStyle.Fill;
             hJ1_2063Label.Name = "hJ1_2063Label";
             hJ1_2063Label.Text = "其中：送往集中处置厂处置量";
             hJ1_2063Label.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            hJ1_2063Label.TabIndex = 117;
             // 
             // label315
             // 
-            label315.AutoSize = true;
             label315.Dock = System.Windows.Forms.DockStyle.Fill;
             label315.Name = "label315";
             label315.Text = "吨";
             label315.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label315.TabIndex = 118;
             // 
             // hJ1_2027TextBox
             // 
@@ -4264,7 +3934,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             label201.Location = new System.Drawing.Point(300, 7);
             label201.Name = "label201";
             label201.Text = "火电企业污染排放及处理利用情况";
-            label201.TabIndex = 0;
             // 
             // HJ1002label2
             // 
@@ -4273,7 +3942,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             this.HJ1002label2.Location = new System.Drawing.Point(12, 12);
             this.HJ1002label2.Name = "HJ1002label2";
             this.HJ1002label2.Text = "";
-            this.HJ1002label2.TabIndex = 1;
             // 
             // hJ1_2BindingNavigator
             // 
