@@ -163,7 +163,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报 {
             this.xrLabel1.Name = "xrLabel1";
             this.xrLabel1.ParentStyleUsing.UseFont = false;
             this.xrLabel1.Size = new System.Drawing.Size(900, 30);
-            this.xrLabel1.Text = "None";
+            this.xrLabel1.Text = "重点城市主要工业污染物单位工业总产值排放强度";
             this.xrLabel1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomCenter;
             // 
             // labYear

@@ -43,7 +43,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
         #region 子类中设计的方法
 
         /// <summary>
-        /// None的数据：全国重点城市的总计行，再是各重点城市的行。
+        /// 重点城市主要工业污染物单位工业总产值排放强度的数据：全国重点城市的总计行，再是各重点城市的行。
         /// </summary>
         public void QuerySql()
         {

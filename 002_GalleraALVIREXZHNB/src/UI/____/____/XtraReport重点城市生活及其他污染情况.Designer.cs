@@ -154,7 +154,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报 {
             this.xrLabel1.Name = "xrLabel1";
             this.xrLabel1.ParentStyleUsing.UseFont = false;
             this.xrLabel1.Size = new System.Drawing.Size(650, 30);
-            this.xrLabel1.Text = "None";
+            this.xrLabel1.Text = "重点城市生活及其他污染情况";
             this.xrLabel1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomCenter;
             // 
             // labYear

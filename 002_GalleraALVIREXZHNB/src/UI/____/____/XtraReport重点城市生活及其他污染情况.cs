@@ -41,7 +41,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
         #region 子类中设计的方法
 
         /// <summary>
-        /// None的数据：全国重点城市的总计行，再是各重点城市的行。
+        /// 重点城市生活及其他污染情况的数据：全国重点城市的总计行，再是各重点城市的行。
         /// </summary>
         public void QuerySql()
         {
