@@ -541,6 +541,7 @@ namespace System.Data.OleDb
                 return new Src { Inner = inner };
             }
             var src = new Src { Table = Name() };
+            if (IsOp(".") && Peek(1).K == 'w' && Peek(1).S.Equals("dbf", StringComparison.OrdinalIgnoreCase)) { p += 2; src.Table += ".dbf"; }   // FROM X.dbf names the file of a dBASE folder
             if (IsKw("IN") && Peek(1).K == 's')
             {
                 p++;
