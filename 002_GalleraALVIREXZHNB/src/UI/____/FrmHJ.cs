@@ -1103,7 +1103,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 lblErrors.Text = string.Empty;
                 hJ1011TextBox.ForeColor = SystemColors.WindowText;
             }
-            WriteRules.Turn中文输入();
+            if (str输入法自动切换 != "0")
+                WriteRules.Turn中文输入();
         }
 
         private void hJ1015TextBox_Leave(object sender, EventArgs e)
