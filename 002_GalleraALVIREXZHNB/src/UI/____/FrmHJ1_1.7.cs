@@ -15,7 +15,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 		/// </summary>
 		private void hJBindingSource_PositionChanged(object sender, EventArgs e)
 		{
-			if (hJBindingSource.Current == null)
+			if (hJBindingSource.Count == 0 || hJBindingSource.Position < 0)
 			{
 				return;
 			}

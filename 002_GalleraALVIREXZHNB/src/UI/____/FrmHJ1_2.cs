@@ -182,6 +182,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             {
                 this.hC401CheckBox6.Visible = false;
             }
+            //填充之后没有当前记录时定位到第一条；下拉框的数据源可能在填充记录之后才设置，重新读取当前记录的绑定
+            if (this.hJ1_2BindingSource.Count > 0 && this.hJ1_2BindingSource.Position < 0)
+            {
+                this.hJ1_2BindingSource.Position = 0;
+            }
+            this.hJ1_2BindingSource.ResetBindings(false);
             m_msg.Message = "火电企业污染排放及处理利用情况（HJ1_2）维护";
         }
         #endregion
@@ -499,8 +505,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hCH01ComboBox.DataSource = dtHJ5Data;
             this.hCH01ComboBox.DisplayMember = "HJ1003";
             this.hCH01ComboBox.ValueMember = "HJ1002";
-            //下拉框的数据源设置之后重新读取当前记录的绑定
-            this.hJ1_2BindingSource.ResetBindings(false);
         }
 
         private void ResetControls()
