@@ -238,7 +238,7 @@ namespace DevExpress.XtraReports.UI
                 if (!c.Multiline) text = text.Replace("\r", "").Replace("\n", "");
                 RectangleF inner = c.Padding.Deflate(r);
                 Font font = c.Font;
-                using (Font scaled = new Font(font.FontFamily, font.SizeInPoints * 100f / 72f, font.Style, GraphicsUnit.World))
+                using (Font scaled = new Font(font.FontFamily.Name, font.SizeInPoints * 100f / 72f, font.Style, GraphicsUnit.World))
                 using (StringFormat f = Format(c.TextAlignment))
                 using (Brush brush = new SolidBrush(c.ForeColor))
                 {

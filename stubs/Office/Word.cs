@@ -223,7 +223,7 @@ namespace Microsoft.Office.Interop.Word
         internal DocumentView(Document doc)
         {
             this.doc = doc;
-            Font = new Font(FontFamily.GenericSansSerif, 9f);
+            Font = new Font(FontFamily.GenericSansSerif.Name, 9f);
             BackColor = Color.White;
             Location = new Point(10, 10);
             DoubleBuffered = true;
