@@ -38,6 +38,14 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             return typeof(MdiForm).Assembly.GetTypes().Single(t => t.FullName == "Gallera.ALVIREX.ZHNB." + name);
         }
 
+        /// <summary>A typed table adapter on the program's own database connection, as its forms make them.</summary>
+        public static T Adapter<T>() where T : new()
+        {
+            T adapter = new T();
+            typeof(T).GetProperty("Connection").SetValue(adapter, Get(Type("AppConfig"), "GxConnection"), null);
+            return adapter;
+        }
+
         public static object Get(object o, string name)
         {
             Type t = o as Type ?? o.GetType();

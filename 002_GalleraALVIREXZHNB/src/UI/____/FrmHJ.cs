@@ -680,7 +680,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 hJ1003TextBox.ForeColor = SystemColors.WindowText;
                 lblErrors.Text = string.Empty;
             }
-            WriteRules.Turn中文输入();
+            if (str输入法自动切换 != "0")
+                WriteRules.Turn中文输入();
         }
 
         /// <summary>
@@ -1121,7 +1122,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 lblErrors.Text = string.Empty;
                 hJ1015TextBox.ForeColor = SystemColors.WindowText;
             }
-            WriteRules.Turn中文输入();
+            if (str输入法自动切换 != "0")
+                WriteRules.Turn中文输入();
         }
 
         private void hJ1016TextBox_Leave(object sender, EventArgs e)
@@ -1170,7 +1172,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 lblErrors.Text = string.Empty;
                 hC702TextBox.ForeColor = SystemColors.WindowText;
             }
-            WriteRules.Turn中文输入();
+            if (str输入法自动切换 != "0")
+                WriteRules.Turn中文输入();
         }
 
         /// <summary>

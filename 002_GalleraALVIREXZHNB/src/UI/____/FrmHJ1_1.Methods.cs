@@ -167,7 +167,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         {
             m_HJ1_1Data.HJ1003 = hJ1003TextBox.Text;
             显示校验结果(hJ1003TextBox, m_HJ1_1Data.CheckHJ1003());
-            WriteRules.Turn中文输入();
+            if (str输入法自动切换 != "0")
+                WriteRules.Turn中文输入();
         }
 
         private void hJ1005TextBox_Leave(object sender, EventArgs e)
@@ -250,14 +251,16 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         {
             m_HJ1_1Data.HJ1011 = hJ1011TextBox.Text;
             显示校验结果(hJ1011TextBox, m_HJ1_1Data.CheckHJ1011());
-            WriteRules.Turn中文输入();
+            if (str输入法自动切换 != "0")
+                WriteRules.Turn中文输入();
         }
 
         private void hJ1015TextBox_Leave(object sender, EventArgs e)
         {
             m_HJ1_1Data.HJ1015 = hJ1015TextBox.Text;
             显示校验结果(hJ1015TextBox, m_HJ1_1Data.CheckHJ1015());
-            WriteRules.Turn中文输入();
+            if (str输入法自动切换 != "0")
+                WriteRules.Turn中文输入();
         }
 
         private void hJ1016TextBox_Leave(object sender, EventArgs e)
@@ -276,7 +279,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         {
             m_HJ1_1Data.HC702 = hC702TextBox.Text;
             显示校验结果(hC702TextBox, m_HJ1_1Data.CheckHC702());
-            WriteRules.Turn中文输入();
+            if (str输入法自动切换 != "0")
+                WriteRules.Turn中文输入();
         }
 
         //污水处理厂：校验的是下拉框的选择
