@@ -58,7 +58,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(1019, 72);
+            this.panel1.Size = new System.Drawing.Size(980, 72);
             this.panel1.TabIndex = 0;
             // 
             // label1
@@ -156,7 +156,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
             this.指标ListBox.Location = new System.Drawing.Point(0, 72);
             this.指标ListBox.Name = "指标ListBox";
             this.指标ListBox.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
-            this.指标ListBox.Size = new System.Drawing.Size(240, 590);
+            this.指标ListBox.Size = new System.Drawing.Size(240, 568);
             this.指标ListBox.TabIndex = 1;
             // 
             // chartControl1
@@ -164,14 +164,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
             this.chartControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.chartControl1.Location = new System.Drawing.Point(240, 72);
             this.chartControl1.Name = "chartControl1";
-            this.chartControl1.Size = new System.Drawing.Size(779, 590);
+            this.chartControl1.Size = new System.Drawing.Size(740, 568);
             this.chartControl1.TabIndex = 2;
             // 
             // Frm下级数据分析图表
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1019, 662);
+            this.ClientSize = new System.Drawing.Size(980, 640);
             this.Controls.Add(this.chartControl1);
             this.Controls.Add(this.指标ListBox);
             this.Controls.Add(this.panel1);

@@ -71,7 +71,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(1019, 100);
+            this.panel1.Size = new System.Drawing.Size(980, 100);
             this.panel1.TabIndex = 0;
             // 
             // label1
@@ -212,7 +212,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
             // 
             // btn退出
             // 
-            this.btn退出.Location = new System.Drawing.Point(834, 69);
+            this.btn退出.Location = new System.Drawing.Point(756, 69);
             this.btn退出.Name = "btn退出";
             this.btn退出.Size = new System.Drawing.Size(72, 23);
             this.btn退出.TabIndex = 15;
@@ -230,14 +230,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
             this.HJDataGridView.Name = "HJDataGridView";
             this.HJDataGridView.ReadOnly = true;
             this.HJDataGridView.RowTemplate.Height = 23;
-            this.HJDataGridView.Size = new System.Drawing.Size(1019, 562);
+            this.HJDataGridView.Size = new System.Drawing.Size(980, 540);
             this.HJDataGridView.TabIndex = 1;
             // 
             // Frm基表突变指标分析
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1019, 662);
+            this.ClientSize = new System.Drawing.Size(980, 640);
             this.Controls.Add(this.HJDataGridView);
             this.Controls.Add(this.panel1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;

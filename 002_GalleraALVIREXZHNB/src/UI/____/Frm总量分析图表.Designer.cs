@@ -73,14 +73,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(1019, 100);
+            this.panel1.Size = new System.Drawing.Size(980, 100);
             this.panel1.TabIndex = 0;
             // 
             // label1
             // 
             this.label1.AutoSize = true;
             this.label1.Font = new System.Drawing.Font("宋体", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label1.Location = new System.Drawing.Point(442, 9);
+            this.label1.Location = new System.Drawing.Point(422, 9);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(135, 20);
             this.label1.TabIndex = 0;
@@ -244,14 +244,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
             this.chartControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.chartControl1.Location = new System.Drawing.Point(0, 100);
             this.chartControl1.Name = "chartControl1";
-            this.chartControl1.Size = new System.Drawing.Size(1019, 562);
+            this.chartControl1.Size = new System.Drawing.Size(980, 540);
             this.chartControl1.TabIndex = 1;
             // 
             // Frm总量分析图表
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1019, 662);
+            this.ClientSize = new System.Drawing.Size(980, 640);
             this.Controls.Add(this.chartControl1);
             this.Controls.Add(this.panel1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;

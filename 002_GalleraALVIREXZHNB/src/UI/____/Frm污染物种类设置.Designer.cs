@@ -29,7 +29,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
         private void InitializeComponent()
         {
             this.panel1 = new System.Windows.Forms.Panel();
-            this.label1 = new System.Windows.Forms.Label();
+            this.btn增加 = new System.Windows.Forms.Button();
+            this.btn删除 = new System.Windows.Forms.Button();
             this.btn保存 = new System.Windows.Forms.Button();
             this.btn退出 = new System.Windows.Forms.Button();
             this.HCLDataGridView = new System.Windows.Forms.DataGridView();
@@ -42,7 +43,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
             // 
             // panel1
             // 
-            this.panel1.Controls.Add(this.label1);
+            this.panel1.Controls.Add(this.btn增加);
+            this.panel1.Controls.Add(this.btn删除);
             this.panel1.Controls.Add(this.btn保存);
             this.panel1.Controls.Add(this.btn退出);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -51,21 +53,32 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
             this.panel1.Size = new System.Drawing.Size(480, 38);
             this.panel1.TabIndex = 1;
             // 
-            // label1
+            // btn增加
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(12, 13);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(233, 12);
-            this.label1.TabIndex = 0;
-            this.label1.Text = "在末行增加，选中整行按Delete键删除。";
+            this.btn增加.Location = new System.Drawing.Point(135, 8);
+            this.btn增加.Name = "btn增加";
+            this.btn增加.Size = new System.Drawing.Size(75, 23);
+            this.btn增加.TabIndex = 0;
+            this.btn增加.Text = "增加";
+            this.btn增加.UseVisualStyleBackColor = true;
+            this.btn增加.Click += new System.EventHandler(this.btn增加_Click);
+            // 
+            // btn删除
+            // 
+            this.btn删除.Location = new System.Drawing.Point(220, 8);
+            this.btn删除.Name = "btn删除";
+            this.btn删除.Size = new System.Drawing.Size(75, 23);
+            this.btn删除.TabIndex = 1;
+            this.btn删除.Text = "删除";
+            this.btn删除.UseVisualStyleBackColor = true;
+            this.btn删除.Click += new System.EventHandler(this.btn删除_Click);
             // 
             // btn保存
             // 
             this.btn保存.Location = new System.Drawing.Point(305, 8);
             this.btn保存.Name = "btn保存";
             this.btn保存.Size = new System.Drawing.Size(75, 23);
-            this.btn保存.TabIndex = 1;
+            this.btn保存.TabIndex = 2;
             this.btn保存.Text = "保存";
             this.btn保存.UseVisualStyleBackColor = true;
             this.btn保存.Click += new System.EventHandler(this.btn保存_Click);
@@ -75,13 +88,15 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
             this.btn退出.Location = new System.Drawing.Point(390, 8);
             this.btn退出.Name = "btn退出";
             this.btn退出.Size = new System.Drawing.Size(75, 23);
-            this.btn退出.TabIndex = 2;
+            this.btn退出.TabIndex = 3;
             this.btn退出.Text = "退出";
             this.btn退出.UseVisualStyleBackColor = true;
             this.btn退出.Click += new System.EventHandler(this.btn退出_Click);
             // 
             // HCLDataGridView
             // 
+            this.HCLDataGridView.AllowUserToAddRows = false;
+            this.HCLDataGridView.AllowUserToDeleteRows = false;
             this.HCLDataGridView.AutoGenerateColumns = false;
             this.HCLDataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.HCLDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -117,6 +132,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
             "废水",
             "废气"});
             this.HCL03Column.Name = "HCL03Column";
+            this.HCL03Column.Width = 120;
             // 
             // Frm污染物种类设置
             // 
@@ -141,7 +157,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
         #endregion
 
         private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Button btn增加;
+        private System.Windows.Forms.Button btn删除;
         private System.Windows.Forms.Button btn保存;
         private System.Windows.Forms.Button btn退出;
         private System.Windows.Forms.DataGridView HCLDataGridView;

@@ -23,6 +23,21 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
             HCLDataGridView.DataSource = tbHCL;
         }
 
+        private void btn增加_Click(object sender, EventArgs e)
+        {
+            tbHCL.Rows.Add(tbHCL.NewRow());
+            HCLDataGridView.CurrentCell = HCLDataGridView.Rows[HCLDataGridView.Rows.Count - 1].Cells[0];
+            HCLDataGridView.Focus();
+        }
+
+        private void btn删除_Click(object sender, EventArgs e)
+        {
+            if (HCLDataGridView.CurrentRow != null)
+            {
+                ((DataRowView)HCLDataGridView.CurrentRow.DataBoundItem).Row.Delete();
+            }
+        }
+
         private void btn保存_Click(object sender, EventArgs e)
         {
             HCLDataGridView.EndEdit();

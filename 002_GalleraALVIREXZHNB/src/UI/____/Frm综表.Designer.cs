@@ -73,7 +73,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(1019, 100);
+            this.panel1.Size = new System.Drawing.Size(980, 100);
             this.panel1.TabIndex = 0;
             // 
             // label1
@@ -242,14 +242,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
             this.HJDataGridView.Name = "HJDataGridView";
             this.HJDataGridView.ReadOnly = true;
             this.HJDataGridView.RowTemplate.Height = 23;
-            this.HJDataGridView.Size = new System.Drawing.Size(1019, 562);
+            this.HJDataGridView.Size = new System.Drawing.Size(980, 540);
             this.HJDataGridView.TabIndex = 1;
             // 
             // Frm综表
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1019, 662);
+            this.ClientSize = new System.Drawing.Size(980, 640);
             this.Controls.Add(this.HJDataGridView);
             this.Controls.Add(this.panel1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;

@@ -64,7 +64,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(1019, 100);
+            this.panel1.Size = new System.Drawing.Size(980, 100);
             this.panel1.TabIndex = 0;
             // 
             // label1
@@ -181,7 +181,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
             this.企业CheckedListBox.FormattingEnabled = true;
             this.企业CheckedListBox.Location = new System.Drawing.Point(0, 100);
             this.企业CheckedListBox.Name = "企业CheckedListBox";
-            this.企业CheckedListBox.Size = new System.Drawing.Size(300, 562);
+            this.企业CheckedListBox.Size = new System.Drawing.Size(300, 540);
             this.企业CheckedListBox.TabIndex = 1;
             // 
             // 指标CheckedListBox
@@ -191,7 +191,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
             this.指标CheckedListBox.FormattingEnabled = true;
             this.指标CheckedListBox.Location = new System.Drawing.Point(300, 100);
             this.指标CheckedListBox.Name = "指标CheckedListBox";
-            this.指标CheckedListBox.Size = new System.Drawing.Size(240, 562);
+            this.指标CheckedListBox.Size = new System.Drawing.Size(240, 540);
             this.指标CheckedListBox.TabIndex = 2;
             // 
             // HJDataGridView
@@ -204,14 +204,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
             this.HJDataGridView.Name = "HJDataGridView";
             this.HJDataGridView.ReadOnly = true;
             this.HJDataGridView.RowTemplate.Height = 23;
-            this.HJDataGridView.Size = new System.Drawing.Size(479, 562);
+            this.HJDataGridView.Size = new System.Drawing.Size(440, 540);
             this.HJDataGridView.TabIndex = 3;
             // 
             // frm企业对比
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1019, 662);
+            this.ClientSize = new System.Drawing.Size(980, 640);
             this.Controls.Add(this.HJDataGridView);
             this.Controls.Add(this.指标CheckedListBox);
             this.Controls.Add(this.企业CheckedListBox);
