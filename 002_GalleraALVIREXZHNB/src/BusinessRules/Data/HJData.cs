@@ -115,6 +115,9 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules.Data
         internal string CheckHJ1002()
         {
             string code = TrimHJ1002(HJ1002);
+            // The entry mask adds the branch suffix in brackets, "(  )" when there is none: only the code before it is checked.
+            if (code.IndexOf('(') >= 0)
+                code = code.Substring(0, code.IndexOf('('));
             if (code == string.Empty)
                 return "【企业法人代码】不能为空";
             if (Area.Get校验法人代码规范性().Trim() != "1")
