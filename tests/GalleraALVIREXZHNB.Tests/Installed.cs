@@ -42,8 +42,18 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         public static T Adapter<T>() where T : new()
         {
             T adapter = new T();
-            typeof(T).GetProperty("Connection").SetValue(adapter, Get(Type("AppConfig"), "GxConnection"), null);
+            typeof(T).GetProperty("Connection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).SetValue(adapter, Get(Type("AppConfig"), "GxConnection"), null);
             return adapter;
+        }
+
+        /// <summary>Opens a job's window inside a new main window, as its menu item does; disposing the main window closes both.</summary>
+        public static T Open<T>() where T : Form, new()
+        {
+            var main = new MdiForm();
+            main.Show();
+            var form = new T { MdiParent = main };
+            form.Show();
+            return form;
         }
 
         public static object Get(object o, string name)
