@@ -70,6 +70,12 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             throw new MissingMemberException(name);
         }
 
+        /// <summary>Sets a form's field, as its own dialogs (file choosers) would.</summary>
+        public static void Set(object o, string name, object value)
+        {
+            o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).SetValue(o, value);
+        }
+
         public static object Call(object o, string name, params object[] args)
         {
             Type t = o as Type ?? o.GetType();

@@ -8,6 +8,15 @@ namespace Gallera.ALVIREX.ZHNB.Tests
     /// <summary>Enterprises of the sample province put in through the program's own typed adapters, as its entry forms save them.</summary>
     static class Sample
     {
+        /// <summary>A fresh database with three enterprises: 历下区 (in 济南's 市辖区), 平阴县 of 济南, 微山县 of 济宁.</summary>
+        public static void Province()
+        {
+            Installed.FreshData();
+            Enterprise("111111111", "370102", "历下化工", 100, 2000);
+            Enterprise("222222222", "370124", "平阴水泥", 50, 3000);
+            Enterprise("333333333", "370826", "微山造纸", 30, 500);
+        }
+
         /// <summary>An industrial enterprise of 2008: its HJ row (工业总产值 HJ1021) and its HJ1_1 row (二氧化硫排放量 HJ1107, kg).</summary>
         public static void Enterprise(string hj1002, string hc101, string name, decimal 产值, decimal so2)
         {

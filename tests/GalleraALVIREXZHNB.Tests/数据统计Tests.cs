@@ -7,15 +7,11 @@ using Xunit;
 
 namespace Gallera.ALVIREX.ZHNB.Tests
 {
-    /// <summary>综表汇总 over three enterprises of the sample province (历下区 and 平阴县 of 济南, 微山县 of 济宁), then a 统计年报 on its result.</summary>
+    /// <summary>综表汇总 over the three enterprises of the sample province, then a 统计年报 on its result.</summary>
     public class 数据统计Tests
     {
-        static void Summarise()
+        internal static void Summarise()
         {
-            Installed.FreshData();
-            Sample.Enterprise("111111111", "370102", "历下化工", 100, 2000);
-            Sample.Enterprise("222222222", "370124", "平阴水泥", 50, 3000);
-            Sample.Enterprise("333333333", "370826", "微山造纸", 30, 500);
             var form = Installed.Open<UI.数据统计.Form综表汇总>();
             Installed.Answering(() => Installed.Click(form, "button_collect"));   // HZH1 from the base tables
             ((RadioButton)Installed.Get(form, "radioButton_hZ1")).Checked = true;
@@ -32,6 +28,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         [Fact]
         public void 综表汇总_SumsEnterprisesIntoCountyDistrictCityProvinceAndNation()
         {
+            Sample.Province();
             Summarise();
             DataTable hzh1 = Installed.Adapter<HZH1TableAdapter>().Fill(" where HJ1001 = 2008 and HZ001 = '1'");
             // count, 工业总产值, 二氧化硫 (kg to t)
@@ -52,6 +49,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         [Fact]
         public void 统计年报_ShowsTheSummedNationAndProvince()
         {
+            Sample.Province();
             Summarise();
             var report = new UI.报表输出.统计年报.XtraReport各地区汇总工业企业概况1();
             report.QuerySql();
