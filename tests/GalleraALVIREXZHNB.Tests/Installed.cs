@@ -92,8 +92,9 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             if (c is Button) ((Button)c).PerformClick(); else ((ToolStripItem)c).PerformClick();
         }
 
-        /// <summary>Runs an action while every modal window it opens is answered and closed; returns their captions.</summary>
-        public static string[] Answering(Action action, DialogResult answer = DialogResult.OK)
+        /// <summary>Runs an action while every modal window it opens is answered and closed; returns their captions.
+        /// A window the given answerer handles (it fills and confirms it itself, e.g. a file dialog) is left to close on its own.</summary>
+        public static string[] Answering(Action action, DialogResult answer = DialogResult.OK, Func<Form, bool> answerer = null)
         {
             var shown = new System.Collections.Generic.List<string>();
             var timer = new System.Windows.Forms.Timer { Interval = 300 };
@@ -101,7 +102,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.Modal && !before.Contains(f)) { shown.Add(f.Text); f.DialogResult = answer; f.Close(); }
+                    if (f.Modal && !before.Contains(f)) { shown.Add(f.Text); if (answerer == null || !answerer(f)) { f.DialogResult = answer; f.Close(); } }
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); }

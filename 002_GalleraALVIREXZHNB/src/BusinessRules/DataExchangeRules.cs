@@ -103,7 +103,7 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules
         {
             SaveFileDialog dialog = new SaveFileDialog();
             dialog.Filter = "Excel文件(*.xls)|*.xls";
-            dialog.FileName = Path.GetFileNameWithoutExtension(fileName) + ".xls";
+            dialog.FileName = Path.GetFileNameWithoutExtension(fileName.Replace('/', '-').Replace('\\', '-')) + ".xls";
             if (dialog.ShowDialog() != DialogResult.OK)
             {
                 return;
