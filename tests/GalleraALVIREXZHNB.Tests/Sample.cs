@@ -17,7 +17,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Enterprise("333333333", "370826", "微山造纸", 30, 500);
         }
 
-        /// <summary>An industrial enterprise of 2008: its HJ row (工业总产值 HJ1021) and its HJ1_1 row (二氧化硫排放量 HJ1107, kg).</summary>
+        /// <summary>An industrial enterprise of 2008 as FrmHJ1_1 saves it: its HJ row (工业总产值 HJ1021), its HJ1_1 row (二氧化硫排放量 HJ1107, kg) and its HJ1_11 row.</summary>
         public static void Enterprise(string hj1002, string hc101, string name, decimal 产值, decimal so2)
         {
             var hj = new HJDataSet.HJDataTable();
@@ -26,6 +26,9 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             var hj1_1 = new HJ1_1DataSet.HJ1_1DataTable();
             hj1_1.Rows.Add(Row(hj1_1, hj1002, hc101, "HJ1107", so2));
             Installed.Adapter<HJ1_1TableAdapter>().Update(hj1_1);
+            var hj1_11 = new HJ1_1DataSet.HJ1_11DataTable();
+            hj1_11.Rows.Add(Row(hj1_11, hj1002, hc101));
+            Installed.Adapter<HJ1_11TableAdapter>().Update(hj1_11);
         }
 
         static DataRow Row(DataTable table, string hj1002, string hc101, params object[] values)
