@@ -31,19 +31,19 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Sample.Province();
             Summarise();
             DataTable hzh1 = Installed.Adapter<HZH1TableAdapter>().Fill(" where HJ1001 = 2008 and HZ001 = '1'");
-            // count, 工业总产值, 二氧化硫 (kg to t)
-            Assert.Equal(new object[] { 1.0, 100.0, 2.0 }, Figures(hzh1, "370102", "原表", "HZH1004", "HZH1005", "HZH1072"));
-            Assert.Equal(new object[] { 1.0, 100.0, 2.0 }, Figures(hzh1, "370101", "原表", "HZH1004", "HZH1005", "HZH1072"));
-            Assert.Equal(new object[] { 2.0, 150.0, 5.0 }, Figures(hzh1, "370100", "原表", "HZH1004", "HZH1005", "HZH1072"));
-            Assert.Equal(new object[] { 1.0, 30.0, 0.5 }, Figures(hzh1, "370800", "原表", "HZH1004", "HZH1005", "HZH1072"));
-            Assert.Equal(new object[] { 3.0, 180.0, 5.5 }, Figures(hzh1, "370000", "原表", "HZH1004", "HZH1005", "HZH1072"));
-            Assert.Equal(new object[] { 3.0, 180.0, 5.5 }, Figures(hzh1, "100000", "原表", "HZH1004", "HZH1005", "HZH1072"));
+            string[] f = { "HZH1004", "HZH1005", "HZH1072" }, g = { "HZ1003", "HZ1004", "HZ1071" };   // count, 工业总产值, 二氧化硫 (kg to t)
+            Assert.Equal(new object[] { 1.0, 100.0, 2.0 }, Figures(hzh1, "370102", "原表", f));
+            Assert.Equal(new object[] { 1.0, 100.0, 2.0 }, Figures(hzh1, "370101", "原表", f));
+            Assert.Equal(new object[] { 2.0, 150.0, 5.0 }, Figures(hzh1, "370100", "原表", f));
+            Assert.Equal(new object[] { 1.0, 30.0, 0.5 }, Figures(hzh1, "370800", "原表", f));
+            Assert.Equal(new object[] { 3.0, 180.0, 5.5 }, Figures(hzh1, "370000", "原表", f));
+            Assert.Equal(new object[] { 3.0, 180.0, 5.5 }, Figures(hzh1, "100000", "原表", f));
             Assert.Equal(8, hzh1.Rows.Count);
 
             DataTable hz1 = Installed.Adapter<HZ1TableAdapter>().Fill(" where HJ1001 = 2008 and HZ001 = '1'");
-            Assert.Equal(new object[] { 2.0, 150.0, 5.0 }, Figures(hz1, "370100", "重点", "HZ1003", "HZ1004", "HZ1071"));
-            Assert.Equal(new object[] { 2.0, 150.0, 5.0 }, Figures(hz1, "370100", "总计", "HZ1003", "HZ1004", "HZ1071"));
-            Assert.Equal(new object[] { 3.0, 180.0, 5.5 }, Figures(hz1, "370000", "总计", "HZ1003", "HZ1004", "HZ1071"));
+            Assert.Equal(new object[] { 2.0, 150.0, 5.0 }, Figures(hz1, "370100", "重点", g));
+            Assert.Equal(new object[] { 2.0, 150.0, 5.0 }, Figures(hz1, "370100", "总计", g));
+            Assert.Equal(new object[] { 3.0, 180.0, 5.5 }, Figures(hz1, "370000", "总计", g));
         }
 
         [Fact]
