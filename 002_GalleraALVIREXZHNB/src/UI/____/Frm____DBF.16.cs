@@ -184,7 +184,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 // GetFiles returns full paths, so the name starts after the last backslash. For
                 // "D:\out\HZ1.dbf", LastIndexOf gives 6, pos is 7 and filename is "HZ1.dbf". With
                 // no backslash, pos is 0 and the whole string is kept.
-                int pos = file.LastIndexOf("\\") + 1;
+                int pos = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                 string path = file.Substring(0, pos);
                 string filename = file.Substring(pos, file.Length - pos);
                 // This comparison is case-sensitive, although the file system match above is not.
@@ -203,7 +203,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string[] files = Directory.GetFiles(directory, "*dbf");
             foreach (string file in files)
             {
-                int pos = file.LastIndexOf("\\") + 1;
+                int pos = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                 string path = file.Substring(0, pos);
                 string filename = file.Substring(pos, file.Length - pos);
                 if (filename == "HZH1.dbf")
@@ -218,7 +218,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string[] files = Directory.GetFiles(directory, "*dbf");
             foreach (string file in files)
             {
-                int pos = file.LastIndexOf("\\") + 1;
+                int pos = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                 string path = file.Substring(0, pos);
                 string filename = file.Substring(pos, file.Length - pos);
                 if (filename == "HZH2.dbf")
@@ -233,7 +233,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string[] files = Directory.GetFiles(directory, "*dbf");
             foreach (string file in files)
             {
-                int pos = file.LastIndexOf("\\") + 1;
+                int pos = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                 string path = file.Substring(0, pos);
                 string filename = file.Substring(pos, file.Length - pos);
                 if (filename == "HZH3.dbf")
@@ -248,7 +248,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string[] files = Directory.GetFiles(directory, "*dbf");
             foreach (string file in files)
             {
-                int pos = file.LastIndexOf("\\") + 1;
+                int pos = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                 string path = file.Substring(0, pos);
                 string filename = file.Substring(pos, file.Length - pos);
                 if (filename == "HZ2.dbf")
@@ -263,7 +263,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string[] files = Directory.GetFiles(directory, "*dbf");
             foreach (string file in files)
             {
-                int pos = file.LastIndexOf("\\") + 1;
+                int pos = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                 string path = file.Substring(0, pos);
                 string filename = file.Substring(pos, file.Length - pos);
                 if (filename == "HZ3.dbf")
@@ -278,7 +278,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string[] files = Directory.GetFiles(directory, "*dbf");
             foreach (string file in files)
             {
-                int pos = file.LastIndexOf("\\") + 1;
+                int pos = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                 string path = file.Substring(0, pos);
                 string filename = file.Substring(pos, file.Length - pos);
                 if (filename == "HZ4.dbf")
@@ -293,7 +293,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string[] files = Directory.GetFiles(directory, "*dbf");
             foreach (string file in files)
             {
-                int pos = file.LastIndexOf("\\") + 1;
+                int pos = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                 string path = file.Substring(0, pos);
                 string filename = file.Substring(pos, file.Length - pos);
                 if (filename == "HZ5.dbf")
@@ -308,7 +308,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string[] files = Directory.GetFiles(directory, "*dbf");
             foreach (string file in files)
             {
-                int pos = file.LastIndexOf("\\") + 1;
+                int pos = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                 string path = file.Substring(0, pos);
                 string filename = file.Substring(pos, file.Length - pos);
                 if (filename == "HZ6.dbf")
@@ -323,7 +323,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string[] files = Directory.GetFiles(directory, "*dbf");
             foreach (string file in files)
             {
-                int pos = file.LastIndexOf("\\") + 1;
+                int pos = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                 string path = file.Substring(0, pos);
                 string filename = file.Substring(pos, file.Length - pos);
                 if (filename == "HZJ1.dbf")
@@ -338,7 +338,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string[] files = Directory.GetFiles(directory, "*dbf");
             foreach (string file in files)
             {
-                int pos = file.LastIndexOf("\\") + 1;
+                int pos = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                 string path = file.Substring(0, pos);
                 string filename = file.Substring(pos, file.Length - pos);
                 if (filename == "HZJH1.dbf")

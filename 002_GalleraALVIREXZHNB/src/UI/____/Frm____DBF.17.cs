@@ -159,7 +159,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             {
                 // The name is split at the last backslash. The part before it is not used in the
                 // test.
-                int i = name.LastIndexOf("\\") + 1;
+                int i = name.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                 String dirname = name.Substring(0, i);
                 String filename1 = name.Substring(i, name.Length - i);
 
@@ -177,7 +177,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             String[] filenames = System.IO.Directory.GetFiles(directory, "*dbf");
             foreach (String name in filenames)
             {
-                int i = name.LastIndexOf("\\") + 1;
+                int i = name.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                 String dirname = name.Substring(0, i);
                 String filename1 = name.Substring(i, name.Length - i);
 
@@ -560,7 +560,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             outstream.SetLevel(6);
             foreach (String file in filenames)
             {
-                int i = file.LastIndexOf("\\");
+                int i = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
                 string s1 = file;
                 if (i > 0)
                 {

@@ -236,7 +236,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             string str1 = "%0000";
             string str2 = "%00";
-            this.sqlwhere = "where ( HC101='" + str1 + "' or HC101='" + str2 + "') and HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
+            this.sqlwhere = "where ( HC101 like '" + str1 + "' or HC101 like '" + str2 + "') and HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
         }
         /// <summary>
         /// 仅上报省级数据
@@ -247,7 +247,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
 
             string str = "%0000";
-            this.sqlwhere = "where HC101='" + str + "' and HJ1001=" + this.hJ1001numericUpDown.Value.ToString() + "";
+            this.sqlwhere = "where HC101 like '" + str + "' and HJ1001=" + this.hJ1001numericUpDown.Value.ToString() + "";
 
         }
 

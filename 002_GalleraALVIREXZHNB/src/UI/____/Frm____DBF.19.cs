@@ -269,7 +269,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             foreach (string file in directorys)
             {
                 // The file name is the text after the last backslash.
-                int fileindext = file.LastIndexOf("\\") + 1;
+                int fileindext = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                 string fileroad = file.Substring(0, fileindext);
                 string fileName = file.Substring(fileindext, file.Length - fileindext);
 
@@ -412,7 +412,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string[] directorys = Directory.GetFiles(directory, "*dbf");
             foreach (string file in directorys)
             {
-                int fileindext = file.LastIndexOf("\\") + 1;
+                int fileindext = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                 string fileroad = file.Substring(0, fileindext);
                 string fileName = file.Substring(fileindext, file.Length - fileindext);
                 if (fileName == "HJ.dbf")
@@ -431,7 +431,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string[] directorys = Directory.GetFiles(directory, "*dbf");
             foreach (string file in directorys)
             {
-                int fileindext = file.LastIndexOf("\\") + 1;
+                int fileindext = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                 string fileroad = file.Substring(0, fileindext);
                 string fileName = file.Substring(fileindext, file.Length - fileindext);
                 if (fileName == "HJ1_2.dbf")
@@ -452,7 +452,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string[] directorys = Directory.GetFiles(directory, "*dbf");
             foreach (string file in directorys)
             {
-                int fileindext = file.LastIndexOf("\\") + 1;
+                int fileindext = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                 string fileroad = file.Substring(0, fileindext);
                 string fileName = file.Substring(fileindext, file.Length - fileindext);
                 if (fileName == "HJ1_21.dbf")
@@ -480,7 +480,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             {
                 foreach (string file in directorys)
                 {
-                    int fileindext = file.LastIndexOf("\\") + 1;
+                    int fileindext = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                     string fileroad = file.Substring(0, fileindext);
                     string fileName = file.Substring(fileindext, file.Length - fileindext);
                     string DBFname = jbname[i].ToString() + ".dbf";
@@ -540,7 +540,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             {
                 foreach (string file in directorys)
                 {
-                    int fileindext = file.LastIndexOf("\\") + 1;
+                    int fileindext = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                     string fileroad = file.Substring(0, fileindext);
                     string fileName = file.Substring(fileindext, file.Length - fileindext);
                     string DBFname = jbname[i].ToString() + ".dbf";
@@ -601,7 +601,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             {
                 foreach (string file in directorys)
                 {
-                    int fileindext = file.LastIndexOf("\\") + 1;
+                    int fileindext = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                     string fileroad = file.Substring(0, fileindext);
                     string fileName = file.Substring(fileindext, file.Length - fileindext);
                     string DBFname = jbname[i].ToString() + ".dbf";
@@ -653,7 +653,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             {
                 foreach (string file in directorys)
                 {
-                    int fileindext = file.LastIndexOf("\\") + 1;
+                    int fileindext = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                     string fileroad = file.Substring(0, fileindext);
                     string fileName = file.Substring(fileindext, file.Length - fileindext);
                     string DBFname = jbname[i].ToString() + ".dbf";
@@ -685,7 +685,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             {
                 foreach (string file in directorys)
                 {
-                    int fileindext = file.LastIndexOf("\\") + 1;
+                    int fileindext = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                     string fileroad = file.Substring(0, fileindext);
                     string fileName = file.Substring(fileindext, file.Length - fileindext);
 
@@ -729,7 +729,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             {
                 foreach (string file in directorys)
                 {
-                    int fileindext = file.LastIndexOf("\\") + 1;
+                    int fileindext = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                     string fileroad = file.Substring(0, fileindext);
                     string fileName = file.Substring(fileindext, file.Length - fileindext);
 
@@ -772,7 +772,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             {
                 foreach (string file in directorys)
                 {
-                    int fileindext = file.LastIndexOf("\\") + 1;
+                    int fileindext = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                     string fileroad = file.Substring(0, fileindext);
                     string fileName = file.Substring(fileindext, file.Length - fileindext);
 

@@ -189,7 +189,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     // Splits the full path at the last backslash. For "D:\data\HJ3.dbf", path1 is
                     // "D:\data\" with its trailing backslash, and filenamesub1 is "HJ3.dbf".
                     // ReadDBF_* and Transfer* are given the folder and the file name separately.
-                    int i = FILE.LastIndexOf(@"\") + 1;
+                    int i = FILE.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                     string path1 = FILE.Substring(0, i);
                     string filenamesub1 = FILE.Substring(i, FILE.Length - i);
                     if (filenamesub1 == "HJ.dbf")
@@ -216,7 +216,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 progressBar1.PerformStep();
                 foreach (string FILE in files)
                 {
-                    int i = FILE.LastIndexOf(@"\") + 1;
+                    int i = FILE.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                     string path1 = FILE.Substring(0, i);
                     string filenamesub1 = FILE.Substring(i, FILE.Length - i);
                     string filespan1 = this.jbname[z].ToString() + ".dbf";
@@ -447,7 +447,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 progressBar1.PerformStep();
                 foreach (string FILE in files)
                 {
-                    int i = FILE.LastIndexOf(@"\") + 1;
+                    int i = FILE.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                     string path1 = FILE.Substring(0, i);
                     string filenamesub1 = FILE.Substring(i, FILE.Length - i);
                     string filespan1 = this.zbname[z].ToString() + ".dbf";
@@ -580,7 +580,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 progressBar1.PerformStep();
                 foreach (string FILE in files)
                 {
-                    int i = FILE.LastIndexOf(@"\") + 1;
+                    int i = FILE.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                     string path1 = FILE.Substring(0, i);
                     string filenamesub1 = FILE.Substring(i, FILE.Length - i);
                     string filespan1 = this.jbbname[z].ToString() + ".dbf";

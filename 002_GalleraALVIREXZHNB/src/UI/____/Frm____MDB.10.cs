@@ -537,7 +537,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             zipoutput.SetLevel(6);
             foreach (string file in filenames)
             {
-                int index = file.LastIndexOf("\\");
+                int index = file.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
                 string entryname = file;
                 // Keeps only the part after the last backslash, so the entries sit at the root of
                 // the archive. For example, "D:\out\DATA.mdb" becomes "DATA.mdb".

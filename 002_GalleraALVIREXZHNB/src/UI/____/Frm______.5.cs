@@ -234,7 +234,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 // Splits the full path at the last backslash. directory1 keeps the trailing
                 // separator and dbfname is the bare file name. With "D:\in\HZ1.dbf", flength is 6,
                 // directory1 is "D:\in\" and dbfname is "HZ1.dbf".
-                flength = fname.LastIndexOf("\\") + 1;
+                flength = fname.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                 directory1 = fname.Substring(0, flength);
                 dbfname = fname.Substring(flength, fname.Length - flength);
                 filename = dbfname;

@@ -86,7 +86,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             file = file + ".DBF";
             foreach (string inputFile in dbfList)
             {
-                int startIndex = inputFile.LastIndexOf("\\") + 1;
+                int startIndex = inputFile.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1;
                 //得到目录名
                 this.directory1 = inputFile.Substring(0, startIndex);
                 //得到文件名
