@@ -19,6 +19,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Installed.Click(form, "btnWord输出");
 
             var document = (Word.Document)Installed.Get(form, "_Doc");
+            Assert.Equal("370124", document.Tables[1].Cell(1, 2).Range.Text);      // 行政区代码
             Assert.Equal("222222222", document.Tables[1].Cell(2, 2).Range.Text);   // 企业法人代码
             Assert.Equal("平阴水泥", document.Tables[1].Cell(3, 2).Range.Text);     // 单位名称
             foreach (Form word in Application.OpenForms.Cast<Form>().Where(f => f.Text.EndsWith(" - Word")).ToList()) word.Close();

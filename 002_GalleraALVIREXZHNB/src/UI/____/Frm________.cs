@@ -301,7 +301,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
 
             DataSet dst = new DataSet();
             dst.Tables.Add(hJTableAdapter.Fill(" where hj1001=" + year + " and hj1002='" + EscapeSqlText(id) +"' and hc101='" + EscapeSqlText(area) + "'"));
-            string hc101 = dst.Tables[0].Rows[0][0].ToString();
+            string hc101 = dst.Tables[0].Rows[0]["HC101"].ToString();
             string hj1002 = dst.Tables[0].Rows[0][1].ToString();
             string hj1004 = dst.Tables[0].Rows[0][3].ToString();
             string hj1006 = dst.Tables[0].Rows[0][4].ToString();
@@ -725,7 +725,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
 
             DataSet dst = new DataSet();
             dst.Tables.Add(hJ1_2TableAdapter.Fill(" where hj1001=" + year + " and hj1002='" + EscapeSqlText(id) + "'  and hc101='" + EscapeSqlText(area) + "'"));
-            string hc101 = dst.Tables[0].Rows[0][0].ToString();
+            string hc101 = dst.Tables[0].Rows[0]["HC101"].ToString();
             string hj1_2002 = dst.Tables[0].Rows[0][1].ToString();
             string hj1_2003 = dst.Tables[0].Rows[0][2].ToString();
             string hj1_2004 = dst.Tables[0].Rows[0][3].ToString();
