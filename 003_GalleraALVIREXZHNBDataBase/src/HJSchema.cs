@@ -120,6 +120,15 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         }
 
         /// <summary>
+        /// The rows a query gives on a connection (the views' static queries).
+        /// </summary>
+        internal static global::System.Data.DataTable Select(OleDbConnection connection, string sql) {
+            global::System.Data.DataTable data = new global::System.Data.DataTable();
+            new OleDbDataAdapter(sql, connection).Fill(data);
+            return data;
+        }
+
+        /// <summary>
         /// The text of a value set into a SQL string literal.
         /// </summary>
         internal static string Text(string value) {

@@ -23,9 +23,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         }
         
         private static global::System.Data.DataTable Select(string sql) {
-            global::System.Data.DataTable data = new global::System.Data.DataTable();
-            new global::System.Data.OleDb.OleDbDataAdapter(sql, Connection).Fill(data);
-            return data;
+            return HJSchema.Select(Connection, sql);
         }
         
         public static global::System.Data.DataTable Fill(string WhereClause) {

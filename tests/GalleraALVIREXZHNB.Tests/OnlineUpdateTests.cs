@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
@@ -29,19 +28,19 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             File.WriteAllText(Path.Combine(app, "UpdateConfig.xml"), "<root><server name=\"本机\"><servername>127.0.0.1</servername><URLAddres URL=\"http://127.0.0.1:" + port + "\">http://127.0.0.1:" + port + "</URLAddres><indexfile>updatefilelist.xml</indexfile></server></root>");
             File.WriteAllText(Path.Combine(app, "CurrentVersion.xml"), "<root><version>1.0</version></root>");
             File.WriteAllText(dll, "old");
-            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 200 };
-            closer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.GetType().Name.Contains("MessageBox")) { f.Close(); break; } };
-            closer.Start();
             try
             {
                 var form = new OnlineUpdate.xfrmUpdate();
                 form.Show();
-                Call(form, "btnCheck_Click");
-                Label latest = (Label)Field(form, "lblLatestVersion");
-                for (DateTime end = DateTime.Now.AddSeconds(20); latest.Text != "2.0" && DateTime.Now < end; ) { Application.DoEvents(); Thread.Sleep(20); }
+                Label latest = (Label)Installed.Get(form, "lblLatestVersion");
+                Installed.Answering(() =>
+                {
+                    Installed.Call(form, "btnCheck_Click", null, EventArgs.Empty);
+                    for (DateTime end = DateTime.Now.AddSeconds(20); latest.Text != "2.0" && DateTime.Now < end; ) { Application.DoEvents(); Thread.Sleep(20); }
+                });
                 Assert.Equal("2.0", latest.Text);
 
-                Call(form, "btnDeal_Click");
+                Installed.Answering(() => Installed.Call(form, "btnDeal_Click", null, EventArgs.Empty));
 
                 Assert.Equal("new", File.ReadAllText(dll));
                 string[] backups = Directory.GetFiles(Path.Combine(app, "UpdateBak"), "更新测试.dll", SearchOption.AllDirectories);
@@ -53,7 +52,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             }
             finally
             {
-                closer.Stop(); server.Stop();
+                server.Stop();
                 File.Delete(dll);
                 if (Directory.Exists(Path.Combine(app, "UpdateBak"))) Directory.Delete(Path.Combine(app, "UpdateBak"), true);
             }
@@ -84,7 +83,5 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             }
         }
 
-        static object Field(object o, string name) { return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o); }
-        static void Call(object o, string name) { o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty }); }
     }
 }
