@@ -198,7 +198,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据审核
                 // SQL aliases of the last check.
                 int 统计年份 = System.Convert.ToInt16(dataGridView检查["统计年份", dataGridView检查.CurrentCell.RowIndex].Value.ToString());
                 string 企业法人代码 = dataGridView检查["企业法人代码", dataGridView检查.CurrentCell.RowIndex].Value.ToString();
-                string 行政地区 = dataGridView检查["行政地区", dataGridView检查.CurrentCell.RowIndex].Value.ToString();
+                string 行政地区 = dataGridView检查["行政地区", dataGridView检查.CurrentCell.RowIndex].Value.ToString().Split('|')[0];
                 // TableName comes from the last check, not the current radio selection, so the
                 // edit form matches the rows shown.
                 if (TableName == "HJ")
