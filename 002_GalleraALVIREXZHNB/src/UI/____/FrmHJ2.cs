@@ -175,6 +175,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
             frm.HJ1002 = this.HJ2DataGridView["企业法人代码", this.HJ2DataGridView.CurrentCell.RowIndex].Value.ToString();
             frm.HJ2_1001 = this.HJ2DataGridView["监测日期(月、日)", this.HJ2DataGridView.CurrentCell.RowIndex].Value.ToString();
             frm.HJ2_1002 = this.HJ2DataGridView["排口名称", this.HJ2DataGridView.CurrentCell.RowIndex].Value.ToString();
+            frm.HC101 = this.HJ2DataGridView["行政区代码", this.HJ2DataGridView.CurrentCell.RowIndex].Value.ToString();
             frm.HJ2_1状态 = 录入状态.显示;
             frm.HJ2_2状态 = 录入状态.显示;
             frm.MdiParent = this.ParentForm;
