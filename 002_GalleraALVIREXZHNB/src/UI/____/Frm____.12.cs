@@ -549,12 +549,16 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据审核
                 {
                     string strwhere1 = " * from HJ " + condition + " AND  HJ1002 in (" + str企业法人代码 + ")";
                      this.hJ1_1TableAdapter.FillDelete(strwhere1);
-                    string strwhere2 = " * from HJ " + condition + " AND  HJ1002 in (" + str企业法人代码 + ")";
+                    string strwhere2 = " * from HJ1_1 " + condition + " AND  HJ1002 in (" + str企业法人代码 + ")";
                      this.hJ1_1TableAdapter.FillDelete(strwhere2);
-                     string strwhere3 = " * from HJ " + condition + " AND  HJ1002 in (" + str企业法人代码 + ")";
+                     string strwhere3 = " * from HJ1_2 " + condition + " AND  HJ1002 in (" + str企业法人代码 + ")";
                      this.hJ1_1TableAdapter.FillDelete(strwhere3);
-                     string strwhere4 = " * from HJ " + condition + " AND  HJ1002 in (" + str企业法人代码 + ")";
+                     string strwhere4 = " * from HJ4 " + condition + " AND  HJ1002 in (" + str企业法人代码 + ")";
                     this.hJ1_1TableAdapter.FillDelete(strwhere4);
+                    string strwhere5 = " * from HJ5 " + condition + " AND  HJ1002 in (" + str企业法人代码 + ")";
+                    this.hJ1_1TableAdapter.FillDelete(strwhere5);
+                    string strwhere6 = " * from HJ6 " + condition + " AND  HJ1002 in (" + str企业法人代码 + ")";
+                    this.hJ1_1TableAdapter.FillDelete(strwhere6);
                 }
 
 
