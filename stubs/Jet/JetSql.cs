@@ -118,10 +118,10 @@ namespace System.Data.OleDb
                     i = j;
                     continue;
                 }
-                if (char.IsLetter(c) || c == '_')
+                if (char.IsLetter(c) || c == '_' || c > '\x7f')
                 {
-                    int j = i;
-                    while (j < n && (char.IsLetterOrDigit(s[j]) || s[j] == '_')) j++;
+                    int j = i;   // as in Jet, other non-ASCII signs (e.g. '：') go on a name
+                    while (j < n && (char.IsLetterOrDigit(s[j]) || s[j] == '_' || s[j] > '\x7f' && !char.IsWhiteSpace(s[j]))) j++;
                     r.Add(new Tok('w', s.Substring(i, j - i)));
                     i = j;
                     continue;
