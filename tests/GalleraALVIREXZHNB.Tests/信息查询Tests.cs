@@ -44,5 +44,35 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Assert.Contains(sheet, l => l.Contains("111111111") && l.Contains("历下化工") && l.Contains("370102"));
             Directory.Delete(folder, true);
         }
+
+        [Fact]
+        public void FrmHJ2_单记录显示_ShowsTheChosenMonitoringRecord()
+        {
+            Sample.Province();
+            数据审核Tests.Sql("INSERT INTO HJ2_1 (HJ1001, HJ1002, HC101, HJ2_1001, HJ2_1002, HJ2_1003) VALUES (2008, ?, ?, ?, ?, ?)", "333333333", "370826", new DateTime(2008, 3, 15), "总排口", 5000);
+            var form = Installed.Open<UI.信息查询.FrmHJ2>();
+            var grid = (DataGridView)Installed.Get(form, "HJ2DataGridView");
+            grid.CurrentCell = grid.Rows[0].Cells[0];
+            Installed.Answering(() => Installed.Click(form, "btn_单记录显示"));
+            var record = form.MdiParent.MdiChildren.OfType<UI.数据录入.FrmHJ2>().Single();
+            var rows = ((System.Collections.IList)Installed.Get(Installed.Get(record, "hJ2_1BindingSource"), "List")).Cast<System.Data.DataRowView>();
+            Assert.Equal(new object[] { "总排口" }, rows.Select(r => r["HJ2_1002"]));
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void Frm随机查询_ListsHJ5WithAllFieldsThoughACaptionHoldsAColon()
+        {
+            Sample.Province();
+            数据审核Tests.Sql("INSERT INTO HJ5 (HJ1001, HJ1002, HJ1003, HC101, HJ5014) VALUES (2008, ?, ?, ?, ?)", "555555555", "平阴污水厂", "370124", 1200);
+            var form = Installed.Open<UI.信息查询.Frm随机查询>();
+            ((ComboBox)Installed.Get(form, "combox表")).SelectedIndex = 6;   // 城市污水处理厂运行情况(环年基5表)
+            Installed.Click(form, "btn_AddAll");
+            Installed.Answering(() => Installed.Click(form, "btn_查询"));
+            var grid = (DataGridView)Installed.Get(form, "HJDataGridView");
+            Assert.Contains(grid.Columns.Cast<DataGridViewColumn>(), c => c.HeaderText == "其中：污水再生利用量");
+            Assert.Equal(new object[] { "平阴污水厂" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["企业详细名称"].Value));
+            form.MdiParent.Dispose();
+        }
     }
 }

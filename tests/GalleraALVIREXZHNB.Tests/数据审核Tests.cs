@@ -1,0 +1,78 @@
+using System.Data.Common;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Gallera.ALVIREX.ZHNB.Tests
+{
+    public class 数据审核Tests
+    {
+        /// <summary>Runs one statement on the program's own database, the values as parameters; a SELECT gives its first column.</summary>
+        internal static string[] Sql(string sql, params object[] values)
+        {
+            var conn = (DbConnection)Installed.Get(Installed.Type("AppConfig"), "GxConnection");
+            conn.Open();
+            try
+            {
+                DbCommand cmd = conn.CreateCommand();
+                cmd.CommandText = sql;
+                foreach (object v in values) { DbParameter p = cmd.CreateParameter(); p.Value = v; cmd.Parameters.Add(p); }
+                using (DbDataReader r = cmd.ExecuteReader())
+                {
+                    var first = new System.Collections.Generic.List<string>();
+                    while (r.Read()) first.Add(r[0].ToString());
+                    return first.ToArray();
+                }
+            }
+            finally { conn.Close(); }
+        }
+
+        static void Pick(Form form, string grid, string column, string value)
+        {
+            var g = (DataGridView)Installed.Get(form, grid);
+            g.CurrentCell = g.Rows.Cast<DataGridViewRow>().Single(r => value.Equals(r.Cells[column].Value)).Cells[0];
+        }
+
+        [Fact]
+        public void 属性代码审核_修改_OpensTheOffendingHJ1_1AndHJ1_2RecordInItsEntryForm()
+        {
+            Sample.Province();   // HC301 left empty: each enterprise is listed
+            Sql("INSERT INTO HJ1_2 (HJ1001, HJ1002, HJ1003, HC101, HC301) VALUES (2008, ?, ?, ?, ?)", "123456788", "微山电厂", "370826", "4419");
+            var form = Installed.Open<UI.数据审核.Frm属性代码审核>();
+            Installed.Click(form, "btn_检查");
+            Pick(form, "dataGridView检查", "企业法人代码", "333333333");
+            Installed.Answering(() => Installed.Click(form, "btn_修改"));
+            var hj1_1 = form.MdiParent.MdiChildren.OfType<UI.数据录入.FrmHJ1_1>().Single();
+            Assert.Equal(1, Installed.Get(Installed.Get(hj1_1, "hJBindingSource"), "Count"));
+            Assert.Equal("微山造纸", ((Control)Installed.Get(hj1_1, "hJ1003TextBox")).Text);
+
+            ((RadioButton)Installed.Get(form, "radioBtnHJ1_2")).Checked = true;
+            Installed.Click(form, "btn_检查");
+            Pick(form, "dataGridView检查", "企业法人代码", "123456788");
+            Installed.Answering(() => Installed.Click(form, "btn_修改"));
+            var hj1_2 = form.MdiParent.MdiChildren.OfType<UI.数据录入.FrmHJ1_2>().Single();
+            Assert.Equal(1, Installed.Get(Installed.Get(hj1_2, "hJ1_2BindingSource"), "Count"));
+            Assert.Equal("微山电厂", ((Control)Installed.Get(hj1_2, "hJ1003TextBox")).Text);
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void 数据整理_行政区代码填写错误_清除_DeletesEachOffenderFromItsOwnTable()
+        {
+            Sample.Province();
+            Sample.Enterprise("444444444", "370800", "济宁化工", 10, 100);   // a city's code: wrong for an enterprise
+            foreach (string table in new[] { "HJ1_2", "HJ4", "HJ5", "HJ6" })
+                Sql("INSERT INTO " + table + " (HJ1001, HJ1002, HJ1003, HC101) VALUES (2008, ?, ?, ?)", "5555" + table, "济宁" + table, "370800");
+            var form = Installed.Open<UI.数据审核.Frm数据整理>();
+            ((RadioButton)Installed.Get(form, "radioBtn条件8")).Checked = true;
+            Installed.Click(form, "btn_检查");
+            Assert.Equal(5, ((DataGridView)Installed.Get(form, "dataGridView检查")).Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            Installed.Answering(() => Installed.Click(form, "btn_清除"));
+            form.MdiParent.Dispose();
+
+            foreach (string table in new[] { "HJ", "HJ1_1", "HJ1_2", "HJ4", "HJ5", "HJ6" })
+                Assert.Empty(Sql("SELECT HJ1002 FROM " + table + " WHERE HC101 = ?", "370800"));
+            Assert.Equal(new[] { "111111111", "222222222", "333333333" }, Sql("SELECT HJ1002 FROM HJ1_1 ORDER BY HJ1002"));
+        }
+    }
+}
