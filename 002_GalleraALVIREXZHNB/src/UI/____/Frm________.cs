@@ -251,8 +251,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else
             {
-                int i = date.LastIndexOf('-');
-                return date.Substring(0, i);
+                return Convert.ToDateTime(date).ToString("yyyy-M");
             }  
         }
         #endregion
@@ -262,9 +261,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
         {
             if (date.Length != 0)
             {
-                int f = date.IndexOf('-');//获取‘-”的位置
-                int g = date.IndexOf(' ');
-                return date.Substring(f + 1, g - f - 1);
+                return Convert.ToDateTime(date).ToString("M-d");
             }
             else
             {
