@@ -1,5 +1,11 @@
+using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Gallera.ALVIREX.ZHNB.DataBase;
+using Gallera.ALVIREX.ZHNB.DataBase.HJ2_1DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HJJDataSetTableAdapters;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
 
@@ -22,6 +28,80 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Assert.Equal("370124", document.Tables[1].Cell(1, 2).Range.Text);      // 行政区代码
             Assert.Equal("222222222", document.Tables[1].Cell(2, 2).Range.Text);   // 企业法人代码
             Assert.Equal("平阴水泥", document.Tables[1].Cell(3, 2).Range.Text);     // 单位名称
+            Assert.Equal("50", Beside(document.Tables[2], "工业总产值（现价）"));     // HJ1021
+            Assert.Equal("3000", Beside(document.Tables[3], "二氧化硫排放量"));       // HJ1107
+            foreach (Form word in Application.OpenForms.Cast<Form>().Where(f => f.Text.EndsWith(" - Word")).ToList()) word.Close();
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void 临时基表打印输出_ProjectAndMonitoringSheetsFillTheirLabelledCells()
+        {
+            Sample.Province();
+            string templates = System.IO.Path.Combine(Application.StartupPath.Replace("bin", "Common"), "DataBackFill");   // where these two sheets look
+            System.IO.Directory.CreateDirectory(templates);
+            foreach (string dot in System.IO.Directory.GetFiles(System.IO.Path.Combine(Application.StartupPath, "Common", "DataBackFill")))
+                System.IO.File.Copy(dot, System.IO.Path.Combine(templates, System.IO.Path.GetFileName(dot)), true);
+            Save(new HJ3DataSet.HJ3DataTable(), Installed.Adapter<HJ3TableAdapter>().Update, "HJ3001", "脱硫工程", "HJ3002", new DateTime(2008, 3, 1), "HJ3004", 120m);
+            Save(new HJ2_1DataSet.HJ2_1DataTable(), Installed.Adapter<HJ2_1TableAdapter>().Update, "HJ2_1001", new DateTime(2008, 5, 6), "HJ2_1002", "总排口", "HJ2_1003", 800m);
+            var form = Pick("rbtHJ3");
+            Installed.Click(form, "btnWord输出");
+            var document = (Word.Document)Installed.Get(form, "_Doc");
+            Assert.Equal(new[] { "2008", "222222222", "平阴水泥" }, Enumerable.Range(1, 3).Select(r => document.Tables[1].Cell(r, 2).Range.Text));
+            Assert.Equal(new[] { "脱硫工程", "2008-3", "120" }, new[] { 1, 3, 5 }.Select(c => document.Tables[2].Cell(6, c).Range.Text));
+            Assert.Equal("开工年月", document.Tables[2].Cell(5, 3).Range.Text);
+            ((RadioButton)Installed.Get(form, "rbtHJ2_1")).PerformClick();
+            Installed.Call(form, "dataGridView1_CellClick", null, new DataGridViewCellEventArgs(0, 0));
+            Installed.Click(form, "btnWord输出");
+            document = (Word.Document)Installed.Get(form, "_Doc");
+            Assert.Equal("平阴水泥", document.Tables[1].Cell(3, 2).Range.Text);
+            Assert.Equal(new[] { "5-6", "总排口", "800" }, new[] { 2, 3, 4 }.Select(c => document.Tables[2].Cell(4, c).Range.Text));
+            Assert.Equal("排放量", document.Tables[2].Cell(3, 4).Range.Text);
+            Close(form);
+        }
+
+        [Fact]
+        public void 临时基表打印输出_QuarterlyListGivesTheChosenEnterprise()
+        {
+            Sample.Province();
+            Save(new HJJDataSet.HJJDataTable(), Installed.Adapter<HJJTableAdapter>().Update, "HJJ01", 1m, "HJJ02", 75m);
+            var form = Pick("rbtHJJ");
+            Assert.Equal(new[] { "370124", "平阴水泥", "222222222" }, new[] { "Area", "Enterprise", "EnerId" }.Select(f => (string)Installed.Get(form, f)));
+            Close(form);
+        }
+
+        /// <summary>The base-table window with the table chosen and 平阴水泥 picked in its list, as the user clicks them.</summary>
+        static UI.报表输出.Frm临时基表打印输出 Pick(string table)
+        {
+            var form = Installed.Open<UI.报表输出.Frm临时基表打印输出>();
+            ((RadioButton)Installed.Get(form, table)).PerformClick();
+            Installed.Call(form, "dataGridView1_CellClick", null, new DataGridViewCellEventArgs(0, 0));
+            return form;
+        }
+
+        /// <summary>A row of 平阴水泥 (2008, 370124) saved through the table's own adapter.</summary>
+        static void Save<T>(T table, Func<T, int> update, params object[] values) where T : DataTable
+        {
+            DataRow r = table.NewRow();
+            r["HJ1001"] = 2008; r["HJ1002"] = "222222222"; r["HC101"] = "370124";
+            for (int i = 0; i < values.Length; i += 2) r[(string)values[i]] = values[i + 1];
+            table.Rows.Add(r);
+            update(table);
+        }
+
+        /// <summary>The text of the cell right of the cell holding the label.</summary>
+        static string Beside(Word.Table table, string label)
+        {
+            for (int r = 1; ; r++)
+                for (int c = 1; ; c++)
+                {
+                    try { if (table.Cell(r, c).Range.Text == label) return table.Cell(r, c + 1).Range.Text; }
+                    catch (ArgumentOutOfRangeException) { if (c == 1) throw; break; }
+                }
+        }
+
+        static void Close(Form form)
+        {
             foreach (Form word in Application.OpenForms.Cast<Form>().Where(f => f.Text.EndsWith(" - Word")).ToList()) word.Close();
             form.MdiParent.Dispose();
         }

@@ -203,6 +203,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             #region 存放基2-1和基2-2的查询条件
             if (comboBox1.SelectedValue.ToString() == "100000")
             {
+                sqllinkHJ = " HJ.HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
             }
             else if (comboBox1.SelectedValue.ToString().Substring(2, 4) == "0000")
             {
