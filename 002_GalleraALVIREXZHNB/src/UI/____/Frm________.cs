@@ -203,6 +203,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             #region 存放基2-1和基2-2的查询条件
             if (comboBox1.SelectedValue.ToString() == "100000")
             {
+                sqllinkHJ = " HJ.HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
             }
             else if (comboBox1.SelectedValue.ToString().Substring(2, 4) == "0000")
             {
@@ -251,8 +252,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             }
             else
             {
-                int i = date.LastIndexOf('-');
-                return date.Substring(0, i);
+                return Convert.ToDateTime(date).ToString("yyyy-M");
             }  
         }
         #endregion
@@ -262,9 +262,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
         {
             if (date.Length != 0)
             {
-                int f = date.IndexOf('-');//获取‘-”的位置
-                int g = date.IndexOf(' ');
-                return date.Substring(f + 1, g - f - 1);
+                return Convert.ToDateTime(date).ToString("M-d");
             }
             else
             {
