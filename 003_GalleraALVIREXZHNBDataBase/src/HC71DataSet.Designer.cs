@@ -35,10 +35,10 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HC71DataTable() {
                 this.TableName = "HC71";
-                this.Columns.Add("HC701", typeof(string));
-                this.Columns.Add("HC702", typeof(string));
+                this.Columns.Add("hc701", typeof(string));
+                this.Columns.Add("hc702", typeof(string));
                 this.PrimaryKey = new global::System.Data.DataColumn[] {
-                        this.Columns["HC701"]};
+                        this.Columns["hc701"]};
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

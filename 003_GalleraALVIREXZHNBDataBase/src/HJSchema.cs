@@ -13,12 +13,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         }
 
         // The tables in column order (ViewHJ1_1: the columns of the query of that name).
-        internal const string HJ = "HJ1001 d!, HJ1002 s!, HC401, HJ1003, HJ1004, HJ1005-HJ1010 d, HJ1011-HJ1018, HC101 s!, HC201, HC301, HC501, "
+        internal const string HJ = "HJ1001 d!, HJ1002 s!, HC401, HJ1003, HJ1004, HJ1005-HJ1010 d, HJ1011-HJ1018, HC101, HC201, HC301, HC501, "
             + "HJ1019 d, HC801, HC701, HC702, HCH01, HCH02, HJ1021-HJ1045 d, HJ1046, HJ1047, HJ1048 f, HJ1049, HJ1050, "
             + "HJ1051 f, HJ1052, HJ1053, HJ1054 f, HJ1055, HJ1056, HJ1057 f, HJ1058, HJ1059, HJ1060 f, HJ1061, HJ1062, "
             + "HJ1063 f, HJ1064-HJ1067 d, HJ1170 f, HJ1171 f";
 
-        internal const string HJ1_1 = "HJ1001 d!, HJ1002 s!, HC101 s!, HJ1068-HJ1120 d, HJ1121-HJ1148 f";
+        internal const string HJ1_1 = "HJ1001 d!, HJ1002 s!, HC101, HJ1068-HJ1120 d, HJ1121-HJ1148 f";
 
         internal const string HJ1_11 = "HJ1001 h!, HJ1002 s!, HC101 s!, HJ1149, HJ1150 i, HJ1151 f, HJ1152, HJ1153 i, HJ1154 f, HJ1155, HJ1156 i, "
             + "HJ1157 f, HJ1158, HJ1159, HJ1160 i, HJ1161 f, HJ1162, HJ1163, HJ1164 i, HJ1165 f, HJ1166, HJ1167, HJ1168 i, "

@@ -59,7 +59,7 @@ namespace OnlineUpdate
             }
             else
             {
-                pLogFileName = "Log_" + p_strLogType + "_" + DateTime.Now.ToShortDateString() + ".log";
+                pLogFileName = "Log_" + p_strLogType + "_" + DateTime.Now.ToString("yyyy-MM-dd") + ".log";
             }
             string pFilePath = "";
 

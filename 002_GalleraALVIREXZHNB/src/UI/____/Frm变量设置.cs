@@ -44,6 +44,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
                     if (row != 首行[0]) 写入HC11(row);
                 }
             }
+            ((MdiForm)this.MdiParent).getInit();
             MessageBox.Show("变量设置已保存：统计年份" + AreaRules.年份 + "，行政区" + AreaRules.行政区名称 + "。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
