@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
@@ -56,6 +57,24 @@ namespace Gallera.ALVIREX.ZHNB.Tests
                 File.Delete(dll);
                 if (Directory.Exists(Path.Combine(app, "UpdateBak"))) Directory.Delete(Path.Combine(app, "UpdateBak"), true);
             }
+        }
+
+        [Fact]
+        public void UpdateWithTheServerDownShowsTheUpdatersOwnMessage()
+        {
+            string app = Application.StartupPath;
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            File.WriteAllText(Path.Combine(app, "UpdateConfig.xml"), "<root><server name=\"本机\"><servername>127.0.0.1</servername><URLAddres URL=\"http://127.0.0.1:" + port + "\">http://127.0.0.1:" + port + "</URLAddres><indexfile>updatefilelist.xml</indexfile></server></root>");
+            File.WriteAllText(Path.Combine(app, "CurrentVersion.xml"), "<root><version>1.0</version></root>");
+            File.Delete("updatefilelist.xml");   // no list was fetched from the server
+            var form = new OnlineUpdate.xfrmUpdate();
+            form.Show();
+            string[] shown = Installed.Answering(() => Installed.Call(form, "btnDeal_Click", null, EventArgs.Empty));
+            form.Close();
+            Assert.Contains("系统提示", shown);   // 升级包不存在，请先下载！
         }
 
         static byte[] Zip(string name, string text)

@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ1_1DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJDataSetTableAdapters;
 using Xunit;
 
@@ -74,6 +77,77 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             DataRow hj = Installed.Adapter<HJTableAdapter>().Fill(" where HJ1001 = 2008").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "111111111", "370102", "历下化工" }, new[] { hj["HJ1002"], hj["HC101"], hj["HJ1003"] });
             Assert.Equal(2000.0, Convert.ToDouble(Installed.Adapter<HJ1_1TableAdapter>().Fill(" where HJ1002 = '111111111'").Rows[0]["HJ1107"]));
+            Directory.Delete(package, true);
+        }
+
+        /// <summary>An old ("十五") package of two enterprises: HJ1, HJ21, HJ22, HJ23 and HJ4 .dbf with the fields of the old tables
+        /// (the Old* staging tables of 导入环境统计.mdb), written through the program's Jet provider. A number field holds its own
+        /// number (HJ2242: 2242), plus 10000 for the second enterprise.</summary>
+        static string OldPackage()
+        {
+            string package = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(package);
+            Type jet = typeof(MdiForm).Assembly.GetType("System.Data.OleDb.OleDbConnection");
+            string old = Path.Combine(Path.GetDirectoryName(Application.StartupPath), "Data", "导入环境统计.mdb");
+            using (var mdb = (DbConnection)Activator.CreateInstance(jet, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + old))
+            using (var dbf = (DbConnection)Activator.CreateInstance(jet, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + package + ";Extended Properties=dBASE IV;"))
+            {
+                mdb.Open(); dbf.Open();
+                foreach (string table in new[] { "HJ1", "HJ21", "HJ22", "HJ23", "HJ4" })
+                {
+                    var fields = new List<string>(); var types = new List<Type>();
+                    using (DbCommand read = mdb.CreateCommand())
+                    {
+                        read.CommandText = "SELECT * FROM Old" + table;
+                        using (DbDataReader r = read.ExecuteReader())
+                            for (int i = 0; i < r.FieldCount; i++) { fields.Add(r.GetName(i)); types.Add(r.GetFieldType(i)); }
+                    }
+                    Exec(dbf, "CREATE TABLE " + table + " (" + string.Join(", ", fields.Select((f, i) => f + (types[i] == typeof(string) ? " VARCHAR(20)" : types[i] == typeof(DateTime) ? " DATETIME" : " DOUBLE"))) + ")");
+                    for (int e = 0; e < 2; e++)
+                        Exec(dbf, "INSERT INTO " + table + " VALUES (" + string.Join(", ", fields.Select((f, i) => OldValue(f.ToUpper(), types[i], e))) + ")");
+                }
+            }
+            return package;
+        }
+
+        static string OldValue(string field, Type type, int enterprise)
+        {
+            switch (field)
+            {
+                case "HJ101": return "2005";
+                case "HJ102": return enterprise == 0 ? "'111111111'" : "'222222222'";
+                case "HJ103": return enterprise == 0 ? "'历下化工'" : "'平阴水泥'";
+                case "HC101": return enterprise == 0 ? "'370102'" : "'370124'";
+                case "HC501": return "'4'";
+            }
+            return type == typeof(string) || type == typeof(DateTime) ? "NULL" : (int.Parse(field.Substring(2)) + 10000 * enterprise).ToString();
+        }
+
+        static void Exec(DbConnection connection, string sql)
+        {
+            using (DbCommand c = connection.CreateCommand()) { c.CommandText = sql; c.ExecuteNonQuery(); }
+        }
+
+        [Fact]
+        public void 十五数据转入_OldPackageOfTwoEnterprisesGivesTheirHJ_HJ1_1AndHJ5Rows()
+        {
+            Installed.FreshData();
+            string package = OldPackage();
+            var form = Installed.Open<UI.数据传输.Frm十五数据转入>();
+            ((NumericUpDown)Installed.Get(form, "hJ1001numericUpDown")).Value = 2005;
+            ((ComboBox)Installed.Get(form, "hC101ComboBox")).SelectedValue = "370000";
+            ((RadioButton)Installed.Get(form, "rb非压缩方式")).Checked = true;
+            Installed.Set(form, "directory", package);   // the folder dialog's choice
+            Installed.Answering(() => Installed.Click(form, "btn执行"));
+            form.MdiParent.Dispose();
+
+            string where = " where HJ1001 = 2005 order by HJ1002";
+            var hj = Installed.Adapter<HJTableAdapter>().Fill(where).Rows.Cast<DataRow>().Select(r => new[] { r["HJ1002"], r["HC101"], r["HJ1003"], r["HC501"], Convert.ToInt32(r["HJ1021"]), Convert.ToInt32(r["HJ1025"]), Convert.ToInt32(r["HJ1028"]) });
+            Assert.Equal(new[] { new object[] { "111111111", "370102", "历下化工", "2", 118, 2101, 2201 }, new object[] { "222222222", "370124", "平阴水泥", "2", 10118, 12101, 12201 } }, hj);
+            var hj1_1 = Installed.Adapter<HJ1_1TableAdapter>().Fill(where).Rows.Cast<DataRow>().Select(r => new[] { r["HJ1002"], Convert.ToInt32(r["HJ1068"]), Convert.ToInt32(r["HJ1107"]), Convert.ToInt32(r["HJ1121"]) });
+            Assert.Equal(new[] { new object[] { "111111111", 2104, 2242, 2301 }, new object[] { "222222222", 12104, 12242, 12301 } }, hj1_1);
+            var hj5 = Installed.Adapter<HJ5TableAdapter>().Fill(where).Rows.Cast<DataRow>().Select(r => new[] { r["HJ1002"], r["HC101"], Convert.ToInt32(r["HJ5002"]), Convert.ToInt32(r["HJ5014"]) });
+            Assert.Equal(new[] { new object[] { "111111111", "370102", 404, 419 }, new object[] { "222222222", "370124", 10404, 10419 } }, hj5);
             Directory.Delete(package, true);
         }
     }

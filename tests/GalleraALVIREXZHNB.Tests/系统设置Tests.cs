@@ -1,0 +1,45 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Gallera.ALVIREX.ZHNB.DataBase.HC71DataSetTableAdapters;
+using Xunit;
+
+namespace Gallera.ALVIREX.ZHNB.Tests
+{
+    public class 系统设置Tests
+    {
+        [Fact]
+        public void 变量设置_SavedRegionAndYearShowInTheStatusBarAtOnce()
+        {
+            Installed.FreshData();
+            var form = Installed.Open<UI.系统设置.Frm变量设置>();
+            ((ComboBox)Installed.Get(form, "hC101ComboBox")).SelectedValue = "370000";
+            ((NumericUpDown)Installed.Get(form, "HJ1001NumericUpDown")).Value = 2009;
+            Installed.Answering(() => Installed.Click(form, "btn保存"));
+            var main = form.MdiParent;
+            Assert.Equal(new[] { "山东省", "2009年" }, new[] { ((ToolStripStatusLabel)Installed.Get(main, "toolStripStatusLabel2")).Text, ((ToolStripStatusLabel)Installed.Get(main, "toolStripStatusLabel4")).Text });
+            main.Dispose();
+        }
+
+        [Fact]
+        public void 受纳水体设置_ClickedRowShowsItsNameAndIsDeleted()
+        {
+            Installed.FreshData();
+            var form = Installed.Open<UI.系统设置.Frm受纳水体设置>();
+            var grid = (DataGridView)Installed.Get(form, "dataGridView1");
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[0].Value.ToString() == "5101000000");
+            grid.CurrentCell = row.Cells[0];
+            row.Selected = true;
+            Installed.Call(form, "dataGridView1_Click", grid, EventArgs.Empty);
+            Assert.Equal("南四湖", ((Label)Installed.Get(form, "textBoxhc702")).Text);
+
+            Installed.Answering(() => Installed.Click(form, "buttonDelete"));
+            form.MdiParent.Dispose();
+
+            var codes = Installed.Adapter<HC71TableAdapter>().Fill("").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToList();
+            Assert.DoesNotContain("5101000000", codes);
+            Assert.Contains("5101010000", codes);
+        }
+    }
+}
