@@ -574,7 +574,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label14.Location = new System.Drawing.Point(327, 83);
             label14.Name = "label14";
             label14.Size = new System.Drawing.Size(210, 12);
-            label14.Text = "14.（HZ614）";
+            label14.Text = "14.城镇生活污水中COD去除量（吨）";
             // 
             // hZ614TextBox
             // 
@@ -662,7 +662,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             label18.Location = new System.Drawing.Point(327, 195);
             label18.Name = "label18";
             label18.Size = new System.Drawing.Size(210, 12);
-            label18.Text = "18.（HZ618）";
+            label18.Text = "18.城镇生活污水中氨氮去除量（吨）";
             // 
             // hZ618TextBox
             // 

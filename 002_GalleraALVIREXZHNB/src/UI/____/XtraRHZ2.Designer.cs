@@ -498,7 +498,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell20.Location = new Point(475, 0);
             this.xrTableCell20.Name = "xrTableCell20";
             this.xrTableCell20.Size = new Size(235, 25);
-            this.xrTableCell20.Text = "（HZ221）";
+            this.xrTableCell20.Text = "其它治理（含综合防治）";
             this.xrTableCell20.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell21.Location = new Point(710, 0);
             this.xrTableCell21.Name = "xrTableCell21";
@@ -577,7 +577,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell32.Location = new Point(0, 0);
             this.xrTableCell32.Name = "xrTableCell32";
             this.xrTableCell32.Size = new Size(235, 25);
-            this.xrTableCell32.Text = "其中：废水治理";
+            this.xrTableCell32.Text = "其中：工业废水治理";
             this.xrTableCell32.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell33.Location = new Point(235, 0);
             this.xrTableCell33.Name = "xrTableCell33";
@@ -626,7 +626,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell40.Location = new Point(0, 0);
             this.xrTableCell40.Name = "xrTableCell40";
             this.xrTableCell40.Size = new Size(235, 25);
-            this.xrTableCell40.Text = "废气治理";
+            this.xrTableCell40.Text = "燃料燃烧废气治理";
             this.xrTableCell40.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell41.Location = new Point(235, 0);
             this.xrTableCell41.Name = "xrTableCell41";
@@ -675,7 +675,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell48.Location = new Point(0, 0);
             this.xrTableCell48.Name = "xrTableCell48";
             this.xrTableCell48.Size = new Size(235, 25);
-            this.xrTableCell48.Text = "固体废物治理";
+            this.xrTableCell48.Text = "工艺废气治理（含工业粉尘治理）";
             this.xrTableCell48.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell49.Location = new Point(235, 0);
             this.xrTableCell49.Name = "xrTableCell49";
@@ -724,7 +724,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell56.Location = new Point(0, 0);
             this.xrTableCell56.Name = "xrTableCell56";
             this.xrTableCell56.Size = new Size(235, 25);
-            this.xrTableCell56.Text = "噪声治理";
+            this.xrTableCell56.Text = "工业固体废物治理";
             this.xrTableCell56.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell57.Location = new Point(235, 0);
             this.xrTableCell57.Name = "xrTableCell57";
@@ -773,7 +773,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell64.Location = new Point(0, 0);
             this.xrTableCell64.Name = "xrTableCell64";
             this.xrTableCell64.Size = new Size(235, 25);
-            this.xrTableCell64.Text = "其他";
+            this.xrTableCell64.Text = "噪声治理（含振动）";
             this.xrTableCell64.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell65.Location = new Point(235, 0);
             this.xrTableCell65.Name = "xrTableCell65";
@@ -822,7 +822,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell72.Location = new Point(0, 0);
             this.xrTableCell72.Name = "xrTableCell72";
             this.xrTableCell72.Size = new Size(235, 25);
-            this.xrTableCell72.Text = "（HZ208）";
+            this.xrTableCell72.Text = "电磁辐射治理";
             this.xrTableCell72.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell73.Location = new Point(235, 0);
             this.xrTableCell73.Name = "xrTableCell73";
@@ -841,7 +841,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell76.Location = new Point(475, 0);
             this.xrTableCell76.Name = "xrTableCell76";
             this.xrTableCell76.Size = new Size(235, 25);
-            this.xrTableCell76.Text = "其中：废水治理";
+            this.xrTableCell76.Text = "其中：工业废水治理";
             this.xrTableCell76.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell77.Location = new Point(710, 0);
             this.xrTableCell77.Name = "xrTableCell77";
@@ -871,7 +871,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell80.Location = new Point(0, 0);
             this.xrTableCell80.Name = "xrTableCell80";
             this.xrTableCell80.Size = new Size(235, 25);
-            this.xrTableCell80.Text = "（HZ209）";
+            this.xrTableCell80.Text = "放射性治理";
             this.xrTableCell80.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell81.Location = new Point(235, 0);
             this.xrTableCell81.Name = "xrTableCell81";
@@ -890,7 +890,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell84.Location = new Point(475, 0);
             this.xrTableCell84.Name = "xrTableCell84";
             this.xrTableCell84.Size = new Size(235, 25);
-            this.xrTableCell84.Text = "废气治理";
+            this.xrTableCell84.Text = "燃料燃烧废气治理";
             this.xrTableCell84.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell85.Location = new Point(710, 0);
             this.xrTableCell85.Name = "xrTableCell85";
@@ -920,7 +920,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell88.Location = new Point(0, 0);
             this.xrTableCell88.Name = "xrTableCell88";
             this.xrTableCell88.Size = new Size(235, 25);
-            this.xrTableCell88.Text = "（HZ210）";
+            this.xrTableCell88.Text = "污染搬迁治理";
             this.xrTableCell88.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell89.Location = new Point(235, 0);
             this.xrTableCell89.Name = "xrTableCell89";
@@ -939,7 +939,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell92.Location = new Point(475, 0);
             this.xrTableCell92.Name = "xrTableCell92";
             this.xrTableCell92.Size = new Size(235, 25);
-            this.xrTableCell92.Text = "固体废物治理";
+            this.xrTableCell92.Text = "工艺废气治理（含工业粉尘治理）";
             this.xrTableCell92.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell93.Location = new Point(710, 0);
             this.xrTableCell93.Name = "xrTableCell93";
@@ -969,7 +969,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell96.Location = new Point(0, 0);
             this.xrTableCell96.Name = "xrTableCell96";
             this.xrTableCell96.Size = new Size(235, 25);
-            this.xrTableCell96.Text = "（HZ211）";
+            this.xrTableCell96.Text = "其它治理（含综合防治）";
             this.xrTableCell96.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell97.Location = new Point(235, 0);
             this.xrTableCell97.Name = "xrTableCell97";
@@ -988,7 +988,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell100.Location = new Point(475, 0);
             this.xrTableCell100.Name = "xrTableCell100";
             this.xrTableCell100.Size = new Size(235, 25);
-            this.xrTableCell100.Text = "噪声治理";
+            this.xrTableCell100.Text = "工业固体废物治理";
             this.xrTableCell100.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell101.Location = new Point(710, 0);
             this.xrTableCell101.Name = "xrTableCell101";
@@ -1037,7 +1037,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell108.Location = new Point(475, 0);
             this.xrTableCell108.Name = "xrTableCell108";
             this.xrTableCell108.Size = new Size(235, 25);
-            this.xrTableCell108.Text = "其他";
+            this.xrTableCell108.Text = "噪声治理（含振动）";
             this.xrTableCell108.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell109.Location = new Point(710, 0);
             this.xrTableCell109.Name = "xrTableCell109";
@@ -1067,7 +1067,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell112.Location = new Point(0, 0);
             this.xrTableCell112.Name = "xrTableCell112";
             this.xrTableCell112.Size = new Size(235, 25);
-            this.xrTableCell112.Text = "其中：废水治理";
+            this.xrTableCell112.Text = "其中：工业废水治理";
             this.xrTableCell112.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell113.Location = new Point(235, 0);
             this.xrTableCell113.Name = "xrTableCell113";
@@ -1086,7 +1086,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell116.Location = new Point(475, 0);
             this.xrTableCell116.Name = "xrTableCell116";
             this.xrTableCell116.Size = new Size(235, 25);
-            this.xrTableCell116.Text = "（HZ233）";
+            this.xrTableCell116.Text = "电磁辐射治理";
             this.xrTableCell116.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell117.Location = new Point(710, 0);
             this.xrTableCell117.Name = "xrTableCell117";
@@ -1116,7 +1116,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell120.Location = new Point(0, 0);
             this.xrTableCell120.Name = "xrTableCell120";
             this.xrTableCell120.Size = new Size(235, 25);
-            this.xrTableCell120.Text = "废气治理";
+            this.xrTableCell120.Text = "燃料燃烧废气治理";
             this.xrTableCell120.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell121.Location = new Point(235, 0);
             this.xrTableCell121.Name = "xrTableCell121";
@@ -1135,7 +1135,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell124.Location = new Point(475, 0);
             this.xrTableCell124.Name = "xrTableCell124";
             this.xrTableCell124.Size = new Size(235, 25);
-            this.xrTableCell124.Text = "（HZ234）";
+            this.xrTableCell124.Text = "放射性治理";
             this.xrTableCell124.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell125.Location = new Point(710, 0);
             this.xrTableCell125.Name = "xrTableCell125";
@@ -1165,7 +1165,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell128.Location = new Point(0, 0);
             this.xrTableCell128.Name = "xrTableCell128";
             this.xrTableCell128.Size = new Size(235, 25);
-            this.xrTableCell128.Text = "固体废物治理";
+            this.xrTableCell128.Text = "工艺废气治理（含工业粉尘治理）";
             this.xrTableCell128.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell129.Location = new Point(235, 0);
             this.xrTableCell129.Name = "xrTableCell129";
@@ -1184,7 +1184,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell132.Location = new Point(475, 0);
             this.xrTableCell132.Name = "xrTableCell132";
             this.xrTableCell132.Size = new Size(235, 25);
-            this.xrTableCell132.Text = "（HZ235）";
+            this.xrTableCell132.Text = "污染搬迁治理";
             this.xrTableCell132.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell133.Location = new Point(710, 0);
             this.xrTableCell133.Name = "xrTableCell133";
@@ -1214,7 +1214,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell136.Location = new Point(0, 0);
             this.xrTableCell136.Name = "xrTableCell136";
             this.xrTableCell136.Size = new Size(235, 25);
-            this.xrTableCell136.Text = "噪声治理";
+            this.xrTableCell136.Text = "工业固体废物治理";
             this.xrTableCell136.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell137.Location = new Point(235, 0);
             this.xrTableCell137.Name = "xrTableCell137";
@@ -1233,7 +1233,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell140.Location = new Point(475, 0);
             this.xrTableCell140.Name = "xrTableCell140";
             this.xrTableCell140.Size = new Size(235, 25);
-            this.xrTableCell140.Text = "（HZ236）";
+            this.xrTableCell140.Text = "其它治理（含综合防治）";
             this.xrTableCell140.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell141.Location = new Point(710, 0);
             this.xrTableCell141.Name = "xrTableCell141";
@@ -1263,7 +1263,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell144.Location = new Point(0, 0);
             this.xrTableCell144.Name = "xrTableCell144";
             this.xrTableCell144.Size = new Size(235, 25);
-            this.xrTableCell144.Text = "其他";
+            this.xrTableCell144.Text = "噪声治理（含振动）";
             this.xrTableCell144.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell145.Location = new Point(235, 0);
             this.xrTableCell145.Name = "xrTableCell145";
@@ -1312,7 +1312,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell152.Location = new Point(0, 0);
             this.xrTableCell152.Name = "xrTableCell152";
             this.xrTableCell152.Size = new Size(235, 25);
-            this.xrTableCell152.Text = "（HZ218）";
+            this.xrTableCell152.Text = "电磁辐射治理";
             this.xrTableCell152.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell153.Location = new Point(235, 0);
             this.xrTableCell153.Name = "xrTableCell153";
@@ -1361,7 +1361,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell160.Location = new Point(0, 0);
             this.xrTableCell160.Name = "xrTableCell160";
             this.xrTableCell160.Size = new Size(235, 25);
-            this.xrTableCell160.Text = "（HZ219）";
+            this.xrTableCell160.Text = "放射性治理";
             this.xrTableCell160.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell161.Location = new Point(235, 0);
             this.xrTableCell161.Name = "xrTableCell161";
@@ -1410,7 +1410,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell168.Location = new Point(0, 0);
             this.xrTableCell168.Name = "xrTableCell168";
             this.xrTableCell168.Size = new Size(235, 25);
-            this.xrTableCell168.Text = "（HZ220）";
+            this.xrTableCell168.Text = "污染搬迁治理";
             this.xrTableCell168.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell169.Location = new Point(235, 0);
             this.xrTableCell169.Name = "xrTableCell169";

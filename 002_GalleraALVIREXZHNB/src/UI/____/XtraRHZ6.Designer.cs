@@ -467,10 +467,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell28.Location = new Point(475, 0);
             this.xrTableCell28.Name = "xrTableCell28";
             this.xrTableCell28.Size = new Size(235, 25);
-            this.xrTableCell28.Text = "（HZ614）";
+            this.xrTableCell28.Text = "城镇生活污水中COD去除量";
             this.xrTableCell28.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell29.Location = new Point(710, 0);
             this.xrTableCell29.Name = "xrTableCell29";
+            this.xrTableCell29.Text = "吨";
             this.xrTableCell29.Size = new Size(75, 25);
             this.xrTableCell30.Location = new Point(785, 0);
             this.xrTableCell30.Name = "xrTableCell30";
@@ -660,10 +661,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell60.Location = new Point(475, 0);
             this.xrTableCell60.Name = "xrTableCell60";
             this.xrTableCell60.Size = new Size(235, 25);
-            this.xrTableCell60.Text = "（HZ618）";
+            this.xrTableCell60.Text = "城镇生活污水中氨氮去除量";
             this.xrTableCell60.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell61.Location = new Point(710, 0);
             this.xrTableCell61.Name = "xrTableCell61";
+            this.xrTableCell61.Text = "吨";
             this.xrTableCell61.Size = new Size(75, 25);
             this.xrTableCell62.Location = new Point(785, 0);
             this.xrTableCell62.Name = "xrTableCell62";

@@ -114,7 +114,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell4.Location = new Point(300, 0);
             this.xrTableCell4.Name = "xrTableCell4";
             this.xrTableCell4.Size = new Size(100, 70);
-            this.xrTableCell4.Text = "（HZ614）";
+            this.xrTableCell4.Text = "城镇生活污水中COD去除量(吨)";
             this.xrTableCell5.Location = new Point(400, 0);
             this.xrTableCell5.Name = "xrTableCell5";
             this.xrTableCell5.Size = new Size(100, 70);
@@ -130,7 +130,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell8.Location = new Point(700, 0);
             this.xrTableCell8.Name = "xrTableCell8";
             this.xrTableCell8.Size = new Size(100, 70);
-            this.xrTableCell8.Text = "（HZ618）";
+            this.xrTableCell8.Text = "城镇生活污水中氨氮去除量(吨)";
             this.xrTableCell9.Location = new Point(800, 0);
             this.xrTableCell9.Name = "xrTableCell9";
             this.xrTableCell9.Size = new Size(100, 70);
