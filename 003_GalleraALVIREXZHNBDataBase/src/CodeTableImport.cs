@@ -40,12 +40,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase
         }
 
         /// <summary>
-        /// 环年综1-1表汇总出的各地区总计行，在环年综1-2表中还没有的，补上关键字段，以便填报非重点调查数据。
+        /// 环年综1-1表汇总出的区县行，在环年综1-2表中还没有的，补上关键字段，以便填报非重点调查数据。
+        /// 市辖区、地市、省、全国的行由环年综1-2表的汇总写入，这里不补。
         /// </summary>
         public static void refreshHZH2()
         {
             Execute("INSERT INTO HZH2 (HJ1001, HC101, HZ001, HZ002, HZ003) SELECT HJ1001, HC101, HZ001, HZ002, HZ003 FROM HZH1 "
-                + "WHERE HZ001 = '1' AND HZ002 = '1' AND NOT EXISTS (SELECT HC101 FROM HZH2 WHERE HZH2.HJ1001 = HZH1.HJ1001 AND HZH2.HC101 = HZH1.HC101 "
+                + "WHERE HZ001 = '1' AND HZ002 = '1' AND right(HC101,2) <> '00' "
+                + "AND (right(HC101,2) <> '01' OR left(HC101,2) IN ('11','12','31','50') OR mid(HC101,3,2) >= '21') AND NOT EXISTS (SELECT HC101 FROM HZH2 WHERE HZH2.HJ1001 = HZH1.HJ1001 AND HZH2.HC101 = HZH1.HC101 "
                 + "AND HZH2.HZ001 = '1' AND HZH2.HZ002 = '1')");
         }
 

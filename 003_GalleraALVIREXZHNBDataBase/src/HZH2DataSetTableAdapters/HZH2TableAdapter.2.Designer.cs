@@ -153,8 +153,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH2DataSetTableAdapters {
             StringBuilder gt = null;
 
               sqlSelect = " select left(HC101, 4) + '00', count(left(HC101, 4)) as num "
-                          + " from HZH2  where HC101 like '" + hc101.Substring(0, 2) + "%'"
-                          + " and HJ1001 = " + HJ1001.ToString()
+                          + " from HZH2 " + WhereClause
                           + " group by left(HC101, 4)";
               this.CommandCollection[0].CommandText = sqlSelect;
               Adapter.SelectCommand = this.CommandCollection[0];
