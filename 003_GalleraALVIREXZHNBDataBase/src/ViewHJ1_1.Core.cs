@@ -117,11 +117,19 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         }
         
         /// <summary>
+        ///The enterprise's code matched with the code table's; HC32 holds the two-digit 行业 classes of the four-digit codes.
+        ///</summary>
+        private static string CodeJoin(string CodeTableName, string CodeTableField1) {
+            string code = "ViewHJ1_1." + CodeTableField1;
+            return " And " + (CodeTableName.ToUpper() == "HC32" ? "Left(" + code + ",2)" : code) + "=" + CodeTableName + "." + CodeTableField1;
+        }
+        
+        /// <summary>
         ///The summary by the codes of a code table (HZ002 its code, HZ003 its name).
         ///</summary>
         private static void CodeSummary(int level, string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2) {
             Summary(level, "'" + SqlText(HZ001) + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + fieldHJ1_1,
-                "ViewHJ1_1, " + CodeTableName + WhereClause + " And ViewHJ1_1." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1,
+                "ViewHJ1_1, " + CodeTableName + WhereClause + CodeJoin(CodeTableName, CodeTableField1),
                 "," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2);
         }
         
@@ -143,7 +151,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         
         public static global::System.Data.DataTable SummaryData(string WhereClause, string HZ001, string CodeTableName, string CodeTableField1, string CodeTableField2, string hc101) {
             return Select("SELECT HJ1001,'" + SqlText(hc101) + "' AS HC101,'" + SqlText(HZ001) + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + fieldHJ1_1
-                + " FROM ViewHJ1_1, " + CodeTableName + WhereClause + " And ViewHJ1_1." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1
+                + " FROM ViewHJ1_1, " + CodeTableName + WhereClause + CodeJoin(CodeTableName, CodeTableField1)
                 + " GROUP BY HJ1001," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2);
         }
         
