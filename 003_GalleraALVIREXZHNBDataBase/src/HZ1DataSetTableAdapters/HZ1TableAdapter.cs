@@ -209,60 +209,69 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters {
             return this.分析表(3, "HZH2", WhereClause);
         }
 
+        /// <summary>
+        ///专项汇总的来源：各地区 HZ1 的总计行（HZ002 为 '1'；重点、非重点两行已含在其中）。
+        ///</summary>
+        private static HZQuery.来源 总计() {
+            HZQuery.来源 source = HZQuery.汇总("HZ1", Sfield);
+            source.条件 += " And HZ002='1'";
+            return source;
+        }
+
         public DataTable SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause) {
-            return this.Get(HZQuery.代码表(HZQuery.汇总("HZ1", Sfield), hc101, HZ001, hC11Field, tableName, TableField1, TableField2, WhereClause));
+            return this.Get(HZQuery.代码表(总计(), hc101, HZ001, hC11Field, tableName, TableField1, TableField2, WhereClause));
         }
 
         public DataTable SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause) {
-            return this.Get(HZQuery.重点城市(HZQuery.汇总("HZ1", Sfield), hc101, HZ001, hC11Field, HZ003, WhereClause));
+            return this.Get(HZQuery.重点城市(总计(), hc101, HZ001, hC11Field, HZ003, WhereClause));
         }
 
         public DataTable SpecialSummaryData(string hc101, string HZ001, string hC11Field, string WhereClause) {
-            return this.Get(HZQuery.两控区(HZQuery.汇总("HZ1", Sfield), hc101, HZ001, hC11Field, WhereClause));
+            return this.Get(HZQuery.两控区(总计(), hc101, HZ001, hC11Field, WhereClause));
         }
 
         public void 市SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause) {
-            this.Run(HZQuery.插入代码表(HZQuery.汇总("HZ1", Sfield), "市", HZ001, hC11Field, tableName, TableField1, TableField2, WhereClause));
+            this.Run(HZQuery.插入代码表(总计(), "市", HZ001, hC11Field, tableName, TableField1, TableField2, WhereClause));
         }
 
         public void 市SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause) {
-            this.Run(HZQuery.插入重点城市(HZQuery.汇总("HZ1", Sfield), "市", HZ001, hC11Field, HZ003, WhereClause));
+            this.Run(HZQuery.插入重点城市(总计(), "市", HZ001, hC11Field, HZ003, WhereClause));
         }
 
         public void 市SpecialSummaryData(string hc101, string HZ001, string hC11Field, string WhereClause) {
-            this.Run(HZQuery.插入两控区(HZQuery.汇总("HZ1", Sfield), "市", HZ001, hC11Field, WhereClause));
+            this.Run(HZQuery.插入两控区(总计(), "市", HZ001, hC11Field, WhereClause));
         }
 
         public void 省SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause) {
-            this.Run(HZQuery.插入代码表(HZQuery.汇总("HZ1", Sfield), "省", HZ001, hC11Field, tableName, TableField1, TableField2, WhereClause));
+            this.Run(HZQuery.插入代码表(总计(), "省", HZ001, hC11Field, tableName, TableField1, TableField2, WhereClause));
         }
 
         public void 省SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause) {
-            this.Run(HZQuery.插入重点城市(HZQuery.汇总("HZ1", Sfield), "省", HZ001, hC11Field, HZ003, WhereClause));
+            this.Run(HZQuery.插入重点城市(总计(), "省", HZ001, hC11Field, HZ003, WhereClause));
         }
 
         public void 省SpecialSummaryData(string hc101, string HZ001, string hC11Field, string WhereClause) {
-            this.Run(HZQuery.插入两控区(HZQuery.汇总("HZ1", Sfield), "省", HZ001, hC11Field, WhereClause));
+            this.Run(HZQuery.插入两控区(总计(), "省", HZ001, hC11Field, WhereClause));
         }
 
         public void 国SpecialSummaryData(string hc101, string HZ001, string hC11Field, string tableName, string TableField1, string TableField2, string WhereClause) {
-            this.Run(HZQuery.插入代码表(HZQuery.汇总("HZ1", Sfield), "国", HZ001, hC11Field, tableName, TableField1, TableField2, WhereClause));
+            this.Run(HZQuery.插入代码表(总计(), "国", HZ001, hC11Field, tableName, TableField1, TableField2, WhereClause));
         }
 
         public void 国SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause) {
-            this.Run(HZQuery.插入重点城市(HZQuery.汇总("HZ1", Sfield), "国", HZ001, hC11Field, HZ003, WhereClause));
+            this.Run(HZQuery.插入重点城市(总计(), "国", HZ001, hC11Field, HZ003, WhereClause));
         }
 
         public void 国SpecialSummaryData(string hc101, string HZ001, string hC11Field, string WhereClause) {
-            this.Run(HZQuery.插入两控区(HZQuery.汇总("HZ1", Sfield), "国", HZ001, hC11Field, WhereClause));
+            this.Run(HZQuery.插入两控区(总计(), "国", HZ001, hC11Field, WhereClause));
         }
 
         public void 直辖市重点城市SpecialSummaryData(int HJ1001) {
-            this.Run(HZQuery.直辖市重点城市(HZQuery.汇总("HZ1", Sfield), HJ1001));
+            this.Run(HZQuery.直辖市重点城市(总计(), HJ1001));
         }
 
         public void 国家重点城市SpecialSummaryData(int HJ1001) {
-            this.Run(HZQuery.国家重点城市(HZQuery.汇总("HZ1", Sfield), HJ1001));
+            this.Run(HZQuery.国家重点城市(总计(), HJ1001));
         }
     }
 }
