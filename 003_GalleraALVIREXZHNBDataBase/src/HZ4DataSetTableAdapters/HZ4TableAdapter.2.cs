@@ -25,7 +25,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
                 "FROM HZ4, HC108, " + tableName + " " + WhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC108.HC101,2)," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + ")";
             }
             else {
-                System.String str2 = WhereClause.Insert(WhereClause.Length - 19, " OR (right(HZ4.HC101,2) = '00' AND right(HZ4.HC101,4) <> '0000')") + " and HZ4.HC101 =HC11.HC101 And HC11." + (hC11Field + " = " + tableName + "." + TableField1 + "");
+                System.String str2 = WhereClause + " and HZ4.HC101 =HC11.HC101 And HC11." + (hC11Field + " = " + tableName + "." + TableField1 + "");
                 WhereClause = WhereClause +
                 "  and HZ4.HC101 =HC11.HC101 And HC11." + hC11Field + " = " + tableName + "." + TableField1 + "";
                 str = "insert into HZ4 select * from(" +
@@ -72,7 +72,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
                 "FROM HZ4, HC108, " + tableName + " " + WhereClause + " And HZ001='1' GROUP BY HJ1001," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + ")";
             }
             else {
-                System.String str2 = WhereClause.Insert(WhereClause.Length - 19, " OR (right(HZ4.HC101,2) = '00' AND right(HZ4.HC101,4) <> '0000')") + " and HZ4.HC101 =HC11.HC101 And HC11." + (hC11Field + " = " + tableName + "." + TableField1 + "");
+                System.String str2 = WhereClause + " and HZ4.HC101 =HC11.HC101 And HC11." + (hC11Field + " = " + tableName + "." + TableField1 + "");
                 WhereClause = WhereClause +
                 " and HZ4.HC101 =HC11.HC101 And HC11." + hC11Field + " = " + tableName + "." + TableField1 + "";
                 str = "insert into HZ4 select * from(" +
