@@ -115,15 +115,22 @@ INSERT INTO HCC VALUES ('1', '渤海');
 INSERT INTO HCC VALUES ('2', '黄海');
 INSERT INTO HCC VALUES ('3', '东海');
 INSERT INTO HCC VALUES ('4', '南海');
--- HCD 流域 (basin; HC11.HC108; a two-character code covers the longer codes under it)
+-- HCD 流域 (basin; HC11.HC108): the rivers A to H by one letter, the lakes by three characters (a region
+-- coded with a lake is summed under the lake); the 流域 and 湖泊 sheets select these codes and names.
 CREATE TABLE HCD (HCD01 TEXT COLLATE NOCASE NOT NULL PRIMARY KEY, HCD02 TEXT COLLATE NOCASE);
-INSERT INTO HCD VALUES ('01', '淮河流域');
-INSERT INTO HCD VALUES ('0101', '南四湖');
-INSERT INTO HCD VALUES ('02', '海河流域');
-INSERT INTO HCD VALUES ('03', '辽河流域');
-INSERT INTO HCD VALUES ('04', '太湖流域');
-INSERT INTO HCD VALUES ('05', '巢湖流域');
-INSERT INTO HCD VALUES ('06', '滇池流域');
+INSERT INTO HCD VALUES ('A', '松花江');
+INSERT INTO HCD VALUES ('B', '辽河');
+INSERT INTO HCD VALUES ('C', '海河');
+INSERT INTO HCD VALUES ('D', '黄河');
+INSERT INTO HCD VALUES ('E', '淮河');
+INSERT INTO HCD VALUES ('E01', '南四湖');
+INSERT INTO HCD VALUES ('F', '长江');
+INSERT INTO HCD VALUES ('F01', '太湖');
+INSERT INTO HCD VALUES ('F02', '巢湖');
+INSERT INTO HCD VALUES ('F03', '滇池');
+INSERT INTO HCD VALUES ('F04', '洞庭湖');
+INSERT INTO HCD VALUES ('F05', '鄱阳湖');
+INSERT INTO HCD VALUES ('H', '珠江');
 -- HCE 污水处理级别 (treatment level)
 CREATE TABLE HCE (HCE01 TEXT COLLATE NOCASE NOT NULL PRIMARY KEY, HCE02 TEXT COLLATE NOCASE);
 INSERT INTO HCE VALUES ('1', '一级处理');
