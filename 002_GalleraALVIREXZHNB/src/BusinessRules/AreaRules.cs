@@ -231,11 +231,11 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules
         }
 
         /// <summary>
-        /// 汇总所用的基表范围。
+        /// 汇总所用的基表范围：区县一级的记录（录入的综表如环年综6表另有各级汇总行，不再计入）。
         /// </summary>
         public static string NGetZQueryConditon_HJ1001HC101(int HJ1001, string hc101)
         {
-            return GetConditon_HJ1001HC101录入(HJ1001, hc101);
+            return Where("HJ1001 = " + HJ1001, 本级及下级("HC101", hc101), 基层("HC101"));
         }
 
         public static string GetCountry(int HJ1001)
