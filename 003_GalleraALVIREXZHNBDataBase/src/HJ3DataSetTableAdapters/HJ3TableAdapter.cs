@@ -236,7 +236,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
         private static string ByType(string value, string prefix, int first, string condition) {
             string[] sums = new string[9];
             for (int k = 1; (k <= 9); k = (k + 1)) {
-                sums[k - 1] = "sum(IIF(HCG01='" + k.ToString() + "'" + condition + "," + value + ",0)) AS " + prefix + (first + k - 1).ToString("00");
+                sums[k - 1] = "sum(IIF(ViewHJ3.HCG01='" + k.ToString() + "'" + condition + "," + value + ",0)) AS " + prefix + (first + k - 1).ToString("00");
             }
             return string.Join(", ", sums);
         }
@@ -249,8 +249,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters {
         ///</summary>
         private static string Field2(int HJ1001) {
             string done = " and Year(HJ3003)=" + HJ1001.ToString();
-            return "sum(IIF(Year(HJ3003)=" + HJ1001.ToString() + ",1,0)) AS HZ212, " + ByType("1", "HZ2", 13, done) + ", sum(IIF(HCG01='1'" + done + ",HJ3011,0)) AS HZ237, "
-                + "sum(IIF(HCG01='2'" + done + ",HJ3011,0)) AS HZ238, sum(IIF(HCG01='3'" + done + ",HJ3011,0)) AS HZ239";
+            return "sum(IIF(Year(HJ3003)=" + HJ1001.ToString() + ",1,0)) AS HZ212, " + ByType("1", "HZ2", 13, done) + ", sum(IIF(ViewHJ3.HCG01='1'" + done + ",HJ3011,0)) AS HZ237, "
+                + "sum(IIF(ViewHJ3.HCG01='2'" + done + ",HJ3011,0)) AS HZ238, sum(IIF(ViewHJ3.HCG01='3'" + done + ",HJ3011,0)) AS HZ239";
         }
         
         private static string Keys(string HZ001, string HZ002, string HZ003) {
