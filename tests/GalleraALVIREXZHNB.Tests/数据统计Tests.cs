@@ -10,6 +10,7 @@ using Gallera.ALVIREX.ZHNB.DataBase.HJ4DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZ2DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters;
@@ -116,6 +117,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Enter<HJ5TableAdapter, HJ5DataSet.HJ5DataTable>("HJ1002", "666666666", "HC101", "370202", "HJ1003", "青岛污水厂");
             Enter<HJ6TableAdapter, HJ6DataSet.HJ6DataTable>("HJ1002", "777777777", "HC101", "370826", "HJ1003", "微山医院");
             Enter<HZH2TableAdapter, HZH2DataSet.HZH2DataTable>("HC101", "370124", "HZ001", "1", "HZ002", "1", "HZ003", "原表", "HZH2003", 7m);   // 平阴's 非重点 重复用水量
+            Enter<HZ6TableAdapter, HZ6DataSet.HZ6DataTable>("HC101", "370202", "HZ001", "1", "HZ002", "1", "HZ003", "原表", "HZ609", 900.0);
             foreach (string region in new[] { "100000", "370000" })
             {
                 var settings = Installed.Open<UI.系统设置.Frm变量设置>();
@@ -131,11 +133,12 @@ namespace Gallera.ALVIREX.ZHNB.Tests
                 DataTable hz1 = Installed.Adapter<HZ1TableAdapter>().Fill(" where HJ1001 = 2008 and HZ001 = '1'");
                 Assert.Equal(new object[] { 4.0, 180.0, 7.0 }, Figures(hz1, region, "总计", "HZ1003", "HZ1004", "HZ1009"));
                 Assert.Equal(new object[] { 7.0 }, Figures(hz1, region, "非重点", "HZ1009"));
+                Assert.Equal(new object[] { 900.0 }, Figures(Installed.Adapter<HZ6TableAdapter>().Fill(" where HJ1001 = 2008 and HZ001 = '1'"), region, "原表", "HZ609"));
             }
         }
 
         [Fact]
-        public void 综表汇总_行业2位_SumsEnterprisesByTheirTwoDigitIndustry()
+        public void 综表汇总_ByCodeTable_行业2位And治理类型_SumEachEnterpriseUnderItsCode()
         {
             Sample.Province();
             var hj = Installed.Adapter<HJTableAdapter>();
@@ -144,10 +147,18 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             foreach (DataRow r in table.Rows) r["HC301"] = r["HJ1002"].ToString() == "111111111" ? "2611" : r["HJ1002"].ToString() == "222222222" ? "3111" : "2210";
             hj.Update(table);
 
+            Enter<HJ3TableAdapter, HJ3DataSet.HJ3DataTable>("HJ1002", "111111111", "HC101", "370102", "HJ3001", "脱硫工程", "HCG01", "2", "HJ3004", 60m);
+
             var form = Installed.Open<UI.数据统计.Form综表汇总>();
             Installed.Answering(() => ((RadioButton)Installed.Get(form, "radioButton行业汇总")).Checked = true, DialogResult.OK, Choose("radioButtonDigit2"));
             Installed.Answering(() => Installed.Click(form, "button_collect"));
+            ((RadioButton)Installed.Get(form, "radioButton_HZ2")).Checked = true;   // and the projects by 治理类型 (HCG)
+            ((RadioButton)Installed.Get(form, "radioButton治理类型")).Checked = true;
+            Installed.Answering(() => Installed.Click(form, "button_collect"), DialogResult.OK, Choose());
             form.MdiParent.Dispose();
+            DataTable hz2 = Installed.Adapter<HZ2TableAdapter>().Fill(" where HJ1001 = 2008 and HZ001 = '7'");
+            foreach (string hc101 in new[] { "370102", "370100", "100000" })
+                Assert.Equal(new object[] { 60.0, 1.0 }, Figures(hz2, hc101, "废气治理", "HZ201", "HZ202"));
 
             var report = new UI.报表输出.统计年报.XtraReport按行业分重点调查工业汇总情况();
             report.QuerySql();
