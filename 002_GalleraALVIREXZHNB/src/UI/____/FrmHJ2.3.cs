@@ -308,9 +308,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             {
                 this.hJ1002TextBox.ForeColor = System.Drawing.SystemColors.WindowText;
                 this.lblErrors.Text = string.Empty;
-                // This runs the lookup that fills the second tab's industry code box, even though
-                // the code came from the first tab.
-                this.get_HJ1003HC101_HJ2_2(this.hJ1002TextBox.Text);
+                this.get_HJ1003HC101_HJ2_1(this.hJ1002TextBox.Text);
             }
             
         }
@@ -330,9 +328,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             {
                 this.hJ1002TextBox2.ForeColor = System.Drawing.SystemColors.WindowText;
                 this.lblErrors.Text = string.Empty;
-                // This runs the lookup that fills the first tab's industry code box, even though
-                // the code came from the second tab.
-                this.get_HJ1003HC101_HJ2_1(this.hJ1002TextBox2.Text);
+                this.get_HJ1003HC101_HJ2_2(this.hJ1002TextBox2.Text);
             }
         }
         #endregion
