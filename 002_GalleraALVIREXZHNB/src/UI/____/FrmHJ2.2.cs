@@ -149,7 +149,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 
         public string hc101;
 
-        public int hj1001;
+        public int hj1001 = AreaRules.年份;
 
         public string hj1002 = string.Empty;
 

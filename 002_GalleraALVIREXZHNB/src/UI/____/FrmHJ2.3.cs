@@ -398,6 +398,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // previous value.
             if (hjlb.Rows.Count != 0)
             {
+                this.hJ1003TextBox.Text = hjlb.Rows[0][0].ToString();
                 this.hC101TextBox.Value = hjlb.Rows[0][1].ToString();
             }
         }
@@ -415,6 +416,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             System.Data.DataTable hjlb2 = this.hJTableAdapter.FillByWhereClause(strWhere);
             if (hjlb2.Rows.Count != 0)
             {
+                this.hJ1003TextBox2.Text = hjlb2.Rows[0][0].ToString();
                 this.hC101TextBox2.Value = hjlb2.Rows[0][1].ToString();
             }
         }

@@ -123,7 +123,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 			else
 			{
 				string str4 = this.hC301TextBox.Text;
-				string str3 = str4.Substring(0, 2);
+				string str3 = str4.Substring(0, Math.Min(2, str4.Length));
 				this.m_HJJData.MyHC301 = str3;
 			}
 			string errMsg14 = this.m_HJJData.CheckHJJ26();
@@ -232,7 +232,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             if (this.HJJ状态 == 录入状态.添加)
             {
                 FrmQuery objFrmQuery = new FrmQuery();
-                objFrmQuery.Table_Name = " HJJ";
+                objFrmQuery.Table_Name = " HJ";
                 objFrmQuery.HJ1001 = AreaRules.年份;
                 objFrmQuery.ShowDialog(this);
 

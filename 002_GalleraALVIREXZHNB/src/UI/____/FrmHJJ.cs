@@ -274,7 +274,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         /// </summary>
         private void AddTb_季度()
         {
-            this.tb_季度.Columns.Add("代码");
+            this.tb_季度.Columns.Add("代码", typeof(decimal));
             this.tb_季度.Columns.Add("名称");
             this.tb_季度.Rows.Add("1", "1|第一季度");
             this.tb_季度.Rows.Add("2", "2|第二季度");
