@@ -33,20 +33,10 @@ namespace C1.Win.C1Input
             }
         }
 
-        // Raises ValueChanged and writes the new value into the bound row, as the data source's
-        // EndEdit would pick up a changed Value (Mono's binding only reads a control on Validating).
+        // Raises ValueChanged; the binding writes the value into the row when the box validates, as the real control does.
         void OnValueChanged()
         {
             if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
-            foreach (Binding b in DataBindings)
-            {
-                var m = b.BindingManagerBase;
-                if (b.PropertyName != "Value" || b.DataSourceUpdateMode == DataSourceUpdateMode.Never || m == null || m.Position < 0) continue;
-                var pd = TypeDescriptor.GetProperties(m.Current).Find(b.BindingMemberInfo.BindingField, true);
-                object bound;
-                try { bound = pd == null ? value : Coerce(pd.GetValue(m.Current)); } catch (Exception) { bound = null; }
-                if (!Equals(bound, value)) b.WriteValue();
-            }
         }
 
         public Type DataType

@@ -1,14 +1,26 @@
 // Stand-in for System.Windows.Forms.BindingSource over Mono's own, compiled into the main program: Mono's AddNew leaves the
-// position on the old row and its Validate never writes bound controls back, so the entry forms' add and save lost their edits.
+// position on the old row, its Validate never writes bound controls back, and its bindings cannot parse empty text.
 extern alias swf;
+using System.ComponentModel;
 
 namespace System.Windows.Forms
 {
     public class BindingSource : swf::System.Windows.Forms.BindingSource
     {
-        public BindingSource() { }
-        public BindingSource(System.ComponentModel.IContainer container) : base(container) { }
-        public BindingSource(object dataSource, string dataMember) : base(dataSource, dataMember) { }
+        public BindingSource() { MapEmptyText(); }
+        public BindingSource(System.ComponentModel.IContainer container) : base(container) { MapEmptyText(); }
+        public BindingSource(object dataSource, string dataMember) : base(dataSource, dataMember) { MapEmptyText(); }
+
+        /// <summary>As in .NET, a binding made with formatting enabled writes empty text as the data source's null value.</summary>
+        void MapEmptyText()
+        {
+            CurrencyManager.Bindings.CollectionChanged += (s, e) =>
+            {
+                var b = e.Element as swf::System.Windows.Forms.Binding;
+                if (e.Action == CollectionChangeAction.Add && b != null && b.FormattingEnabled)
+                    b.Parse += (o, a) => { if ("".Equals(a.Value)) a.Value = b.DataSourceNullValue; };
+            };
+        }
 
         /// <summary>The new item becomes the current one, as in .NET.</summary>
         public override object AddNew()
@@ -19,11 +31,21 @@ namespace System.Windows.Forms
             return item;
         }
 
-        /// <summary>The bound controls' values are written to the current item before it is ended.</summary>
+        /// <summary>As .NET ends an edit: the bound controls whose value was changed are written to the current item first.</summary>
         public new void EndEdit()
         {
-            foreach (swf::System.Windows.Forms.Binding binding in CurrencyManager.Bindings) binding.WriteValue();
+            foreach (swf::System.Windows.Forms.Binding b in CurrencyManager.Bindings)
+                if (b.DataSourceUpdateMode != DataSourceUpdateMode.Never && Changed(b)) b.WriteValue();
             base.EndEdit();
+        }
+
+        // Whether the control shows another value than the current item holds (empty and null count alike).
+        bool Changed(swf::System.Windows.Forms.Binding b)
+        {
+            PropertyDescriptor field = Current == null ? null : TypeDescriptor.GetProperties(Current).Find(b.BindingMemberInfo.BindingField, true);
+            if (field == null) return false;
+            object shown = TypeDescriptor.GetProperties(b.Control).Find(b.PropertyName, true).GetValue(b.Control);
+            return Convert.ToString(shown) != Convert.ToString(field.GetValue(Current));
         }
     }
 }
