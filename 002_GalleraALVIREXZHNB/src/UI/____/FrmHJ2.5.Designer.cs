@@ -704,7 +704,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hJ1001TextBox
             // 
-            this.hJ1001TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ2_1BindingSource, "HJ1001", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.hJ1001TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ2_1BindingSource, "HJ1001", true));
             this.hJ1001TextBox.Location = new System.Drawing.Point(70, 17);
             this.hJ1001TextBox.Name = "hJ1001TextBox";
             this.hJ1001TextBox.ReadOnly = true;
@@ -1245,7 +1245,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hJ1001TextBox2
             // 
-            this.hJ1001TextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ2_2BindingSource, "HJ1001", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.hJ1001TextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ2_2BindingSource, "HJ1001", true));
             this.hJ1001TextBox2.Location = new System.Drawing.Point(70, 17);
             this.hJ1001TextBox2.Name = "hJ1001TextBox2";
             this.hJ1001TextBox2.ReadOnly = true;

@@ -1,0 +1,93 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Gallera.ALVIREX.ZHNB.DataBase.HJ2_1DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HJ2_2DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HJJDataSetTableAdapters;
+using Xunit;
+
+namespace Gallera.ALVIREX.ZHNB.Tests
+{
+    public class 监测与简表录入Tests
+    {
+        /// <summary>As the user types into a field: focus, text, Tab on (the field's Leave checks run).</summary>
+        static void Type(Form form, string field, string text)
+        {
+            var box = (Control)Installed.Get(form, field);
+            box.Focus();
+            box.Text = text;
+            form.SelectNextControl(box, true, true, true, true);
+        }
+
+        static DataRow Saved(DataTable rows)
+        {
+            return rows.Rows.Cast<DataRow>().Single();
+        }
+
+        [Fact]
+        public void FrmHJ2_SavesAWasteWaterAndAWasteGasRecordUnderTheTypedEnterprisesRegion()
+        {
+            Installed.FreshData();
+            Sample.Enterprise("123456788", "370102", "测试化工厂", 100, 2000);
+            var form = Installed.Open<UI.数据录入.FrmHJ2>();
+            foreach (string page in new[] { "", "2" })
+            {
+                string t = page == "" ? "1" : "2";
+                ((TabControl)Installed.Get(form, "tabControl1")).SelectedIndex = page == "" ? 0 : 1;
+                Installed.Click(form, "bindingNavigatorAddNewItem");
+                Installed.Answering(() =>
+                {
+                    Type(form, "hJ2_" + t + "001TextBox", "03-15");
+                    Type(form, "hJ2_" + t + "002TextBox", "一号排口");
+                    Type(form, "hJ2_" + t + "003TextBox", "90");
+                    Type(form, "hJ1002TextBox" + page, "123456788");
+                });
+                Assert.Equal("测试化工厂", ((Control)Installed.Get(form, "hJ1003TextBox" + page)).Text);
+                Installed.Answering(() => Installed.Click(form, "hJ2_1BindingNavigatorSaveItem"));
+            }
+
+            foreach (DataRow row in new[] { Saved(Installed.Adapter<HJ2_1TableAdapter>().Fill(" where HJ1001 = 2008")), Saved(Installed.Adapter<HJ2_2TableAdapter>().Fill(" where HJ1001 = 2008")) })
+            {
+                Assert.Equal("123456788", row["HJ1002"]);
+                Assert.Equal("370102", row["HC101"]);
+                Assert.Equal("一号排口", row[4]);
+                Assert.Equal(90m, System.Convert.ToDecimal(row[5]));
+            }
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void FrmHJJ_RefusesARecordWithoutEnterpriseThenSavesThePickedEnterprisesQuarter()
+        {
+            Installed.FreshData();
+            Sample.Enterprise("123456788", "370102", "测试化工厂", 100, 2000);
+            var form = Installed.Open<UI.数据录入.FrmHJJ>();
+            Installed.Click(form, "bindingNavigatorAddNewItem");
+            Assert.Equal(new[] { "填写错误内容" }, Installed.Answering(() => Installed.Click(form, "hJBindingNavigatorSaveItem")));
+            Assert.Empty(Installed.Adapter<HJJTableAdapter>().Fill("").Rows);
+
+            // The "…" picker lists the region's enterprises; 定位 takes the first.
+            Installed.Answering(() => Installed.Click(form, "btnHJ1002"), answerer: f =>
+            {
+                if (f is UI.数据录入.FrmQuery) Installed.Click(f, "btn定位");
+                return f is UI.数据录入.FrmQuery;
+            });
+            Assert.Equal("测试化工厂", ((Control)Installed.Get(form, "hJ1003TextBox")).Text);
+            ((ComboBox)Installed.Get(form, "hJJ01ComboBox")).SelectedIndex = 1;
+            Installed.Answering(() =>
+            {
+                Type(form, "hJJ02TextBox", "300");
+                Type(form, "hJJ26TextBox", "50");
+                Installed.Click(form, "hJBindingNavigatorSaveItem");
+            });
+
+            DataRow row = Saved(Installed.Adapter<HJJTableAdapter>().Fill(""));
+            Assert.Equal("123456788", row["HJ1002"]);
+            Assert.Equal("370102", row["HC101"]);
+            Assert.Equal(2m, System.Convert.ToDecimal(row["HJJ01"]));
+            Assert.Equal(300m, System.Convert.ToDecimal(row["HJJ02"]));
+            Assert.Equal(50m, System.Convert.ToDecimal(row["HJJ26"]));
+            form.MdiParent.Dispose();
+        }
+    }
+}
