@@ -1,5 +1,5 @@
 // Stand-in for System.Windows.Forms.BindingSource over Mono's own, compiled into the main program: Mono's AddNew leaves the
-// position on the old row, its Validate never writes bound controls back, and its bindings cannot parse empty text.
+// position on the old row, its Validate never writes bound controls back, and its bindings neither begin the item's edit nor parse empty text.
 extern alias swf;
 using System.ComponentModel;
 
@@ -7,18 +7,25 @@ namespace System.Windows.Forms
 {
     public class BindingSource : swf::System.Windows.Forms.BindingSource
     {
-        public BindingSource() { MapEmptyText(); }
-        public BindingSource(System.ComponentModel.IContainer container) : base(container) { MapEmptyText(); }
-        public BindingSource(object dataSource, string dataMember) : base(dataSource, dataMember) { MapEmptyText(); }
+        public BindingSource() { WriteAsDotNet(); }
+        public BindingSource(System.ComponentModel.IContainer container) : base(container) { WriteAsDotNet(); }
+        public BindingSource(object dataSource, string dataMember) : base(dataSource, dataMember) { WriteAsDotNet(); }
 
-        /// <summary>As in .NET, a binding made with formatting enabled writes empty text as the data source's null value.</summary>
-        void MapEmptyText()
+        /// <summary>A control's value is written into the current item as in .NET: the item enters its edit first (so CancelEdit
+        /// restores it), and empty text becomes the data source's null value, as for a binding made with formatting enabled
+        /// (the program makes all of its bindings on a BindingSource so; Mono's Binding drops the flag).</summary>
+        void WriteAsDotNet()
         {
             CurrencyManager.Bindings.CollectionChanged += (s, e) =>
             {
                 var b = e.Element as swf::System.Windows.Forms.Binding;
-                if (e.Action == CollectionChangeAction.Add && b != null && b.FormattingEnabled)
-                    b.Parse += (o, a) => { if ("".Equals(a.Value)) a.Value = b.DataSourceNullValue; };
+                if (e.Action != CollectionChangeAction.Add || b == null) return;
+                b.Parse += (o, a) =>
+                {
+                    var item = Current as IEditableObject;
+                    if (item != null) item.BeginEdit();
+                    if ("".Equals(a.Value)) a.Value = b.DataSourceNullValue;
+                };
             };
         }
 
