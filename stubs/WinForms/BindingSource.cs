@@ -29,9 +29,10 @@ namespace System.Windows.Forms
             };
         }
 
-        /// <summary>The new item becomes the current one, as in .NET.</summary>
+        /// <summary>As in .NET, the changed controls are written to the current item before it is ended, and the new item becomes the current one.</summary>
         public override object AddNew()
         {
+            WriteChanged();
             object item = base.AddNew();
             int index = IndexOf(item);
             if (index >= 0) Position = index;
@@ -41,9 +42,14 @@ namespace System.Windows.Forms
         /// <summary>As .NET ends an edit: the bound controls whose value was changed are written to the current item first.</summary>
         public new void EndEdit()
         {
+            WriteChanged();
+            base.EndEdit();
+        }
+
+        void WriteChanged()
+        {
             foreach (swf::System.Windows.Forms.Binding b in CurrencyManager.Bindings)
                 if (b.DataSourceUpdateMode != DataSourceUpdateMode.Never && Changed(b)) b.WriteValue();
-            base.EndEdit();
         }
 
         // Whether the control shows another value than the current item holds (empty and null count alike).
