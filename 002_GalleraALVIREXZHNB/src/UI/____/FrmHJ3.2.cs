@@ -335,8 +335,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 return;
             }
             this.Validate();
-            WriteBindings(panel1);
-            WriteBindings(panel2);
             hJ3BindingSource.EndEdit();
             Save(hJ3DataSet.HJ3);
             new SetTableState().SetModifyState(hj1001, hc101Str, "HJ3", HJ3状态 == 录入状态.添加 ? "添加变更" : "修改变更");
@@ -345,21 +343,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             panel2.Enabled = true;
             bindingNavigatorDeleteItem.Enabled = true;
             Check_唯一值();
-        }
-
-        /// <summary>
-        /// 把各控件的值写回当前行（组合框和按格式显示的年月不随输入写回）。
-        /// </summary>
-        private static void WriteBindings(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                foreach (Binding b in c.DataBindings)
-                {
-                    b.WriteValue();
-                }
-                WriteBindings(c);
-            }
         }
 
         private void toolStripButton撤销_Click(object sender, EventArgs e)

@@ -594,9 +594,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             {
                 FrmQuery f = new FrmQuery();
                 f.Table_Name = str_Table_Name;//带参数的窗体，用来传递该3个值
-                // This assigns the property to itself, so the query window keeps its own default
-                // year.
-                f.HJ1001 = f.HJ1001;
+                f.HJ1001 = AreaRules.年份;
                 f.Text = "查找废物集中处置厂";
                 f.ShowDialog(this);
                 string str1002 = f.HJ1002;//查询得到的企业法人代码
