@@ -47,7 +47,7 @@ namespace C1.Win.C1Input
 
         /// <summary>Empty text becomes DBNull (for a string type too).</summary>
         public bool EmptyAsNull { get; set; }
-        /// <summary>When set, Text and Value no longer follow each other.</summary>
+        /// <summary>When set, Text and Value no longer follow each other, and the Text the program sets is shown as given.</summary>
         public bool TextDetached { get; set; }
 
         public string EditMask
@@ -110,11 +110,13 @@ namespace C1.Win.C1Input
             }
         }
 
+        string Template() { return new string(mask.Select((c, i) => literal[i] ? c : MaskInfo.PromptChar).ToArray()); }
+
         /// <summary>Lays a plain string into the mask: characters fill the slots left to right, a literal
-        /// jumps to its place, slots left over show the prompt character.</summary>
+        /// jumps to its place, slots left over show the prompt character. With no slot filled the text is empty.</summary>
         string ApplyMask(string raw)
         {
-            char[] t = mask.Select((c, i) => literal[i] ? c : MaskInfo.PromptChar).ToArray();
+            char[] t = Template().ToCharArray();
             int p = 0;
             foreach (char ch in raw ?? "")
             {
@@ -125,7 +127,7 @@ namespace C1.Win.C1Input
                 if (Blank(ch) || Accepts(mask[s], ch)) { t[s] = Blank(ch) ? MaskInfo.PromptChar : ch; p = s + 1; }
                 else { int q = Find(p, i => literal[i] && mask[i] == ch); if (q >= 0) p = q + 1; }
             }
-            return new string(t);
+            return Enumerable.Range(0, t.Length).All(i => literal[i] || Blank(t[i])) ? "" : new string(t);
         }
 
         int Find(int from, Func<int, bool> test)
@@ -162,7 +164,7 @@ namespace C1.Win.C1Input
 
         protected override void OnTextChanged(EventArgs e)
         {
-            if (!syncing && mask.Length > 0 && Text != ApplyMask(Text))
+            if (!syncing && mask.Length > 0 && !TextDetached && Text != ApplyMask(Text))
             {
                 int at = SelectionStart;
                 ShowText(Text);
@@ -221,7 +223,7 @@ namespace C1.Win.C1Input
             int s = Find(p, i => !literal[i]);
             if (s >= 0 && (Accepts(mask[s], ch) || ch == ' '))
             {
-                char[] t = Text.ToCharArray();
+                char[] t = (Text.Length == mask.Length ? Text : Template()).ToCharArray();
                 t[s] = ch == ' ' ? MaskInfo.PromptChar : ch;
                 Text = new string(t);
                 SelectionStart = s + 1;
