@@ -447,7 +447,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.textBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hZJH2BindingSource, "HZ001", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textBox1.ErrorInfo.ShowErrorMessage = false;
             this.textBox1.TabStop = false;
-            this.textBox1.Visible = false;
             this.textBox1.Location = new System.Drawing.Point(474, 70);
             this.textBox1.Name = "textBox1";
             this.textBox1.Size = new System.Drawing.Size(70, 21);
@@ -459,7 +458,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.textBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hZJH2BindingSource, "HZ002", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textBox2.ErrorInfo.ShowErrorMessage = false;
             this.textBox2.TabStop = false;
-            this.textBox2.Visible = false;
             this.textBox2.Location = new System.Drawing.Point(474, 70);
             this.textBox2.Name = "textBox2";
             this.textBox2.Size = new System.Drawing.Size(70, 21);
@@ -471,7 +469,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.textBox3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hZJH2BindingSource, "HZ003", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textBox3.ErrorInfo.ShowErrorMessage = false;
             this.textBox3.TabStop = false;
-            this.textBox3.Visible = false;
             this.textBox3.Location = new System.Drawing.Point(474, 70);
             this.textBox3.Name = "textBox3";
             this.textBox3.Size = new System.Drawing.Size(70, 21);
