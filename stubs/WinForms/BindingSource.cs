@@ -1,5 +1,6 @@
 // Stand-in for System.Windows.Forms.BindingSource over Mono's own, compiled into the main program: Mono's AddNew leaves the
-// position on the old row, its Validate never writes bound controls back, and its bindings neither begin the item's edit nor parse empty text.
+// position on the old row, its Validate never writes bound controls back, its bindings neither begin the item's edit nor parse empty text,
+// and it raises PositionChanged before the bound controls show the new current item.
 extern alias swf;
 using System.ComponentModel;
 
@@ -44,6 +45,13 @@ namespace System.Windows.Forms
         {
             WriteChanged();
             base.EndEdit();
+        }
+
+        /// <summary>As in .NET, the bound controls show the new current item before PositionChanged is raised.</summary>
+        protected override void OnPositionChanged(EventArgs e)
+        {
+            foreach (swf::System.Windows.Forms.Binding b in CurrencyManager.Bindings) b.ReadValue();
+            base.OnPositionChanged(e);
         }
 
         void WriteChanged()

@@ -1,6 +1,7 @@
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Gallera.ALVIREX.ZHNB.DataBase;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ2_1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ2_2DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJJDataSetTableAdapters;
@@ -87,6 +88,23 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Assert.Equal(2m, System.Convert.ToDecimal(row["HJJ01"]));
             Assert.Equal(300m, System.Convert.ToDecimal(row["HJJ02"]));
             Assert.Equal(50m, System.Convert.ToDecimal(row["HJJ26"]));
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void FrmHJJ_ShowsTheEnterpriseOfTheRecordMovedTo()
+        {
+            Installed.FreshData();
+            var quarters = new HJJDataSet.HJJDataTable();
+            foreach (string[] e in new[] { new[] { "111111111", "历下化工" }, new[] { "222222222", "历城钢铁" } })
+            {
+                Sample.Enterprise(e[0], "370102", e[1], 100, 2000);
+                quarters.Rows.Add(2008, e[0], "370102", 1);
+            }
+            Installed.Adapter<HJJTableAdapter>().Update(quarters);
+            var form = Installed.Open<UI.数据录入.FrmHJJ>();
+            Installed.Click(form, "bindingNavigatorMovePreviousItem");
+            Assert.Equal("历下化工", ((Control)Installed.Get(form, "hJ1003TextBox")).Text);
             form.MdiParent.Dispose();
         }
     }
