@@ -15,7 +15,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 		/// </summary>
 		private void hJBindingSource_PositionChanged(object sender, EventArgs e)
 		{
-			if (hJBindingSource.Count == 0 || hJBindingSource.Position < 0)
+			// Mono also raises it when EndEdit commits the added record, which would refill the details it adds
+			if (hJBindingSource.Count == 0 || hJBindingSource.Position < 0 || HJ1_1状态 == 录入状态.添加)
 			{
 				return;
 			}
@@ -48,23 +49,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 			// enterprise code exists.
 			if (num2 == 0 && 录入状态.正常 == HJ1_1状态 && text != string.Empty)
 			{
-				hJ1_1BindingSource.AddNew();
-				hJ1001TextBox2.Text = num.ToString();
-				hJ1002TextBox2.Value = text;
-				hC101TextBox2.Value = text3;
-				// Validate pushes the typed key values into the new row before EndEdit commits it.
-				Validate();
-				hJ1_1BindingSource.EndEdit();
+				hJ1_1DataSet.HJ1_1.Rows.Add(num, text, text3);
 				hJ1_1TableAdapter.Update(hJ1_1DataSet.HJ1_1);
 			}
 			if (num3 == 0 && 录入状态.正常 == HJ1_1状态 && text != string.Empty)
 			{
-				hJ1_11BindingSource.AddNew();
-				hJ1001TextBox3.Text = num.ToString();
-				hJ1002TextBox3.Value = text;
-				hC101TextBox3.Value = text3;
-				Validate();
-				hJ1_11BindingSource.EndEdit();
+				hJ1_1DataSet.HJ1_11.Rows.Add(num, text, text3);
 				hJ1_11TableAdapter.Update(hJ1_1DataSet.HJ1_11);
 			}
 		}

@@ -2070,6 +2070,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             // hj1_21000ComboBox
             // 
+            this.hj1_21000ComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hJ1_21BindingSource, "HJ1_21000", true));
             this.hj1_21000ComboBox.FormattingEnabled = true;
             this.hj1_21000ComboBox.Location = new System.Drawing.Point(620, 18);
             this.hj1_21000ComboBox.Name = "hj1_21000ComboBox";
