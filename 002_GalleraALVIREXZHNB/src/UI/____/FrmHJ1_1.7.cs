@@ -30,7 +30,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 
 		private void LoadHJ1_1HJ1_11()
 		{
-			if (!(hJ1001TextBox.Text != string.Empty) || !(hJ1002TextBox.Text != string.Empty))
+			// An added record has no details yet (Mono raises its position change before its boxes are emptied)
+			if (!(hJ1001TextBox.Text != string.Empty) || !(hJ1002TextBox.Text != string.Empty) || ((DataRowView)hJBindingSource.Current).IsNew)
 			{
 				return;
 			}
