@@ -110,6 +110,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         {
             m_HJ1_1Data = new HJ1_1Data();
             m_msg = new GxMessage(this.ParentForm);
+            //设置输入法是否自动切换（校验状态下各框的离开检查就要用到）
+            this.str输入法自动切换 = AreaRules.输入法自动切换;
 
             Int32 year = AreaRules.年份;
             String area;
@@ -376,9 +378,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             #region 根据配置文件设置输入过程
             //设置浏览间隔时间
             this.timer1.Interval = AreaRules.浏览间隔时间;
-
-            //设置输入法是否自动切换
-            this.str输入法自动切换 = AreaRules.输入法自动切换;
 
             //设置是否录入直排海数据
             this.str填报直排海数据 = AreaRules.填报直排海数据;

@@ -152,7 +152,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 // 来自数据校验
                 string strCondition = " where HJ1001 =" + this.HJ1001Quary + " and HJ1002='" + EscapeSql(this.HJ1002Quary) + "' AND HC101='" + EscapeSql(HC101Quary) + "' ";
                 hJ1_2TableAdapter.Fill(this.hJ1_2DataSet.HJ1_2, strCondition);
-                
+                //下面的离开检查读取当前记录（Mono填充之后不定位）
+                this.hJ1_2BindingSource.Position = 0;
                 m_hj1_2Data.Set地理经纬度极值();
                 InitComboBoxs();
                 // In check mode the leave logic of every text box is run once against the loaded
