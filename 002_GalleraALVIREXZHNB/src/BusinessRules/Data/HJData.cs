@@ -88,11 +88,12 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules.Data
         }
 
         /// <summary>
-        /// 企业法人代码去掉空格和连字符，字母大写。
+        /// 录入框显示的企业法人代码去掉空格和空的分支括号，字母大写：与保存的代码相同（如 12345678-8）。
         /// </summary>
         internal string TrimHJ1002(string hj1002)
         {
-            return (hj1002 ?? string.Empty).Replace(" ", string.Empty).Replace("-", string.Empty).Trim().ToUpper();
+            string code = (hj1002 ?? string.Empty).Replace(" ", string.Empty).ToUpper();
+            return code.EndsWith("()") ? code.Substring(0, code.Length - 2) : code;
         }
 
         #region 检核
@@ -114,7 +115,7 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules.Data
         /// </summary>
         internal string CheckHJ1002()
         {
-            string code = TrimHJ1002(HJ1002);
+            string code = TrimHJ1002(HJ1002).Replace("-", string.Empty);
             // The entry mask adds the branch suffix in brackets, "(  )" when there is none: only the code before it is checked.
             if (code.IndexOf('(') >= 0)
                 code = code.Substring(0, code.IndexOf('('));
