@@ -69,7 +69,8 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             ((ComboBox)Installed.Get(units, "hj1_21000ComboBox")).SelectedIndex = 1;
             Type(units, "hj1_21064TextBox", "300");
             Installed.Answering(() => Installed.Click(units, "bindingNavigatorSaveItem"));
-            DataRow unit = Installed.Adapter<HJ1_21TableAdapter>().Fill("").Rows.Cast<DataRow>().Single(r => r["HJ1_21000"].ToString() != "合计");
+            const string key = " where HJ1001 = 2008 and HJ1002 = '12345678-8' and HC101 = '370102'";
+            DataRow unit = Installed.Adapter<HJ1_21TableAdapter>().Fill(key).Rows.Cast<DataRow>().Single(r => r["HJ1_21000"].ToString() != "合计");
             Assert.Equal("#2机组", unit["HJ1_21000"]);
             Assert.Equal(300.0, unit["HJ1_21064"]);
             form.MdiParent.Dispose();
