@@ -28,23 +28,32 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
-        public void FrmHJ1_1_SavesTheEnterpriseWithItsHJ1_1AndHJ1_11Rows()
+        public void FrmHJ1_1_SavesTwoEnterprisesOneAfterTheOtherWithTheirHJ1_1AndHJ1_11Rows()
         {
             Installed.FreshData();
             var form = Installed.Open<FrmHJ1_1>();
-            Installed.Click(form, "bindingNavigatorAddNewItem");
-            Type(form, "hJ1002TextBox", "123456788");
-            Type(form, "hJ1003TextBox", "测试化工厂");
-            ((ComboBox)Installed.Get(form, "hC101ComboBox")).SelectedValue = "370102";
-            Installed.Click(form, "btn下一页");
-            Type(form, "hJ1068TextBox", "12");
-            Installed.Answering(() => Installed.Click(form, "hJBindingNavigatorSaveItem"));
+            foreach (string[] enterprise in new[] { new[] { "123456788", "测试化工厂", "370102", "12" }, new[] { "876543210", "测试电镀厂", "370103", "7" } })
+            {
+                Installed.Click(form, "bindingNavigatorAddNewItem");
+                Type(form, "hJ1002TextBox", enterprise[0]);
+                Type(form, "hJ1003TextBox", enterprise[1]);
+                ((ComboBox)Installed.Get(form, "hC101ComboBox")).SelectedValue = enterprise[2];
+                Installed.Click(form, "btn下一页");
+                Type(form, "hJ1068TextBox", enterprise[3]);
+                Installed.Answering(() => Installed.Click(form, "hJBindingNavigatorSaveItem"));
+            }
 
-            const string key = " where HJ1001 = 2008 and HJ1002 = '12345678-8' and HC101 = '370102'";
-            Assert.Equal("测试化工厂", Installed.Adapter<HJTableAdapter>().Fill(key).Rows.Cast<DataRow>().Single()["HJ1003"]);
-            Assert.Equal(12m, Installed.Adapter<HJ1_1TableAdapter>().Fill(key).Rows.Cast<DataRow>().Single()["HJ1068"]);
-            Assert.Single(Installed.Adapter<HJ1_11TableAdapter>().Fill(key).Rows);
+            Assert.Equal(new[] { "12345678-8|370102|测试化工厂", "87654321-0|370103|测试电镀厂" }, Rows(Installed.Adapter<HJTableAdapter>().Fill(""), "HJ1003"));
+            Assert.Equal(new[] { "12345678-8|370102|12", "87654321-0|370103|7" }, Rows(Installed.Adapter<HJ1_1TableAdapter>().Fill(""), "HJ1068"));
+            Assert.Equal(new[] { "12345678-8|370102|2008", "87654321-0|370103|2008" }, Rows(Installed.Adapter<HJ1_11TableAdapter>().Fill(""), "HJ1001"));
             form.MdiParent.Dispose();
+        }
+
+        /// <summary>The rows of 2008 as "code|region|column", by code.</summary>
+        static string[] Rows(DataTable table, string column)
+        {
+            return table.Rows.Cast<DataRow>().Where(r => r["HJ1001"].ToString() == "2008")
+                .Select(r => r["HJ1002"] + "|" + r["HC101"] + "|" + r[column]).OrderBy(s => s).ToArray();
         }
 
         /// <summary>A 2008 power plant of 历下区 as FrmHJ1_2 saves it.</summary>
