@@ -367,6 +367,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 
             hj1_21000ComboBox.DisplayMember = "名称";
             hj1_21000ComboBox.ValueMember = "代码";
+            //机组表是在填充记录之后才设为数据源的，重新读取当前记录的绑定（否则显示并写回第一个机组）
+            hJ1_21BindingSource.ResetBindings(false);
 
         }
 
