@@ -110,6 +110,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         {
             m_HJ1_1Data = new HJ1_1Data();
             m_msg = new GxMessage(this.ParentForm);
+            //设置输入法是否自动切换（校验状态下各框的离开检查就要用到）
+            this.str输入法自动切换 = AreaRules.输入法自动切换;
 
             Int32 year = AreaRules.年份;
             String area;
@@ -376,9 +378,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             #region 根据配置文件设置输入过程
             //设置浏览间隔时间
             this.timer1.Interval = AreaRules.浏览间隔时间;
-
-            //设置输入法是否自动切换
-            this.str输入法自动切换 = AreaRules.输入法自动切换;
 
             //设置是否录入直排海数据
             this.str填报直排海数据 = AreaRules.填报直排海数据;
@@ -716,6 +715,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hJ1002TextBox3.Value = ((object)this.hJ1002TextBox.Value).ToString();
             this.hC101TextBox2.Value = this.hC101ComboBox.SelectedValue.ToString();
             this.hC101TextBox3.Value = this.hC101ComboBox.SelectedValue.ToString();
+            //未显示过的页上的文本框没有绑定，关键字直接写入明细记录
+            foreach (BindingSource 明细 in new BindingSource[] { this.hJ1_1BindingSource, this.hJ1_11BindingSource })
+            {
+                DataRowView 行 = (DataRowView)明细.Current;
+                行["HJ1001"] = this.hJ1001TextBox.Text;
+                行["HJ1002"] = this.hJ1002TextBox.Value;
+                行["HC101"] = this.hC101ComboBox.SelectedValue;
+            }
 
         }
         #endregion

@@ -1,0 +1,119 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Gallera.ALVIREX.ZHNB.DataBase.HJ1_1DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HJ1_21DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HJ1_2DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HJDataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.UI.数据录入;
+using Xunit;
+
+namespace Gallera.ALVIREX.ZHNB.Tests
+{
+    /// <summary>HJ1-1, HJ1-2 and its units entered through their forms, and the checks' 修改 opening an offending record.</summary>
+    public class 基表录入Tests
+    {
+        /// <summary>As the user types: focus the box, put the text in, Tab on (its Leave check runs).</summary>
+        static void Type(Form form, string box, string text)
+        {
+            var c = (Control)Installed.Get(form, box);
+            c.Focus();
+            c.Text = text;
+            form.SelectNextControl(c, true, true, true, true);
+        }
+
+        static T Opened<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().Last();
+        }
+
+        [Fact]
+        public void FrmHJ1_1_SavesTwoEnterprisesOneAfterTheOtherWithTheirHJ1_1AndHJ1_11Rows()
+        {
+            Installed.FreshData();
+            var form = Installed.Open<FrmHJ1_1>();
+            foreach (string[] enterprise in new[] { new[] { "123456788", "测试化工厂", "370102", "12" }, new[] { "876543210", "测试电镀厂", "370103", "7" } })
+            {
+                Installed.Click(form, "bindingNavigatorAddNewItem");
+                Type(form, "hJ1002TextBox", enterprise[0]);
+                Type(form, "hJ1003TextBox", enterprise[1]);
+                ((ComboBox)Installed.Get(form, "hC101ComboBox")).SelectedValue = enterprise[2];
+                Installed.Click(form, "btn下一页");
+                Type(form, "hJ1068TextBox", enterprise[3]);
+                Installed.Answering(() => Installed.Click(form, "hJBindingNavigatorSaveItem"));
+            }
+
+            Assert.Equal(new[] { "12345678-8|370102|测试化工厂", "87654321-0|370103|测试电镀厂" }, Rows(Installed.Adapter<HJTableAdapter>().Fill(""), "HJ1003"));
+            Assert.Equal(new[] { "12345678-8|370102|12", "87654321-0|370103|7" }, Rows(Installed.Adapter<HJ1_1TableAdapter>().Fill(""), "HJ1068"));
+            Assert.Equal(new[] { "12345678-8|370102|2008", "87654321-0|370103|2008" }, Rows(Installed.Adapter<HJ1_11TableAdapter>().Fill(""), "HJ1001"));
+            form.MdiParent.Dispose();
+        }
+
+        /// <summary>The rows of 2008 as "code|region|column", by code.</summary>
+        static string[] Rows(DataTable table, string column)
+        {
+            return table.Rows.Cast<DataRow>().Where(r => r["HJ1001"].ToString() == "2008")
+                .Select(r => r["HJ1002"] + "|" + r["HC101"] + "|" + r[column]).OrderBy(s => s).ToArray();
+        }
+
+        /// <summary>A 2008 power plant of 历下区 as FrmHJ1_2 saves it.</summary>
+        static void Plant()
+        {
+            Installed.FreshData();
+            var plant = new DataBase.HJ1_2DataSet.HJ1_2DataTable();
+            DataRow r = plant.NewRow();
+            r["HJ1001"] = 2008; r["HJ1002"] = "12345678-8"; r["HC101"] = "370102"; r["HJ1003"] = "测试电厂";
+            plant.Rows.Add(r);
+            Installed.Adapter<HJ1_2TableAdapter>().Update(plant);
+        }
+
+        [Fact]
+        public void FrmHJ1_21_SavesAUnitOfThePlantShownInFrmHJ1_2()
+        {
+            Plant();
+            var form = Installed.Open<FrmHJ1_2>();
+            Installed.Click(form, "HJ1_21Button");
+            var units = Opened<FrmHJ1_21>();
+            Installed.Click(units, "bindingNavigatorAddNewItem");
+            ((ComboBox)Installed.Get(units, "hj1_21000ComboBox")).SelectedIndex = 1;
+            Type(units, "hj1_21064TextBox", "300");
+            Installed.Answering(() => Installed.Click(units, "bindingNavigatorSaveItem"));
+            const string key = " where HJ1001 = 2008 and HJ1002 = '12345678-8' and HC101 = '370102'";
+            DataRow unit = Installed.Adapter<HJ1_21TableAdapter>().Fill(key).Rows.Cast<DataRow>().Single(r => r["HJ1_21000"].ToString() != "合计");
+            Assert.Equal("#2机组", unit["HJ1_21000"]);
+            Assert.Equal(300.0, unit["HJ1_21064"]);
+            form.MdiParent.Dispose();
+        }
+
+        /// <summary>Runs a check form over the sample's tables and clicks 修改 on its first result row.</summary>
+        static void 修改(Form check, string table)
+        {
+            ((RadioButton)Installed.Get(check, "rb" + table)).Checked = true;
+            Installed.Click(check, "btn逻辑校验");
+            Installed.Click(check, "btn修改");
+        }
+
+        [Fact]
+        public void 逻辑校验修改_OpensTheHJ1_1RecordInItsEntryForm()
+        {
+            Sample.Province();
+            var check = Installed.Open<UI.逻辑校验.Frm逻辑校验>();
+            修改(check, "HJ1_1");
+            var form = Opened<FrmHJ1_1>();
+            Assert.StartsWith("11111111-1", ((Control)Installed.Get(form, "hJ1002TextBox")).Text);
+            Assert.Equal("历下化工", ((Control)Installed.Get(form, "hJ1003TextBox")).Text);
+            check.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void 合理性校验修改_OpensTheHJ1_2RecordInItsEntryForm()
+        {
+            Plant();
+            var check = Installed.Open<UI.逻辑校验.Frm逻辑校验_合理校验_>();
+            修改(check, "HJ1_2");
+            var form = Opened<FrmHJ1_2>();
+            Assert.Equal("测试电厂", ((Control)Installed.Get(form, "hJ1003TextBox")).Text);
+            check.MdiParent.Dispose();
+        }
+    }
+}
