@@ -8,6 +8,7 @@ namespace System.Windows.Forms
 {
     public class BindingSource : swf::System.Windows.Forms.BindingSource
     {
+        readonly System.Collections.Generic.Dictionary<object, string> pushed = new System.Collections.Generic.Dictionary<object, string>();
         public BindingSource() { WriteAsDotNet(); }
         public BindingSource(System.ComponentModel.IContainer container) : base(container) { WriteAsDotNet(); }
         public BindingSource(object dataSource, string dataMember) : base(dataSource, dataMember) { WriteAsDotNet(); }
@@ -21,6 +22,7 @@ namespace System.Windows.Forms
             {
                 var b = e.Element as swf::System.Windows.Forms.Binding;
                 if (e.Action != CollectionChangeAction.Add || b == null) return;
+                b.Format += (o, a) => pushed[b] = Convert.ToString(a.Value);
                 b.Parse += (o, a) =>
                 {
                     var item = Current as IEditableObject;
@@ -60,13 +62,15 @@ namespace System.Windows.Forms
                 if (b.DataSourceUpdateMode != DataSourceUpdateMode.Never && Changed(b)) b.WriteValue();
         }
 
-        // Whether the control shows another value than the current item holds (empty and null count alike).
+        // Whether the control shows another value than the current item holds (empty and null count alike) and than the binding
+        // last showed in it: a value the program set in the item itself is not overwritten by a control the user left alone.
         bool Changed(swf::System.Windows.Forms.Binding b)
         {
             PropertyDescriptor field = Current == null ? null : TypeDescriptor.GetProperties(Current).Find(b.BindingMemberInfo.BindingField, true);
             if (field == null) return false;
             object shown = TypeDescriptor.GetProperties(b.Control).Find(b.PropertyName, true).GetValue(b.Control);
-            return Convert.ToString(shown) != Convert.ToString(field.GetValue(Current));
+            string last;
+            return Convert.ToString(shown) != Convert.ToString(field.GetValue(Current)) && !(pushed.TryGetValue(b, out last) && last == Convert.ToString(shown));
         }
     }
 }

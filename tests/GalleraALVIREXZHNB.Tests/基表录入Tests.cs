@@ -56,29 +56,27 @@ namespace Gallera.ALVIREX.ZHNB.Tests
                 .Select(r => r["HJ1002"] + "|" + r["HC101"] + "|" + r[column]).OrderBy(s => s).ToArray();
         }
 
-        /// <summary>A 2008 power plant of 历下区 as FrmHJ1_2 saves it.</summary>
-        static void Plant()
+        [Fact]
+        public void FrmHJ1_2_SavesThePlantAndFrmHJ1_21ItsUnit()
         {
             Installed.FreshData();
-            var plant = new DataBase.HJ1_2DataSet.HJ1_2DataTable();
-            DataRow r = plant.NewRow();
-            r["HJ1001"] = 2008; r["HJ1002"] = "12345678-8"; r["HC101"] = "370102"; r["HJ1003"] = "测试电厂";
-            plant.Rows.Add(r);
-            Installed.Adapter<HJ1_2TableAdapter>().Update(plant);
-        }
-
-        [Fact]
-        public void FrmHJ1_21_SavesAUnitOfThePlantShownInFrmHJ1_2()
-        {
-            Plant();
             var form = Installed.Open<FrmHJ1_2>();
+            Installed.Click(form, "bindingNavigatorAddNewItem");
+            Type(form, "hJ1002TextBox", "123456788");
+            Type(form, "hJ1003TextBox", "测试电厂");
+            ((ComboBox)Installed.Get(form, "hC101ComboBox")).SelectedValue = "370102";
+            foreach (string required in new[] { "hC201ComboBox", "hC801ComboBox", "hCI01ComboBox" })
+                ((ComboBox)Installed.Get(form, required)).SelectedIndex = 0;
+            Installed.Answering(() => Installed.Click(form, "bindingNavigatorSaveItem"));
+            const string key = " where HJ1001 = 2008 and HJ1002 = '12345678-8' and HC101 = '370102'";
+            Assert.Equal("测试电厂", Installed.Adapter<HJ1_2TableAdapter>().Fill(key).Rows.Cast<DataRow>().Single()["HJ1003"]);
+
             Installed.Click(form, "HJ1_21Button");
             var units = Opened<FrmHJ1_21>();
             Installed.Click(units, "bindingNavigatorAddNewItem");
             ((ComboBox)Installed.Get(units, "hj1_21000ComboBox")).SelectedIndex = 1;
             Type(units, "hj1_21064TextBox", "300");
             Installed.Answering(() => Installed.Click(units, "bindingNavigatorSaveItem"));
-            const string key = " where HJ1001 = 2008 and HJ1002 = '12345678-8' and HC101 = '370102'";
             DataRow unit = Installed.Adapter<HJ1_21TableAdapter>().Fill(key).Rows.Cast<DataRow>().Single(r => r["HJ1_21000"].ToString() != "合计");
             Assert.Equal("#2机组", unit["HJ1_21000"]);
             Assert.Equal(300.0, unit["HJ1_21064"]);
@@ -108,7 +106,12 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         [Fact]
         public void 合理性校验修改_OpensTheHJ1_2RecordInItsEntryForm()
         {
-            Plant();
+            Installed.FreshData();
+            var plant = new DataBase.HJ1_2DataSet.HJ1_2DataTable();
+            DataRow r = plant.NewRow();
+            r["HJ1001"] = 2008; r["HJ1002"] = "12345678-8"; r["HC101"] = "370102"; r["HJ1003"] = "测试电厂";
+            plant.Rows.Add(r);
+            Installed.Adapter<HJ1_2TableAdapter>().Update(plant);
             var check = Installed.Open<UI.逻辑校验.Frm逻辑校验_合理校验_>();
             修改(check, "HJ1_2");
             var form = Opened<FrmHJ1_2>();
