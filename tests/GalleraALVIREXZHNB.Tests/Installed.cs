@@ -108,5 +108,35 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             try { action(); } finally { timer.Stop(); }
             return shown.ToArray();
         }
+
+        /// <summary>As the user types: focus the box, put the text in (a list box: the item holding the text, or "#n" the n-th), Tab on (its Leave check runs).</summary>
+        public static void Type(Form form, string box, string text)
+        {
+            var c = (Control)Get(form, box);
+            c.Focus();
+            var list = c as ComboBox;
+            if (list == null) c.Text = text;
+            else list.SelectedIndex = text.StartsWith("#") ? int.Parse(text.Substring(1)) : Enumerable.Range(0, list.Items.Count).First(i => list.GetItemText(list.Items[i]).Contains(text));
+            form.SelectNextControl(c, true, true, true, true);
+        }
+
+        /// <summary>Runs a statement on the program's own database through its own connection, the values as parameters;
+        /// gives the rows read, each as "value|value|…".</summary>
+        public static string[] Sql(string sql, params object[] values)
+        {
+            var conn = (System.Data.Common.DbConnection)Get(Type("AppConfig"), "GxConnection");
+            conn.Open();
+            try
+            {
+                var command = conn.CreateCommand();
+                command.CommandText = sql;
+                foreach (object v in values) { var p = command.CreateParameter(); p.Value = v; command.Parameters.Add(p); }
+                var rows = new System.Collections.Generic.List<string>();
+                using (var r = command.ExecuteReader())
+                    while (r.Read()) rows.Add(string.Join("|", Enumerable.Range(0, r.FieldCount).Select(i => Convert.ToString(r.GetValue(i)))));
+                return rows.ToArray();
+            }
+            finally { conn.Close(); }
+        }
     }
 }

@@ -49,7 +49,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         public void FrmHJ2_单记录显示_ShowsTheChosenMonitoringRecord()
         {
             Sample.Province();
-            数据审核Tests.Sql("INSERT INTO HJ2_1 (HJ1001, HJ1002, HC101, HJ2_1001, HJ2_1002, HJ2_1003) VALUES (2008, ?, ?, ?, ?, ?)", "333333333", "370826", new DateTime(2008, 3, 15), "总排口", 5000);
+            Installed.Sql("INSERT INTO HJ2_1 (HJ1001, HJ1002, HC101, HJ2_1001, HJ2_1002, HJ2_1003) VALUES (2008, ?, ?, ?, ?, ?)", "333333333", "370826", new DateTime(2008, 3, 15), "总排口", 5000);
             var form = Installed.Open<UI.信息查询.FrmHJ2>();
             var grid = (DataGridView)Installed.Get(form, "HJ2DataGridView");
             grid.CurrentCell = grid.Rows[0].Cells[0];
@@ -64,7 +64,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         public void Frm随机查询_ListsHJ5WithAllFieldsThoughACaptionHoldsAColon()
         {
             Sample.Province();
-            数据审核Tests.Sql("INSERT INTO HJ5 (HJ1001, HJ1002, HJ1003, HC101, HJ5014) VALUES (2008, ?, ?, ?, ?)", "555555555", "平阴污水厂", "370124", 1200);
+            Installed.Sql("INSERT INTO HJ5 (HJ1001, HJ1002, HJ1003, HC101, HJ5014) VALUES (2008, ?, ?, ?, ?)", "555555555", "平阴污水厂", "370124", 1200);
             var form = Installed.Open<UI.信息查询.Frm随机查询>();
             ((ComboBox)Installed.Get(form, "combox表")).SelectedIndex = 6;   // 城市污水处理厂运行情况(环年基5表)
             Installed.Click(form, "btn_AddAll");

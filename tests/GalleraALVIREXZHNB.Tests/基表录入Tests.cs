@@ -13,15 +13,6 @@ namespace Gallera.ALVIREX.ZHNB.Tests
     /// <summary>HJ1-1, HJ1-2 and its units entered through their forms, and the checks' 修改 opening an offending record.</summary>
     public class 基表录入Tests
     {
-        /// <summary>As the user types: focus the box, put the text in, Tab on (its Leave check runs).</summary>
-        static void Type(Form form, string box, string text)
-        {
-            var c = (Control)Installed.Get(form, box);
-            c.Focus();
-            c.Text = text;
-            form.SelectNextControl(c, true, true, true, true);
-        }
-
         static T Opened<T>() where T : Form
         {
             return Application.OpenForms.OfType<T>().Last();
@@ -35,11 +26,11 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             foreach (string[] enterprise in new[] { new[] { "123456788", "测试化工厂", "370102", "12" }, new[] { "876543210", "测试电镀厂", "370103", "7" } })
             {
                 Installed.Click(form, "bindingNavigatorAddNewItem");
-                Type(form, "hJ1002TextBox", enterprise[0]);
-                Type(form, "hJ1003TextBox", enterprise[1]);
+                Installed.Type(form, "hJ1002TextBox", enterprise[0]);
+                Installed.Type(form, "hJ1003TextBox", enterprise[1]);
                 ((ComboBox)Installed.Get(form, "hC101ComboBox")).SelectedValue = enterprise[2];
                 Installed.Click(form, "btn下一页");
-                Type(form, "hJ1068TextBox", enterprise[3]);
+                Installed.Type(form, "hJ1068TextBox", enterprise[3]);
                 Installed.Answering(() => Installed.Click(form, "hJBindingNavigatorSaveItem"));
             }
 
@@ -62,8 +53,8 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Installed.FreshData();
             var form = Installed.Open<FrmHJ1_2>();
             Installed.Click(form, "bindingNavigatorAddNewItem");
-            Type(form, "hJ1002TextBox", "123456788");
-            Type(form, "hJ1003TextBox", "测试电厂");
+            Installed.Type(form, "hJ1002TextBox", "123456788");
+            Installed.Type(form, "hJ1003TextBox", "测试电厂");
             ((ComboBox)Installed.Get(form, "hC101ComboBox")).SelectedValue = "370102";
             foreach (string required in new[] { "hC201ComboBox", "hC801ComboBox", "hCI01ComboBox" })
                 ((ComboBox)Installed.Get(form, required)).SelectedIndex = 0;
@@ -75,7 +66,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             var units = Opened<FrmHJ1_21>();
             Installed.Click(units, "bindingNavigatorAddNewItem");
             ((ComboBox)Installed.Get(units, "hj1_21000ComboBox")).SelectedIndex = 1;
-            Type(units, "hj1_21064TextBox", "300");
+            Installed.Type(units, "hj1_21064TextBox", "300");
             Installed.Answering(() => Installed.Click(units, "bindingNavigatorSaveItem"));
             DataRow unit = Installed.Adapter<HJ1_21TableAdapter>().Fill(key).Rows.Cast<DataRow>().Single(r => r["HJ1_21000"].ToString() != "合计");
             Assert.Equal("#2机组", unit["HJ1_21000"]);

@@ -7,26 +7,6 @@ namespace Gallera.ALVIREX.ZHNB.Tests
 {
     public class 数据审核Tests
     {
-        /// <summary>Runs one statement on the program's own database, the values as parameters; a SELECT gives its first column.</summary>
-        internal static string[] Sql(string sql, params object[] values)
-        {
-            var conn = (DbConnection)Installed.Get(Installed.Type("AppConfig"), "GxConnection");
-            conn.Open();
-            try
-            {
-                DbCommand cmd = conn.CreateCommand();
-                cmd.CommandText = sql;
-                foreach (object v in values) { DbParameter p = cmd.CreateParameter(); p.Value = v; cmd.Parameters.Add(p); }
-                using (DbDataReader r = cmd.ExecuteReader())
-                {
-                    var first = new System.Collections.Generic.List<string>();
-                    while (r.Read()) first.Add(r[0].ToString());
-                    return first.ToArray();
-                }
-            }
-            finally { conn.Close(); }
-        }
-
         static void Pick(Form form, string grid, string column, string value)
         {
             var g = (DataGridView)Installed.Get(form, grid);
@@ -37,7 +17,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         public void 属性代码审核_修改_OpensTheOffendingHJ1_1AndHJ1_2RecordInItsEntryForm()
         {
             Sample.Province();   // HC301 left empty: each enterprise is listed
-            Sql("INSERT INTO HJ1_2 (HJ1001, HJ1002, HJ1003, HC101, HC301) VALUES (2008, ?, ?, ?, ?)", "123456788", "微山电厂", "370826", "4419");
+            Installed.Sql("INSERT INTO HJ1_2 (HJ1001, HJ1002, HJ1003, HC101, HC301) VALUES (2008, ?, ?, ?, ?)", "123456788", "微山电厂", "370826", "4419");
             var form = Installed.Open<UI.数据审核.Frm属性代码审核>();
             Installed.Click(form, "btn_检查");
             Pick(form, "dataGridView检查", "企业法人代码", "333333333");
@@ -62,7 +42,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Sample.Province();
             Sample.Enterprise("444444444", "370800", "济宁化工", 10, 100);   // a city's code: wrong for an enterprise
             foreach (string table in new[] { "HJ1_2", "HJ4", "HJ5", "HJ6" })
-                Sql("INSERT INTO " + table + " (HJ1001, HJ1002, HJ1003, HC101) VALUES (2008, ?, ?, ?)", "5555" + table, "济宁" + table, "370800");
+                Installed.Sql("INSERT INTO " + table + " (HJ1001, HJ1002, HJ1003, HC101) VALUES (2008, ?, ?, ?)", "5555" + table, "济宁" + table, "370800");
             var form = Installed.Open<UI.数据审核.Frm数据整理>();
             ((RadioButton)Installed.Get(form, "radioBtn条件8")).Checked = true;
             Installed.Click(form, "btn_检查");
@@ -71,8 +51,8 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             form.MdiParent.Dispose();
 
             foreach (string table in new[] { "HJ", "HJ1_1", "HJ1_2", "HJ4", "HJ5", "HJ6" })
-                Assert.Empty(Sql("SELECT HJ1002 FROM " + table + " WHERE HC101 = ?", "370800"));
-            Assert.Equal(new[] { "111111111", "222222222", "333333333" }, Sql("SELECT HJ1002 FROM HJ1_1 ORDER BY HJ1002"));
+                Assert.Empty(Installed.Sql("SELECT HJ1002 FROM " + table + " WHERE HC101 = ?", "370800"));
+            Assert.Equal(new[] { "111111111", "222222222", "333333333" }, Installed.Sql("SELECT HJ1002 FROM HJ1_1 ORDER BY HJ1002"));
         }
     }
 }

@@ -62,39 +62,11 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         {
             var form = NewEnterprise("123456788");
             Installed.Answering(() => Installed.Click(form, "hJBindingNavigatorSaveItem"));
-            Type(form, "hJ1003TextBox", "改过的名");
+            Installed.Type(form, "hJ1003TextBox", "改过的名");
             Installed.Click(form, "UndoItem");
             Assert.Equal("测试化工厂", ((Control)Installed.Get(form, "hJ1003TextBox")).Text);
-            Assert.Equal(new[] { "测试化工厂" }, Saved("select HJ1003 from HJ"));
+            Assert.Equal(new[] { "测试化工厂" }, Installed.Sql("select HJ1003 from HJ"));
             form.Dispose();
-        }
-
-        /// <summary>As the user types: focus the box, put the text in, Tab on.</summary>
-        internal static void Type(Form form, string box, string text)
-        {
-            var c = (Control)Installed.Get(form, box);
-            c.Focus();
-            var list = c as ComboBox;
-            if (list == null) c.Text = text;
-            else list.SelectedIndex = text.StartsWith("#") ? int.Parse(text.Substring(1)) : Enumerable.Range(0, list.Items.Count).First(i => list.GetItemText(list.Items[i]).Contains(text));
-            form.SelectNextControl(c, true, true, true, true);
-        }
-
-        /// <summary>Rows read back (or a change made) through the program's own connection, each as "value|value|…".</summary>
-        internal static string[] Saved(string sql)
-        {
-            var conn = (DbConnection)Installed.Get(Installed.Type("AppConfig"), "GxConnection");
-            conn.Open();
-            try
-            {
-                DbCommand command = conn.CreateCommand();
-                command.CommandText = sql;
-                var rows = new System.Collections.Generic.List<string>();
-                using (DbDataReader r = command.ExecuteReader())
-                    while (r.Read()) rows.Add(string.Join("|", Enumerable.Range(0, r.FieldCount).Select(i => System.Convert.ToString(r.GetValue(i)))));
-                return rows.ToArray();
-            }
-            finally { conn.Close(); }
         }
 
         /// <summary>Adds two records one after the other with 添加, typing each one's boxes ({0} is 1 or 2), and saves each.</summary>
@@ -104,7 +76,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             {
                 Installed.Click(form, "bindingNavigatorAddNewItem");
                 for (int i = 0; i < boxesAndTexts.Length; i += 2)
-                    Installed.Answering(() => Type(form, boxesAndTexts[i], string.Format(boxesAndTexts[i + 1], n, n == "1" ? "123456788" : "234567894")));
+                    Installed.Answering(() => Installed.Type(form, boxesAndTexts[i], string.Format(boxesAndTexts[i + 1], n, n == "1" ? "123456788" : "234567894")));
                 Installed.Answering(() => Installed.Click(form, save));
             }
         }
@@ -126,13 +98,13 @@ namespace Gallera.ALVIREX.ZHNB.Tests
                     Installed.Click(q, "btn定位");
                     return true;
                 });
-                Type(form, "hJ3001TextBox", "项目" + n);
-                Type(form, "hCG01ComboBox", "#1");
-                Type(form, "hJ3006TextBox", n + "00");
+                Installed.Type(form, "hJ3001TextBox", "项目" + n);
+                Installed.Type(form, "hCG01ComboBox", "#1");
+                Installed.Type(form, "hJ3006TextBox", n + "00");
                 Installed.Answering(() => Installed.Click(form, "hJ3BindingNavigatorSaveItem"));
             }
             Assert.Equal(new[] { "2008|12345678-8|370102|项目1|100", "2008|12345678-8|370102|项目2|200" },
-                Saved("select HJ1001, HJ1002, HC101, HJ3001, HJ3006 from HJ3 order by HJ3001"));
+                Installed.Sql("select HJ1001, HJ1002, HC101, HJ3001, HJ3006 from HJ3 order by HJ3001"));
             form.MdiParent.Dispose();
         }
 
@@ -143,7 +115,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             var form = Installed.Open<UI.数据录入.FrmHJ4>();
             AddTwo(form, "hJ4BindingNavigatorSaveItem", "hJ1002TextBox", "{1}", "hJ1003TextBox", "处置厂{0}", "hC101ComboBox", "370102", "hJ4001TextBox", "张{0}");
             Assert.Equal(new[] { "2008|12345678-8|处置厂1|370102|张1", "2008|23456789-4|处置厂2|370102|张2" },
-                Saved("select HJ1001, HJ1002, HJ1003, HC101, HJ4001 from HJ4 order by HJ1002"));
+                Installed.Sql("select HJ1001, HJ1002, HJ1003, HC101, HJ4001 from HJ4 order by HJ1002"));
             int listed = 0;
             Installed.Answering(() => Installed.Click(form, "toolStripButton查询"), DialogResult.OK, q => { listed = ((DataGridView)Installed.Get(q, "dataGridView企业")).Rows.Count; return false; });
             Assert.Equal(2, listed);
@@ -157,7 +129,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             var form = Installed.Open<UI.数据录入.FrmHJ5>();
             AddTwo(form, "hJ5BindingNavigatorSaveItem", "hJ1002TextBox", "{1}", "hJ1003TextBox", "污水厂{0}", "hC101ComboBox", "370102", "hJ5001TextBox", "李{0}", "hJ5009TextBox", "{0}5.5", "hC901ComboBox", "#1", "hC801ComboBox", "#1");
             Assert.Equal(new[] { "2008|12345678-8|污水厂1|370102|李1|15.5", "2008|23456789-4|污水厂2|370102|李2|25.5" },
-                Saved("select HJ1001, HJ1002, HJ1003, HC101, HJ5001, HJ5009 from HJ5 order by HJ1002"));
+                Installed.Sql("select HJ1001, HJ1002, HJ1003, HC101, HJ5001, HJ5009 from HJ5 order by HJ1002"));
             form.MdiParent.Dispose();
         }
 
@@ -168,7 +140,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             var form = Installed.Open<UI.数据录入.FrmHJ6>();
             AddTwo(form, "hJ6BindingNavigatorSaveItem", "hJ1002TextBox", "{1}", "hJ1003TextBox", "医院{0}", "hC101ComboBox", "370102", "hJ6001TextBox", "王{0}", "hCF01ComboBox", "#1");
             Assert.Equal(new[] { "2008|12345678-8|医院1|370102|王1", "2008|23456789-4|医院2|370102|王2" },
-                Saved("select HJ1001, HJ1002, HJ1003, HC101, HJ6001 from HJ6 order by HJ1002"));
+                Installed.Sql("select HJ1001, HJ1002, HJ1003, HC101, HJ6001 from HJ6 order by HJ1002"));
             form.MdiParent.Dispose();
         }
     }

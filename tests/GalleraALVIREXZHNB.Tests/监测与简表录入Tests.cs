@@ -11,15 +11,6 @@ namespace Gallera.ALVIREX.ZHNB.Tests
 {
     public class 监测与简表录入Tests
     {
-        /// <summary>As the user types into a field: focus, text, Tab on (the field's Leave checks run).</summary>
-        static void Type(Form form, string field, string text)
-        {
-            var box = (Control)Installed.Get(form, field);
-            box.Focus();
-            box.Text = text;
-            form.SelectNextControl(box, true, true, true, true);
-        }
-
         static DataRow Saved(DataTable rows)
         {
             return rows.Rows.Cast<DataRow>().Single();
@@ -38,10 +29,10 @@ namespace Gallera.ALVIREX.ZHNB.Tests
                 Installed.Click(form, "bindingNavigatorAddNewItem");
                 Installed.Answering(() =>
                 {
-                    Type(form, "hJ2_" + t + "001TextBox", "03-15");
-                    Type(form, "hJ2_" + t + "002TextBox", "一号排口");
-                    Type(form, "hJ2_" + t + "003TextBox", "90");
-                    Type(form, "hJ1002TextBox" + page, "123456788");
+                    Installed.Type(form, "hJ2_" + t + "001TextBox", "03-15");
+                    Installed.Type(form, "hJ2_" + t + "002TextBox", "一号排口");
+                    Installed.Type(form, "hJ2_" + t + "003TextBox", "90");
+                    Installed.Type(form, "hJ1002TextBox" + page, "123456788");
                 });
                 Assert.Equal("测试化工厂", ((Control)Installed.Get(form, "hJ1003TextBox" + page)).Text);
                 Installed.Answering(() => Installed.Click(form, "hJ2_1BindingNavigatorSaveItem"));
@@ -77,8 +68,8 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             ((ComboBox)Installed.Get(form, "hJJ01ComboBox")).SelectedIndex = 1;
             Installed.Answering(() =>
             {
-                Type(form, "hJJ02TextBox", "300");
-                Type(form, "hJJ26TextBox", "50");
+                Installed.Type(form, "hJJ02TextBox", "300");
+                Installed.Type(form, "hJJ26TextBox", "50");
                 Installed.Click(form, "hJBindingNavigatorSaveItem");
             });
 

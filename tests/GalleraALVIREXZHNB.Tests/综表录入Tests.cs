@@ -21,18 +21,18 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         {
             Sample.Province();
             数据统计Tests.Summarise();
-            数据录入Tests.Saved("update HZH1 set HZH1008 = 1000");   // the key survey's 工业用水量 of every region
+            Installed.Sql("update HZH1 set HZH1008 = 1000");   // the key survey's 工业用水量 of every region
             var form = Installed.Open<UI.数据录入.FrmHZH2>();
             foreach (var region in new[] { new[] { "370102", "100", "10" }, new[] { "370100", "200", "20" } })
             {
                 Choose(form, region[0]);
-                Installed.Answering(() => 数据录入Tests.Type(form, "textBox非重点工业用水量", region[1]));
+                Installed.Answering(() => Installed.Type(form, "textBox非重点工业用水量", region[1]));
                 Installed.Answering(() => Installed.Click(form, "btn计算"));
                 Assert.Equal(region[2], ((Control)Installed.Get(form, "textBox工业用水量比例")).Text);
                 Installed.Answering(() => Installed.Click(form, "hZH2BindingNavigatorSaveItem"));
             }
             Assert.Equal(new[] { "370100|200|20", "370102|100|10" },
-                数据录入Tests.Saved("select HC101, HZH2001, HZH2067 from HZH2 where HZH2001 is not null order by HC101"));
+                Installed.Sql("select HC101, HZH2001, HZH2067 from HZH2 where HZH2001 is not null order by HC101"));
             Choose(form, "370102");
             Assert.Equal(100m, ((C1.Win.C1Input.C1TextBox)Installed.Get(form, "textBox非重点工业用水量")).Value);
             form.MdiParent.Dispose();
@@ -47,11 +47,11 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             {
                 if (entry[1] == "1") Choose(form, entry[0]);
                 else Installed.Answering(() => { var quarter = (ComboBox)Installed.Get(form, "comquarterly"); quarter.SelectedIndex = 1; Installed.Call(form, "comquarterly_DropDownClosed", quarter, EventArgs.Empty); });
-                Installed.Answering(() => 数据录入Tests.Type(form, "txt1", entry[2]));
+                Installed.Answering(() => Installed.Type(form, "txt1", entry[2]));
                 Installed.Answering(() => Installed.Click(form, "hZJH2BindingNavigatorSaveItem"));
             }
             Assert.Equal(new[] { "370100|2|1|1|原表|300", "370100|1|1|1|原表|200", "370102|1|1|1|原表|100" },
-                数据录入Tests.Saved("select HC101, HJJ01, HZ001, HZ002, HZ003, HZJH2001 from HZJH2 order by HC101, HZJH2001 desc"));
+                Installed.Sql("select HC101, HJJ01, HZ001, HZ002, HZ003, HZJH2001 from HZJH2 order by HC101, HZJH2001 desc"));
             Choose(form, "370102");
             Assert.Equal("100", ((Control)Installed.Get(form, "txt1")).Text);
             form.MdiParent.Dispose();
