@@ -61,6 +61,16 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void 基表3预览_ShowsTheEnterprisesNameAndRegion()
+        {
+            Sample.Province();
+            Save(new HJ3DataSet.HJ3DataTable(), Installed.Adapter<HJ3TableAdapter>().Update, "HJ3001", "脱硫工程");
+            var report = new UI.报表输出.XtraRHJ3();   // as 预览 fills it for the picked enterprise
+            report.QyHJ3(" where HJ1001=2008 and HJ1002='222222222'", "平阴水泥", true);
+            Assert.Equal("企业详细名称：平阴水泥　　行政区代码：370124", ((DevExpress.XtraReports.UI.XRLabel)Installed.Get(report, "xrLabel企业")).Text);
+        }
+
+        [Fact]
         public void 临时基表打印输出_QuarterlyListGivesTheChosenEnterprise()
         {
             Sample.Province();

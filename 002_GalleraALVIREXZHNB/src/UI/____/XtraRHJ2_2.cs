@@ -33,7 +33,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             {
                 if (!r.IsNull("HJ2_2001")) r["监测日期"] = Convert.ToDateTime(r["HJ2_2001"]).ToString("M月d日");
             }
-            xrLabel企业.Text = "企业详细名称：" + enterprise;
+            xrLabel企业.Text = "企业详细名称：" + enterprise + (table.Rows.Count > 0 ? "　　行政区代码：" + table.Rows[0]["HC101"] : "");
             DataSource = table;
         }
 

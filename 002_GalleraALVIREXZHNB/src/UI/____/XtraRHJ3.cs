@@ -35,7 +35,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
                 if (!r.IsNull("HJ3002")) r["开工年月"] = Convert.ToDateTime(r["HJ3002"]).ToString("yyyy-MM");
                 if (!r.IsNull("HJ3003")) r["建成投产年月"] = Convert.ToDateTime(r["HJ3003"]).ToString("yyyy-MM");
             }
-            xrLabel企业.Text = "企业详细名称：" + enterprise;
+            xrLabel企业.Text = "企业详细名称：" + enterprise + (table.Rows.Count > 0 ? "　　行政区代码：" + table.Rows[0]["HC101"] : "");
             DataSource = table;
         }
 
