@@ -92,19 +92,25 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
-        public void FrmHJJ_ShowsTheEnterpriseOfTheRecordMovedTo()
+        public void FrmHJJ_ShowsTheEnterpriseAndQuarterOfTheRecordMovedTo()
         {
             Installed.FreshData();
             var quarters = new HJJDataSet.HJJDataTable();
-            foreach (string[] e in new[] { new[] { "111111111", "历下化工" }, new[] { "222222222", "历城钢铁" } })
+            foreach (string[] e in new[] { new[] { "111111111", "历下化工", "1" }, new[] { "222222222", "历城钢铁", "2" } })
             {
                 Sample.Enterprise(e[0], "370102", e[1], 100, 2000);
-                quarters.Rows.Add(2008, e[0], "370102", 1);
+                quarters.Rows.Add(2008, e[0], "370102", int.Parse(e[2]));
             }
             Installed.Adapter<HJJTableAdapter>().Update(quarters);
             var form = Installed.Open<UI.数据录入.FrmHJJ>();
+            Assert.Equal("2|第二季度", ((Control)Installed.Get(form, "hJJ01ComboBox")).Text);
             Installed.Click(form, "bindingNavigatorMovePreviousItem");
             Assert.Equal("历下化工", ((Control)Installed.Get(form, "hJ1003TextBox")).Text);
+            // Deleting the first record saves the other one as it was read.
+            Installed.Answering(() => Installed.Click(form, "bindingNavigatorDeleteItem"));
+            DataRow row = Saved(Installed.Adapter<HJJTableAdapter>().Fill(""));
+            Assert.Equal("222222222", row["HJ1002"]);
+            Assert.Equal(2m, System.Convert.ToDecimal(row["HJJ01"]));
             form.MdiParent.Dispose();
         }
     }

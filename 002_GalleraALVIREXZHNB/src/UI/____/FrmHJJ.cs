@@ -325,6 +325,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 hJJ01ComboBox.DataSource = this.tb_季度;
                 hJJ01ComboBox.DisplayMember = "名称";
                 hJJ01ComboBox.ValueMember = "代码";
+                //季度表是在填充记录之后才设为数据源的，重新读取当前记录的绑定（否则显示并写回第一季度）
+                hJJBindingSource.ResetBindings(false);
                 string hj1002Value = this.hJ1002TextBox.Text;
                 int hj1001Value = AreaRules.年份;
                 // Enterprise details are looked up only when an enterprise code is present.
