@@ -127,8 +127,11 @@ namespace C1.Win.C1Input
                 if (Blank(ch) || Accepts(mask[s], ch)) { t[s] = Blank(ch) ? MaskInfo.PromptChar : ch; p = s + 1; }
                 else { int q = Find(p, i => literal[i] && mask[i] == ch); if (q >= 0) p = q + 1; }
             }
-            return Enumerable.Range(0, t.Length).All(i => literal[i] || Blank(t[i])) ? "" : new string(t);
+            return NoSlotFilled(new string(t)) ? "" : new string(t);
         }
+
+        // The mask's text with every slot blank (literals only).
+        bool NoSlotFilled(string s) { return mask.Length > 0 && s.Length == mask.Length && Enumerable.Range(0, s.Length).All(i => literal[i] || Blank(s[i])); }
 
         int Find(int from, Func<int, bool> test)
         {
@@ -151,7 +154,7 @@ namespace C1.Win.C1Input
             if (dataType == typeof(string))
             {
                 s = s ?? Convert.ToString(v, CultureInfo.CurrentCulture);
-                if (mask.Length > 0 && s.Length == mask.Length && Enumerable.Range(0, s.Length).All(i => literal[i] || Blank(s[i]))) s = "";
+                if (NoSlotFilled(s)) s = "";
                 return s.Length == 0 && EmptyAsNull ? (object)DBNull.Value : s;
             }
             if (s != null)
