@@ -48,7 +48,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
-        public void FrmHJ1_2_SavesThePlantAndFrmHJ1_21ItsUnit()
+        public void FrmHJ1_2_SavesThePlantAndFrmHJ1_21ItsUnitsButNoUnitTwice()
         {
             Installed.FreshData();
             var form = Installed.Open<FrmHJ1_2>();
@@ -71,6 +71,16 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             DataRow unit = Installed.Adapter<HJ1_21TableAdapter>().Fill(key).Rows.Cast<DataRow>().Single(r => r["HJ1_21000"].ToString() != "合计");
             Assert.Equal("#2机组", unit["HJ1_21000"]);
             Assert.Equal(300.0, unit["HJ1_21064"]);
+
+            // The same unit again is refused with the form's message; the next unit is saved.
+            Installed.Click(units, "bindingNavigatorAddNewItem");
+            foreach (int item in new[] { 1, 2 })
+            {
+                ((ComboBox)Installed.Get(units, "hj1_21000ComboBox")).SelectedIndex = item;
+                Installed.Type(units, "hj1_21064TextBox", "200");
+                Assert.Equal(item == 1 ? new[] { "系统消息" } : new string[0], Installed.Answering(() => Installed.Click(units, "bindingNavigatorSaveItem")));
+            }
+            Assert.Equal(new[] { "#2机组|300", "#3机组|200", "合计|500" }, Installed.Sql("select HJ1_21000, HJ1_21064 from HJ1_21 order by HJ1_21000"));
             form.MdiParent.Dispose();
         }
 

@@ -491,10 +491,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 
             if (this.HJ1_21状态 == BusinessRules.录入状态.添加)
             {
-                // The key is HJ1001|HJ1002|unit|HC101, for example "2020|X|#1机组|Y". buttonA builds
-                // the key without HC101, so the two buttons check uniqueness against different key
-                // shapes.
-                m_hj1_21Data.Id_Key = HJ1001 + "|" + HJ1002 + "|" + hj1_21000ComboBox.Text.Trim() + "|" + HC101;
+                // The key is HJ1001|HJ1002|unit, for example "2020|X|#1机组", the shape Check_唯一值
+                // gives the stored keys (as buttonA builds it).
+                m_hj1_21Data.Id_Key = HJ1001 + "|" + HJ1002 + "|" + hj1_21000ComboBox.Text.Trim();
                 ret_key = m_hj1_21Data.CheckKeys_新纪录保存();
             }
 
