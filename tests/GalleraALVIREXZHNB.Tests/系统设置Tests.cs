@@ -23,6 +23,23 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void 污染物种类设置_RefusesACodeThatExistsAndSavesTheNext()
+        {
+            Installed.FreshData();
+            var form = Installed.Open<UI.系统设置.Frm污染物种类设置>();
+            Installed.Click(form, "btn增加");
+            DataGridViewRow row = ((DataGridView)Installed.Get(form, "HCLDataGridView")).CurrentRow;
+            row.Cells[1].Value = "测试物"; row.Cells[2].Value = "废水";
+            foreach (string code in new[] { "W01", "W99" })
+            {
+                row.Cells[0].Value = code;
+                Installed.Answering(() => Installed.Click(form, "btn保存"));
+            }
+            Assert.Equal(new[] { "W01|化学需氧量", "W99|测试物" }, Installed.Sql("select HCL01, HCL02 from HCL where HCL01 in ('W01', 'W99') order by HCL01"));
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void 受纳水体设置_ClickedRowShowsItsNameAndIsDeleted()
         {
             Installed.FreshData();

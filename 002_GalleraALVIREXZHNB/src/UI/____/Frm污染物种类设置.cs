@@ -41,11 +41,18 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
         private void btn保存_Click(object sender, EventArgs e)
         {
             HCLDataGridView.EndEdit();
+            System.Collections.Generic.HashSet<string> 代码 = new System.Collections.Generic.HashSet<string>(StringComparer.OrdinalIgnoreCase);
             foreach (DataRow row in tbHCL.Rows)
             {
                 if (row.RowState != DataRowState.Deleted && (row["HCL01"].ToString().Trim() == string.Empty || row["HCL02"].ToString().Trim() == string.Empty || row["HCL03"].ToString() == string.Empty))
                 {
                     MessageBox.Show("代码、污染物名称和种类都不能为空！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                // 代码是HCL的主键：重复的代码一行也不写入
+                if (row.RowState != DataRowState.Deleted && !代码.Add(row["HCL01"].ToString().Trim()))
+                {
+                    MessageBox.Show("代码" + row["HCL01"].ToString().Trim() + "已经存在，不能再次添加！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
             }
