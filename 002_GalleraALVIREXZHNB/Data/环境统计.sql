@@ -527,7 +527,7 @@ INSERT INTO HCC VALUES ('2', '黄海');
 INSERT INTO HCC VALUES ('3', '东海');
 INSERT INTO HCC VALUES ('4', '南海');
 -- HCD 流域 (basin; HC11.HC108): the rivers A to H by one letter, the lakes by three characters (a region
--- coded with a lake is summed under the lake); the 流域 and 湖泊 sheets select these codes and names.
+-- coded with a lake is summed under the lake and under its river); the 流域 and 湖泊 sheets select these codes and names.
 CREATE TABLE HCD (HCD01 TEXT COLLATE NOCASE NOT NULL PRIMARY KEY, HCD02 TEXT COLLATE NOCASE);
 INSERT INTO HCD VALUES ('A', '松花江');
 INSERT INTO HCD VALUES ('B', '辽河');

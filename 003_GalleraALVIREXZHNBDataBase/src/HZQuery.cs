@@ -331,7 +331,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
         private static string 代码表条件(来源 s, string r, string HZ001, string hC11Field, string tableName, string TableField1, string WhereClause) {
             string code = tableName + "." + TableField1;
             if (HZ001.Trim() == "F") {
-                return WhereClause + " and " + s.表 + ".HC101 =" + r + ".HC101 and IIf(len(TRIM(" + code + "))>2," + code + "=" + r + "." + hC11Field + ",left(" + code + ",2)=left(" + r + "." + hC11Field + ",2))";
+                return WhereClause + " and " + s.表 + ".HC101 =" + r + ".HC101 and IIf(len(TRIM(" + code + "))>2," + code + "=" + r + "." + hC11Field + ",left(" + code + ",2)=left(" + r + "." + hC11Field + ",len(TRIM(" + code + "))))";
             }
             return WhereClause + " and " + s.表 + ".HC101 =HC11.HC101 And HC11." + hC11Field + " = " + code;
         }

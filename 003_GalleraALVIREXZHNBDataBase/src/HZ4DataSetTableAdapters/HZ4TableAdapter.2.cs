@@ -10,7 +10,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             this.Connection.Open();
             if ((HZ001.Trim() == "F")) {
                 WhereClause = WhereClause +
-                " and HZ4.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC108." + hC11Field + ",2))";
+                " and HZ4.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC108." + hC11Field + ",len(TRIM(" + tableName + "." + TableField1 + "))))";
                 str = "insert into HZ4 select * from(" +
                 "SELECT HJ1001, HC108.HC101 AS HC101, '" + HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + Sfield +
                 "FROM HZ4, HC108, " + tableName + " " + WhereClause + " And HZ001='1' GROUP BY HJ1001,HC108.HC101," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + " " +
@@ -51,7 +51,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             this.Connection.Open();
             if (HZ001.Trim() == "F") {
                 WhereClause = WhereClause +
-                " and HZ4.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC108." + hC11Field + ",2))";
+                " and HZ4.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC108." + hC11Field + ",len(TRIM(" + tableName + "." + TableField1 + "))))";
                 str = "insert into HZ4 select * from(" +
                 "SELECT HJ1001, HC108.HC101 AS HC101, '" + HZ001 + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + Sfield +
                 "FROM HZ4, HC108, " + tableName + " " + WhereClause + " And HZ001='1' GROUP BY HJ1001,HC108.HC101," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + " " +

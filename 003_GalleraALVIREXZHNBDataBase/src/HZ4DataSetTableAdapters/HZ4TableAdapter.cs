@@ -191,7 +191,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
 
             if (HZ001.Trim() == "F")
             {
-                WhereClause = WhereClause + " and HZ4.HC101 =HC11.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC11." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC11." + hC11Field + ",2))";
+                WhereClause = WhereClause + " and HZ4.HC101 =HC11.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC11." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC11." + hC11Field + ",len(TRIM(" + tableName + "." + TableField1 + "))))";
                 sqlSelect = "SELECT HJ1001, '" + EscapeLiteral(hc101) + "' AS HC101, '" + EscapeLiteral(HZ001) + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003,sum(HZ401) as HZ401," + field + "FROM HZ4, HC11, " + tableName + "" + WhereClause + " And HZ001='1' GROUP BY HJ1001," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + "";
             }
             else
@@ -259,7 +259,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters {
             Connection.Open();
             if (HZ001.Trim() == "F")
             {
-                WhereClause = WhereClause + " and HZ4.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC108." + hC11Field + ",2))";
+                WhereClause = WhereClause + " and HZ4.HC101 =HC108.HC101 and IIf(len(TRIM(" + tableName + "." + TableField1 + "))>2," + tableName + "." + TableField1 + "=HC108." + hC11Field + ",left(" + tableName + "." + TableField1 + ",2)=left(HC108." + hC11Field + ",len(TRIM(" + tableName + "." + TableField1 + "))))";
                 sqlSelect = "insert into HZ4 select * from(SELECT HJ1001, HC108.HC101 AS HC101, '" + EscapeLiteral(HZ001) + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ4, HC108, " + tableName + "" + WhereClause + " And HZ001='1' GROUP BY HJ1001,HC108.HC101," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + " union SELECT HJ1001, left(HC108.HC101,4)+'01' AS HC101, '" + EscapeLiteral(HZ001) + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ4, HC108, " + tableName + "" + WhereClause + " And mid(HC108.HC101,5,1) in ('0','1') and left(HC108.HC101,2) not in ('11','12','31','50') and mid(HC108.HC101,3,2)<'21' And HZ001='1' GROUP BY HJ1001,left(HC108.HC101,4)," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + " union SELECT HJ1001, left(HC108.HC101,4)+'00' AS HC101, '" + EscapeLiteral(HZ001) + "' AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " + tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ4, HC108, " + tableName + "" + WhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC108.HC101,4)," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + ")";
                 CommandCollection[0].CommandText = sqlSelect;
                 Adapter.SelectCommand = this.CommandCollection[0];
