@@ -257,7 +257,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             // The national row sums only records coded HC101 '100000' across HZ002 '1' to '4'. It
             // is not built from the province rows, so it need not equal the sum of the four
             // subtotals.
-            sql = "select sum(HZ401) as HZ401, sum(HZ403) as HZ403, sum(HZ609) as HZ609, sum(HZ610) as HZ610, sum(HZ615) as HZ615, sum(HZ617) as HZ617 from HZ4, HZ6 where HZ4.HZ002 in ('1', '2', '3', '4') and HZ4.HZ002 = HZ6.HZ002 and HZ4.HZ001 = 'A' and HZ4.HZ001 = HZ6.HZ001 and HZ4.HC101 = '100000' and  HZ4.HC101 = HZ6.HC101 and HZ4.HJ1001 = " + nYear + " and HZ4.HJ1001 = HZ6.HJ1001";
+            sql = "select sum(HZ401) as HZ401, sum(HZ403) as HZ403, sum(HZ609) as HZ609, sum(HZ610) as HZ610, sum(HZ615) as HZ615, sum(HZ619) as HZ617 from HZ4, HZ6 where HZ4.HZ002 in ('1', '2', '3', '4') and HZ4.HZ002 = HZ6.HZ002 and HZ4.HZ001 = 'A' and HZ4.HZ001 = HZ6.HZ001 and HZ4.HC101 = '100000' and  HZ4.HC101 = HZ6.HC101 and HZ4.HJ1001 = " + nYear + " and HZ4.HJ1001 = HZ6.HJ1001";
             oSqlImplimentation.SqlExcute(sql);
             oDataTable = oSqlImplimentation.dataTable;
             // If a query returns nothing, its cells keep their designer text, which is empty for
@@ -267,7 +267,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
                 oRow = oDataTable.Rows[0];
                 // The six columns map in header order. HZ401 is plants (count), HZ403 is capacity
                 // (10k t/day), HZ609 is discharge (10k t), HZ610 is treated volume (10k t), HZ615
-                // is COD (t), HZ617 is ammonia nitrogen (t). Every block below uses the same
+                // is COD (t), HZ617 is ammonia nitrogen discharged (HZ619, t). Every block below uses the same
                 // order.
                 this.xrTableCell14.Text = oDataConverter.DataConvertFromDatabase(oRow["HZ401"]);
                 this.xrTableCell9.Text = oDataConverter.DataConvertFromDatabase(oRow["HZ403"]);
@@ -279,12 +279,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             // Liaoning (210000) and Shandong (370000) also appear in the HZ002 = '2' query below.
             // Each query writes its own block of cells, so the same HC101 code fills a different
             // row depending on HZ002. Merging the queries would let one block overwrite the other.
-            sql = "select HZ6.HC101 as HC101, HZ401, HZ403, HZ609, HZ610, HZ615, HZ617 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001) where HZ4.HZ002 = '1' and HZ4.HZ001 = 'A' and HZ4.HC101 in ('120000', '130000', '210000', '370000') and  HZ4.HJ1001 = " + nYear + "";
+            sql = "select HZ6.HC101 as HC101, HZ401, HZ403, HZ609, HZ610, HZ615, HZ619 as HZ617 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001) where HZ4.HZ002 = '1' and HZ4.HZ001 = 'A' and HZ4.HC101 in ('120000', '130000', '210000', '370000') and  HZ4.HJ1001 = " + nYear + "";
             // The union adds a row whose HC101 is '总计', so one pass over the result fills both the
             // province rows and the subtotal row. The subtotal covers only the codes in the IN
             // list, so a new province must go into both halves. SUM over no matching rows still
             // yields one row, with nulls.
-            sql = sql + " union select '总计' as HC101, sum(HZ401) as HZ401, sum(HZ403) as HZ403, sum(HZ609) as HZ609, sum(HZ610) as HZ610, sum(HZ615) as HZ615, sum(HZ617) as HZ617 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001)  where HZ4.HZ002 = '1' and HZ4.HZ001 = 'A' and HZ4.HC101 in  ('120000', '130000', '210000', '370000') and  HZ4.HJ1001 = " + nYear;
+            sql = sql + " union select '总计' as HC101, sum(HZ401) as HZ401, sum(HZ403) as HZ403, sum(HZ609) as HZ609, sum(HZ610) as HZ610, sum(HZ615) as HZ615, sum(HZ619) as HZ617 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001)  where HZ4.HZ002 = '1' and HZ4.HZ001 = 'A' and HZ4.HC101 in  ('120000', '130000', '210000', '370000') and  HZ4.HJ1001 = " + nYear;
             oSqlImplimentation.SqlExcute(sql);
             oDataTable = oSqlImplimentation.dataTable;
             if ((oDataTable != null) && (oDataTable.Rows.Count != 0))
@@ -349,8 +349,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             }
             // The HZ002 = '2' block fills body rows 8 to 11: Liaoning, Jiangsu, Shandong and its
             // subtotal.
-            sql = "select HZ6.HC101 as HC101, HZ401, HZ403, HZ609, HZ610, HZ615, HZ617 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001) where HZ4.HZ002 = '2' and HZ4.HZ001 = 'A' and HZ4.HC101 in ('210000', '320000', '370000') and  HZ4.HJ1001 = " + nYear;
-            sql = sql + " union select '总计' as HC101, sum(HZ401) as HZ401, sum(HZ403) as HZ403, sum(HZ609) as HZ609, sum(HZ610) as HZ610, sum(HZ615) as HZ615, sum(HZ617) as HZ617 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001)  where HZ4.HZ002 = '2' and HZ4.HZ001 = 'A' and HZ4.HC101 in  ('210000', '320000', '370000') and  HZ4.HJ1001 = " + nYear;
+            sql = "select HZ6.HC101 as HC101, HZ401, HZ403, HZ609, HZ610, HZ615, HZ619 as HZ617 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001) where HZ4.HZ002 = '2' and HZ4.HZ001 = 'A' and HZ4.HC101 in ('210000', '320000', '370000') and  HZ4.HJ1001 = " + nYear;
+            sql = sql + " union select '总计' as HC101, sum(HZ401) as HZ401, sum(HZ403) as HZ403, sum(HZ609) as HZ609, sum(HZ610) as HZ610, sum(HZ615) as HZ615, sum(HZ619) as HZ617 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001)  where HZ4.HZ002 = '2' and HZ4.HZ001 = 'A' and HZ4.HC101 in  ('210000', '320000', '370000') and  HZ4.HJ1001 = " + nYear;
             oSqlImplimentation.SqlExcute(sql);
             oDataTable = oSqlImplimentation.dataTable;
             if ((oDataTable != null) && (oDataTable.Rows.Count != 0))
@@ -400,8 +400,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             }
             // The HZ002 = '3' block fills body rows 12 to 15: Shanghai, Zhejiang, Fujian and its
             // subtotal.
-            sql = "select HZ6.HC101 as HC101, HZ401, HZ403, HZ609, HZ610, HZ615, HZ617 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001) where HZ4.HZ002 = '3' and HZ4.HZ001 = 'A' and HZ4.HC101 in ('310000', '330000', '350000') and  HZ4.HJ1001 = " + nYear;
-            sql = sql + " union select '总计' as HC101, sum(HZ401) as HZ401, sum(HZ403) as HZ403, sum(HZ609) as HZ609, sum(HZ610) as HZ610, sum(HZ615) as HZ615, sum(HZ617) as HZ617 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001) where HZ4.HZ002 = '3' and HZ4.HZ001 = 'A' and HZ4.HC101 in  ('310000', '330000', '350000') and  HZ4.HJ1001 = " + nYear;
+            sql = "select HZ6.HC101 as HC101, HZ401, HZ403, HZ609, HZ610, HZ615, HZ619 as HZ617 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001) where HZ4.HZ002 = '3' and HZ4.HZ001 = 'A' and HZ4.HC101 in ('310000', '330000', '350000') and  HZ4.HJ1001 = " + nYear;
+            sql = sql + " union select '总计' as HC101, sum(HZ401) as HZ401, sum(HZ403) as HZ403, sum(HZ609) as HZ609, sum(HZ610) as HZ610, sum(HZ615) as HZ615, sum(HZ619) as HZ617 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001) where HZ4.HZ002 = '3' and HZ4.HZ001 = 'A' and HZ4.HC101 in  ('310000', '330000', '350000') and  HZ4.HJ1001 = " + nYear;
             oSqlImplimentation.SqlExcute(sql);
             oDataTable = oSqlImplimentation.dataTable;
             if ((oDataTable != null) && (oDataTable.Rows.Count != 0))
@@ -451,8 +451,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             }
             // The HZ002 = '4' block fills body rows 16 to 19: Guangdong, Guangxi, Hainan and its
             // subtotal.
-            sql = "select HZ6.HC101 as HC101, HZ401, HZ403, HZ609, HZ610, HZ615, HZ617 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001) where HZ6.HZ002 = '4' and HZ6.HZ001 = 'A' and HZ6.HC101 in ('440000', '450000', '460000') and  HZ4.HJ1001 = " + nYear;
-            sql = sql + " union select '总计' as HC101, sum(HZ401) as HZ401, sum(HZ403) as HZ403, sum(HZ609) as HZ609, sum(HZ610) as HZ610, sum(HZ615) as HZ615, sum(HZ617) as HZ617 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001)  where HZ6.HZ002 = '4' and HZ6.HZ001 = 'A' and HZ6.HC101 in  ('440000', '450000', '460000') and  HZ6.HJ1001 = " + nYear;
+            sql = "select HZ6.HC101 as HC101, HZ401, HZ403, HZ609, HZ610, HZ615, HZ619 as HZ617 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001) where HZ6.HZ002 = '4' and HZ6.HZ001 = 'A' and HZ6.HC101 in ('440000', '450000', '460000') and  HZ4.HJ1001 = " + nYear;
+            sql = sql + " union select '总计' as HC101, sum(HZ401) as HZ401, sum(HZ403) as HZ403, sum(HZ609) as HZ609, sum(HZ610) as HZ610, sum(HZ615) as HZ615, sum(HZ619) as HZ617 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001)  where HZ6.HZ002 = '4' and HZ6.HZ001 = 'A' and HZ6.HC101 in  ('440000', '450000', '460000') and  HZ6.HJ1001 = " + nYear;
             oSqlImplimentation.SqlExcute(sql);
             oDataTable = oSqlImplimentation.dataTable;
             if ((oDataTable != null) && (oDataTable.Rows.Count != 0))
