@@ -715,10 +715,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             this.hJ1002TextBox3.Value = ((object)this.hJ1002TextBox.Value).ToString();
             this.hC101TextBox2.Value = this.hC101ComboBox.SelectedValue.ToString();
             this.hC101TextBox3.Value = this.hC101ComboBox.SelectedValue.ToString();
-            //未显示过的页上的文本框没有绑定，关键字直接写入明细记录
+            //未显示过的页上的文本框没有绑定，关键字直接写入明细记录（校验、整理修改时企业可能没有明细记录）
             foreach (BindingSource 明细 in new BindingSource[] { this.hJ1_1BindingSource, this.hJ1_11BindingSource })
             {
                 DataRowView 行 = (DataRowView)明细.Current;
+                if (行 == null) continue;
                 行["HJ1001"] = this.hJ1001TextBox.Text;
                 行["HJ1002"] = this.hJ1002TextBox.Value;
                 行["HC101"] = this.hC101ComboBox.SelectedValue;
