@@ -61,6 +61,25 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void FrmHJ2_单记录显示_ShowsAWasteGasRecordReadOnlyWithItsEnterprise()
+        {
+            Sample.Province();
+            foreach (string outlet in new[] { "FQ-01", "FQ-02" })
+                Installed.Sql("INSERT INTO HJ2_2 (HJ1001, HJ1002, HC101, HJ2_2001, HJ2_2002) VALUES (2008, ?, ?, ?, ?)", "333333333", "370826", new DateTime(2008, 4, 10), outlet);
+            var form = Installed.Open<UI.信息查询.FrmHJ2>();
+            var grid = (DataGridView)Installed.Get(form, "HJ2DataGridView");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => "FQ-01".Equals(r.Cells["排口名称"].Value)).Cells[0];
+            Installed.Answering(() => Installed.Click(form, "btn_单记录显示"));
+            var record = form.MdiParent.MdiChildren.OfType<UI.数据录入.FrmHJ2>().Single();
+            Assert.Equal("FQ-01", ((Control)Installed.Get(record, "hJ2_2002TextBox")).Text);
+            Assert.Equal("微山造纸", ((Control)Installed.Get(record, "hJ1003TextBox2")).Text);
+            Assert.False(((Control)Installed.Get(record, "groupBox3")).Enabled || ((ToolStripItem)Installed.Get(record, "hJ2_1BindingNavigatorSaveItem")).Enabled);
+            Installed.Click(record, "btn_添加HJ2_2");   // 保存并添加下一条 saves nothing while a record is shown
+            Assert.Equal(2, Installed.Sql("SELECT HJ2_2002 FROM HJ2_2").Length);
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void Frm随机查询_ListsHJ5WithAllFieldsThoughACaptionHoldsAColon()
         {
             Sample.Province();

@@ -538,6 +538,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 this.HJ2_2状态 = Gallera.ALVIREX.ZHNB.BusinessRules.录入状态.显示;
 
                 this.m_msg = new GxMessage(this.ParentForm);
+                this.m_HJ2Data = new HJ2Data();
                 string strWhereHJ2_1, strWhereHJ2_2;
                 int result_1, result_2;
                 // Both filters use the same HJ2_1001 and HJ2_1002 values, so one date and outlet
@@ -573,9 +574,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                     this.tabControl1.SelectedIndex = 1;
                     if (dt.Rows.Count != 0)
                     {
-                        // The name is read from a different column here than in the wastewater
-                        // branch, so both columns must exist in the table hJTableAdapter fills.
-                        this.hJ1003TextBox2.Text = dt.Rows[0]["企业详细名称"].ToString();
+                        this.hJ1003TextBox2.Text = dt.Rows[0]["HJ1003"].ToString();
                     }
                 }
                 #endregion
@@ -586,6 +585,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 // turned off regardless of what was found.
                 this.groupBox1.Enabled = false;
                 this.tableLayoutPanel1.Enabled = false;
+                this.groupBox3.Enabled = false;
+                this.tableLayoutPanel2.Enabled = false;
                 
                 this.bindingNavigatorAddNewItem.Enabled = false;
                 this.bindingNavigatorDeleteItem.Enabled = false;

@@ -27,7 +27,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                     tabControl1.SelectedIndex = 1;
 
                 }
-                else if (HJ2_1状态 != 0 && HJ2_2状态 != BusinessRules.录入状态.添加)
+                else if (HJ2_1状态 != 0 && HJ2_1状态 != BusinessRules.录入状态.显示 && HJ2_2状态 != BusinessRules.录入状态.添加)
                 {
                     hJ2_1BindingNavigator.BindingSource = hJ2_1BindingSource;
                     ReLoadHJ2_1();
@@ -65,7 +65,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                     }
                     tabControl1.SelectedIndex = 0;
                 }
-                else if (HJ2_1状态 != 0 && HJ2_2状态 != BusinessRules.录入状态.添加)
+                else if (HJ2_1状态 != 0 && HJ2_1状态 != BusinessRules.录入状态.显示 && HJ2_2状态 != BusinessRules.录入状态.添加)
                 {
                     hJ2_1BindingNavigator.BindingSource = hJ2_2BindingSource;
                     ReLoadHJ2_2();
