@@ -1304,10 +1304,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             table2.Cell(2, 2).Range.Text = hj4_140014;	//发证日期
             if (hj4_140015.Length > 0)
             {
-                table2.Cell(2, 3).Range.Text = hj4_140015.Substring(0, 4);//	发证日期--年份
-                int k = hj4_140015.LastIndexOf('-');//获取‘-“的位置
-                int m = hj4_140015.IndexOf('-');
-                table2.Cell(2, 5).Range.Text = hj4_140015.Substring(m + 1, k - m - 1);//发证日期 --月份
+                table2.Cell(2, 3).Range.Text = GetYM(hj4_140015).Substring(0, 4);//	开业时间--年份
+                table2.Cell(2, 5).Range.Text = GetYM(hj4_140015).Substring(5);//开业时间 --月份
             }
             else
             {
@@ -1456,10 +1454,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             table2.Cell(2, 6).Range.Text = hj5_160019;//试运行起始时间
             if (hj5_160020.Length > 0)
             {
-                table2.Cell(2, 7).Range.Text = hj5_160020.Substring(0, 4);//投运年
-                int k = hj5_160020.LastIndexOf('-');//获取‘-“的位置
-                int m = hj5_160020.IndexOf('-');
-                table2.Cell(3, 5).Range.Text = hj5_160020.Substring(m + 1, k - m - 1);//投运月
+                table2.Cell(2, 7).Range.Text = GetYM(hj5_160020).Substring(0, 4);//投运年
+                table2.Cell(3, 5).Range.Text = GetYM(hj5_160020).Substring(5);//投运月
             }
             else
             {
@@ -1590,10 +1586,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             table2.Cell(4, 2).Range.Text = hj6_180014;//污水处理工艺或设备
             if (hj6_180015.Length > 0)
             {
-                table2.Cell(2, 2).Range.Text = hj6_180015.Substring(0, 4);//投运年
-                int k = hj6_180015.LastIndexOf('-');//获取‘-“的位置
-                int m = hj6_180015.IndexOf('-');
-                table2.Cell(3, 2).Range.Text = hj6_180015.Substring(m + 1, k - m - 1);//投运月
+                table2.Cell(2, 2).Range.Text = GetYM(hj6_180015).Substring(0, 4);//投运年
+                table2.Cell(3, 2).Range.Text = GetYM(hj6_180015).Substring(5);//投运月
             }
             else
             {
