@@ -3,8 +3,12 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.DataBase;
+using Gallera.ALVIREX.ZHNB.DataBase.HJ1_2DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ2_1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HJ4DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJJDataSetTableAdapters;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
@@ -71,6 +75,41 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void 临时基表打印输出_PlantSheetsShowEachEnterprisesValuesBesideTheirLabels()
+        {
+            Sample.Province();
+            foreach (int k in new[] { 1, 4 })   // figures k times the column's last digits; opened 2008-11 and 2005-4
+            {
+                var opened = k == 1 ? new DateTime(2008, 11, 1) : new DateTime(2005, 4, 15);
+                object[] id = { "HJ1002", k + "0000000" + k, "HJ1003", "厂" + k };
+                Save(new HJ4DataSet.HJ4DataTable(), Installed.Adapter<HJ4TableAdapter>().Update, id.Concat(new object[] { "HJ4009", opened, "HJ4016", 16m * k }).ToArray());
+                Save(new HJ5DataSet.HJ5DataTable(), Installed.Adapter<HJ5TableAdapter>().Update, id.Concat(new object[] { "HJ5012", opened, "HJ5014", 14m * k }).ToArray());
+                Save(new HJ6DataSet.HJ6DataTable(), Installed.Adapter<HJ6TableAdapter>().Update, id.Concat(new object[] { "HJ6009", opened, "HJ6015", 15m * k }).ToArray());
+                Save(new HJ1_2DataSet.HJ1_2DataTable(), Installed.Adapter<HJ1_2TableAdapter>().Update, id.Concat(new object[] { "HJ1005", 5m * k }).ToArray());
+            }
+            var form = Installed.Open<UI.报表输出.Frm临时基表打印输出>();
+            foreach (var sheet in new[] {
+                new { table = "HJ4", tab = 2, label = "危险废物实际处置能力(吨/日)", figure = 16, opened = new[] { 2, 3, 2, 5 } },
+                new { table = "HJ5", tab = 2, label = "污水设计处理能力(吨/日)", figure = 14, opened = new[] { 2, 7, 3, 5 } },
+                new { table = "HJ6", tab = 2, label = "总床数(张)", figure = 15, opened = new[] { 2, 2, 3, 2 } },
+                new { table = "HJ1_2", tab = 1, label = "中心经度（度）", figure = 5, opened = new int[0] } })
+            {
+                ((RadioButton)Installed.Get(form, "rbt" + sheet.table)).PerformClick();
+                foreach (int k in new[] { 1, 4 })
+                {
+                    Choose(form, "企业法人代码", k + "0000000" + k);
+                    Installed.Click(form, "btnWord输出");
+                    var document = (Word.Document)Installed.Get(form, "_Doc");
+                    Assert.Equal(new[] { k + "0000000" + k, "厂" + k, (sheet.figure * k).ToString() },
+                        new[] { Beside(document.Tables[1], "企业法人代码"), Beside(document.Tables[1], "企业详细名称"), Beside(document.Tables[sheet.tab], sheet.label) });
+                    if (sheet.opened.Length > 0)   // 开业时间: its year and month cells
+                        Assert.Equal(k == 1 ? "2008 11" : "2005 4", document.Tables[2].Cell(sheet.opened[0], sheet.opened[1]).Range.Text + " " + document.Tables[2].Cell(sheet.opened[2], sheet.opened[3]).Range.Text);
+                }
+            }
+            Close(form);
+        }
+
+        [Fact]
         public void 临时基表打印输出_QuarterlyListGivesTheChosenEnterprise()
         {
             Sample.Province();
@@ -87,6 +126,13 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             ((RadioButton)Installed.Get(form, table)).PerformClick();
             Installed.Call(form, "dataGridView1_CellClick", null, new DataGridViewCellEventArgs(0, 0));
             return form;
+        }
+
+        /// <summary>The user clicks the listed row whose column holds the value.</summary>
+        static void Choose(Form form, string column, string value)
+        {
+            var listed = (DataTable)Installed.Get(form, "t");
+            Installed.Call(form, "dataGridView1_CellClick", null, new DataGridViewCellEventArgs(0, listed.Rows.IndexOf(listed.Rows.Cast<DataRow>().Single(r => r[column].ToString() == value))));
         }
 
         /// <summary>A row of 平阴水泥 (2008, 370124) saved through the table's own adapter.</summary>
