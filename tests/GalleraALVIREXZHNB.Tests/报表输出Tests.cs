@@ -110,12 +110,23 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
-        public void 临时基表打印输出_QuarterlyListGivesTheChosenEnterprise()
+        public void 临时基表打印输出_QuarterlyListAndWordGiveTheChosenEnterprise()
         {
             Sample.Province();
-            Save(new HJJDataSet.HJJDataTable(), Installed.Adapter<HJJTableAdapter>().Update, "HJJ01", 1m, "HJJ02", 75m);
-            var form = Pick("rbtHJJ");
-            Assert.Equal(new[] { "370124", "平阴水泥", "222222222" }, new[] { "Area", "Enterprise", "EnerId" }.Select(f => (string)Installed.Get(form, f)));
+            var enterprises = new[] { new { id = "111111111", area = "370102", name = "历下化工", k = 1m }, new { id = "222222222", area = "370124", name = "平阴水泥", k = 4m } };
+            foreach (var e in enterprises)   // each with its second quarter
+                Save(new HJJDataSet.HJJDataTable(), Installed.Adapter<HJJTableAdapter>().Update, "HJ1002", e.id, "HC101", e.area, "HJJ01", 2m, "HJJ02", 2m * e.k);
+            var form = Installed.Open<UI.报表输出.Frm临时基表打印输出>();
+            ((RadioButton)Installed.Get(form, "rbtHJJ")).PerformClick();
+            ((ComboBox)Installed.Get(form, "cob季度")).SelectedIndex = 1;
+            foreach (var e in enterprises)
+            {
+                Choose(form, "HJ1002", e.id);
+                Assert.Equal(new[] { e.area, e.name, e.id }, new[] { "Area", "Enterprise", "EnerId" }.Select(f => (string)Installed.Get(form, f)));
+                Installed.Click(form, "btnWord输出");
+                var document = (Word.Document)Installed.Get(form, "_Doc");
+                Assert.Equal(new[] { e.id, "2", (2 * e.k).ToString() }, new[] { Beside(document.Tables[1], "企业法人代码"), Beside(document.Tables[1], "季度"), Beside(document.Tables[2], "工业总产值（现价）") });
+            }
             Close(form);
         }
 

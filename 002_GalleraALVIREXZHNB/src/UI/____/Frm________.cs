@@ -1852,6 +1852,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             {
                 wordouputHJ6(Convert.ToInt32(hJ1001numericUpDown.Value), EnerId.ToString(), Area);
             }
+            else if (rbtHJJ.Checked == true)//季基表
+            {
+                wordouputHJJ(Convert.ToInt32(hJ1001numericUpDown.Value), EnerId.ToString(), Convert.ToInt32(cob季度.Text));
+            }
         }
         #endregion
 
