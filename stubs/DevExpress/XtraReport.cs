@@ -272,7 +272,8 @@ namespace DevExpress.XtraReports.UI
 
         /// <summary>
         /// The text a control shows: the page number, its summary, its bound value (the current
-        /// detail row of the report's data, or the current row of another source), else its own Text.
+        /// detail row of the report's data, or the current row of another source) in the binding's
+        /// format string where it has one, else its own Text.
         /// </summary>
         string TextOf(XRControl c, int row, int pageNo)
         {
@@ -306,7 +307,8 @@ namespace DevExpress.XtraReports.UI
             int index = t == table ? row : (bs != null && bs.Position > 0 ? bs.Position : 0);
             if (index >= list.Count) return "";
             object v = list[index][column];
-            return v is DBNull ? "" : Convert.ToString(v);
+            if (v is DBNull) return "";
+            return string.IsNullOrEmpty(b.FormatString) ? Convert.ToString(v) : string.Format(b.FormatString, v);
         }
 
         /// <summary>The table behind a data source; member names the table inside a DataSet.</summary>

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.DataBase;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ2_1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ3DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HJ4DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJJDataSetTableAdapters;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
@@ -114,6 +115,17 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         {
             foreach (Form word in Application.OpenForms.Cast<Form>().Where(f => f.Text.EndsWith(" - Word")).ToList()) word.Close();
             form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void 基表4预览_ShowsTheOpeningDateAsYearAndMonth()
+        {
+            Sample.Province();
+            Save(new HJ4DataSet.HJ4DataTable(), Installed.Adapter<HJ4TableAdapter>().Update, "HJ4009", new DateTime(2008, 11, 1));
+            var report = new UI.报表输出.XtraRHJ4();   // as 预览 fills it for the picked enterprise
+            report.QyHJ4(" where HJ1001=2008 and HJ1002='222222222'", true);
+            var pages = Activator.CreateInstance(typeof(DevExpress.XtraReports.UI.XtraReport).Assembly.GetType("DevExpress.XtraReports.UI.ReportPages"), report);
+            Assert.Equal("2008-11", Installed.Call(pages, "TextOf", Installed.Get(report, "xrTableCell206"), 0, 1));   // 开业时间, as the preview draws it
         }
     }
 }

@@ -765,7 +765,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell205.Text = "开业时间";
             this.xrTableCell205.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell206.DataBindings.AddRange(new XRBinding[] {
-                new XRBinding("Text", null, "HJ4009", "")});
+                new XRBinding("Text", null, "HJ4009", "{0:yyyy-MM}")});
             this.xrTableCell206.Location = new Point(550, 0);
             this.xrTableCell206.Name = "xrTableCell206";
             this.xrTableCell206.Size = new Size(400, 23);

@@ -561,7 +561,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell41.Text = "开业时间";
             this.xrTableCell41.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell42.DataBindings.AddRange(new XRBinding[] {
-                new XRBinding("Text", null, "HJ5012", "")});
+                new XRBinding("Text", null, "HJ5012", "{0:yyyy-MM}")});
             this.xrTableCell42.Location = new Point(120, 0);
             this.xrTableCell42.Name = "xrTableCell42";
             this.xrTableCell42.Size = new Size(355, 23);

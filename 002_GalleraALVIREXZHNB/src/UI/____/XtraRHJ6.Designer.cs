@@ -625,7 +625,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell6.Text = "开业时间";
             this.xrTableCell6.TextAlignment = TextAlignment.MiddleLeft;
             this.xrTableCell9.DataBindings.AddRange(new XRBinding[] {
-                new XRBinding("Text", null, "HJ6009", "")});
+                new XRBinding("Text", null, "HJ6009", "{0:yyyy-MM}")});
             this.xrTableCell9.Location = new Point(585, 0);
             this.xrTableCell9.Name = "xrTableCell9";
             this.xrTableCell9.Size = new Size(365, 23);

@@ -2666,7 +2666,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell310.Size = new Size(40, 25);
             this.xrTableCell310.Text = "21";
             this.xrTableCell311.DataBindings.AddRange(new XRBinding[] {
-                new XRBinding("Text", null, "HJ1_21084", "")});
+                new XRBinding("Text", null, "HJ1_21084", "{0:yyyy-MM}")});
             this.xrTableCell311.Location = new Point(825, 0);
             this.xrTableCell311.Name = "xrTableCell311";
             this.xrTableCell311.Size = new Size(125, 25);
@@ -2715,7 +2715,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell318.Size = new Size(40, 25);
             this.xrTableCell318.Text = "22";
             this.xrTableCell319.DataBindings.AddRange(new XRBinding[] {
-                new XRBinding("Text", null, "HJ1_21085", "")});
+                new XRBinding("Text", null, "HJ1_21085", "{0:yyyy-MM}")});
             this.xrTableCell319.Location = new Point(825, 0);
             this.xrTableCell319.Name = "xrTableCell319";
             this.xrTableCell319.Size = new Size(125, 25);
@@ -2764,7 +2764,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell326.Size = new Size(40, 25);
             this.xrTableCell326.Text = "23";
             this.xrTableCell327.DataBindings.AddRange(new XRBinding[] {
-                new XRBinding("Text", null, "HJ1_21086", "")});
+                new XRBinding("Text", null, "HJ1_21086", "{0:yyyy-MM}")});
             this.xrTableCell327.Location = new Point(825, 0);
             this.xrTableCell327.Name = "xrTableCell327";
             this.xrTableCell327.Size = new Size(125, 25);
@@ -2794,7 +2794,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell330.Size = new Size(40, 25);
             this.xrTableCell330.Text = "5";
             this.xrTableCell331.DataBindings.AddRange(new XRBinding[] {
-                new XRBinding("Text", null, "HJ1_21068", "")});
+                new XRBinding("Text", null, "HJ1_21068", "{0:yyyy-MM}")});
             this.xrTableCell331.Location = new Point(350, 0);
             this.xrTableCell331.Name = "xrTableCell331";
             this.xrTableCell331.Size = new Size(125, 25);
@@ -2813,7 +2813,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell334.Size = new Size(40, 25);
             this.xrTableCell334.Text = "24";
             this.xrTableCell335.DataBindings.AddRange(new XRBinding[] {
-                new XRBinding("Text", null, "HJ1_21087", "")});
+                new XRBinding("Text", null, "HJ1_21087", "{0:yyyy-MM}")});
             this.xrTableCell335.Location = new Point(825, 0);
             this.xrTableCell335.Name = "xrTableCell335";
             this.xrTableCell335.Size = new Size(125, 25);
@@ -2862,7 +2862,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell342.Size = new Size(40, 25);
             this.xrTableCell342.Text = "25";
             this.xrTableCell343.DataBindings.AddRange(new XRBinding[] {
-                new XRBinding("Text", null, "HJ1_21088", "")});
+                new XRBinding("Text", null, "HJ1_21088", "{0:yyyy-MM}")});
             this.xrTableCell343.Location = new Point(825, 0);
             this.xrTableCell343.Name = "xrTableCell343";
             this.xrTableCell343.Size = new Size(125, 25);
@@ -2911,7 +2911,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell350.Size = new Size(40, 25);
             this.xrTableCell350.Text = "26";
             this.xrTableCell351.DataBindings.AddRange(new XRBinding[] {
-                new XRBinding("Text", null, "HJ1_21089", "")});
+                new XRBinding("Text", null, "HJ1_21089", "{0:yyyy-MM}")});
             this.xrTableCell351.Location = new Point(825, 0);
             this.xrTableCell351.Name = "xrTableCell351";
             this.xrTableCell351.Size = new Size(125, 25);
@@ -3428,7 +3428,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell434.Size = new Size(40, 25);
             this.xrTableCell434.Text = "18";
             this.xrTableCell435.DataBindings.AddRange(new XRBinding[] {
-                new XRBinding("Text", null, "HJ1_21081", "")});
+                new XRBinding("Text", null, "HJ1_21081", "{0:yyyy-MM}")});
             this.xrTableCell435.Location = new Point(350, 0);
             this.xrTableCell435.Name = "xrTableCell435";
             this.xrTableCell435.Size = new Size(125, 25);
