@@ -551,7 +551,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // hJ22004DataGridViewTextBoxColumn
             // 
             this.hJ22004DataGridViewTextBoxColumn.DataPropertyName = "HJ2_2004";
-            this.hJ22004DataGridViewTextBoxColumn.HeaderText = "HJ2_2004";
+            this.hJ22004DataGridViewTextBoxColumn.HeaderText = "排气温度";
             this.hJ22004DataGridViewTextBoxColumn.Name = "hJ22004DataGridViewTextBoxColumn";
             this.hJ22004DataGridViewTextBoxColumn.ReadOnly = true;
             // 
@@ -1489,7 +1489,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // 
             label49.Dock = System.Windows.Forms.DockStyle.Fill;
             label49.Name = "label49";
-            label49.Text = "HJ2_2004";
+            label49.Text = "排气温度";
             label49.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // label50
