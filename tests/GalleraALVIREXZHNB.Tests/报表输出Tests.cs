@@ -60,7 +60,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             document = (Word.Document)Installed.Get(form, "_Doc");
             Assert.Equal("平阴水泥", document.Tables[1].Cell(3, 2).Range.Text);
             Assert.Equal(new[] { "5-6", "总排口", "800" }, new[] { 2, 3, 4 }.Select(c => document.Tables[2].Cell(4, c).Range.Text));
-            Assert.Equal("排放量", document.Tables[2].Cell(3, 4).Range.Text);
+            Assert.Equal("生产工况", document.Tables[2].Cell(3, 4).Range.Text);
             Close(form);
         }
 

@@ -249,12 +249,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell12.Multiline = true;
             this.xrTableCell12.Name = "xrTableCell12";
             this.xrTableCell12.Size = new Size(70, 45);
-            this.xrTableCell12.Text = "排放量";
+            this.xrTableCell12.Text = "生产工况";
             this.xrTableCell13.Location = new Point(270, 0);
             this.xrTableCell13.Multiline = true;
             this.xrTableCell13.Name = "xrTableCell13";
             this.xrTableCell13.Size = new Size(60, 45);
-            this.xrTableCell13.Text = "流量";
+            this.xrTableCell13.Text = "排气温度";
             this.xrTableCell14.Location = new Point(330, 0);
             this.xrTableCell14.Multiline = true;
             this.xrTableCell14.Name = "xrTableCell14";
