@@ -158,8 +158,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters {
                 + "HZ619 AS [城镇生活污水中氨氮排放量(吨)], HZ620 AS [生活及其它二氧化硫排放量(吨)], HZ621 AS [生活及其它烟尘排放量(吨)], HZ622 AS [生活及其它氮氧化物排放量(吨)] FROM HZ6" + WhereClause);
         }
 
+        /// <summary>
+        ///原表（HZ001='1'）的行汇总到区划 hc101，如 HZH2 的 SummaryData；专项汇总的行（HZ001 为 A-F）不计入。
+        ///</summary>
         public DataTable SummaryData(DataTable dataTable, string WhereClause, string hc101) {
-            this.Load(dataTable, HZQuery.SummaryData("HZ6", Sfield, WhereClause, hc101));
+            this.Load(dataTable, HZQuery.SummaryData("HZ6", Sfield, WhereClause + " And HZ001='1'", hc101));
             return dataTable;
         }
 
