@@ -257,6 +257,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                                 " and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))");
             OleDbCommand.CommandText = command;
             OleDbCommand.ExecuteNonQuery(); 
+            Connection.Close();
         }
         public static void 县区hJ1_2SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003) {
             Connection.Open();
@@ -264,6 +265,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                                 fieldhJ1_2 + " FROM ViewHJ1_2 " + WhereClause + " And HJ1_21.HJ1_21000='合计' and HCI01 <> '8' GROUP BY HJ1001,HC101");
             OleDbCommand.CommandText = command;
             OleDbCommand.ExecuteNonQuery();
+            Connection.Close();
         }
         public static System.Data.DataTable hJ1_2SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, string hc101) {
             System.Data.DataTable data = new System.Data.DataTable();
