@@ -107,7 +107,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
-        public void 一键汇总_RunsTwiceInARowAtNationAndAtProvince()
+        public void 一键汇总_RunsTwiceInARowAtNationAndAtProvince_AfterASpecialSummary()
         {
             Sample.Province();
             Enter<HJ1_2TableAdapter, HJ1_2DataSet.HJ1_2DataTable>("HJ1002", "444444444", "HC101", "370202", "HJ1003", "青岛电厂", "HCI01", "1", "HC301", "4411");
@@ -118,6 +118,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Enter<HJ6TableAdapter, HJ6DataSet.HJ6DataTable>("HJ1002", "777777777", "HC101", "370826", "HJ1003", "微山医院");
             Enter<HZH2TableAdapter, HZH2DataSet.HZH2DataTable>("HC101", "370124", "HZ001", "1", "HZ002", "1", "HZ003", "原表", "HZH2003", 7m);   // 平阴's 非重点 重复用水量
             Enter<HZ6TableAdapter, HZ6DataSet.HZ6DataTable>("HC101", "370202", "HZ001", "1", "HZ002", "1", "HZ003", "原表", "HZ609", 900.0);
+            Special("radioButton_HZ6", "radioButton海域汇总");   // its 黄海 rows (HZ001 'A') of 370202 count in no 原表 sum
             foreach (string region in new[] { "100000", "370000" })
             {
                 var settings = Installed.Open<UI.系统设置.Frm变量设置>();
@@ -134,6 +135,27 @@ namespace Gallera.ALVIREX.ZHNB.Tests
                 Assert.Equal(new object[] { 4.0, 180.0, 7.0 }, Figures(hz1, region, "总计", "HZ1003", "HZ1004", "HZ1009"));
                 Assert.Equal(new object[] { 7.0 }, Figures(hz1, region, "非重点", "HZ1009"));
                 Assert.Equal(new object[] { 900.0 }, Figures(Installed.Adapter<HZ6TableAdapter>().Fill(" where HJ1001 = 2008 and HZ001 = '1'"), region, "原表", "HZ609"));
+            }
+        }
+
+        [Fact]
+        public void 综表汇总_WithTheDistrictOrACountyAsWorkingRegion_SumsItsEnterprisesAndEnteredRows()
+        {
+            Sample.Province();
+            Enter<HZH2TableAdapter, HZH2DataSet.HZH2DataTable>("HC101", "370102", "HZ001", "1", "HZ002", "1", "HZ003", "原表", "HZH2003", 7m);
+            foreach (string region in new[] { "370101", "370102" })   // 济南's 市辖区, then 历下区 in it
+            {
+                var settings = Installed.Open<UI.系统设置.Frm变量设置>();
+                ((ComboBox)Installed.Get(settings, "hC101ComboBox")).SelectedValue = region;
+                Installed.Answering(() => Installed.Click(settings, "btn保存"));
+                settings.MdiParent.Dispose();
+                var form = Installed.Open<UI.数据统计.Form综表汇总>();
+                Assert.Equal("综表汇总", Installed.Answering(() => Installed.Click(form, "button_collect")).Last());   // HZH1
+                ((RadioButton)Installed.Get(form, "radioButton_hZ1")).Checked = true;
+                Assert.Equal("综表汇总", Installed.Answering(() => Installed.Click(form, "button_collect")).Last());
+                form.MdiParent.Dispose();
+                DataTable hz1 = Installed.Adapter<HZ1TableAdapter>().Fill(" where HJ1001 = 2008 and HZ001 = '1'");
+                Assert.Equal(new object[] { 1.0, 100.0, 7.0 }, Figures(hz1, "370102", "总计", "HZ1003", "HZ1004", "HZ1009"));   // 重点 from 历下化工, 非重点 from its HZH2 row
             }
         }
 
