@@ -52,6 +52,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Installed.Sql("INSERT INTO HJ2_1 (HJ1001, HJ1002, HC101, HJ2_1001, HJ2_1002, HJ2_1003) VALUES (2008, ?, ?, ?, ?, ?)", "333333333", "370826", new DateTime(2008, 3, 15), "总排口", 5000);
             var form = Installed.Open<UI.信息查询.FrmHJ2>();
             var grid = (DataGridView)Installed.Get(form, "HJ2DataGridView");
+            Assert.Equal(new[] { "生产工况", "pH(无量纲)/排气温度", "污染物名称1", "监测值1" }, Enumerable.Range(6, 4).Select(i => grid.Columns[i].HeaderText));
             grid.CurrentCell = grid.Rows[0].Cells[0];
             Installed.Answering(() => Installed.Click(form, "btn_单记录显示"));
             var record = form.MdiParent.MdiChildren.OfType<UI.数据录入.FrmHJ2>().Single();

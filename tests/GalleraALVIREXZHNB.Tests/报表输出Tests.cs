@@ -102,6 +102,8 @@ namespace Gallera.ALVIREX.ZHNB.Tests
                     var document = (Word.Document)Installed.Get(form, "_Doc");
                     Assert.Equal(new[] { k + "0000000" + k, "厂" + k, (sheet.figure * k).ToString() },
                         new[] { Beside(document.Tables[1], "企业法人代码"), Beside(document.Tables[1], "企业详细名称"), Beside(document.Tables[sheet.tab], sheet.label) });
+                    if (sheet.table == "HJ6")   // HC701 goes under this label
+                        Assert.Equal("受纳水体代码", document.Tables[2].Cell(3, 8).Range.Text);
                     if (sheet.opened.Length > 0)   // 开业时间: its year and month cells
                         Assert.Equal(k == 1 ? "2008 11" : "2005 4", document.Tables[2].Cell(sheet.opened[0], sheet.opened[1]).Range.Text + " " + document.Tables[2].Cell(sheet.opened[2], sheet.opened[3]).Range.Text);
                 }

@@ -148,8 +148,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ2_1DataSetTableAdapters {
         public global::System.Data.DataTable FillAsChinese(string WhereClause) {
             global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
             this.CommandCollection[0].CommandText = "SELECT HJ1001 AS 统计年份, HJ1002 AS 企业法人代码, HJ1003 AS 企业详细名称, HJ2_1001 AS [监测日期(月、日)], HJ2_1002 AS 排口名称, HC101 AS 行政区代码, "
-                + "HJ2_1003 AS 排放量, HJ2_1004 AS 流量, HJ2_1005 AS 污染物名称1, HJ2_1006 AS 浓度1, HJ2_1007 AS 污染物名称2, HJ2_1008 AS 浓度2, "
-                + "HJ2_1009 AS 污染物名称3, HJ2_1010 AS 浓度3, HJ2_1011 AS 污染物名称4, HJ2_1012 AS 浓度4, HJ2_1013 AS 污染物名称5, HJ2_1014 AS 浓度5 "
+                + "HJ2_1003 AS 生产工况, HJ2_1004 AS [pH(无量纲)/排气温度], HJ2_1005 AS 污染物名称1, HJ2_1006 AS 监测值1, HJ2_1007 AS 污染物名称2, HJ2_1008 AS 监测值2, "
+                + "HJ2_1009 AS 污染物名称3, HJ2_1010 AS 监测值3, HJ2_1011 AS 污染物名称4, HJ2_1012 AS 监测值4, HJ2_1013 AS 污染物名称5, HJ2_1014 AS 监测值5 "
                 + "FROM ViewHJ2_1" + WhereClause;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.Fill(dataTable);
