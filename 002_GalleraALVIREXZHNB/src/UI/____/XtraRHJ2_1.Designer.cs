@@ -264,7 +264,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell15.Multiline = true;
             this.xrTableCell15.Name = "xrTableCell15";
             this.xrTableCell15.Size = new Size(54, 45);
-            this.xrTableCell15.Text = "浓度1";
+            this.xrTableCell15.Text = "监测值1";
             this.xrTableCell16.Location = new Point(454, 0);
             this.xrTableCell16.Multiline = true;
             this.xrTableCell16.Name = "xrTableCell16";
@@ -274,7 +274,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell17.Multiline = true;
             this.xrTableCell17.Name = "xrTableCell17";
             this.xrTableCell17.Size = new Size(54, 45);
-            this.xrTableCell17.Text = "浓度2";
+            this.xrTableCell17.Text = "监测值2";
             this.xrTableCell18.Location = new Point(578, 0);
             this.xrTableCell18.Multiline = true;
             this.xrTableCell18.Name = "xrTableCell18";
@@ -284,7 +284,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell19.Multiline = true;
             this.xrTableCell19.Name = "xrTableCell19";
             this.xrTableCell19.Size = new Size(54, 45);
-            this.xrTableCell19.Text = "浓度3";
+            this.xrTableCell19.Text = "监测值3";
             this.xrTableCell20.Location = new Point(702, 0);
             this.xrTableCell20.Multiline = true;
             this.xrTableCell20.Name = "xrTableCell20";
@@ -294,7 +294,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell21.Multiline = true;
             this.xrTableCell21.Name = "xrTableCell21";
             this.xrTableCell21.Size = new Size(54, 45);
-            this.xrTableCell21.Text = "浓度4";
+            this.xrTableCell21.Text = "监测值4";
             this.xrTableCell22.Location = new Point(826, 0);
             this.xrTableCell22.Multiline = true;
             this.xrTableCell22.Name = "xrTableCell22";
@@ -304,7 +304,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             this.xrTableCell23.Multiline = true;
             this.xrTableCell23.Name = "xrTableCell23";
             this.xrTableCell23.Size = new Size(54, 45);
-            this.xrTableCell23.Text = "浓度5";
+            this.xrTableCell23.Text = "监测值5";
             this.Detail.Controls.AddRange(new XRControl[] {
                 this.xrTable5});
             this.Detail.Height = 25;
