@@ -49,6 +49,37 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void FrmHJ2_RefusesAnOutletAndDateTheEnterpriseHasThenSavesTheNext()
+        {
+            Installed.FreshData();
+            Sample.Enterprise("123456788", "370102", "测试化工厂", 100, 2000);
+            var form = Installed.Open<UI.数据录入.FrmHJ2>();
+            foreach (string page in new[] { "", "2" })
+            {
+                string t = page == "" ? "1" : "2";
+                ((TabControl)Installed.Get(form, "tabControl1")).SelectedIndex = page == "" ? 0 : 1;
+                // The second 一号排口 is refused with the form's message; 二号排口 is saved after it.
+                for (int i = 0; i < 3; i++)
+                {
+                    string outlet = i == 2 ? "二号排口" : "一号排口";
+                    if (Installed.Get(form, "HJ2_" + t + "状态").ToString() != "添加")
+                        Installed.Click(form, "bindingNavigatorAddNewItem");
+                    Installed.Answering(() =>
+                    {
+                        Installed.Type(form, "hJ2_" + t + "001TextBox", "03-15");
+                        Installed.Type(form, "hJ2_" + t + "002TextBox", outlet);
+                        Installed.Type(form, "hJ1002TextBox" + page, "123456788");
+                    });
+                    var said = new System.Collections.Generic.List<string>();
+                    Installed.Answering(() => Installed.Click(form, "hJ2_1BindingNavigatorSaveItem"), answerer: f => { said.Add(f.Text + ":" + Installed.Get(f, "msgbox_text")); return false; });
+                    Assert.Equal(i == 1 ? new[] { "填写错误内容:该记录已经存在\n不能进行保存！" } : new string[0], said);
+                }
+                Assert.Equal(new[] { "一号排口", "二号排口" }, Installed.Sql("select HJ2_" + t + "002 from HJ2_" + t + " order by HJ2_" + t + "002"));
+            }
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void FrmHJJ_RefusesARecordWithoutEnterpriseThenSavesThePickedEnterprisesQuarter()
         {
             Installed.FreshData();

@@ -63,7 +63,7 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules.Data
 
             string str唯一编码 = CheckId_Key();//获得唯一字段编码
             if (str唯一编码 != string.Empty)
-                returnString += str唯一编码;
+                returnString += str唯一编码 + "，";
 
             string str企业代码 = CheckHJ1002();
             if (str企业代码 != string.Empty)

@@ -107,10 +107,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                     m_HJ2Data.HJ1002 = this.hJ1002TextBox.Text;
                     m_HJ2Data.HJ2_1001 = this.hJ2_1001TextBox.Text;
                     m_HJ2Data.HJ2_1002 = this.hJ2_1002TextBox.Text;
-                    // The key for a new record joins year, code, date and outlet with "|" and adds
-                    // HC101 as a fifth part. With the values 2011, A, 3月, B and C it becomes
-                    // "2011|A|3月|B|C".
-                    m_HJ2Data.Id_Key = this.hJ1001TextBox.Text.Trim()+"|"+this.hJ1002TextBox.Text.Trim()+"|"+this.hJ2_1001TextBox.Text.Trim()+"|"+this.hJ2_1002TextBox.Text.Trim()+"|"+this.HC101;
+                    // The key for a new record joins year, code, date and outlet with "|" in the
+                    // shape CheckHJ2_1_唯一值 gives the stored keys: the date is the row's date
+                    // text up to its first space.
+                    m_HJ2Data.Id_Key = this.hJ1001TextBox.Text.Trim()+"|"+this.hJ1002TextBox.Text.Trim()+"|"+((DataRowView)this.hJ2_1BindingSource.Current)["HJ2_1001"].ToString().Split(' ')[0]+"|"+this.hJ2_1002TextBox.Text.Trim();
                     errorMes = m_HJ2Data.CheckKeys2_1新纪录保存();
                 }
                 if (errorMes == string.Empty)
@@ -177,8 +177,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                     m_HJ2Data.HJ1002 = this.hJ1002TextBox2.Text;
                     m_HJ2Data.HJ2_2001 = this.hJ2_2001TextBox.Text;
                     m_HJ2Data.HJ2_2002 = this.hJ2_2002TextBox.Text;
-                    // The key on this tab has four parts and no HC101.
-                    m_HJ2Data.Id_Key = this.hJ1001TextBox.Text.Trim() + "|" + this.hJ1002TextBox2.Text.Trim() + "|" + this.hJ2_2001TextBox.Text.Trim() + "|" + this.hJ2_2002TextBox.Text.Trim();
+                    // The key on this tab has the same four parts, in the shape of CheckHJ2_2_唯一值.
+                    m_HJ2Data.Id_Key = this.hJ1001TextBox.Text.Trim() + "|" + this.hJ1002TextBox2.Text.Trim() + "|" + ((DataRowView)this.hJ2_2BindingSource.Current)["HJ2_2001"].ToString().Split(' ')[0] + "|" + this.hJ2_2002TextBox.Text.Trim();
                     errorMes = m_HJ2Data.CheckKeys2_2新纪录保存();
                 }
                 if (errorMes == string.Empty)

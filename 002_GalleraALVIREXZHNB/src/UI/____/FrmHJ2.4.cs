@@ -589,9 +589,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 aaaa = aaaa.Substring(0, j);
                 string bbbb = dt.Rows[i][3].ToString().Trim();
                 string HJ2_1002 = dt.Rows[i][3].ToString().Trim();
-                // This key has five parts, with column 3 appearing twice. The keys built in the
-                // add handler have four parts.
-                dr2["IDKEY"] = HJ2_1001 + '|' + HJ1002 + '|' + aaaa + '|' + bbbb + '|' + HJ2_1002;
+                // The key has four parts, as the keys built in the add handler.
+                dr2["IDKEY"] = HJ2_1001 + '|' + HJ1002 + '|' + aaaa + '|' + HJ2_1002;
                 dt2.Rows.Add(dr2);
             }
             m_HJ2Data.Id_KeyList = dt2;
