@@ -54,14 +54,15 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Installed.FreshData();
             Sample.Enterprise("123456788", "370102", "测试化工厂", 100, 2000);
             var form = Installed.Open<UI.数据录入.FrmHJ2>();
+            form.HJ1002 = "123456788"; // the enterprise 保存并添加下一条 adds for, as FrmHJ1_1 hands it on
             foreach (string page in new[] { "", "2" })
             {
                 string t = page == "" ? "1" : "2";
                 ((TabControl)Installed.Get(form, "tabControl1")).SelectedIndex = page == "" ? 0 : 1;
-                // The second 一号排口 is refused with the form's message; 二号排口 is saved after it.
-                for (int i = 0; i < 3; i++)
+                // The second 一号排口 is refused with the form's message by 保存 and by 保存并添加下一条; 二号排口 is saved after it.
+                for (int i = 0; i < 4; i++)
                 {
-                    string outlet = i == 2 ? "二号排口" : "一号排口";
+                    string outlet = i == 3 ? "二号排口" : "一号排口";
                     if (Installed.Get(form, "HJ2_" + t + "状态").ToString() != "添加")
                         Installed.Click(form, "bindingNavigatorAddNewItem");
                     Installed.Answering(() =>
@@ -71,8 +72,8 @@ namespace Gallera.ALVIREX.ZHNB.Tests
                         Installed.Type(form, "hJ1002TextBox" + page, "123456788");
                     });
                     var said = new System.Collections.Generic.List<string>();
-                    Installed.Answering(() => Installed.Click(form, "hJ2_1BindingNavigatorSaveItem"), answerer: f => { said.Add(f.Text + ":" + Installed.Get(f, "msgbox_text")); return false; });
-                    Assert.Equal(i == 1 ? new[] { "填写错误内容:该记录已经存在\n不能进行保存！" } : new string[0], said);
+                    Installed.Answering(() => Installed.Click(form, i == 2 ? "btn_添加HJ2_" + t : "hJ2_1BindingNavigatorSaveItem"), answerer: f => { said.Add(f.Text + ":" + Installed.Get(f, "msgbox_text")); return false; });
+                    Assert.Equal(i == 1 || i == 2 ? new[] { "填写错误内容:该记录已经存在\n不能进行保存！" } : new string[0], said);
                 }
                 Assert.Equal(new[] { "一号排口", "二号排口" }, Installed.Sql("select HJ2_" + t + "002 from HJ2_" + t + " order by HJ2_" + t + "002"));
             }

@@ -307,10 +307,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 else if (HJ2_1状态 == BusinessRules.录入状态.添加)
                 {
                     string reasult = string.Empty;
-                    // The new key is enterprise code|HJ1002|date text|outlet name. The date text
-                    // is used as typed, so it only matches stored keys when it carries no time
-                    // part.
-                    m_HJ2Data.Id_Key = hJ1001TextBox.Text.Trim() + '|' + hJ1002TextBox.Text.Trim() + '|' + this.hJ2_1001TextBox.Text.Trim() + '|' + this.hJ2_1002TextBox.Text.Trim();
+                    // The new key is enterprise code|HJ1002|date text|outlet name, the date text
+                    // being the row's date up to its first space, as in the stored keys.
+                    m_HJ2Data.Id_Key = hJ1001TextBox.Text.Trim() + '|' + hJ1002TextBox.Text.Trim() + '|' + ((DataRowView)this.hJ2_1BindingSource.Current)["HJ2_1001"].ToString().Split(' ')[0] + '|' + this.hJ2_1002TextBox.Text.Trim();
                     reasult = m_HJ2Data.CheckKeys2_1新纪录保存();
                     if (reasult == string.Empty)
                     {
@@ -407,7 +406,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                     string reasult = string.Empty;
                     // The first part is read from the wastewater tab's hJ1001TextBox, while the
                     // second part comes from hJ1002TextBox2 on the exhaust-gas tab.
-                    m_HJ2Data.Id_Key = hJ1001TextBox.Text.Trim() + '|' + hJ1002TextBox2.Text.Trim() + '|' + this.hJ2_2001TextBox.Text.Trim() + '|' + this.hJ2_2002TextBox.Text.Trim();
+                    m_HJ2Data.Id_Key = hJ1001TextBox.Text.Trim() + '|' + hJ1002TextBox2.Text.Trim() + '|' + ((DataRowView)this.hJ2_2BindingSource.Current)["HJ2_2001"].ToString().Split(' ')[0] + '|' + this.hJ2_2002TextBox.Text.Trim();
                     reasult = m_HJ2Data.CheckKeys2_2新纪录保存();
                     if (reasult == string.Empty)
                     {
