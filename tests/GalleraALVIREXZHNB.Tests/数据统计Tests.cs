@@ -139,6 +139,30 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void 一键汇总_WithACountyAsWorkingRegion_RunsTwiceAndWritesTheCountysHZ2RowsOnly()
+        {
+            Sample.Province();
+            Enter<HJ1_2TableAdapter, HJ1_2DataSet.HJ1_2DataTable>("HJ1002", "444444444", "HC101", "370102", "HJ1003", "历下电厂", "HCI01", "1", "HC301", "4411");
+            Enter<HJ1_21TableAdapter, HJ1_21DataSet.HJ1_21DataTable>("HJ1002", "444444444", "HC101", "370102", "HJ1_21000", "合计");
+            Enter<HJ3TableAdapter, HJ3DataSet.HJ3DataTable>("HJ1002", "111111111", "HC101", "370102", "HJ3001", "脱硫工程", "HCG01", "2", "HJ3004", 60m);
+            Enter<HJ4TableAdapter, HJ4DataSet.HJ4DataTable>("HJ1002", "555555555", "HC101", "370102", "HJ1003", "历下处置中心");
+            Enter<HJ5TableAdapter, HJ5DataSet.HJ5DataTable>("HJ1002", "666666666", "HC101", "370102", "HJ1003", "历下污水厂");
+            Enter<HJ6TableAdapter, HJ6DataSet.HJ6DataTable>("HJ1002", "777777777", "HC101", "370102", "HJ1003", "历下医院");
+            var settings = Installed.Open<UI.系统设置.Frm变量设置>();
+            ((ComboBox)Installed.Get(settings, "hC101ComboBox")).SelectedValue = "370102";
+            Installed.Answering(() => Installed.Click(settings, "btn保存"));
+            settings.MdiParent.Dispose();
+            for (int run = 0; run < 2; run++)   // the second run answers 覆盖 with OK
+            {
+                var form = Installed.Open<UI.数据统计.Form一键汇总>();
+                Assert.Equal("综表汇总", Installed.Answering(() => Installed.Click(form, "OKbutton"), DialogResult.OK, Choose()).Last());
+                form.MdiParent.Dispose();
+            }
+            Assert.Equal(new[] { "370102|原表|60|1|1" }, Installed.Sql("select HC101, HZ003, HZ201, HZ202, HZ204 from HZ2"));   // as 综表汇总 HZ2 of 历下区: no 市辖区 row
+            Assert.Equal(new object[] { 2.0, 100.0 }, Figures(Installed.Adapter<HZ1TableAdapter>().Fill(" where HJ1001 = 2008 and HZ001 = '1'"), "370102", "总计", "HZ1003", "HZ1004"));
+        }
+
+        [Fact]
         public void 综表汇总_WithTheDistrictOrACountyAsWorkingRegion_SumsItsEnterprisesAndEnteredRows()
         {
             Sample.Province();

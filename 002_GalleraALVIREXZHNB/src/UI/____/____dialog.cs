@@ -1129,9 +1129,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                                     summary.市HZ2SummaryRoot(HC101, HZ001, HZ002, HZ003);
                                     break;
                                 default:
-                                    // Unlike the other tables, HZ2 sends every code below city
-                                    // level to the 辖区 routine, with no "01" test.
-                                    summary.辖区HZ2SummaryRoot(HC101, HZ001, HZ002, HZ003);
+                                    if (AreaRules.Judge县区(HC101))
+                                        summary.县区HZ2SummaryRoot(HC101, HZ001, HZ002, HZ003);
+                                    else
+                                        summary.辖区HZ2SummaryRoot(HC101, HZ001, HZ002, HZ003);
                                     break;
                             }
                             break;
