@@ -55,6 +55,25 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void 属性代码审核_受纳水体代码_修改_SavesTheWaterPickedFromTheList()
+        {
+            Installed.FreshData();
+            Installed.Sql("INSERT INTO HJ (HJ1001, HJ1002, HJ1003, HC101, HC701) VALUES (2008, ?, ?, ?, ?)", "44444444-4", "微山纸箱", "370826", "9901000000");
+            var form = Installed.Open<UI.数据审核.Frm属性代码审核>();
+            ((RadioButton)Installed.Get(form, "radioBtnHC701")).Checked = true;
+            Installed.Click(form, "btn_检查");
+            Pick(form, "dataGridView检查", "企业法人代码", "44444444-4");
+            Installed.Answering(() => Installed.Click(form, "btn_修改"));
+            var hj1_1 = form.MdiParent.MdiChildren.OfType<UI.数据录入.FrmHJ1_1>().Single();
+            Installed.Type(hj1_1, "hC701ComboBox", "小清河");
+            Installed.Answering(() => Installed.Click(hj1_1, "hJBindingNavigatorSaveItem"));
+            Assert.Equal(new[] { "5301000000" }, Installed.Sql("SELECT HC701 FROM HJ WHERE HJ1002 = ?", "44444444-4"));
+            Installed.Click(form, "btn_检查");
+            Assert.Empty(((DataGridView)Installed.Get(form, "dataGridView检查")).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void 数据整理_行政区代码填写错误_清除_DeletesEachOffenderFromItsOwnTable()
         {
             Sample.Province();

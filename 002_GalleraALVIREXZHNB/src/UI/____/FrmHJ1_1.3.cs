@@ -366,6 +366,19 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 this.hC101ComboBox.DisplayMember = "hc102";
                 this.hC101ComboBox.ValueMember = "hc101";
 
+                DataTable dt7 = this.hC71TableAdapter.FillUnite("");
+                this.hC701ComboBox.DataSource = dt7;
+                this.hC701ComboBox.DisplayMember = "hc702";
+                this.hC701ComboBox.ValueMember = "hc701";
+
+                String pref = area.Substring(0, 4);
+                String area2 = pref + "00";
+                String condition2 = AreaRules.GetConditon_HJ1001HC101录入(year, area2);
+                DataTable dt4 = hJ5TableAdapter.Fill_污水处理厂(condition2);
+                this.hCH01ComboBox.DataSource = dt4;
+                this.hCH01ComboBox.DisplayMember = "HJ1003";
+                this.hCH01ComboBox.ValueMember = "HJ1002";
+
                 String condition = " where HJ1001 =" + year + " and HJ1002='" + hj1002 + "' AND HC101='" + this.HC101 + "'";
                 int result = hJTableAdapter.Fill(hJDataSet.HJ, condition);
                 if (result == 0)
