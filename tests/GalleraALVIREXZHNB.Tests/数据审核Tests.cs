@@ -74,6 +74,25 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void 数据整理_污水处理厂代码不一致_修改_KeepsTheCodesTheUserLeftAlone()
+        {
+            Installed.FreshData();
+            Installed.Sql("INSERT INTO HJ5 (HJ1001, HJ1002, HJ1003, HC101) VALUES (2008, ?, ?, ?)", "55555555-5", "微山污水处理厂", "370826");
+            Installed.Sql("INSERT INTO HJ (HJ1001, HJ1002, HJ1003, HC101, HC801, HCH01, HC201, HC701) VALUES (2008, ?, ?, ?, 'E', '123', '999', '9901000000')", "44444444-4", "微山纸箱", "370826");
+            var form = Installed.Open<UI.数据审核.Frm数据整理>();
+            ((RadioButton)Installed.Get(form, "radioBtn条件3")).Checked = true;
+            Installed.Click(form, "btn_检查");
+            Installed.Answering(() => Installed.Click(form, "btn_修改"));
+            var hj1_1 = form.MdiParent.MdiChildren.OfType<UI.数据录入.FrmHJ1_1>().Single();
+            ((Control)Installed.Get(hj1_1, "hC201ComboBox")).Focus();
+            Installed.Type(hj1_1, "hCH01TextBox", "55555555-5");
+            Installed.Answering(() => Installed.Click(hj1_1, "hJBindingNavigatorSaveItem"));
+            // codes the lists lack, as the checks find them, stay for the user to correct
+            Assert.Equal(new[] { "55555555-5|999|9901000000" }, Installed.Sql("SELECT HCH01, HC201, HC701 FROM HJ WHERE HJ1002 = ?", "44444444-4"));
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void 数据整理_行政区代码填写错误_清除_DeletesEachOffenderFromItsOwnTable()
         {
             Sample.Province();
