@@ -604,7 +604,7 @@ INSERT INTO HCL VALUES ('A04', '工业粉尘', '废气');
 -- HCN 数据录入选项配置: the one options row (flags '0'/'1'; longitude/latitude limits of the province).
 CREATE TABLE HCN (统计年份 INTEGER NOT NULL, 行政地区代码 TEXT COLLATE NOCASE NOT NULL, 浏览间隔时间 SMALLINT, 输入法自动切换 TEXT COLLATE NOCASE, 填报直排海数据 TEXT COLLATE NOCASE, 校验法人代码规范性 TEXT COLLATE NOCASE, 经纬度校验 TEXT COLLATE NOCASE, 市直属 TEXT COLLATE NOCASE, 经度_度min SMALLINT, 经度_度max SMALLINT, 经度_分min SMALLINT, 经度_分max SMALLINT, 经度_秒min REAL, 经度_秒max REAL, 纬度_度min SMALLINT, 纬度_度max SMALLINT, 纬度_分min SMALLINT, 纬度_分max SMALLINT, 纬度_秒min REAL, 纬度_秒max REAL,
     PRIMARY KEY (统计年份, 行政地区代码));
-INSERT INTO HCN VALUES (2008, '100000', 5, '0', '1', '1', '0', '0', 114, 122, 0, 59, 0, 59, 34, 38, 0, 59, 0, 59);
+INSERT INTO HCN VALUES (2008, '100000', 1000, '0', '1', '1', '0', '0', 114, 122, 0, 59, 0, 59, 34, 38, 0, 59, 0, 59);
 -- UNIT: field dictionary of the report tables (表名 as the query forms name them, 字段名, caption, kind
 -- N/C/D, unit, order). Rows for the fields whose captions the program gives.
 CREATE TABLE UNIT (表名 TEXT COLLATE NOCASE NOT NULL, 字段名 TEXT COLLATE NOCASE NOT NULL, 字段中文名 TEXT COLLATE NOCASE, 字段类型 TEXT COLLATE NOCASE, 单位 TEXT COLLATE NOCASE, 序号 INTEGER,
