@@ -136,5 +136,25 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Assert.Equal(2m, System.Convert.ToDecimal(row["HJJ01"]));
             form.MdiParent.Dispose();
         }
+
+        [Fact]
+        public void FrmHJJ_SavesAValueChangedInTheRecordShown()
+        {
+            Installed.FreshData();
+            Sample.Enterprise("111111117", "370102", "历下化工", 100, 2000);
+            var quarters = new HJJDataSet.HJJDataTable();
+            quarters.Rows.Add(2008, "111111117", "370102", 1, 300, 340);
+            Installed.Adapter<HJJTableAdapter>().Update(quarters);
+            var form = Installed.Open<UI.数据录入.FrmHJJ>();
+            Installed.Answering(() =>
+            {
+                Installed.Type(form, "hJJ03TextBox", "345");
+                Installed.Click(form, "hJBindingNavigatorSaveItem");
+            });
+            DataRow row = Saved(Installed.Adapter<HJJTableAdapter>().Fill(""));
+            Assert.Equal(345m, System.Convert.ToDecimal(row["HJJ03"]));
+            Assert.Equal(300m, System.Convert.ToDecimal(row["HJJ02"]));
+            form.MdiParent.Dispose();
+        }
     }
 }

@@ -454,9 +454,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 m_HJJData.HJ1002 = hJ1002TextBox.Text;
                 if (hJJ01ComboBox.SelectedIndex != -1)
                 {
-                    // Edit mode passes the display text of the quarter (for example "1|第一季度"). Add
-                    // mode passes SelectedValue ("1").
-                    this.m_HJJData.HJJ01 = this.hJJ01ComboBox.Text;
+                    this.m_HJJData.HJJ01 = this.hJJ01ComboBox.SelectedValue.ToString();
                 }
                 else { this.m_HJJData.HJJ01 = string.Empty; }
 
