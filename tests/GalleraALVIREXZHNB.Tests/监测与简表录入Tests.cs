@@ -156,5 +156,33 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Assert.Equal(300m, System.Convert.ToDecimal(row["HJJ02"]));
             form.MdiParent.Dispose();
         }
+
+        [Fact]
+        public void FrmHJJ_RefusesAQuarterTheEnterpriseHasWithItsOwnMessage()
+        {
+            Installed.FreshData();
+            Sample.Enterprise("111111117", "370102", "历下化工", 100, 2000);
+            var quarters = new HJJDataSet.HJJDataTable();
+            quarters.Rows.Add(2008, "111111117", "370102", 1, 300);
+            Installed.Adapter<HJJTableAdapter>().Update(quarters);
+            var form = Installed.Open<UI.数据录入.FrmHJJ>();
+            Installed.Click(form, "bindingNavigatorAddNewItem");
+            Installed.Answering(() => Installed.Click(form, "btnHJ1002"), answerer: f =>
+            {
+                if (f is UI.数据录入.FrmQuery) Installed.Click(f, "btn定位");
+                return f is UI.数据录入.FrmQuery;
+            });
+            // Picking 第一季度 (the list's commit runs hJJ01ComboBox_Leave) says nothing; 保存 at 全国 refuses the enterprise's quarter.
+            var combo = (ComboBox)Installed.Get(form, "hJJ01ComboBox");
+            Assert.Equal(new[] { "填写错误内容" }, Installed.Answering(() =>
+            {
+                combo.SelectedIndex = 0;
+                Installed.Call(form, "hJJ01ComboBox_Leave", combo, System.EventArgs.Empty);
+                Installed.Type(form, "hJJ02TextBox", "500");
+                Installed.Click(form, "hJBindingNavigatorSaveItem");
+            }));
+            Assert.Equal(300m, System.Convert.ToDecimal(Saved(Installed.Adapter<HJJTableAdapter>().Fill(""))["HJJ02"]));
+            form.MdiParent.Dispose();
+        }
     }
 }

@@ -473,9 +473,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 }
                 else { this.m_HJJData.HJJ01 = string.Empty; }
 
-                // The key for a new record has four parts: year|enterprise code|quarter|area code.
+                // The key for a new record has four parts: year|enterprise code|quarter|the enterprise's area code (HC101).
                 // For example "2010|123456789|2|110000" (values for illustration).
-                this.m_HJJData.Id_Key = hJ1001TextBox.Text.Trim() + "|" + hJ1002TextBox.Text.Trim() + "|" + hjj01值.Trim() + "|" + curCode;
+                this.m_HJJData.Id_Key = hJ1001TextBox.Text.Trim() + "|" + hJ1002TextBox.Text.Trim() + "|" + hjj01值.Trim() + "|" + hC101TextBox.Text.Trim();
 
 
 
@@ -691,7 +691,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             {
                 if (hJJ01ComboBox.SelectedIndex != -1)
                 {
-                    this.m_HJJData.HJJ01 = this.hJJ01ComboBox.Text;
+                    this.m_HJJData.HJJ01 = this.hJJ01ComboBox.SelectedValue.ToString();
                 }
                 else { this.m_HJJData.HJJ01 = string.Empty; }
 
