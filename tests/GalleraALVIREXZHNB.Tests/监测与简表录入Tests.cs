@@ -81,6 +81,31 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void FrmHJ2_OpenedFromTheMenuSavesAndAddsTheNextForTheTypedEnterprise()
+        {
+            Installed.FreshData();
+            Sample.Enterprise("123456788", "370102", "测试化工厂", 100, 2000);
+            var form = Installed.Open<UI.数据录入.FrmHJ2>(); // as 数据管理 › 环年基2表 opens it: no enterprise handed on
+            foreach (string page in new[] { "", "2" })
+            {
+                string t = page == "" ? "1" : "2";
+                ((TabControl)Installed.Get(form, "tabControl1")).SelectedIndex = page == "" ? 0 : 1;
+                Installed.Click(form, "bindingNavigatorAddNewItem");
+                Installed.Answering(() =>
+                {
+                    Installed.Type(form, "hJ2_" + t + "001TextBox", "03-15");
+                    Installed.Type(form, "hJ2_" + t + "002TextBox", "一号排口");
+                    Installed.Type(form, "hJ1002TextBox" + page, "123456788");
+                });
+                Assert.Empty(Installed.Answering(() => Installed.Click(form, "btn_添加HJ2_" + t)));
+                Assert.Equal("添加", Installed.Get(form, "HJ2_" + t + "状态").ToString());
+                Installed.Click(form, "toolStripButton7"); // 撤消 the next, empty record to reach the other page
+                Assert.Equal(new[] { "123456788|370102|一号排口" }, Installed.Sql("select HJ1002, HC101, HJ2_" + t + "002 from HJ2_" + t));
+            }
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void FrmHJJ_RefusesARecordWithoutEnterpriseThenSavesThePickedEnterprisesQuarter()
         {
             Installed.FreshData();

@@ -250,8 +250,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         {
             string hj2_1001 = hJ2_1001TextBox.Text;
             string hj2_1002 = hJ2_1002TextBox.Text;
-            // All three key parts are required. hj1002 is the cached field, not the textbox.
-            if (hj1002 != string.Empty && hj2_1001 != string.Empty && hj2_1002 != string.Empty)
+            // All three key parts are required.
+            if (hJ1002TextBox.Text != string.Empty && hj2_1001 != string.Empty && hj2_1002 != string.Empty)
             {
                 // This rebuilds the whole list of existing keys on every click. The duplicate
                 // check below works against this list, not against the database.
@@ -358,7 +358,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         {
             string hj2_2001 = hJ2_2001TextBox.Text;
             string hj2_2002 = hJ2_2002TextBox.Text;
-            if (hj1002 != string.Empty && hj2_2001 != string.Empty && hj2_2002 != string.Empty)
+            if (hJ1002TextBox2.Text != string.Empty && hj2_2001 != string.Empty && hj2_2002 != string.Empty)
             {
                 DataTable dt = hJ2_2TableAdapter.Fill_判断唯一值("");
                 DataTable dt2 = new DataTable();
