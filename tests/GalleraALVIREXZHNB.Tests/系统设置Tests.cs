@@ -23,6 +23,21 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void 数据录入选项配置_EachLatitudeRowSavesItsOwnMinutesAndSeconds()
+        {
+            Installed.FreshData();
+            var form = Installed.Open<UI.系统设置.Frm数据录入选项配置>();
+            ((CheckBox)Installed.Get(form, "checkBox校验环境统计对象地理经纬度")).Checked = true;
+            Func<string, string[]> row = first => ((GroupBox)Installed.Get(form, "groupBox1")).Controls.OfType<TextBox>()
+                .Where(b => b.Top == ((Control)Installed.Get(form, first)).Top).OrderBy(b => b.Left).Select(b => b.Name).ToArray();
+            Installed.Type(form, row("纬度_度maxTextBox")[2], "30");
+            Installed.Type(form, row("纬度_度minTextBox")[1], "7");
+            Installed.Answering(() => Installed.Click(form, "btn_保存"));
+            Assert.Equal(new[] { "30|7" }, Installed.Sql("select 纬度_秒max, 纬度_分min from HCN"));
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void 污染物种类设置_RefusesACodeThatExistsAndSavesTheNext()
         {
             Installed.FreshData();

@@ -167,10 +167,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
             // 
             this.纬度_分minTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.hCNBindingSource, "纬度_分min", true));
             this.纬度_分minTextBox.DataType = typeof(short);
-            this.纬度_分minTextBox.Location = new System.Drawing.Point(252, 23);
+            this.纬度_分minTextBox.Location = new System.Drawing.Point(213, 114);
             this.纬度_分minTextBox.Name = "纬度_分minTextBox";
             this.纬度_分minTextBox.Size = new System.Drawing.Size(33, 21);
-            this.纬度_分minTextBox.TabIndex = 12;
+            this.纬度_分minTextBox.TabIndex = 8;
             this.纬度_分minTextBox.Tag = null;
             this.纬度_分minTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
             // 
@@ -314,10 +314,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
             // 
             this.纬度_秒maxTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.hCNBindingSource, "纬度_秒max", true));
             this.纬度_秒maxTextBox.DataType = typeof(float);
-            this.纬度_秒maxTextBox.Location = new System.Drawing.Point(213, 114);
+            this.纬度_秒maxTextBox.Location = new System.Drawing.Point(252, 23);
             this.纬度_秒maxTextBox.Name = "纬度_秒maxTextBox";
             this.纬度_秒maxTextBox.Size = new System.Drawing.Size(33, 21);
-            this.纬度_秒maxTextBox.TabIndex = 8;
+            this.纬度_秒maxTextBox.TabIndex = 12;
             this.纬度_秒maxTextBox.Tag = null;
             this.纬度_秒maxTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AllTextBox_KeyDown);
             // 
