@@ -47,11 +47,11 @@ namespace Gallera.ALVIREX.ZHNB
         {
             get
             {
-                // Replace swaps every "bin" in the startup path, so "bin" should appear only as
-                // the last folder: C:\Tool\bin becomes C:\Tool\Data\环境统计.mdb. With no "bin", the
+                // The last folder named "bin" in the startup path, and all below it, is swapped
+                // for Data: C:\Tool\bin\Debug becomes C:\Tool\Data\环境统计.mdb. With no "bin", the
                 // data source is the startup folder itself.
                 string str1 = "Provider=Microsoft.Jet.OLEDB.4.0;" +
-                  "Data Source=" + Application.StartupPath.Replace("bin", "Data\\环境统计.mdb");
+                  "Data Source=" + InstallPath("Data\\环境统计.mdb");
                 return str1;
             }
         }
@@ -59,13 +59,29 @@ namespace Gallera.ALVIREX.ZHNB
         /// <summary>
         /// Evaluated once, when the class is first used, by the same rule as GxConString.
         /// </summary>
-        public static string DBPath = Application.StartupPath.Replace("bin", "Data\\环境统计.mdb").ToString();
+        public static string DBPath = InstallPath("Data\\环境统计.mdb");
+
+        /// <summary>
+        /// The path of name in the folder that holds the start folder's last "bin"; the start folder
+        /// itself when it has no "bin". Both separators count, and the part kept is left as it was.
+        /// </summary>
+        internal static string InstallPath(string name)
+        {
+            string start = Application.StartupPath;
+            string[] parts = start.Split('\\', '/');
+            int i = Array.LastIndexOf(parts, "bin");
+            if (i < 0)
+            {
+                return start;
+            }
+            return start.Substring(0, string.Join("\\", parts, 0, i).Length) + "\\" + name;
+        }
         public static string 导入GxConString
         {
             get
             {
                 string str1 = "Provider=Microsoft.Jet.OLEDB.4.0;" +
-                  "Data Source=" + Application.StartupPath.Replace("bin", "Data\\导入环境统计.mdb");
+                  "Data Source=" + InstallPath("Data\\导入环境统计.mdb");
                 return str1;
             }
         }
@@ -74,7 +90,7 @@ namespace Gallera.ALVIREX.ZHNB
             get
             {
                 string str1 = "Provider=Microsoft.Jet.OLEDB.4.0;" +
-                  "Data Source=" + Application.StartupPath.Replace("bin", "Data\\环境统计代码表模版.mdb");
+                  "Data Source=" + InstallPath("Data\\环境统计代码表模版.mdb");
                 return str1;
             }
         }
