@@ -67,6 +67,32 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules
         }
 
         /// <summary>
+        /// 覆盖导入删除原记录之前：把current中的原记录存入backup，并记下替换它们的新行将在queued中的位置。
+        /// </summary>
+        public static void KeepReplaced(DataTable current, DataTable backup, List<int> replacedAt, DataTable queued)
+        {
+            foreach (DataRow row in current.Rows)
+            {
+                backup.ImportRow(row);
+                replacedAt.Add(queued.Rows.Count);
+            }
+        }
+
+        /// <summary>
+        /// 批量写入失败后：替换行仍未写入的，其原记录在backup中标为新增，以便写回。
+        /// </summary>
+        public static void MarkReplaced(DataTable backup, List<int> replacedAt, DataTable queued)
+        {
+            for (int k = 0; k < replacedAt.Count; k++)
+            {
+                if (queued.Rows[replacedAt[k]].RowState == DataRowState.Added)
+                {
+                    backup.Rows[k].SetAdded();
+                }
+            }
+        }
+
+        /// <summary>
         /// 导出数据库dbPath中的查询结果：select为“ select 列”，where为“ where 条件”。
         /// </summary>
         public static void exportDatatoexcel(string tables, string select, string where, string dbPath, string fileName)

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.FrameWork;
 using Gallera.ALVIREX.ZHNB.DataBase;
@@ -44,6 +45,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             String tablename = DataExchangeRules.GetTablename("HJJ");
             HJJDataSet.HJJDataTable table = new HJJDataSet.HJJDataTable();
+            HJJDataSet.HJJDataTable backup = new HJJDataSet.HJJDataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox gloxMessageBox = new GxMessageBox();
             int k = 0;
             DataSet dataSet2 = new DataSet();
@@ -104,8 +107,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             if (dialogResult == DialogResult.OK)
                             {
                                 // The old record is deleted as soon as the user confirms, before
-                                // the batch Update runs. The catch below does not restore it, so
-                                // if Update fails the deleted record stays gone.
+                                // the batch Update runs. A copy is kept so the catch below can
+                                // write it back if Update fails.
+                                DataExchangeRules.KeepReplaced(this.hJJDataSet.HJJ, backup, replacedAt, table);
                                 hJJTableAdapter.Del(this.hJJDataSet.HJJ, hjj_sql);
                                 row.SetAdded();
                                 table.ImportRow(row);
@@ -132,6 +136,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     // Any exception is reduced to one failure line in Haveinfo, and the change
                     // state is not set.
                     Haveinfo = Haveinfo + "  " + tablename + "导入失败，请检查数据！\r\n";
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
+                    try
+                    {
+                        hJJTableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                 }
 
             }
