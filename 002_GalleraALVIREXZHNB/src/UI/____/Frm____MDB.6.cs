@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data.SqlClient;
@@ -22,6 +23,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             string tablename = DataExchangeRules.GetTablename("HZ6");
             Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSet.HZ6DataTable copyTable = new Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSet.HZ6DataTable();
+            Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSet.HZ6DataTable backupTable = new Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSet.HZ6DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox gx = new GxMessageBox();
             string type = DataExchangeRules.GetType(code);
             int index = 0;
@@ -79,8 +82,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         {
                             // The existing row is deleted before the copy is queued, so the INSERT
                             // from Update does not meet a row with the same key. The delete
-                            // happens at once, but the insert waits for Update, so a failed Update
-                            // leaves this key with no row.
+                            // happens at once, but the insert waits for Update, so a copy of the
+                            // existing row is kept and written back if its replacement is not inserted.
+                            DataExchangeRules.KeepReplaced(hZ6DataSet.HZ6, backupTable, replacedAt, copyTable);
                             hZ6TableAdapter.Del(hZ6DataSet.HZ6, sql3);
                             dr.SetAdded();
                             copyTable.ImportRow(dr);
@@ -102,6 +106,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 {
                     // Any exception from Update or from setting the state ends up here. Only a
                     // failure line goes into the summary, and the state is not recorded.
+                    DataExchangeRules.MarkReplaced(backupTable, replacedAt, copyTable);
+                    try
+                    {
+                        hZ6TableAdapter.Update(backupTable);
+                    }
+                    catch
+                    {
+                    }
                     Haveinfo = Haveinfo + "  " + tablename + "导入失败，请检查数据！\r\n";
                 }
             }
