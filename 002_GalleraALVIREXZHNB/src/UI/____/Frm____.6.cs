@@ -1440,10 +1440,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.打印输出
             id = SqlText(id);
             _App = new Microsoft.Office.Interop.Word.ApplicationClass();
             Bool = true;
-            string path1 = System.Windows.Forms.Application.StartupPath;
-            // Replaces every "bin" substring, including inside other folder names, with "Common".
-            // "C:\Tool\bin" becomes "C:\Tool\Common\DataBackFill".
-            path1 = path1.Replace("bin", "Common");
+            // The Common folder beside bin: "C:\Tool\bin" gives "C:\Tool\Common\DataBackFill".
+            string path1 = AppConfig.InstallPath("Common");
             path1 = path1 + "\\DataBackFill";
             FilePath = path1 + "\\工业企业排放废水、废气中污染物监测情况废水.dot";
             _Doc = _App.Documents.Add(ref FilePath, ref Bool, ref _Obj, ref _Obj);
@@ -1531,8 +1529,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.打印输出
             id = SqlText(id);
             _App = new Microsoft.Office.Interop.Word.ApplicationClass();
             Bool = true;
-            string path1 = System.Windows.Forms.Application.StartupPath;
-            path1 = path1.Replace("bin", "Common");
+            string path1 = AppConfig.InstallPath("Common");
             path1 = path1 + "\\DataBackFill";
             FilePath = path1 + "\\工业企业排放废水、废气中污染物监测情况废气.dot";
             _Doc = _App.Documents.Add(ref FilePath, ref Bool, ref _Obj, ref _Obj);
@@ -1598,8 +1595,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.打印输出
             id = SqlText(id);
             _App = new Microsoft.Office.Interop.Word.ApplicationClass();
             Bool = true;
-            string path1 = System.Windows.Forms.Application.StartupPath;
-            path1 = path1.Replace("bin", "Common");
+            string path1 = AppConfig.InstallPath("Common");
             path1 = path1 + "\\DataBackFill";
             FilePath = path1 + "\\工业企业污染治理项目建设情况.dot";
             _Doc = _App.Documents.Add(ref FilePath, ref Bool, ref _Obj, ref _Obj);

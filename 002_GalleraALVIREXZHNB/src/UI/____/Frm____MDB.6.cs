@@ -236,9 +236,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                 // The old rows are removed before the copy so that the insert
                                 // below does not duplicate them.
                                 hJTableAdapter.Del(hJDataSet.HJ, sql1);
-                                // The target path is built by replacing "bin" in the startup path.
-                                // For example, C:\App\bin becomes C:\App\Data\环境统计.mdb.
-                                string path = Application.StartupPath.Replace("bin", "Data\\环境统计.mdb").ToString();
+                                // The target is the main database: C:\App\bin gives C:\App\Data\环境统计.mdb.
+                                string path = AppConfig.DBPath;
                                 // Access SQL "insert into ... in 'path' select" copies the rows
                                 // from the file opened at directory1 straight into the target
                                 // file, with the same where clause.
@@ -249,7 +248,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         }
                         else
                         {
-                            string path = Application.StartupPath.Replace("bin", "Data\\环境统计.mdb").ToString();
+                            string path = AppConfig.DBPath;
                             string sqlAll = "insert into HJ in '" + path + "'  select * from HJ  " + sql1;
                             CheckDataAccess.Directionexportall(sqlAll, directory1);
                         }
@@ -295,14 +294,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             if (returndata == DialogResult.OK)
                             {
                                 hJ1_1TableAdapter.Del(hJ1_1DataSet.HJ1_1, sql1);
-                                string path = Application.StartupPath.Replace("bin", "Data\\环境统计.mdb").ToString();
+                                string path = AppConfig.DBPath;
                                 string sqlAll = "insert into HJ1_1 in '" + path + "'  select * from HJ1_1  " + sql1;
                                 CheckDataAccess.Directionexportall(sqlAll, directory1);
                             }
                         }
                         else
                         {
-                            string path = Application.StartupPath.Replace("bin", "Data\\环境统计.mdb").ToString();
+                            string path = AppConfig.DBPath;
                             string sqlAll = "insert into HJ1_1 in '" + path + "'  select * from HJ1_1  " + sql1;
                             CheckDataAccess.Directionexportall(sqlAll, directory1);
                         }
@@ -347,14 +346,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             if (returndata == DialogResult.OK)
                             {
                                 hJ1_11TableAdapter.Del(hJ1_1DataSet.HJ1_11, sql1);
-                                string path = Application.StartupPath.Replace("bin", "Data\\环境统计.mdb").ToString();
+                                string path = AppConfig.DBPath;
                                 string sqlAll = "insert into HJ1_11 in '" + path + "'  select * from HJ1_11  " + sql1;
                                 CheckDataAccess.Directionexportall(sqlAll, directory1);
                             }
                         }
                         else
                         {
-                            string path = Application.StartupPath.Replace("bin", "Data\\环境统计.mdb").ToString();
+                            string path = AppConfig.DBPath;
                             string sqlAll = "insert into HJ1_11 in '" + path + "'  select * from HJ1_11  " + sql1;
                             CheckDataAccess.Directionexportall(sqlAll, directory1);
                         }
@@ -398,14 +397,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             if (returndata == DialogResult.OK)
                             {
                                 hJ1_2TableAdapter.Del(hJ1_2DataSet.HJ1_2, sql1);
-                                string path = Application.StartupPath.Replace("bin", "Data\\环境统计.mdb").ToString();
+                                string path = AppConfig.DBPath;
                                 string sqlAll = "insert into HJ1_2 in '" + path + "'  select * from HJ1_2  " + sql1;
                                 CheckDataAccess.Directionexportall(sqlAll, directory1);
                             }
                         }
                         else
                         {
-                            string path = Application.StartupPath.Replace("bin", "Data\\环境统计.mdb").ToString();
+                            string path = AppConfig.DBPath;
                             string sqlAll = "insert into HJ1_2 in '" + path + "'  select * from HJ1_2  " + sql1;
                             CheckDataAccess.Directionexportall(sqlAll, directory1);
                         }
@@ -449,14 +448,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             if (returndata == DialogResult.OK)
                             {
                                 hJ1_21TableAdapter.Del(hJ1_21DataSet.HJ1_21, sql1);
-                                string path = Application.StartupPath.Replace("bin", "Data\\环境统计.mdb").ToString();
+                                string path = AppConfig.DBPath;
                                 string sqlAll = "insert into HJ1_21 in '" + path + "'  select * from HJ1_21  " + sql1;
                                 CheckDataAccess.Directionexportall(sqlAll, directory1);
                             }
                         }
                         else
                         {
-                            string path = Application.StartupPath.Replace("bin", "Data\\环境统计.mdb").ToString();
+                            string path = AppConfig.DBPath;
                             string sqlAll = "insert into HJ1_21 in '" + path + "'  select * from HJ1_21  " + sql1;
                             CheckDataAccess.Directionexportall(sqlAll, directory1);
                         }
@@ -501,14 +500,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             if (returndata == DialogResult.OK)
                             {
                                 hJ2_1TableAdapter.Del(hJ2_1DataSet.HJ2_1, sql1);
-                                string path = Application.StartupPath.Replace("bin", "Data\\环境统计.mdb").ToString();
+                                string path = AppConfig.DBPath;
                                 string sqlAll = "insert into HJ2_1 in '" + path + "'  select * from HJ2_1  " + sql1;
                                 CheckDataAccess.Directionexportall(sqlAll, directory1);
                             }
                         }
                         else
                         {
-                            string path = Application.StartupPath.Replace("bin", "Data\\环境统计.mdb").ToString();
+                            string path = AppConfig.DBPath;
                             string sqlAll = "insert into HJ2_1 in '" + path + "'  select * from HJ2_1  " + sql1;
                             CheckDataAccess.Directionexportall(sqlAll, directory1);
                         }
@@ -553,14 +552,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             if (returndata == DialogResult.OK)
                             {
                                 hJ2_2TableAdapter.Del(hJ2_2DataSet.HJ2_2, sql1);
-                                string path = Application.StartupPath.Replace("bin", "Data\\环境统计.mdb").ToString();
+                                string path = AppConfig.DBPath;
                                 string sqlAll = "insert into HJ2_2 in '" + path + "'  select * from HJ2_2  " + sql1;
                                 CheckDataAccess.Directionexportall(sqlAll, directory1);
                             }
                         }
                         else
                         {
-                            string path = Application.StartupPath.Replace("bin", "Data\\环境统计.mdb").ToString();
+                            string path = AppConfig.DBPath;
                             string sqlAll = "insert into HJ2_2 in '" + path + "'  select * from HJ2_2  " + sql1;
                             CheckDataAccess.Directionexportall(sqlAll, directory1);
                         }

@@ -82,10 +82,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                 // Local rows are deleted before the copy, so the region is never
                                 // left with old and new rows side by side.
                                 hJ3TableAdapter.Del(hJ3DataSet.HJ3, sqlc3cx);
-                                // The local database path comes from the startup path with "bin"
-                                // replaced. For example, C:\App\bin becomes C:\App\Data\环境统计.mdb.
-                                // Every "bin" in the path is replaced.
-                                string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                                // The local database is the main one: C:\App\bin gives C:\App\Data\环境统计.mdb.
+                                string pMDBFileName = AppConfig.DBPath;
                                 // In Access SQL, IN 'path' makes the target table live in the
                                 // local file, while select * reads from the database that the
                                 // statement runs against. Both tables need matching column
@@ -100,7 +98,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         {
                             // If no local rows exist for this region, the copy happens without
                             // asking.
-                            string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                            string pMDBFileName = AppConfig.DBPath;
                             string insert3cx = "insert into HJ3 in '" + pMDBFileName + "'  select * from HJ3  " + sqlc3cx;
                             CheckDataAccess.Directionexportall(insert3cx, directory1);
                         }
@@ -155,7 +153,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                 // Deleting before the insert means a replaced region holds only
                                 // the submitted rows.
                                 hJ4TableAdapter.Del(hJ4DataSet.HJ4, sqlc3cx);
-                                string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                                string pMDBFileName = AppConfig.DBPath;
                                 string insert3cx = "insert into HJ4 in '" + pMDBFileName + "'  select * from HJ4  " + sqlc3cx;
                                 // This runs against the submitted database, so the select clause
                                 // reads the source HJ4.
@@ -164,7 +162,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         }
                         else
                         {
-                            string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                            string pMDBFileName = AppConfig.DBPath;
                             string insert3cx = "insert into HJ4 in '" + pMDBFileName + "'  select * from HJ4  " + sqlc3cx;
                             CheckDataAccess.Directionexportall(insert3cx, directory1);
                         }
@@ -212,14 +210,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                 // The delete and the following insert use the same filter, so
                                 // exactly the replaced rows are removed.
                                 hJ5TableAdapter.Del(hJ5DataSet.HJ5, sqlc3cx);
-                                string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                                string pMDBFileName = AppConfig.DBPath;
                                 string insert3cx = "insert into HJ5 in '" + pMDBFileName + "'  select * from HJ5  " + sqlc3cx;
                                 CheckDataAccess.Directionexportall(insert3cx, directory1);
                             }
                         }
                         else
                         {
-                            string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                            string pMDBFileName = AppConfig.DBPath;
                             string insert3cx = "insert into HJ5 in '" + pMDBFileName + "'  select * from HJ5  " + sqlc3cx;
                             // A region with no local rows is copied without any prompt.
                             CheckDataAccess.Directionexportall(insert3cx, directory1);
@@ -267,14 +265,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                 // Old rows for the region are cleared first, so the copy does not
                                 // duplicate them.
                                 hJ6TableAdapter.Del(hJ6DataSet.HJ6, sqlc3cx);
-                                string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                                string pMDBFileName = AppConfig.DBPath;
                                 string insert3cx = "insert into HJ6 in '" + pMDBFileName + "'  select * from HJ6  " + sqlc3cx;
                                 CheckDataAccess.Directionexportall(insert3cx, directory1);
                             }
                         }
                         else
                         {
-                            string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                            string pMDBFileName = AppConfig.DBPath;
                             string insert3cx = "insert into HJ6 in '" + pMDBFileName + "'  select * from HJ6  " + sqlc3cx;
                             CheckDataAccess.Directionexportall(insert3cx, directory1);
                         }
@@ -334,14 +332,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                 // Only rows that match code are deleted, so rows outside it keep
                                 // their old values.
                                 hZ1TableAdapter.Del(hZ1DataSet.HZ1, sqlc3cx);
-                                string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                                string pMDBFileName = AppConfig.DBPath;
                                 string insert3cx = "insert into HZ1 in '" + pMDBFileName + "'  select * from HZ1  " + sqlc3cx;
                                 CheckDataAccess.Directionexportall(insert3cx, directory1);
                             }
                         }
                         else
                         {
-                            string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                            string pMDBFileName = AppConfig.DBPath;
                             string insert3cx = "insert into HZ1 in '" + pMDBFileName + "'  select * from HZ1  " + sqlc3cx;
                             // A region with nothing local under this filter is copied directly.
                             CheckDataAccess.Directionexportall(insert3cx, directory1);
@@ -393,7 +391,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                 // Rows are deleted before the insert, so only the submitted rows
                                 // remain for this filter.
                                 hZH1TableAdapter.Del(hZH1DataSet.HZH1, sqlc3cx);
-                                string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                                string pMDBFileName = AppConfig.DBPath;
                                 // Access matches table names without regard to case, so hZH1
                                 // refers to HZH1.
                                 string insert3cx = "insert into hZH1 in '" + pMDBFileName + "'  select * from hZH1  " + sqlc3cx;
@@ -402,7 +400,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         }
                         else
                         {
-                            string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                            string pMDBFileName = AppConfig.DBPath;
                             string insert3cx = "insert into hZH1 in '" + pMDBFileName + "'  select * from hZH1  " + sqlc3cx;
                             CheckDataAccess.Directionexportall(insert3cx, directory1);
                         }
@@ -449,14 +447,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                 // Matching local rows are removed first, so the copy does not
                                 // stack on top of them.
                                 hZH2TableAdapter.Del(hZH2DataSet.HZH2, sqlc3cx);
-                                string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                                string pMDBFileName = AppConfig.DBPath;
                                 string insert3cx = "insert into hZH2 in '" + pMDBFileName + "'  select * from hZH2  " + sqlc3cx;
                                 CheckDataAccess.Directionexportall(insert3cx, directory1);
                             }
                         }
                         else
                         {
-                            string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                            string pMDBFileName = AppConfig.DBPath;
                             string insert3cx = "insert into hZH2 in '" + pMDBFileName + "'  select * from hZH2  " + sqlc3cx;
                             CheckDataAccess.Directionexportall(insert3cx, directory1);
                         }
@@ -503,14 +501,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                 // The delete uses the same filter as the insert, so the
                                 // replacement covers exactly the same rows.
                                 hZH3TableAdapter.Del(hZH3DataSet.HZH3, sqlc3cx);
-                                string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                                string pMDBFileName = AppConfig.DBPath;
                                 string insert3cx = "insert into hZH3 in '" + pMDBFileName + "'  select * from hZH3  " + sqlc3cx;
                                 CheckDataAccess.Directionexportall(insert3cx, directory1);
                             }
                         }
                         else
                         {
-                            string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                            string pMDBFileName = AppConfig.DBPath;
                             string insert3cx = "insert into hZH3 in '" + pMDBFileName + "'  select * from hZH3  " + sqlc3cx;
                             CheckDataAccess.Directionexportall(insert3cx, directory1);
                         }
@@ -557,14 +555,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             {
                                 // Old rows matching the filter are cleared before the copy.
                                 hZ2TableAdapter.Del(hZ2DataSet.HZ2, sqlc3cx);
-                                string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                                string pMDBFileName = AppConfig.DBPath;
                                 string insert3cx = "insert into hZ2 in '" + pMDBFileName + "'  select * from hZ2  " + sqlc3cx;
                                 CheckDataAccess.Directionexportall(insert3cx, directory1);
                             }
                         }
                         else
                         {
-                            string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                            string pMDBFileName = AppConfig.DBPath;
                             string insert3cx = "insert into hZ2 in '" + pMDBFileName + "'  select * from hZ2  " + sqlc3cx;
                             CheckDataAccess.Directionexportall(insert3cx, directory1);
                         }
@@ -612,14 +610,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                 // The delete comes before the insert, so a replaced region holds
                                 // only submitted rows.
                                 hZ3TableAdapter.Del(hZ3DataSet.HZ3, sqlc3cx);
-                                string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                                string pMDBFileName = AppConfig.DBPath;
                                 string insert3cx = "insert into hZ3 in '" + pMDBFileName + "'  select * from hZ3  " + sqlc3cx;
                                 CheckDataAccess.Directionexportall(insert3cx, directory1);
                             }
                         }
                         else
                         {
-                            string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                            string pMDBFileName = AppConfig.DBPath;
                             string insert3cx = "insert into hZ3 in '" + pMDBFileName + "'  select * from hZ3  " + sqlc3cx;
                             CheckDataAccess.Directionexportall(insert3cx, directory1);
                         }
@@ -667,14 +665,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                 // Matching local rows are deleted first, and the insert then
                                 // copies the same filtered set.
                                 hZ4TableAdapter.Del(hZ4DataSet.HZ4, sqlc3cx);
-                                string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                                string pMDBFileName = AppConfig.DBPath;
                                 string insert3cx = "insert into hZ4 in '" + pMDBFileName + "'  select * from hZ4  " + sqlc3cx;
                                 CheckDataAccess.Directionexportall(insert3cx, directory1);
                             }
                         }
                         else
                         {
-                            string pMDBFileName = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                            string pMDBFileName = AppConfig.DBPath;
                             string insert3cx = "insert into hZ4 in '" + pMDBFileName + "'  select * from hZ4  " + sqlc3cx;
                             CheckDataAccess.Directionexportall(insert3cx, directory1);
                         }

@@ -24,10 +24,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         DialogResult returndata = DialogResult.Cancel;
 
         /// <summary>
-        /// Every "bin" in the startup path is replaced, so a startup folder of C:\App\bin gives
-        /// C:\App\Data\环境统计.mdb. Any other "bin" in the path is replaced as well.
+        /// The main database: a startup folder of C:\App\bin gives C:\App\Data\环境统计.mdb.
         /// </summary>
-        string DBPath = Application.StartupPath.Replace("bin", "Data\\环境统计.mdb").ToString();
+        string DBPath = AppConfig.DBPath;
 
         /// <summary>
         /// Each selection dialog is kept between clicks so it remembers its choices. btn确定_Click

@@ -51,7 +51,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             if (returndata == DialogResult.OK)
                             {
                                 hZ5TableAdapter.Del(hZ5DataSet.HZ5, where);
-                                string s = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                                string s = AppConfig.DBPath;
                                 string sqlm = "insert into hZ5 in '" + s + "'  select * from hZ5  " + where;
                                 CheckDataAccess.Directionexportall(sqlm, directory1);
                             }
@@ -60,7 +60,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
                         else
                         {
-                            string s = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                            string s = AppConfig.DBPath;
                             string sqlm = "insert into hZ5 in '" + s + "'  select * from hZ5  " + where;
                             CheckDataAccess.Directionexportall(sqlm, directory1);
                         }
@@ -107,7 +107,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             if (returndata == DialogResult.OK)
                             {
                                 hZ6TableAdapter.Del(hZ6DataSet.HZ6, where);
-                                string s = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                                string s = AppConfig.DBPath;
                                 string sqlm = "insert into hZ6 in '" + s + "'  select * from hZ6  " + where;
                                 CheckDataAccess.Directionexportall(sqlm, directory1);
                             }
@@ -116,7 +116,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
                         else
                         {
-                            string s = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                            string s = AppConfig.DBPath;
                             string sqlm = "insert into hZ6 in '" + s + "'  select * from hZ6  " + where;
                             CheckDataAccess.Directionexportall(sqlm, directory1);
                         }
@@ -163,7 +163,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             if (returndata == DialogResult.OK)
                             {
                                 hZ1KTableAdapter.Del(hZ1KDataSet.HZ1K, where);
-                                string s = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                                string s = AppConfig.DBPath;
                                 string sqlm = "insert into hZ1K in '" + s + "'  select * from hZ1K  " + where;
                                 CheckDataAccess.Directionexportall(sqlm, directory1);
                             }
@@ -172,7 +172,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
                         else
                         {
-                            string s = Application.StartupPath.Replace("bin", @"Data\环境统计.mdb").ToString();
+                            string s = AppConfig.DBPath;
                             string sqlm = "insert into hZ1K in '" + s + "'  select * from hZ1K  " + where;
                             CheckDataAccess.Directionexportall(sqlm, directory1);
                         }

@@ -994,8 +994,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             object result0 = System.Type.Missing;
             _App = new Microsoft.Office.Interop.Word.ApplicationClass();
             Bool = true;
-            string path = Application.StartupPath;
-            path = path.Replace("bin", "Common");
+            string path = AppConfig.InstallPath("Common");
             path += "\\DataBackFill";
             FilePath = path + @"\工业企业排放废水、废气中污染物监测情况废水.dot";
             _Doc = _App.Documents.Add(ref FilePath, ref Bool, ref _Obj, ref _Obj);
@@ -1078,8 +1077,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             object result10 = System.Type.Missing;
             _App = new Microsoft.Office.Interop.Word.ApplicationClass();
             Bool = true;
-            string path = Application.StartupPath;
-            path = path.Replace("bin", "Common");
+            string path = AppConfig.InstallPath("Common");
             path += "\\DataBackFill";
             FilePath = path + @"\工业企业排放废水、废气中污染物监测情况废气.dot";
             _Doc = _App.Documents.Add(ref FilePath, ref Bool, ref _Obj, ref _Obj);
@@ -1163,8 +1161,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             object result10 = System.Type.Missing;
             _App = new Microsoft.Office.Interop.Word.ApplicationClass();
             Bool = true;
-            string path = Application.StartupPath;
-            path = path.Replace("bin", "Common");
+            string path = AppConfig.InstallPath("Common");
             path += "\\DataBackFill";
             FilePath = path + @"\工业企业污染治理项目建设情况.dot";
             _Doc = _App.Documents.Add(ref FilePath, ref Bool, ref _Obj, ref _Obj);
