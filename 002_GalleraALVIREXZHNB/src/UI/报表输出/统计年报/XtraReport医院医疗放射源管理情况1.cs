@@ -9,7 +9,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
 {
   public class XtraReport医院医疗放射源管理情况1 : XtraReport
   {
-    private IContainer components = (IContainer) null;
+    private IContainer components = null;
     private DetailBand Detail;
     private PageHeaderBand PageHeader;
     private PageFooterBand PageFooter;
@@ -40,18 +40,18 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
     /// </summary>
     public void QuerySql()
     {
-      DataTable dataTable1 = (DataTable) null;
+      DataTable dataTable1 = null;
       SqlImplimentation sqlImplimentation = new SqlImplimentation();
-      this.DataAdapter = (object) sqlImplimentation.adapter;
+      this.DataAdapter = sqlImplimentation.adapter;
       this.labYear.Text = AreaRules.年份.ToString();
       // The total is the row with code '100000'. Its name column is filled with the literal '总计'
       // so that it fits the region name column.
-      string str = "select '总计' as HC102, hz518, hz519, HZ520  from HZ5 where HZ5.HJ1001= " + (object) AreaRules.年份 + " and HZ5.HZ003 = '原表' and  HZ5.HC101 = '100000' order by HZ5.HJ1001";
+      string str = "select '总计' as HC102, hz518, hz519, HZ520  from HZ5 where HZ5.HJ1001= " + AreaRules.年份 + " and HZ5.HZ003 = '原表' and  HZ5.HC101 = '100000' order by HZ5.HJ1001";
       sqlImplimentation.SqlExcute(str);
       dataTable1 = sqlImplimentation.dataTable;
       // Keeps only codes ending in exactly four zeros. For example, '110000' is kept, '100000'
       // (the total) is dropped, and '110100' is dropped.
-      string cmdstr = "select HC1.HC102 as HC102, hz518, hz519, HZ520 from HC1, HZ5 where HZ5.HJ1001 = " + (object) AreaRules.年份 + " and HC1.HC101 = HZ5.HC101  and right(HC1.HC101,4) = '0000'and  right(HC1.HC101,5) <> '00000' and HZ5.HZ003 = '原表' order by HC1.HC101";
+      string cmdstr = "select HC1.HC102 as HC102, hz518, hz519, HZ520 from HC1, HZ5 where HZ5.HJ1001 = " + AreaRules.年份 + " and HC1.HC101 = HZ5.HC101  and right(HC1.HC101,4) = '0000'and  right(HC1.HC101,5) <> '00000' and HZ5.HZ003 = '原表' order by HC1.HC101";
       sqlImplimentation.SqlExcute(cmdstr);
       DataRow row = null;
       // Appends the region rows after the total row. Both queries return the same four columns,
@@ -65,24 +65,24 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
         row["HZ520"] = sqlImplimentation.dataTable.Rows[index]["HZ520"];
         dataTable1.Rows.Add(row);
       }
-      this.DataSource = (object) dataTable1;
+      this.DataSource = dataTable1;
       // The cells bind to the same table as DataSource, so the detail band prints one line per
       // row.
       this.xrYear.DataBindings.AddRange(new XRBinding[1]
       {
-        new XRBinding("Text", (object) dataTable1, "HC102", "")
+        new XRBinding("Text", dataTable1, "HC102", "")
       });
       this.xrelectnum02.DataBindings.AddRange(new XRBinding[1]
       {
-        new XRBinding("Text", (object) dataTable1, "HZ518", "")
+        new XRBinding("Text", dataTable1, "HZ518", "")
       });
       this.xrtogether03.DataBindings.AddRange(new XRBinding[1]
       {
-        new XRBinding("Text", (object) dataTable1, "HZ519", "")
+        new XRBinding("Text", dataTable1, "HZ519", "")
       });
       this.xroutused04.DataBindings.AddRange(new XRBinding[1]
       {
-        new XRBinding("Text", (object) dataTable1, "HZ520", "")
+        new XRBinding("Text", dataTable1, "HZ520", "")
       });
     }
 
