@@ -16,7 +16,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
     public partial class FrmHZH1 : Form
     {
         private DataBase.UNITDataSetTableAdapters.UNITTableAdapter uNITTableAdapter;
-        #if false // another version of this form's code, written for members and classes the project does not have (iii, haiYuDataSet, FillDataView, InformationQueryBLL); the form's own code is in FrmHZH1.2.cs and FrmHZH1.3.cs
+        #if false // another version of this form's code, written for members and classes the project does not have (iii, haiYuDataSet, FillDataView, InformationQueryBLL); the form's own code is in FrmHZH1.cs and FrmHZH1.FieldQuery.cs
         public FrmHZH1()
         {
             InitializeComponent();
