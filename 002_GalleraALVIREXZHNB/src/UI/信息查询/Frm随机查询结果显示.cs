@@ -127,7 +127,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
         {
             GxProgressBar myGxProgressBar = new GxProgressBar(this.ParentForm);
             GxMessage m = m_msg;
-            ALVIREX.ZHNB.BusinessRules.DataExchangeRules.ExportExcel((DataTable)Tb_导出数据, this.Cursor,"随即查询", "随即查询" + DateTime.Now.ToString().Replace(":", "-") + ".xls", m, myGxProgressBar);
+            ALVIREX.ZHNB.BusinessRules.DataExchangeRules.ExportExcel(Tb_导出数据, this.Cursor,"随即查询", "随即查询" + DateTime.Now.ToString().Replace(":", "-") + ".xls", m, myGxProgressBar);
         }
 
         GxMessage m_msg;

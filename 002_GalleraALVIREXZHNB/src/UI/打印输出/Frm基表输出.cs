@@ -189,7 +189,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.打印输出
                 getstr = getstr + " and  HC201 like '" + SqlText(comboBox属性1.SelectedValue.ToString()) + "'";
             else if (getstr != string.Empty && comboBoxSX1.SelectedItem.ToString() == "行业类别")
                 getstr = getstr + " and  HC301 like '" + SqlText(comboBox属性1.SelectedValue.ToString()) + "'";
-            else if (getstr != string.Empty && comboBoxSX1.SelectedItem.ToString().ToString() == "企业规模")
+            else if (getstr != string.Empty && comboBoxSX1.SelectedItem.ToString() == "企业规模")
                 getstr = getstr + " and  HC501 like '" + SqlText(comboBox属性1.SelectedValue.ToString()) + "'";
             return getstr;
         }

@@ -280,7 +280,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
             }
             // Only rows from the current HC11 fill that are not already present are appended, so
             // the merged table has no duplicate area codes.
-            DataRow[] row = ((DataTable)hC11DataSet.HC11).Select(" hc101 not in (" + tableS + ")");
+            DataRow[] row = hC11DataSet.HC11.Select(" hc101 not in (" + tableS + ")");
             foreach (DataRow r in row)
             {
                 tableHC101.Rows.Add(r.ItemArray);
@@ -503,7 +503,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
             // The area table is copied before JudgeJUnderling refills HC11 for the selected area.
             // bindingAllHC11 later merges that copy back with any HC11 rows whose codes are not
             // already in it.
-            DataTable hC101 = ((DataTable)hC11DataSet.HC11).Copy();
+            DataTable hC101 = hC11DataSet.HC11.Copy();
             string jUnderling2 = JudgeJUnderling("HZH3");
             switch (jUnderling2)
             {
@@ -563,7 +563,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = message + jUnderling2 + "环年基1-2表数据\n";
                     break;
             }
-            DataTable hC101 = ((DataTable)hC11DataSet.HC11).Copy();
+            DataTable hC101 = hC11DataSet.HC11.Copy();
             string jUnderling3 = JudgeJUnderling("HZH1");
             switch (jUnderling3)
             {
