@@ -2990,8 +2990,7 @@ namespace  Gallera.ALVIREX.ZHNB.DataAccess
         public DataTable 市HZH2SummaryRoot(string hc101, string HZ001)
         {
             string hZSql = AreaRules.GetZQueryConditon_HJ1001HC101(HJ1001, hc101, "HZH2", "1");
-            DataTable hZH2Table = hZH2TableAdapter.市SummaryData(hZSql);
-            return hZH2Table;
+            return hZH2TableAdapter.市SummaryData(hZSql);
         }
         /// <summary>
         /// 生成省汇总小计HZ2。
@@ -3002,8 +3001,7 @@ namespace  Gallera.ALVIREX.ZHNB.DataAccess
         public DataTable 省HZH2SummaryRoot(string hc101, string HZ001)
         {
             string hZSql = AreaRules.GetZQueryConditon_HJ1001HC101(HJ1001, hc101, "HZH2", "1");
-            DataTable hZH2Table = hZH2TableAdapter.省SummaryData(hZSql,hc101,HJ1001);
-            return hZH2Table;
+            return hZH2TableAdapter.省SummaryData(hZSql,hc101,HJ1001);
         }
 
         /// <summary>
@@ -3079,8 +3077,7 @@ namespace  Gallera.ALVIREX.ZHNB.DataAccess
             string hZSql = AreaRules.GetZQueryConditon_HJ1001HC101(HJ1001, hc101, "HZ6", "1");
             // The JudgeHC101 result for this code is passed on to the HZ6 city summary.
             bool m = Area.JudgeHC101(hc101);
-            DataTable hZ6Table = hZ6TableAdapter.市SummaryData(hZSql,m);
-            return hZ6Table;
+            return hZ6TableAdapter.市SummaryData(hZSql,m);
         }
         /// <summary>
         /// 生成省HZ6。
@@ -3091,8 +3088,7 @@ namespace  Gallera.ALVIREX.ZHNB.DataAccess
         {
             string hZSql = AreaRules.GetZQueryConditon_HJ1001HC101(HJ1001, hc101, "HZ6", "1");
             
-            DataTable hZ6Table = hZ6TableAdapter.省SummaryData(hZSql,HJ1001,hc101);
-            return hZ6Table;
+            return hZ6TableAdapter.省SummaryData(hZSql,HJ1001,hc101);
         }
         /// <summary>
         /// 生成市辖区小计HZ1K。
@@ -3104,8 +3100,7 @@ namespace  Gallera.ALVIREX.ZHNB.DataAccess
             // The HZ1K summaries use the plain region condition, not the table-specific one used
             // for HZ6.
             string hZSql = AreaRules.NGetZQueryConditon_HJ1001HC101(HJ1001, hc101);
-            DataTable hZ1KTable = hZ1KTableAdapter.辖区SummaryData(hZSql);
-            return hZ1KTable;
+            return hZ1KTableAdapter.辖区SummaryData(hZSql);
         }
         /// <summary>
         /// 生成汇总市HZ1K。
@@ -3115,8 +3110,7 @@ namespace  Gallera.ALVIREX.ZHNB.DataAccess
         public DataTable 市HZ1KSummaryRoot(string hc101)
         {
             string hZSql = AreaRules.NGetZQueryConditon_HJ1001HC101(HJ1001, hc101);
-            DataTable hZ1KTable = hZ1KTableAdapter.市SummaryData(hZSql);
-            return hZ1KTable;
+            return hZ1KTableAdapter.市SummaryData(hZSql);
         }
         /// <summary>
         /// 生成省HZ1K。
@@ -3126,8 +3120,7 @@ namespace  Gallera.ALVIREX.ZHNB.DataAccess
         public DataTable 省HZ1KSummaryRoot(string hc101)
         {
             string hZSql = AreaRules.NGetZQueryConditon_HJ1001HC101(HJ1001, hc101);
-            DataTable hZ1KTable = hZ1KTableAdapter.省SummaryData(hZSql);
-            return hZ1KTable;
+            return hZ1KTableAdapter.省SummaryData(hZSql);
         }
         
         public void 县区HZ5SummaryRoot(string hc101, string HZ001, string HZ002, string HZ003)
@@ -3845,8 +3838,7 @@ namespace  Gallera.ALVIREX.ZHNB.DataAccess
         public int HSH1QueryRoot(string HZ001, string hC101SelectedValue)
         {
             string HZSql = AreaRules.GetConditon_HJ1001HC101HZ1002(HJ1001, hC101SelectedValue, HZ001);
-            int rowCounts = hSH1TableAdapter.Fill(hSH1DataSet.HSH1, HZSql);
-            return rowCounts;
+            return hSH1TableAdapter.Fill(hSH1DataSet.HSH1, HZSql);
         }
         public void DeleteHSH1(string HZ001, string hc101)
         {

@@ -337,8 +337,7 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules.Data
 
         internal DataTable CheckAll()
         {
-            DataTable tab = new DataTable();
-            return tab;
+            return new DataTable();
         }
 
         internal string CheckKeys()

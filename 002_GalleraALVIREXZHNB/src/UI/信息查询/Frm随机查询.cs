@@ -1001,8 +1001,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
                     }
                 }
             }
-            string outputString = new string(cs);
-            return outputString;
+            return new string(cs);
         }
         #endregion
         private string convert_关系符号()

@@ -477,8 +477,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
         private DataTable HC102行政地区()
         {
             string strDetail = " * from hc11 ";
-            DataTable table = DataBase.ViewHJ1_1.Fill_自由选择(strDetail);
-            return table;
+            return DataBase.ViewHJ1_1.Fill_自由选择(strDetail);
         }
 
         private void btn导出数据_Click(object sender, EventArgs e)
