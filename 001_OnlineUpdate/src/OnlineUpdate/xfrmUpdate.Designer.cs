@@ -97,9 +97,9 @@ namespace OnlineUpdate
                 ArrayList servers = new ArrayList();
                 for(int i = 0;i<xnlist.Count;i++)
                 {
-                    System.Xml.XmlNode serverNode = (System.Xml.XmlNode)xnlist.Item(i);
-                    string serverName = serverNode.Attributes[0].Value.ToString();
-                    string serverURL = serverNode.SelectSingleNode("//URLAddres").InnerText.ToString();
+                    System.Xml.XmlNode serverNode = xnlist.Item(i);
+                    string serverName = serverNode.Attributes[0].Value;
+                    string serverURL = serverNode.SelectSingleNode("//URLAddres").InnerText;
                     servers.Add(new Array(serverName, serverURL));
                 }
                 try
