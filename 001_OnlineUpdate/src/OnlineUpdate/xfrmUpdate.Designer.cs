@@ -512,26 +512,26 @@ namespace OnlineUpdate
                     //逐行执行
 
                     StreamReader ResultReader = new StreamReader(f.FullName, System.Text.Encoding.GetEncoding("gb2312"));
-                    string test = "";
+                    string line = "";
                     ArrayList sqlarry = new ArrayList();
-                    while (test != null)
+                    while (line != null)
                     {
-                        test = ResultReader.ReadLine();
-                        if (test != null)
-                            sqlarry.Add(test);
+                        line = ResultReader.ReadLine();
+                        if (line != null)
+                            sqlarry.Add(line);
                         
                     }
                     ResultReader.Close();
-                    foreach (string asdd in sqlarry)
+                    foreach (string sqlLine in sqlarry)
                     {
                         try
                         {
-                            System.Data.OleDb.OleDbCommand oleComm = new System.Data.OleDb.OleDbCommand(asdd, oleCon);
+                            System.Data.OleDb.OleDbCommand oleComm = new System.Data.OleDb.OleDbCommand(sqlLine, oleCon);
                             oleComm.ExecuteNonQuery();
                         }
                         catch (Exception ex)
                         {
-                            WriteLog.write("Update", "执行SQL:" + asdd + "语句时发生错误：" + ex.ToString());
+                            WriteLog.write("Update", "执行SQL:" + sqlLine + "语句时发生错误：" + ex.ToString());
                             this.txtMessage.Text += Environment.NewLine + "更新数据库时发生错误 : "+ex.ToString();                    
                         }
                     }
