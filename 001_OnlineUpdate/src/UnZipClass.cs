@@ -30,7 +30,7 @@ public class UnZipClass
                 FileStream streamWriter = File.Create(args[1].Trim() + fileName);
 
                 int size = 2048;
-                byte[] data = new byte[2048];
+                byte[] data = new byte[size];
 
                 while (true)
                 {
