@@ -10,7 +10,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 {
     public partial class FrmHZH2 : Form
     {
-        #if false // another version of this form's code, written for classes the project does not have (Clu, Data, areaSelect, ProjectData); the form's own code is in FrmHZH2.3.cs to FrmHZH2.7.cs
+        #if false // another version of this form's code, written for classes the project does not have (Clu, Data, areaSelect, ProjectData); the form's own code is in FrmHZH2.cs, FrmHZH2.Save.cs, FrmHZH2.Checks.cs and FrmHZH2.Calculate.cs
 
         public FrmHZH2()
         {
