@@ -26,7 +26,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             GxMessageBox dlg = new GxMessageBox();
             // The bar's step count is set only when the source has rows. With zero rows,
             // PerformStep is never called, so the count is not needed.
-            GxProgressBar pbar = new GxProgressBar((Form)this.ParentForm);
+            GxProgressBar pbar = new GxProgressBar(this.ParentForm);
             if (table1 != null)
             {
                 if (table1.Rows.Count != 0)
@@ -217,7 +217,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             HZH1DataSet.HZH1DataTable table2 = new Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSet.HZH1DataTable();
             HZH1DataSet.HZH1DataTable table3 = new Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSet.HZH1DataTable();
             GxMessageBox dlg = new GxMessageBox();
-            GxProgressBar pbar = new GxProgressBar((Form)this.ParentForm);
+            GxProgressBar pbar = new GxProgressBar(this.ParentForm);
             if (table1 != null)
             {
                 if (table1.Rows.Count != 0)

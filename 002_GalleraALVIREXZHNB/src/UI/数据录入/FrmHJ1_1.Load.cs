@@ -579,7 +579,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             String temp直排海 = string.Empty;
 
             GetHJ1002企业法人代码();
-            String code = ((object)hJ1002TextBox.Value).ToString();
+            String code = hJ1002TextBox.Value.ToString();
 
             if (this.HJ1_1状态 == 录入状态.正常)
             {
@@ -724,8 +724,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 
             this.hJ1001TextBox2.Text = this.hJ1001TextBox.Text;
             this.hJ1001TextBox3.Text = this.hJ1001TextBox.Text;
-            this.hJ1002TextBox2.Value = ((object)this.hJ1002TextBox.Value).ToString();
-            this.hJ1002TextBox3.Value = ((object)this.hJ1002TextBox.Value).ToString();
+            this.hJ1002TextBox2.Value = this.hJ1002TextBox.Value.ToString();
+            this.hJ1002TextBox3.Value = this.hJ1002TextBox.Value.ToString();
             this.hC101TextBox2.Value = this.hC101ComboBox.SelectedValue.ToString();
             this.hC101TextBox3.Value = this.hC101ComboBox.SelectedValue.ToString();
             //未显示过的页上的文本框没有绑定，关键字直接写入明细记录（校验、整理修改时企业可能没有明细记录）

@@ -398,14 +398,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 string str_hc101 = frm.HC101;
                 if (str_hj1002 != string.Empty)
                 {
-                    int iCount = ((DataTable)this.hJDataSet.HJ).Rows.Count;
+                    int iCount = this.hJDataSet.HJ.Rows.Count;
                     for (int i = 0; i < iCount; i++)
                     {
                         // A row matches only when both the legal code and the area code match,
                         // since the same code can appear under several areas. The first match
                         // wins.
-                        if (((DataTable)this.hJDataSet.HJ).Rows[i]["HJ1002"].ToString()
-                            == str_hj1002 & ((DataTable)this.hJDataSet.HJ).Rows[i]["HC101"].ToString() == str_hc101)
+                        if (this.hJDataSet.HJ.Rows[i]["HJ1002"].ToString()
+                            == str_hj1002 & this.hJDataSet.HJ.Rows[i]["HC101"].ToString() == str_hc101)
                         {
                             this.hJBindingSource.Position = i;
                             break;
@@ -832,7 +832,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // The navigator position box is 1-based and must hold a number, or Convert throws on
             // each tick.
             int iPos = Convert.ToInt32(toolStripTextBox2.Text);
-            int iCount = ((DataTable)this.hJDataSet.HJ).Rows.Count;
+            int iCount = this.hJDataSet.HJ.Rows.Count;
             // Repeated moving stops at the first or last row, or when the position reads 0, and
             // the direction is cleared. A new press is then needed to move again.
             if (iPos != 0 & iPos != 1 & iPos != iCount)

@@ -153,7 +153,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                     { 
                         // Items are matched by their Text. Renaming "退出" on the navigator would
                         // disable it too in display mode.
-                        if ((string)hJBindingNavigator.Items[i].Text != "退出")
+                        if (hJBindingNavigator.Items[i].Text != "退出")
                         {
                             this.hJBindingNavigator.Items[i].Enabled = false;
                         }
@@ -165,7 +165,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                     { 
                         // In check mode only the item whose Text is "添加" is disabled. Everything
                         // else keeps its current state.
-                        if ((string)hJBindingNavigator.Items[i].Text == "添加")
+                        if (hJBindingNavigator.Items[i].Text == "添加")
                         {
                             this.hJBindingNavigator.Items[i].Enabled = false;
                         }
@@ -204,7 +204,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                     intToolStipItems = this.hJBindingNavigator.Items.Count;
                     for (i = 0; i < intToolStipItems; i++)
                     {
-                        if ((string)hJBindingNavigator.Items[i].Text != "退出")
+                        if (hJBindingNavigator.Items[i].Text != "退出")
                         {
                             this.hJBindingNavigator.Items[i].Enabled = false;
                         }
@@ -214,7 +214,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                     intToolStipItems = this.hJBindingNavigator.Items.Count;
                     for (i = 0; i < intToolStipItems; i++)
                     {
-                        if ((string)hJBindingNavigator.Items[i].Text == "添加")
+                        if (hJBindingNavigator.Items[i].Text == "添加")
                         {
                             this.hJBindingNavigator.Items[i].Enabled = false;
                         }
