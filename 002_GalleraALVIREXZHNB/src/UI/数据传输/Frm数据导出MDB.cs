@@ -448,8 +448,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             // The returned clause is joined with "and", so sqlwhere must already begin with
             // "where".
             string thiswhere = sqlwhere + "  and " + hjwhere;
-            DataTable datatable = this.hJTableAdapter.FillForExport(thiswhere);
-            return datatable;
+            return this.hJTableAdapter.FillForExport(thiswhere);
         }
 
         //删除导出文件中没有选择的表

@@ -657,8 +657,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         {
             GetHJ1002企业法人代码();
             m_HJ1_1Data.HJ1002 = this.hJ1002TextBox.Value.ToString();
-            string strMsg = m_HJ1_1Data.CheckHJ1002();
-            return strMsg;
+            return m_HJ1_1Data.CheckHJ1002();
         }
 
         /// <summary>

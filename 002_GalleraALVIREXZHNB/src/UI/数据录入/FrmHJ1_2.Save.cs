@@ -735,8 +735,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             GetHJ1002企业法人代码();
             m_hj1_2Data.HJ1002 = hJ1002TextBox.Value.ToString();
             // 验证企业法人代码的格式
-            string sRes = m_hj1_2Data.CheckHJ1002();
-            return sRes;
+            return m_hj1_2Data.CheckHJ1002();
         }
 
         /// <summary>

@@ -391,8 +391,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             // Leave handler.
             GetHJ1002企业法人代码();
             m_HJ4Data.HJ1002 = hJ1002TextBox.Value.ToString();
-            string str = m_HJ4Data.CheckHJ1002();
-            return str;
+            return m_HJ4Data.CheckHJ1002();
         }
         private void hJ1003TextBox_Leave(object sender, EventArgs e)
         {

@@ -91,8 +91,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             分量 = 分量.Replace(" ", "");
             总量 = 总量.Replace(" ", "");
 
-            double rad = HZInputRules.Get百分率(分量, 总量);
-            return rad;
+            return HZInputRules.Get百分率(分量, 总量);
         }
 
         /// <summary>
@@ -105,8 +104,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             分量T = 分量T.Replace(" ", "");
             总量 = 总量.Replace(" ", "");
 
-            double rad = HZInputRules.Get百分率(分量N, 分量T, 总量);
-            return rad;
+            return HZInputRules.Get百分率(分量N, 分量T, 总量);
         }
 
         /// <summary>
@@ -494,8 +492,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         /// </summary>
         private bool Validation率值(string str率值)
         {
-            bool flag = true;
-            return flag;
+            return true;
         }
 
         /// <summary>

@@ -238,8 +238,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
         /// <param name="sender">引发事件的对象。</param>
         private void Frm按行政区清空数据库_Load(object sender, EventArgs e)
         {
-            string str年份 = AreaRules.行政区代码;
-            string strSql = AreaRules.GetConditon_HC101查询(str年份);
+            string strSql = AreaRules.GetConditon_HC101查询(AreaRules.行政区代码);
             // The region list comes from a query built from AreaRules, and codes are bound as the
             // combo values that the SQL conditions are built from.
             System.Data.DataTable dt = hC11TableAdapter.Fill(strSql);

@@ -38,8 +38,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
 
             foreach (System.Windows.Forms.InputLanguage lang in chs)
             {
-                string qwe = i.ToString();
-                tb_中文输入法.Rows.Add(qwe, lang.LayoutName);
+                tb_中文输入法.Rows.Add(i.ToString(), lang.LayoutName);
                 i++;
             }
         }

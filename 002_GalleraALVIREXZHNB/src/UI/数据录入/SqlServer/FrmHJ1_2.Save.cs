@@ -759,8 +759,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
         {
             GetHJ1002企业法人代码();
             m_hj1_2Data.HJ1002 = this.hJ1002TextBox.Value.ToString();
-            string check = m_hj1_2Data.CheckHJ1002();
-            return check;
+            return m_hj1_2Data.CheckHJ1002();
         }
 
         /// <summary>

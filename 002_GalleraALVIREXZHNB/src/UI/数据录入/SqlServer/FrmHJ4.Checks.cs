@@ -214,8 +214,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
         {
             GetHJ1002企业法人代码();
             m_HJ4Data.HJ1002 = hJ1002TextBox.Value.ToString();
-            string strError = m_HJ4Data.CheckHJ1002();
-            return strError;
+            return m_HJ4Data.CheckHJ1002();
         }
 
         private void hJ1003TextBox_Leave(object sender, EventArgs e)

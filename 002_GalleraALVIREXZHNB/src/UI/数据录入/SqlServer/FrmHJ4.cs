@@ -525,8 +525,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
         /// <returns></returns>
         private bool check()
         {
-            bool checkok = true;
-            return checkok;
+            return true;
         }
 
         

@@ -296,8 +296,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             GetHJ1002企业法人代码();
             m_HJ5Data.HJ1002 = hJ1002TextBox.Value.ToString();
 
-            string error = m_HJ5Data.CheckHJ1002();
-            return error;
+            return m_HJ5Data.CheckHJ1002();
         }
 
         private void hJ1003TextBox_Leave(object sender, EventArgs e)

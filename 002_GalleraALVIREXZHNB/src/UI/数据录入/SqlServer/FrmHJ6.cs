@@ -150,8 +150,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
         #region 窗体级变量赋值
         private bool check()
         {
-            bool blerr = true;
-            return blerr;
+            return true;
         }
         #endregion
 
@@ -719,8 +718,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
         {
             GetHJ1002企业法人代码();
             m_HJ6Data.HJ1002 = hJ1002TextBox.Value.ToString();
-            string strerr = m_HJ6Data.CheckHJ1002();
-            return strerr;
+            return m_HJ6Data.CheckHJ1002();
         }
 
 

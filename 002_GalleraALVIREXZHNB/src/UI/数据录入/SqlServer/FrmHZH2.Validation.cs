@@ -399,8 +399,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
         /// </summary>
         private bool Validation率值(string str率值)
         { 
-            bool isnumber = true;
-            return isnumber;
+            return true;
         }
 
         #region 设置控件状态

@@ -454,8 +454,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
         {
             分量 = 分量.Replace(" ", "");
             总量 = 总量.Replace(" ", "");
-            double result = Gallera.ALVIREX.ZHNB.BusinessRules.HZInputRules.Get百分率(分量, 总量);
-            return result;
+            return Gallera.ALVIREX.ZHNB.BusinessRules.HZInputRules.Get百分率(分量, 总量);
         }
 
         /// <summary>
@@ -468,8 +467,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             分量N = 分量N.Replace(" ", "");
             分量T = 分量T.Replace(" ", "");
             总量 = 总量.Replace(" ", "");
-            double result = Gallera.ALVIREX.ZHNB.BusinessRules.HZInputRules.Get百分率(分量N, 分量T, 总量);
-            return result;
+            return Gallera.ALVIREX.ZHNB.BusinessRules.HZInputRules.Get百分率(分量N, 分量T, 总量);
         }
 
     }
