@@ -158,6 +158,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             string tablename = DataExchangeRules.GetTablename("HZ1");
             HZ1DataSet.HZ1DataTable table = new HZ1DataSet.HZ1DataTable(); ;
+            HZ1DataSet.HZ1DataTable backup = new HZ1DataSet.HZ1DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox gloxMessageBox = new GxMessageBox();
             string type = DataExchangeRules.GetType(code);
             int k = 0;
@@ -202,6 +204,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         if (dialogResult == DialogResult.OK)
                         {
                             // The delete takes effect immediately, before the batch Update below.
+                            DataExchangeRules.KeepReplaced(this.hZ1DataSet.HZ1, backup, replacedAt, table);
                             this.hZ1TableAdapter.Del(this.hZ1DataSet.HZ1, hz1_sql);
                             row.SetAdded();
                             table.ImportRow(row);
@@ -219,6 +222,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tablename + "导入失败，请检查数据！\r\n";
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
+                    try
+                    {
+                        hZ1TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                 }
             }
         }
@@ -232,6 +243,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             string tablename = DataExchangeRules.GetTablename("HZH1");
             HZH1DataSet.HZH1DataTable table = new HZH1DataSet.HZH1DataTable();
+            HZH1DataSet.HZH1DataTable backup = new HZH1DataSet.HZH1DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox gloxMessageBox = new GxMessageBox();
             string type = DataExchangeRules.GetType(code);
             int k = 0;
@@ -277,8 +290,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         dialogResult = gloxMessageBox.Show(tablename + "中的年份:" + hj1001 + ",行政区代码:" + hc102 + ",汇总方式：" + type + ",加和方式：" + col4 + " 的记录已经存在是否要覆盖?");
                         if (dialogResult == DialogResult.OK)
                         {
-                            // The delete takes effect immediately. A later Update failure does not
-                            // restore the row.
+                            // The delete takes effect immediately. A copy is kept so the catch
+                            // below can write it back if Update fails.
+                            DataExchangeRules.KeepReplaced(this.hZH1DataSet.HZH1, backup, replacedAt, table);
                             this.hZH1TableAdapter.Del(this.hZH1DataSet.HZH1, hzh1_sql);
                             row.SetAdded();
                             table.ImportRow(row);
@@ -299,6 +313,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tablename + "导入失败，请检查数据！\r\n";
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
+                    try
+                    {
+                        hZH1TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                 }
             }
         }
@@ -313,6 +335,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             string tablename = DataExchangeRules.GetTablename("HZH2");
             HZH2DataSet.HZH2DataTable table = new HZH2DataSet.HZH2DataTable(); ;
+            HZH2DataSet.HZH2DataTable backup = new HZH2DataSet.HZH2DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox gloxMessageBox = new GxMessageBox();
             string type = DataExchangeRules.GetType(code);
             int k = 0;
@@ -355,6 +379,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         dialogResult = gloxMessageBox.Show(tablename + "中的年份:" + hj1001 + ",行政区代码:" + hc102 + ",汇总方式：" + type + ",加和方式：" + col4 + " 的记录已经存在是否要覆盖?");
                         if (dialogResult == DialogResult.OK)
                         {
+                            DataExchangeRules.KeepReplaced(this.hZH2DataSet.HZH2, backup, replacedAt, table);
                             this.hZH2TableAdapter.Del(this.hZH2DataSet.HZH2, hzh2_sql);
                             row.SetAdded();
                             table.ImportRow(row);
@@ -374,6 +399,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tablename + "导入失败，请检查数据！\r\n";
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
+                    try
+                    {
+                        hZH2TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                 }
             }
         }
@@ -388,6 +421,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             string tablename = DataExchangeRules.GetTablename("HZH3");
             HZH3DataSet.HZH3DataTable table = new HZH3DataSet.HZH3DataTable();
+            HZH3DataSet.HZH3DataTable backup = new HZH3DataSet.HZH3DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox gloxMessageBox = new GxMessageBox();
             String type = DataExchangeRules.GetType(code);
             int k = 0;
@@ -431,6 +466,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         dialogResult = gloxMessageBox.Show(tablename + "中的年份:" + hj1001 + ",行政区代码:" + hc102 + ",汇总方式：" + type + ",加和方式：" + col4 + " 的记录已经存在是否要覆盖?");
                         if (dialogResult == DialogResult.OK)
                         {
+                            DataExchangeRules.KeepReplaced(this.hZH3DataSet.HZH3, backup, replacedAt, table);
                             this.hZH3TableAdapter.Del(this.hZH3DataSet.HZH3, hzh3_sql);
                             row.SetAdded();
                             table.ImportRow(row);
@@ -452,6 +488,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             catch
             {
                 Haveinfo = Haveinfo + "  " + tablename + "导入失败，请检查数据！\r\n";
+                DataExchangeRules.MarkReplaced(backup, replacedAt, table);
+                try
+                {
+                    hZH3TableAdapter.Update(backup);
+                }
+                catch
+                {
+                }
             }
         }
         }
@@ -465,6 +509,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             string tablename = DataExchangeRules.GetTablename("HZ2");
             HZ2DataSet.HZ2DataTable table = new HZ2DataSet.HZ2DataTable();
+            HZ2DataSet.HZ2DataTable backup = new HZ2DataSet.HZ2DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox gloxMessageBox = new GxMessageBox();
             String type = DataExchangeRules.GetType(code);
             int k = 0;
@@ -506,6 +552,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         dialogResult = gloxMessageBox.Show(tablename + "中的年份:" + hj1001 + ",行政区代码:" + hc102 + ",汇总方式：" + type + ",加和方式：" + col4 + " 的记录已经存在是否要覆盖?");
                         if (dialogResult == DialogResult.OK)
                         {
+                            DataExchangeRules.KeepReplaced(hZ2DataSet.HZ2, backup, replacedAt, table);
                             hZ2TableAdapter.Del(hZ2DataSet.HZ2, hz2_sql);
                             row.SetAdded();
                             table.ImportRow(row);
@@ -524,6 +571,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tablename + "导入失败，请检查数据！\r\n";
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
+                    try
+                    {
+                        hZ2TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                 }
             }
         }
@@ -538,6 +593,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             string tablename = DataExchangeRules.GetTablename("HZ3");
             HZ3DataSet.HZ3DataTable table = new HZ3DataSet.HZ3DataTable();
+            HZ3DataSet.HZ3DataTable backup = new HZ3DataSet.HZ3DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox gloxMessageBox = new GxMessageBox();
             String type = DataExchangeRules.GetType(code);
             int k = 0;
@@ -581,6 +638,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         dialogResult = gloxMessageBox.Show(tablename + "中的年份:" + hj1001 + ",行政区代码:" + hc102 + ",汇总方式：" + type + ",加和方式：" + col4 + " 的记录已经存在是否要覆盖?");
                         if (dialogResult == DialogResult.OK)
                         {
+                            DataExchangeRules.KeepReplaced(this.hZ3DataSet.HZ3, backup, replacedAt, table);
                             this.hZ3TableAdapter.Del(this.hZ3DataSet.HZ3, hz3_sql);
                             row.SetAdded();
                             table.ImportRow(row);
@@ -601,6 +659,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tablename + "导入失败，请检查数据！\r\n";
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
+                    try
+                    {
+                        hZ3TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                 }
             }
         }  
