@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.FrameWork;
@@ -36,6 +37,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             // existing record, then writes everything in one batch.
             string tableName = DataExchangeRules.GetTablename("HZ4");
             HZ4DataSet.HZ4DataTable table = new HZ4DataSet.HZ4DataTable();
+            HZ4DataSet.HZ4DataTable backup = new HZ4DataSet.HZ4DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox Msg = new GxMessageBox();
             string type1 = DataExchangeRules.GetType(code);//重分类并返回名称
             int p = 0;
@@ -85,8 +88,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         if (Message == DialogResult.OK)
                         {
                             // The old record is deleted as soon as the user confirms, through a
-                            // separate call that runs before the batch Update below. If that
-                            // Update fails, this code does not restore the deleted record.
+                            // separate call that runs before the batch Update below. A copy is
+                            // kept so the catch below can write it back if that Update fails.
+                            DataExchangeRules.KeepReplaced(hZ4DataSet.HZ4, backup, replacedAt, table);
                             hZ4TableAdapter.Del(hZ4DataSet.HZ4, select);
                             rowData1.SetAdded();
                             table.ImportRow(rowData1);
@@ -111,6 +115,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n";
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
+                    try
+                    {
+                        hZ4TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                 }
             }
         }
@@ -126,6 +138,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             string tableName = DataExchangeRules.GetTablename("HZ5");
             HZ5DataSet.HZ5DataTable table = new HZ5DataSet.HZ5DataTable();
+            HZ5DataSet.HZ5DataTable backup = new HZ5DataSet.HZ5DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox Msg = new GxMessageBox();
             string type1 = DataExchangeRules.GetType(code);//重分类并返回名称
             int p = 0;
@@ -161,8 +175,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         DialogResult Message = Msg.Show(tableName + "中的年份:" + year + ",行政区代码:" + ds + ",汇总方式：" + type1 + ",加和方式：" + type + " 的记录已经存在是否要覆盖?");
                         if (Message == DialogResult.OK)
                         {
-                            // Deleted immediately on OK, before the batch Update. A failed Update
-                            // does not bring the record back.
+                            // Deleted immediately on OK, before the batch Update. A copy is kept
+                            // and written back if the Update fails.
+                            DataExchangeRules.KeepReplaced(hZ5DataSet.HZ5, backup, replacedAt, table);
                             hZ5TableAdapter.Del(hZ5DataSet.HZ5, select);
                             rowData1.SetAdded();
                             table.ImportRow(rowData1);
@@ -181,6 +196,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n";
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
+                    try
+                    {
+                        hZ5TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                 }
             }
         }
@@ -195,6 +218,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             string tableName = DataExchangeRules.GetTablename("HZ6");
             HZ6DataSet.HZ6DataTable table = new HZ6DataSet.HZ6DataTable();
+            HZ6DataSet.HZ6DataTable backup = new HZ6DataSet.HZ6DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox Msg = new GxMessageBox();
             string type1 = DataExchangeRules.GetType(code);//重分类并返回名称
             int p = 0;
@@ -230,8 +255,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         DialogResult Message = Msg.Show(tableName + "中的年份:" + year + ",行政区代码:" + ds + ",汇总方式：" + type1 + ",加和方式：" + type + " 的记录已经存在是否要覆盖?");
                         if (Message == DialogResult.OK)
                         {
-                            // Deleted immediately on OK, before the batch Update. A failed Update
-                            // does not bring the record back.
+                            // Deleted immediately on OK, before the batch Update. A copy is kept
+                            // and written back if the Update fails.
+                            DataExchangeRules.KeepReplaced(hZ6DataSet.HZ6, backup, replacedAt, table);
                             hZ6TableAdapter.Del(hZ6DataSet.HZ6, select);
                             rowData1.SetAdded();
                             table.ImportRow(rowData1);
@@ -250,6 +276,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n";
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
+                    try
+                    {
+                        hZ6TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                 }
             }
         }
@@ -268,6 +302,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             string tableName = DataExchangeRules.GetTablename("HZJ1");
             HZJ1DataSet.HZJ1DataTable table = new HZJ1DataSet.HZJ1DataTable();
+            HZJ1DataSet.HZJ1DataTable backup = new HZJ1DataSet.HZJ1DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox Msg = new GxMessageBox();
             string type1 = DataExchangeRules.GetType(code);//重分类并返回名称
             int p = 0;
@@ -308,8 +344,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         DialogResult Message = Msg.Show(tableName + "中的年份:" + year + ",季度：" + season + ",行政区代码:" + ds + ",汇总方式：" + type1 + ",加和方式：" + type + " 的记录已经存在是否要覆盖?");
                         if (Message == DialogResult.OK)
                         {
-                            // Deleted immediately on OK, before the batch Update. A failed Update
-                            // does not bring the record back.
+                            // Deleted immediately on OK, before the batch Update. A copy is kept
+                            // and written back if the Update fails.
+                            DataExchangeRules.KeepReplaced(hZJ1DataSet.HZJ1, backup, replacedAt, table);
                             hZJ1TableAdapter.Del(hZJ1DataSet.HZJ1, select);
                             rowData1.SetAdded();
                             table.ImportRow(rowData1);
@@ -328,6 +365,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n";
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
+                    try
+                    {
+                        hZJ1TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                 }
             }
         }
@@ -345,6 +390,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             string tableName = DataExchangeRules.GetTablename("HZJH1");
             HZJH1DataSet.HZJH1DataTable table = new HZJH1DataSet.HZJH1DataTable();
+            HZJH1DataSet.HZJH1DataTable backup = new HZJH1DataSet.HZJH1DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox Msg = new GxMessageBox();
             string type1 = DataExchangeRules.GetType(code);//重分类并返回名称
             int p = 0;
@@ -383,8 +430,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         DialogResult Message = Msg.Show(tableName + "中的年份:" + year + ",季度：" + season + "行政区代码:" + ds + ",汇总方式：" + type1 + "加和方式：" + type + "的记录已经存在是否要覆盖?");
                         if (Message == DialogResult.OK)
                         {
-                            // Deleted immediately on OK, before the batch Update. A failed Update
-                            // does not bring the record back.
+                            // Deleted immediately on OK, before the batch Update. A copy is kept
+                            // and written back if the Update fails.
+                            DataExchangeRules.KeepReplaced(hZJH1DataSet.HZJH1, backup, replacedAt, table);
                             hZJH1TableAdapter.Del(hZJH1DataSet.HZJH1, select);
                             rowData1.SetAdded();
                             table.ImportRow(rowData1);
@@ -403,6 +451,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n";
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
+                    try
+                    {
+                        hZJH1TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                 }
             }
         }
@@ -419,6 +475,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             string tableName = DataExchangeRules.GetTablename("HZJH2");
             HZJH2DataSet.HZJH2DataTable table = new HZJH2DataSet.HZJH2DataTable();
+            HZJH2DataSet.HZJH2DataTable backup = new HZJH2DataSet.HZJH2DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox Msg = new GxMessageBox();
             string type1 = DataExchangeRules.GetType(code);//重分类并返回名称
             int p = 0;
@@ -457,8 +515,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         DialogResult Message = Msg.Show(tableName + "中的年份:" + year + ",季度：" + season + "行政区代码:" + ds + ",汇总方式：" + type1 + "加和方式：" + type + "的记录已经存在是否要覆盖?");
                         if (Message == DialogResult.OK)
                         {
-                            // Deleted immediately on OK, before the batch Update. A failed Update
-                            // does not bring the record back.
+                            // Deleted immediately on OK, before the batch Update. A copy is kept
+                            // and written back if the Update fails.
+                            DataExchangeRules.KeepReplaced(hZJH2DataSet.HZJH2, backup, replacedAt, table);
                             hZJH2TableAdapter.Del(hZJH2DataSet.HZJH2, select);
                             rowData1.SetAdded();
                             table.ImportRow(rowData1);
@@ -477,6 +536,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n";
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
+                    try
+                    {
+                        hZJH2TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                 }
             }
         }
@@ -496,6 +563,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             string tableName = DataExchangeRules.GetTablename("HZ1K");
             HZ1KDataSet.HZ1KDataTable table = new HZ1KDataSet.HZ1KDataTable();
+            HZ1KDataSet.HZ1KDataTable backup = new HZ1KDataSet.HZ1KDataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox Msg = new GxMessageBox();
             string type1 = DataExchangeRules.GetType(code);//重分类并返回名称
             int p = 0;
@@ -532,8 +601,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         DialogResult Message = Msg.Show(tableName + "中的年份:" + year + "行政区代码:" + ds + ",汇总方式：" + type1 + ",加和方式：" + type + " 的记录已经存在是否要覆盖?");
                         if (Message == DialogResult.OK)
                         {
-                            // Deleted immediately on OK, before the batch Update. A failed Update
-                            // does not bring the record back.
+                            // Deleted immediately on OK, before the batch Update. A copy is kept
+                            // and written back if the Update fails.
+                            DataExchangeRules.KeepReplaced(hZ1KDataSet.HZ1K, backup, replacedAt, table);
                             hZ1KTableAdapter.Del(hZ1KDataSet.HZ1K, select);
                             rowData1.SetAdded();
                             table.ImportRow(rowData1);
@@ -552,6 +622,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n";
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
+                    try
+                    {
+                        hZ1KTableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                 }
             }
         }
