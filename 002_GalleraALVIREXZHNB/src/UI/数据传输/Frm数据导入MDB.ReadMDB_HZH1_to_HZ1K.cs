@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
+using System.Collections.Generic;
 using System.Data.SqlClient;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Data.OleDb;
@@ -717,6 +718,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
 
             DataBase.HJ1_2DataSet.HJ1_2DataTable dt = new DataBase.HJ1_2DataSet.HJ1_2DataTable();
+            DataBase.HJ1_2DataSet.HJ1_2DataTable backup = new DataBase.HJ1_2DataSet.HJ1_2DataTable();
+            List<int> replacedAt = new List<int>();
             
             GxMessageBox mm = new GxMessageBox();
             int i = 0;
@@ -762,6 +765,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         }
                         if (returndata == DialogResult.OK)
                         {
+                            DataExchangeRules.KeepReplaced(hJ1_2DataSet.HJ1_2, backup, replacedAt, dt);
                             hJ1_2TableAdapter.Del(hJ1_2DataSet.HJ1_2, temp1);
                             row.SetAdded();
                             
@@ -784,6 +788,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, dt);
+                    try
+                    {
+                        hJ1_2TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                     Haveinfo = Haveinfo + "  " + entripName + "导入失败，请检查数据！\r\n";
                 }
             }
