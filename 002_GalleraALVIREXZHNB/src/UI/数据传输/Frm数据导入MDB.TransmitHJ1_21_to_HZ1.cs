@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
+using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Globalization;
 
@@ -47,6 +48,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string tableName = DataExchangeRules.GetTablename("HJ1_21");
 
             HJ1_21DataSet.HJ1_21DataTable hJ1_21DataTable = new HJ1_21DataSet.HJ1_21DataTable();
+            HJ1_21DataSet.HJ1_21DataTable backup = new HJ1_21DataSet.HJ1_21DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox gxMessageBox = new GxMessageBox();
             int i = 0;
 
@@ -94,8 +97,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 if (returndata == DialogResult.OK)
                 {
-                    // The existing record is deleted immediately, before Update; if Update later
-                    // fails the old record stays deleted.
+                    // The existing record is deleted immediately, before Update; a copy is kept
+                    // and written back if Update later fails.
+                    DataExchangeRules.KeepReplaced(hJ1_21DataSet.HJ1_21, backup, replacedAt, hJ1_21DataTable);
                     hJ1_21TableAdapter.Del(hJ1_21DataSet.HJ1_21, strwhere);
                     row.SetAdded();
                     hJ1_21DataTable.ImportRow(row);
@@ -112,6 +116,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             }
             catch
             {
+                DataExchangeRules.MarkReplaced(backup, replacedAt, hJ1_21DataTable);
+                try
+                {
+                    hJ1_21TableAdapter.Update(backup);
+                }
+                catch
+                {
+                }
                 Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n"; ;
             }
         }
@@ -123,6 +135,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string tableName = DataExchangeRules.GetTablename("HJ2_1");
 
             HJ2_1DataSet.HJ2_1DataTable hJ2_1DataTable = new HJ2_1DataSet.HJ2_1DataTable();
+            HJ2_1DataSet.HJ2_1DataTable backup = new HJ2_1DataSet.HJ2_1DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox gxMessageBox = new GxMessageBox();
             int i = 0;
 
@@ -176,6 +190,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 if (returndata == DialogResult.OK)
                 {
+                    DataExchangeRules.KeepReplaced(hJ2_1DataSet.HJ2_1, backup, replacedAt, hJ2_1DataTable);
                     hJ2_1TableAdapter.Del(hJ2_1DataSet.HJ2_1, strwhere);
                     row.SetAdded();
                     hJ2_1DataTable.ImportRow(row);
@@ -191,6 +206,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             }
             catch
             {
+                DataExchangeRules.MarkReplaced(backup, replacedAt, hJ2_1DataTable);
+                try
+                {
+                    hJ2_1TableAdapter.Update(backup);
+                }
+                catch
+                {
+                }
                 Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n"; ;
             }
         }
@@ -202,6 +225,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string tableName = DataExchangeRules.GetTablename("HJ2_2");
 
             HJ2_2DataSet.HJ2_2DataTable hJ2_2DataTable = new HJ2_2DataSet.HJ2_2DataTable();
+            HJ2_2DataSet.HJ2_2DataTable backup = new HJ2_2DataSet.HJ2_2DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox gxMessageBox = new GxMessageBox();
             int i = 0;
 
@@ -251,6 +276,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 if (returndata == DialogResult.OK)
                 {
+                    DataExchangeRules.KeepReplaced(hJ2_2DataSet.HJ2_2, backup, replacedAt, hJ2_2DataTable);
                     hJ2_2TableAdapter.Del(hJ2_2DataSet.HJ2_2, strwhere);
                     row.SetAdded();
                     hJ2_2DataTable.ImportRow(row);
@@ -267,6 +293,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             }
             catch
             {
+                DataExchangeRules.MarkReplaced(backup, replacedAt, hJ2_2DataTable);
+                try
+                {
+                    hJ2_2TableAdapter.Update(backup);
+                }
+                catch
+                {
+                }
                 Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n"; ;
             }
         }
@@ -278,6 +312,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string tableName = DataExchangeRules.GetTablename("HJ3");
 
             HJ3DataSet.HJ3DataTable hJ3DataTable = new HJ3DataSet.HJ3DataTable();
+            HJ3DataSet.HJ3DataTable backup = new HJ3DataSet.HJ3DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox gxMessageBox = new GxMessageBox();
             int i = 0;
 
@@ -317,6 +353,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 if (returndata == DialogResult.OK)
                 {
+                    DataExchangeRules.KeepReplaced(hJ3DataSet.HJ3, backup, replacedAt, hJ3DataTable);
                     hJ3TableAdapter.Del(hJ3DataSet.HJ3, strwhere);
                     row.SetAdded();
                     hJ3DataTable.ImportRow(row);
@@ -337,6 +374,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
+                DataExchangeRules.MarkReplaced(backup, replacedAt, hJ3DataTable);
+                try
+                {
+                    hJ3TableAdapter.Update(backup);
+                }
+                catch
+                {
+                }
                 Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n"; ;
             }
         }
@@ -348,6 +393,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string tableName = DataExchangeRules.GetTablename("HJ4");
 
             HJ4DataSet.HJ4DataTable hJ4DataTable = new HJ4DataSet.HJ4DataTable();
+            HJ4DataSet.HJ4DataTable backup = new HJ4DataSet.HJ4DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox gxMessageBox = new GxMessageBox();
             int i = 0;
 
@@ -391,6 +438,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     }
                     if (returndata == DialogResult.OK)
                     {
+                        DataExchangeRules.KeepReplaced(hJ4DataSet.HJ4, backup, replacedAt, hJ4DataTable);
                         hJ4TableAdapter.Del(hJ4DataSet.HJ4, strwhere);
                         row.SetAdded();
                         hJ4DataTable.ImportRow(row);
@@ -409,6 +457,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             }
             catch
             {
+                DataExchangeRules.MarkReplaced(backup, replacedAt, hJ4DataTable);
+                try
+                {
+                    hJ4TableAdapter.Update(backup);
+                }
+                catch
+                {
+                }
                 Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n"; ;
             }
         }
@@ -420,6 +476,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string tableName = DataExchangeRules.GetTablename("HJ5");
 
             HJ5DataSet.HJ5DataTable hJ5DataTable = new HJ5DataSet.HJ5DataTable();
+            HJ5DataSet.HJ5DataTable backup = new HJ5DataSet.HJ5DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox gxMessageBox = new GxMessageBox();
             int i = 0;
 
@@ -460,6 +518,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     }
                     if (returndata == DialogResult.OK)
                     {
+                        DataExchangeRules.KeepReplaced(hJ5DataSet.HJ5, backup, replacedAt, hJ5DataTable);
                         hJ5TableAdapter.Del(hJ5DataSet.HJ5, strwhere);
                         row.SetAdded();
                         hJ5DataTable.ImportRow(row);
@@ -478,6 +537,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             }
             catch
             {
+                DataExchangeRules.MarkReplaced(backup, replacedAt, hJ5DataTable);
+                try
+                {
+                    hJ5TableAdapter.Update(backup);
+                }
+                catch
+                {
+                }
                 Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n"; ;
             }
         }
@@ -489,6 +556,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string tableName = DataExchangeRules.GetTablename("HJ6");
 
             HJ6DataSet.HJ6DataTable hJ6DataTable = new HJ6DataSet.HJ6DataTable();
+            HJ6DataSet.HJ6DataTable backup = new HJ6DataSet.HJ6DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox gxMessageBox = new GxMessageBox();
             int i = 0;
 
@@ -529,6 +598,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     }
                     if (returndata == DialogResult.OK)
                     {
+                        DataExchangeRules.KeepReplaced(hJ6DataSet.HJ6, backup, replacedAt, hJ6DataTable);
                         hJ6TableAdapter.Del(hJ6DataSet.HJ6, strwhere);
                         row.SetAdded();
                         hJ6DataTable.ImportRow(row);
@@ -547,6 +617,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             }
             catch
             {
+                DataExchangeRules.MarkReplaced(backup, replacedAt, hJ6DataTable);
+                try
+                {
+                    hJ6TableAdapter.Update(backup);
+                }
+                catch
+                {
+                }
                 Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n"; ;
             }
         }
@@ -562,6 +640,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string tableName = DataExchangeRules.GetTablename("HZ1");
 
             HZ1DataSet.HZ1DataTable hZ1DataTable = new HZ1DataSet.HZ1DataTable();
+            HZ1DataSet.HZ1DataTable backup = new HZ1DataSet.HZ1DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox gxMessageBox = new GxMessageBox();
             // hzType is the readable summary type for code, used only in messages.
             string hzType = DataExchangeRules.GetType(code);
@@ -605,6 +685,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 if (returndata == DialogResult.OK)
                 {
+                    DataExchangeRules.KeepReplaced(hZ1DataSet.HZ1, backup, replacedAt, hZ1DataTable);
                     hZ1TableAdapter.Del(hZ1DataSet.HZ1, strwhere);
                     row.SetAdded();
                     hZ1DataTable.ImportRow(row);
@@ -622,6 +703,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             }
             catch
             {
+                DataExchangeRules.MarkReplaced(backup, replacedAt, hZ1DataTable);
+                try
+                {
+                    hZ1TableAdapter.Update(backup);
+                }
+                catch
+                {
+                }
                 Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n"; ;
             }
         }
