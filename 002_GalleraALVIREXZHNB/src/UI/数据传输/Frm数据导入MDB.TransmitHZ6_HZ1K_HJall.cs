@@ -126,6 +126,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             string tablename = DataExchangeRules.GetTablename("HZ1K");
             Gallera.ALVIREX.ZHNB.DataBase.HZ1KDataSet.HZ1KDataTable copyTable = new Gallera.ALVIREX.ZHNB.DataBase.HZ1KDataSet.HZ1KDataTable();
+            Gallera.ALVIREX.ZHNB.DataBase.HZ1KDataSet.HZ1KDataTable backupTable = new Gallera.ALVIREX.ZHNB.DataBase.HZ1KDataSet.HZ1KDataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox gx = new GxMessageBox();
             string type = DataExchangeRules.GetType(code);
             int index = 0;
@@ -161,6 +163,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         }
                         if (returndata == DialogResult.OK)
                         {
+                            DataExchangeRules.KeepReplaced(hZ1KDataSet.HZ1K, backupTable, replacedAt, copyTable);
                             hZ1KTableAdapter.Del(hZ1KDataSet.HZ1K, sql3);
                             dr.SetAdded();
                             copyTable.ImportRow(dr);
@@ -177,6 +180,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
+                    DataExchangeRules.MarkReplaced(backupTable, replacedAt, copyTable);
+                    try
+                    {
+                        hZ1KTableAdapter.Update(backupTable);
+                    }
+                    catch
+                    {
+                    }
                     Haveinfo = Haveinfo + "  " + tablename + "导入失败，请检查数据！\r\n";
                 }
             }
