@@ -1,6 +1,7 @@
 #region
 using System;
 using System.Data;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Windows.Forms;
 using System.Data.Odbc;
@@ -33,6 +34,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             // NotHaveinfo.
             string TableName = DataExchangeRules.GetTablename("HZH1");
             HZH1DataSet.HZH1DataTable newDataTable = new HZH1DataSet.HZH1DataTable();
+            HZH1DataSet.HZH1DataTable backup = new HZH1DataSet.HZH1DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox messagebox = new GxMessageBox();
 
             string Type = DataExchangeRules.GetType(code);
@@ -95,6 +98,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             // The old record is deleted at once, before the batch Update further
                             // down. The overwrite therefore becomes a delete followed by an insert
                             // of the imported row.
+                            DataExchangeRules.KeepReplaced(hZH1DataSet.HZH1, backup, replacedAt, newDataTable);
                             hZH1TableAdapter.Del(hZH1DataSet.HZH1, where);
                             dr.SetAdded();
                             newDataTable.ImportRow(dr); 
@@ -118,6 +122,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 {
                     // Any exception from Update or SetModifyState is caught here. It is reported
                     // only as a failure line in Haveinfo, and the remaining tables still run.
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, newDataTable);
+                    try
+                    {
+                        hZH1TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                     Haveinfo = Haveinfo + "  " + TableName + "导入失败，请检查数据！\r\n";
                 }
             }
@@ -137,6 +149,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             // adapter and row types.
             string TableName = DataExchangeRules.GetTablename("HZH2");
             HZH2DataSet.HZH2DataTable newDataTable = new HZH2DataSet.HZH2DataTable();
+            HZH2DataSet.HZH2DataTable backup = new HZH2DataSet.HZH2DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox messagebox = new GxMessageBox();
 
             string Type = DataExchangeRules.GetType(code);
@@ -182,6 +196,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         {
                             // The existing record is deleted here, before the batch Update writes
                             // the replacement.
+                            DataExchangeRules.KeepReplaced(hZH2DataSet.HZH2, backup, replacedAt, newDataTable);
                             hZH2TableAdapter.Del(hZH2DataSet.HZH2, where);
                             dr.SetAdded();
                             newDataTable.ImportRow(dr); 
@@ -201,6 +216,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, newDataTable);
+                    try
+                    {
+                        hZH2TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                     Haveinfo = Haveinfo + "  " + TableName + "导入失败，请检查数据！\r\n";
                 }
             }
@@ -217,6 +240,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             // adapter and row types.
             string TableName = DataExchangeRules.GetTablename("HZH3");
             HZH3DataSet.HZH3DataTable newDataTable = new HZH3DataSet.HZH3DataTable();
+            HZH3DataSet.HZH3DataTable backup = new HZH3DataSet.HZH3DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox messagebox = new GxMessageBox();
 
             string Type = DataExchangeRules.GetType(code);
@@ -260,6 +285,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         {
                             // The existing record is deleted here, before the batch Update writes
                             // the replacement.
+                            DataExchangeRules.KeepReplaced(hZH3DataSet.HZH3, backup, replacedAt, newDataTable);
                             hZH3TableAdapter.Del(hZH3DataSet.HZH3, where);
                             dr.SetAdded();
                             newDataTable.ImportRow(dr); 
@@ -279,6 +305,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, newDataTable);
+                    try
+                    {
+                        hZH3TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                     Haveinfo = Haveinfo + "  " + TableName + "导入失败，请检查数据！\r\n";
                 }
             }
@@ -296,6 +330,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             // adapter and row types.
             string TableName = DataExchangeRules.GetTablename("HZ2");
             HZ2DataSet.HZ2DataTable newDataTable = new HZ2DataSet.HZ2DataTable();
+            HZ2DataSet.HZ2DataTable backup = new HZ2DataSet.HZ2DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox messagebox = new GxMessageBox();
 
             string Type = DataExchangeRules.GetType(code);
@@ -340,6 +376,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         {
                             // The existing record is deleted here, before the batch Update writes
                             // the replacement.
+                            DataExchangeRules.KeepReplaced(hZ2DataSet.HZ2, backup, replacedAt, newDataTable);
                             hZ2TableAdapter.Del(hZ2DataSet.HZ2, where);
                             dr.SetAdded();
                             newDataTable.ImportRow(dr); 
@@ -360,6 +397,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, newDataTable);
+                    try
+                    {
+                        hZ2TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                     Haveinfo = Haveinfo + "  " + TableName + "导入失败，请检查数据！\r\n";
                 }
             }
@@ -376,6 +421,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             // adapter and row types.
             string TableName = DataExchangeRules.GetTablename("HZ3");
             HZ3DataSet.HZ3DataTable newDataTable = new HZ3DataSet.HZ3DataTable();
+            HZ3DataSet.HZ3DataTable backup = new HZ3DataSet.HZ3DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox messagebox = new GxMessageBox();
 
             string Type = DataExchangeRules.GetType(code);
@@ -419,6 +466,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         {
                             // The existing record is deleted here, before the batch Update writes
                             // the replacement.
+                            DataExchangeRules.KeepReplaced(hZ3DataSet.HZ3, backup, replacedAt, newDataTable);
                             hZ3TableAdapter.Del(hZ3DataSet.HZ3, where);
                             dr.SetAdded();
                             newDataTable.ImportRow(dr); 
@@ -436,6 +484,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, newDataTable);
+                    try
+                    {
+                        hZ3TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                     Haveinfo = Haveinfo + "  " + TableName + "导入失败，请检查数据！\r\n";
                 }
             }
@@ -453,6 +509,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             // adapter and row types.
             string TableName = DataExchangeRules.GetTablename("HZ4");
             HZ4DataSet.HZ4DataTable newDataTable = new HZ4DataSet.HZ4DataTable();
+            HZ4DataSet.HZ4DataTable backup = new HZ4DataSet.HZ4DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox messagebox = new GxMessageBox();
 
             string Type = DataExchangeRules.GetType(code);
@@ -497,6 +555,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         {
                             // The existing record is deleted here, before the batch Update writes
                             // the replacement.
+                            DataExchangeRules.KeepReplaced(hZ4DataSet.HZ4, backup, replacedAt, newDataTable);
                             hZ4TableAdapter.Del(hZ4DataSet.HZ4, where);
                             dr.SetAdded();
                             newDataTable.ImportRow(dr); 
@@ -516,6 +575,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, newDataTable);
+                    try
+                    {
+                        hZ4TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                     Haveinfo = Haveinfo + "  " + TableName + "导入失败，请检查数据！\r\n";
                 }
             }
@@ -534,6 +601,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             // adapter and row types.
             string TableName = DataExchangeRules.GetTablename("HZ5");
             HZ5DataSet.HZ5DataTable newDataTable = new HZ5DataSet.HZ5DataTable();
+            HZ5DataSet.HZ5DataTable backup = new HZ5DataSet.HZ5DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox messagebox = new GxMessageBox();
 
             string Type = DataExchangeRules.GetType(code);
@@ -578,6 +647,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         {
                             // The existing record is deleted here, before the batch Update writes
                             // the replacement.
+                            DataExchangeRules.KeepReplaced(hZ5DataSet.HZ5, backup, replacedAt, newDataTable);
                             hZ5TableAdapter.Del(hZ5DataSet.HZ5, where);
                             dr.SetAdded();
                             newDataTable.ImportRow(dr); 
@@ -599,6 +669,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
+                    DataExchangeRules.MarkReplaced(backup, replacedAt, newDataTable);
+                    try
+                    {
+                        hZ5TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
                     Haveinfo = Haveinfo + "  " + TableName + "导入失败，请检查数据！\r\n";
                 }
             }
