@@ -229,12 +229,11 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules
 					// even though both other fields are filled.
 					if(城镇常住人口数 != string.Empty)
 					{
-						int i城镇生活污水排放量 = Convert.ToInt32(城镇生活污水排放量);
+						double i城镇生活污水排放量 = Convert.ToDouble(城镇生活污水排放量);
 						double d城镇生活污水排放系数 = Convert.ToDouble(城镇生活污水排放系数);
 						double d城镇常住人口数 = Convert.ToDouble(城镇常住人口数);
-						// The entered amount is truncated to int by Convert.ToInt32 and compared
-						// for exact equality with a double product. Any fractional product, or
-						// input that is not an integer string, never matches or throws.
+						// The entered amount is read as a double and compared for exact
+						// equality with the double product.
 						if(i城镇生活污水排放量 != d城镇生活污水排放系数 * d城镇常住人口数 * 365)
 						{
 							error = " 9 = 8 * 2 * 365；";
@@ -265,7 +264,7 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules
 				case 城镇生活污水中COD产生量校验.城镇生活污水中COD产生系数非空城镇生活污水中COD产生量非空:
 					if(城镇常住人口数 != string.Empty)
 					{
-						int i城镇生活污水中COD排量 = Convert.ToInt32(城镇生活污水中COD产生量);
+						double i城镇生活污水中COD排量 = Convert.ToDouble(城镇生活污水中COD产生量);
 						double d城镇生活污水排放系数 = Convert.ToDouble(城镇生活污水中COD产生系数);
 						double d城镇常住人口数 = Convert.ToDouble(城镇常住人口数);
 						if(i城镇生活污水中COD排量 != d城镇生活污水排放系数 * d城镇常住人口数 * 365)
@@ -349,9 +348,8 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules
 					error = "1 = 2 + 3 ；";
 					break;
 				case 废水排放量校验.废水排放量为非空生活污水排放量非空工业废水排放量非空:
-					// Convert.ToInt16 throws OverflowException above 32767 and FormatException on
-					// decimals or blanks, so these sums only cover small whole numbers.
-					if(Convert.ToInt16(废水排放量) != Convert.ToInt16(工业废水排放量) + Convert.ToInt16(生活污水排放量))
+					// The sums are compared as doubles, so decimal and large amounts are accepted.
+					if(Convert.ToDouble(废水排放量) != Convert.ToDouble(工业废水排放量) + Convert.ToDouble(生活污水排放量))
 					{
 						error = "1 = 2 + 3 ；";
 					}
@@ -379,7 +377,7 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules
 					error = "4 = 5 + 6 ；";
 					break;
 				case 废水中COD排放量校验.废水中COD排放量非空工业废水中COD排放量非空生活污水中COD排放量非空:
-					if(Convert.ToInt16(废水中化学需氧量排放量) != Convert.ToInt16(工业废水中化学需氧量排放量) + Convert.ToInt16(生活污水中化学需氧量排放量))
+					if(Convert.ToDouble(废水中化学需氧量排放量) != Convert.ToDouble(工业废水中化学需氧量排放量) + Convert.ToDouble(生活污水中化学需氧量排放量))
 					{
 						error = "4 = 5 + 6 ；";
 					}
@@ -407,7 +405,7 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules
 					error = "７ = ８ + ９ ；";
 					break;
 				case 废水中氨氮排放量校验.废水中氨氮排放量非空工业废水中氨氮排放量非空生活污水中氨氮排放量非空:
-					if(Convert.ToInt16(废水中氨氮排放量) != Convert.ToInt16(工业废水中氨氮排放量) + Convert.ToInt16(生活污水中氨氮排放量))
+					if(Convert.ToDouble(废水中氨氮排放量) != Convert.ToDouble(工业废水中氨氮排放量) + Convert.ToDouble(生活污水中氨氮排放量))
 					{
 						error = "７ = ８ + ９ ；";
 					}
@@ -435,7 +433,7 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules
 					error = "10 = 11 + 12 ；";
 					break;
 				case 废气中二氧化硫排放量校验.废气中二氧化硫排放量非空工业废气中二氧化硫排放量非空生活废气中二氧化硫排放量非空:
-					if(Convert.ToInt16(废气中二氧化硫排放量) != Convert.ToInt16(工业废气中二氧化硫排放量) + Convert.ToInt16(生活废气中二氧化硫排放量))
+					if(Convert.ToDouble(废气中二氧化硫排放量) != Convert.ToDouble(工业废气中二氧化硫排放量) + Convert.ToDouble(生活废气中二氧化硫排放量))
 					{
 						error = "10 = 11 + 12 ；";
 					}
@@ -463,7 +461,7 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules
 					error = "13 = 14 + 15 ；";
 					break;
 				case 废气中烟尘排放量校验.废气中烟尘排放量非空工业废气中烟尘排放量非空生活废气中烟尘排放量非空:
-					if(Convert.ToInt16(废气中烟尘排放量) != Convert.ToInt16(工业废气中烟尘排放量) + Convert.ToInt16(生活废气中烟尘排放量))
+					if(Convert.ToDouble(废气中烟尘排放量) != Convert.ToDouble(工业废气中烟尘排放量) + Convert.ToDouble(生活废气中烟尘排放量))
 					{
 						error = "13 = 14 + 15 ；";
 					}
@@ -491,7 +489,7 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules
 					error = "17 = 18 + 19 ；";
 					break;
 				case 废气中氮氧化物排放量校验.废气中氮氧化物排放量非空工业废气中氮氧化物排放量非空生活废气中氮氧化物排放量非空:
-					if(Convert.ToInt16(废气中氮氧化物排放量) != Convert.ToInt16(工业废气中氮氧化物排放量) + Convert.ToInt16(生活废气中氮氧化物排放量))
+					if(Convert.ToDouble(废气中氮氧化物排放量) != Convert.ToDouble(工业废气中氮氧化物排放量) + Convert.ToDouble(生活废气中氮氧化物排放量))
 					{
 						error = "17 = 18 + 19 ；";
 					}
