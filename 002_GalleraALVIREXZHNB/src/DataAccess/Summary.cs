@@ -1938,8 +1938,7 @@ namespace  Gallera.ALVIREX.ZHNB.DataAccess
                 if (foundRowHZH2Z.Length != 0)
                 {
                     // Columns from index 5 on are merged, and the percentage rules match
-                    // HZ1JSummaryDataExtend. HZ1013 has no weighted rule here and is summed like
-                    // an ordinary column.
+                    // HZ1JSummaryDataExtend. HZ1013 and HZ1017 are weighted-merged rates.
                     for (int j = 5; j < HJ1_1ZsummaryTable.Columns.Count; j++)
                     {
                         if (HJ1_1ZsummaryTable.Columns[j].ColumnName == "HZ1035")
@@ -1954,6 +1953,10 @@ namespace  Gallera.ALVIREX.ZHNB.DataAccess
                         else if (HJ1_1ZsummaryTable.Columns[j].ColumnName == "HZ1105")
                         {
                             HJ1_1ZsummaryTable.Rows[i][j] = caculatePercent("HZ1095", "HZ1085", "HZ1104", HJ1_1ZsummaryTable, i, j);
+                        }
+                        else if (HJ1_1ZsummaryTable.Columns[j].ColumnName == "HZ1013")
+                        {
+                            HJ1_1ZsummaryTable.Rows[i][j] = caculatePercent("HZ1013", "HZ1011", HJ1_1ZsummaryTable, foundRowHZH2Z, i, j);
                         }
                         else if (HJ1_1ZsummaryTable.Columns[j].ColumnName == "HZ1017")
                         {
@@ -2263,21 +2266,20 @@ namespace  Gallera.ALVIREX.ZHNB.DataAccess
                         DataTable hJ1_2table = ViewHJ1_1.hJ1_2SummaryData(HZSql, HZ001, codeTableName, codeTableField1, codeTableField2, hc101);
                         summaryTable = HZH1JSummaryDataExtend(hJ1_2table, summaryTable);
                     }
-                    foreach (DataRow dr in summaryTable.Rows)
-                    {
-                        // AcceptChanges on each pass leaves the current row Unchanged so SetAdded
-                        // succeeds. Copies go into hZH1Table before the level "5" merge below.
-                        summaryTable.AcceptChanges();
-                        dr.SetAdded();
-                        hZH1Table.ImportRow(dr);
-                    }
-                    // For level "5" the merge happens after the rows were already copied, so it
-                    // changes only summaryTable. For HZH1 only hZH1Table is returned, so this
-                    // merge is not in the result.
+                    // For level "5" the HJ1_2 part is merged before the rows are copied, so the
+                    // merge is part of the returned hZH1Table.
                     if (HZ001 == "5")
                     {
                         DataTable hJ1_2table = ViewHJ1_1.hJ1_2SummaryData(HZSql, HZ001, hc101);
                         summaryTable = HZH1JSummaryDataExtend(hJ1_2table, summaryTable);
+                    }
+                    foreach (DataRow dr in summaryTable.Rows)
+                    {
+                        // AcceptChanges on each pass leaves the current row Unchanged so SetAdded
+                        // succeeds. Copies go into hZH1Table after the level "5" merge above.
+                        summaryTable.AcceptChanges();
+                        dr.SetAdded();
+                        hZH1Table.ImportRow(dr);
                     }
 
                     break;
