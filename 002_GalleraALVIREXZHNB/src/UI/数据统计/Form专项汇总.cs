@@ -744,6 +744,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZH1", "A");
                     messageShow(message);
                     Judge("A", "HZH1");
+                    if (mark == -1) break;
                     SpecialSuperSummary("A", "hc104", "HCC", "hcc01", "hcc02", "HZH1");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZH1", "A");
                     break;
@@ -752,6 +753,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZH1", "B");
                     messageShow(message);
                     Judge("B", "HZH1");
+                    if (mark == -1) break;
                     SpecialSuperSummary("B", "hc107", "两控区", "HZH1");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZH1", "B");
                     break;
@@ -760,6 +762,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZH1", "C");
                     messageShow(message);
                     Judge("C", "HZH1");
+                    if (mark == -1) break;
                     SpecialSuperSummary("C", "hc103", "重点城市", "HZH1");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZH1", "C");
                     break;
@@ -768,6 +771,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZH1", "D");
                     messageShow(message);
                     Judge("D", "HZH1");
+                    if (mark == -1) break;
                     SpecialSuperSummary("D", "hc105", "HCJ", "hcj01", "hcj02", "HZH1");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZH1", "D");
 
@@ -777,6 +781,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZH1", "E");
                     messageShow(message);
                     Judge("E", "HZH1");
+                    if (mark == -1) break;
                     SpecialSuperSummary("E", "hc106", "HCK", "HCK01", "HCK02", "HZH1");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZH1", "E");
                     break;
@@ -785,6 +790,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZH1", "F");
                     messageShow(message);
                     Judge("F", "HZH1");
+                    if (mark == -1) break;
                     SpecialSuperSummary("F", "hc108", "HCD", "hcd01", "hcd02", "HZH1");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZH1", "F");
                     break;
@@ -793,6 +799,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZH2", "C");
                     messageShow(message);
                     Judge("C", "HZH2");
+                    if (mark == -1) break;
                     SpecialSuperSummary("C", "hc103", "重点城市", "HZH2");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZH2", "C");
                     break;
@@ -801,6 +808,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ3", "C");
                     messageShow(message);
                     Judge("C", "HZ3");
+                    if (mark == -1) break;
                     SpecialSuperSummary("C", "hc103", "重点城市", "HZ3");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ3", "C");
                     break;
@@ -809,6 +817,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZH3", "A");
                     messageShow(message);
                     Judge("A", "HZH3");
+                    if (mark == -1) break;
                     SpecialSuperSummary("A", "hc104", "HCC", "hcc01", "hcc02", "HZH3");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZH3", "A");
                     break;
@@ -817,6 +826,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZH3", "B");
                     messageShow(message);
                     Judge("B", "HZH3");
+                    if (mark == -1) break;
                     SpecialSuperSummary("B", "hc107", "两控区", "HZH3");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZH3", "B");
                     break;
@@ -825,6 +835,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZH3", "C");
                     messageShow(message);
                     Judge("C", "HZH3");
+                    if (mark == -1) break;
                     SpecialSuperSummary("C", "hc103", "重点城市", "HZH3");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZH3", "C");
                     break;
@@ -833,6 +844,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZH3", "D");
                     messageShow(message);
                     Judge("D", "HZH3");
+                    if (mark == -1) break;
                     SpecialSuperSummary("D", "hc105", "HCJ", "hcj01", "hcj02", "HZH3");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZH3", "D");
                     break;
@@ -841,6 +853,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZH3", "E");
                     messageShow(message);
                     Judge("E", "HZH3");
+                    if (mark == -1) break;
                     SpecialSuperSummary("E", "hc106", "HCK", "HCK01", "HCK02", "HZH3");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZH3", "E");
                     break;
@@ -849,6 +862,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZH3", "F");
                     messageShow(message);
                     Judge("F", "HZH3");
+                    if (mark == -1) break;
                     SpecialSuperSummary("F", "hc108", "HCD", "hcd01", "hcd02", "HZH3");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZH3", "F");
                     break;
@@ -857,6 +871,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ1", "A");
                     messageShow(message);
                     Judge("A", "HZ1");
+                    if (mark == -1) break;
                     SpecialSuperSummary("A", "hc104", "HCC", "hcc01", "hcc02", "HZ1");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ1", "A");
                     break;
@@ -865,6 +880,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ1", "B");
                     messageShow(message);
                     Judge("B", "HZ1");
+                    if (mark == -1) break;
                     SpecialSuperSummary("B", "hc107", "两控区", "HZ1");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ1", "B");
                     break;
@@ -873,6 +889,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ1", "C");
                     messageShow(message);
                     Judge("C", "HZ1");
+                    if (mark == -1) break;
                     SpecialSuperSummary("C", "hc103", "重点城市", "HZ1");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ1", "C");
                     break;
@@ -881,6 +898,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ1", "D");
                     messageShow(message);
                     Judge("D", "HZ1");
+                    if (mark == -1) break;
                     SpecialSuperSummary("D", "hc105", "HCJ", "hcj01", "hcj02", "HZ1");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ1", "D");
                     break;
@@ -889,6 +907,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ1", "E");
                     messageShow(message);
                     Judge("E", "HZ1");
+                    if (mark == -1) break;
                     SpecialSuperSummary("E", "hc106", "HCK", "HCK01", "HCK02", "HZ1");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ1", "E");
                     break;
@@ -897,6 +916,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ1", "F");
                     messageShow(message);
                     Judge("F", "HZ1");
+                    if (mark == -1) break;
                     SpecialSuperSummary("F", "hc108", "HCD", "hcd01", "hcd02", "HZ1");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ1", "F");
                     break;
@@ -905,6 +925,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ2", "A");
                     messageShow(message);
                     Judge("A", "HZ2");
+                    if (mark == -1) break;
                     SpecialSuperSummary("A", "hc104", "HCC", "hcc01", "hcc02", "HZ2");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ2", "A");
                     break;
@@ -913,6 +934,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ2", "B");
                     messageShow(message);
                     Judge("B", "HZ2");
+                    if (mark == -1) break;
                     SpecialSuperSummary("B", "hc107", "两控区", "HZ2");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ2", "B");
                     break;
@@ -921,6 +943,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ2", "C");
                     messageShow(message);
                     Judge("C", "HZ2");
+                    if (mark == -1) break;
                     SpecialSuperSummary("C", "hc103", "重点城市", "HZ2");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ2", "C");
                     break;
@@ -929,6 +952,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ2", "D");
                     messageShow(message);
                     Judge("D", "HZ2");
+                    if (mark == -1) break;
                     SpecialSuperSummary("D", "hc105", "HCJ", "hcj01", "hcj02", "HZ2");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ2", "D");
                     break;
@@ -937,6 +961,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ2", "E");
                     messageShow(message);
                     Judge("E", "HZ2");
+                    if (mark == -1) break;
                     SpecialSuperSummary("E", "hc106", "HCK", "HCK01", "HCK02", "HZ2");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ2", "E");
                     break;
@@ -945,6 +970,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ2", "F");
                     messageShow(message);
                     Judge("F", "HZ2");
+                    if (mark == -1) break;
                     SpecialSuperSummary("F", "hc108", "HCD", "hcd01", "hcd02", "HZ2");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ2", "F");
                     break;
@@ -953,6 +979,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ4", "A");
                     messageShow(message);
                     Judge("A", "HZ4");
+                    if (mark == -1) break;
                     SpecialSuperSummary("A", "hc104", "HCC", "hcc01", "hcc02", "HZ4");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ4", "A");
                     break;
@@ -961,6 +988,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ4", "C");
                     messageShow(message);
                     Judge("C", "HZ4");
+                    if (mark == -1) break;
                     SpecialSuperSummary("C", "hc103", "重点城市", "HZ4");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ4", "C");
                     break;
@@ -969,6 +997,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ4", "D");
                     messageShow(message);
                     Judge("D", "HZ4");
+                    if (mark == -1) break;
                     SpecialSuperSummary("D", "hc105", "HCJ", "hcj01", "hcj02", "HZ4");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ4", "D");
                     break;
@@ -977,6 +1006,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ4", "E");
                     messageShow(message);
                     Judge("E", "HZ4");
+                    if (mark == -1) break;
                     SpecialSuperSummary("E", "hc106", "HCK", "HCK01", "HCK02", "HZ4");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ4", "E");
                     break;
@@ -985,6 +1015,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ4", "F");
                     messageShow(message);
                     Judge("F", "HZ4");
+                    if (mark == -1) break;
                     SpecialSuperSummary("F", "hc108", "HCD", "hcd01", "hcd02", "HZ4");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ4", "F");
                     break;
@@ -993,6 +1024,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ5", "A");
                     messageShow(message);
                     Judge("A", "HZ5");
+                    if (mark == -1) break;
                     SpecialSuperSummary("A", "hc104", "HCC", "hcc01", "hcc02", "HZ5");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ5", "A");
                     break;
@@ -1001,6 +1033,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ5", "C");
                     messageShow(message);
                     Judge("C", "HZ5");
+                    if (mark == -1) break;
                     SpecialSuperSummary("C", "hc103", "重点城市", "HZ5");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ5", "C");
                     break;
@@ -1009,6 +1042,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ5", "D");
                     messageShow(message);
                     Judge("D", "HZ5");
+                    if (mark == -1) break;
                     SpecialSuperSummary("D", "hc105", "HCJ", "hcj01", "hcj02", "HZ5");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ5", "D");
                     break;
@@ -1017,6 +1051,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ5", "E");
                     messageShow(message);
                     Judge("E", "HZ5");
+                    if (mark == -1) break;
                     SpecialSuperSummary("E", "hc106", "HCK", "HCK01", "HCK02", "HZ5");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ5", "E");
                     break;
@@ -1025,6 +1060,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ5", "F");
                     messageShow(message);
                     Judge("F", "HZ5");
+                    if (mark == -1) break;
                     SpecialSuperSummary("F", "hc108", "HCD", "hcd01", "hcd02", "HZ5");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ5", "F");
                     break;
@@ -1033,6 +1069,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ6", "A");
                     messageShow(message);
                     Judge("A", "HZ6");
+                    if (mark == -1) break;
                     SpecialSuperSummary("A", "hc104", "HCC", "hcc01", "hcc02", "HZ6");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ6", "A");
                     break;
@@ -1041,6 +1078,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ6", "B");
                     messageShow(message);
                     Judge("B", "HZ6");
+                    if (mark == -1) break;
                     SpecialSuperSummary("B", "hc107", "两控区", "HZ6");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ6", "B");
                     break;
@@ -1049,6 +1087,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ6", "C");
                     messageShow(message);
                     Judge("C", "HZ6");
+                    if (mark == -1) break;
                     SpecialSuperSummary("C", "hc103", "重点城市", "HZ6");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ6", "C");
                     break;
@@ -1057,6 +1096,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ6", "D");
                     messageShow(message);
                     Judge("D", "HZ6");
+                    if (mark == -1) break;
                     SpecialSuperSummary("D", "hc105", "HCJ", "hcj01", "hcj02", "HZ6");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ6", "D");
                     break;
@@ -1065,6 +1105,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ6", "E");
                     messageShow(message);
                     Judge("E", "HZ6");
+                    if (mark == -1) break;
                     SpecialSuperSummary("E", "hc106", "HCK", "HCK01", "HCK02", "HZ6");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ6", "E");
                     break;
@@ -1073,6 +1114,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                     message = SummaryRules.messageShowSpecialDoing("HZ6", "F");
                     messageShow(message);
                     Judge("F", "HZ6");
+                    if (mark == -1) break;
                     SpecialSuperSummary("F", "hc108", "HCD", "hcd01", "hcd02", "HZ6");
                     setTableState.SetDefaultState(HJ1001, HC101, "HZ6", "F");
                     break;
@@ -1129,8 +1171,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
             message = string.Empty;
 
             // SetSummaryRule runs the whole check, prompt and summary chain for the chosen state.
-            // Judge can set mark to -1, but the SpecialSuperSummary and SetDefaultState calls that
-            // follow it in each case are not guarded by mark.
+            // Judge can set mark to -1, and each case then skips the SpecialSuperSummary and
+            // SetDefaultState calls that follow it.
             SetSummaryRule();
 
             m_progressBar.PerformSteptoEmpty();
