@@ -270,9 +270,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                     HJ状态 = 录入状态.正常;
                     //修改表状态
                     SetTableState setTableState = new SetTableState();
-                    // Reads the year from the control after removal, so it comes from whichever
-                    // record is now current.
-                    int nF = Convert.ToInt16(this.hJ1001TextBox.Text);
+                    // Uses the working year, which does not depend on any record being current.
+                    int nF = AreaRules.年份;
                     setTableState.SetModifyState(nF, str执法县, "HJ1_1", "删除变更");
                     m_msg.Message = "记录成功删除！";
                     // With no rows left, delete and save are disabled, since there is nothing to
@@ -348,6 +347,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                         // Restores the value captured before the checks, since GetHJ1002企业法人代码
                         // rewrites the control's value.
                         this.hJ1002TextBox.Value = strHJ1002;
+                        hj1002新代码 = strHJ1002;
+                        hc101新代码 = str执法县;
                         this.Validate();
                         this.hJBindingSource.EndEdit();
                         this.hJTableAdapter.Update(this.hJDataSet.HJ);
@@ -379,6 +380,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                     Get_企业标识();
                     GetHJ1002企业法人代码();                   
                     this.hJ1002TextBox.Value = strHJ1002;
+                    hj1002新代码 = strHJ1002;
+                    hc101新代码 = str执法县;
 
                     this.Validate();
                     this.hJBindingSource.EndEdit();
@@ -442,6 +445,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 
             hJ2_1TableAdapter.FillUpdate企业基本信息
                 ("HJJ", hj1002新代码, hc101新代码, strFilterSQL);
+
+            hj1002旧代码 = hj1002新代码;
+            hc101旧代码 = hc101新代码;
         }
 
         /// <summary>
