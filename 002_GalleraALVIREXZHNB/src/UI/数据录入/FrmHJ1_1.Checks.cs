@@ -243,8 +243,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             string s1 = txt台蒸吨2.Text;
 
                 // The second box is split by the same rule. The part before the first slash goes
-                // to HJ1039 and the part after it goes to HJ1040. An empty box leaves both as they
-                // were.
+                // to HJ1039 and the part after it goes to HJ1040. An empty box clears both.
                 if (s1 != string.Empty)
                 {
                     int k = s1.IndexOf("/");
@@ -263,6 +262,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                       // With no slash, HJ1040 is not assigned and keeps its earlier value.
                       m_HJ1_1Data.HJ1039 = s1; 
                     }
+                }
+                else
+                {
+                    m_HJ1_1Data.HJ1039 = string.Empty;
+                    m_HJ1_1Data.HJ1040 = string.Empty;
                 }
                 // Only CheckHJ1039 runs here. HJ1037, HJ1038 and HJ1040 are set by this handler
                 // but are not checked in it, and the red colour applies only to txt台蒸吨2.
