@@ -17,9 +17,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             //方法1:修改环状态表至修改状态
             string strHJ1002 = string.Empty;
             // The administrative area code is taken from the combo box before any save. It becomes
-            // the key under which the state table records the change. SelectedValue must not be
-            // null here, or ToString throws before anything is validated.
-            strHJ1002 = hC101ComboBox.SelectedValue.ToString();
+            // the key under which the state table records the change. SelectedValue may be
+            // null here, in which case an empty code is used.
+            strHJ1002 = Convert.ToString(hC101ComboBox.SelectedValue);
             //方法1=======================================
 
             if (tabControl1.SelectedIndex == 0)
@@ -210,6 +210,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                             this.Validate();
                             this.hJ1_11BindingSource.EndEdit();
                             this.hJ1_11TableAdapter.Update(this.hJ1_1DataSet.HJ1_11);
+                            if (HJ1_1状态 != 录入状态.正常 || hj1002旧代码 != str企业法人代码 || hc101旧代码 != strHJ1002)
+                            {
+                                Update企业基本信息();
+                            }
 
                             //方法1:修改环状态表至修改状态
                             SetTableState sts = new SetTableState();
@@ -240,6 +244,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                         this.Validate();
                         this.hJ1_11BindingSource.EndEdit();
                         this.hJ1_11TableAdapter.Update(this.hJ1_1DataSet.HJ1_11);
+                        if (HJ1_1状态 != 录入状态.正常 || hj1002旧代码 != str企业法人代码 || hc101旧代码 != strHJ1002)
+                        {
+                            Update企业基本信息();
+                        }
 
                         //方法1:修改环状态表至修改状态
                         SetTableState sts = new SetTableState();
@@ -309,6 +317,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                             this.Validate();
                             this.hJ1_11BindingSource.EndEdit();
                             this.hJ1_11TableAdapter.Update(this.hJ1_1DataSet.HJ1_11);
+                            if (HJ1_1状态 != 录入状态.正常 || hj1002旧代码 != str企业法人代码 || hc101旧代码 != strHJ1002)
+                            {
+                                Update企业基本信息();
+                            }
 
                             //方法1:修改环状态表至修改状态
                             SetTableState sts = new SetTableState();
@@ -340,6 +352,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                         this.Validate();
                         this.hJ1_11BindingSource.EndEdit();
                         this.hJ1_11TableAdapter.Update(this.hJ1_1DataSet.HJ1_11);
+                        if (HJ1_1状态 != 录入状态.正常 || hj1002旧代码 != str企业法人代码 || hc101旧代码 != strHJ1002)
+                        {
+                            Update企业基本信息();
+                        }
 
                         //方法1:修改环状态表至修改状态
                         SetTableState sts = new SetTableState();
