@@ -344,9 +344,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
             WhereSQL导出 = condition;
             string strsql = " SELECT  " + SelectedColumns + " FROM ViewHJ1_1 " + condition;
             dt = hJ5TableAdapter.FillByWhereClause(strsql);
-            // This branch binds the DataTable directly rather than a DataView with AllowNew false,
-            // unlike the other branches.
-            HJ1_1DataGridView.DataSource = dt;
+            // This branch binds a DataView with AllowNew false, like the other branches.
+            DataView myview = dt.DefaultView;
+            myview.AllowNew = false;
+            HJ1_1DataGridView.DataSource = myview;
             m_msg.Message = "查询结果：共" + dt.Rows.Count + "条记录";
 
             Tb_HJ1_1 = dt;
