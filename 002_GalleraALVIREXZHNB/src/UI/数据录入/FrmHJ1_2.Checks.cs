@@ -451,14 +451,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             string rtn = m_hj1_2Data.CheckHJ1_2048();
             if (rtn != string.Empty)
             {
-                this.hJ1003TextBox.ForeColor = Color.Red;
+                this.hJ1_2048TextBox.ForeColor = Color.Red;
                 Error = rtn;
                 return;
             }
             else
             {
                 Error = "";
-                this.hJ1003TextBox.ForeColor = SystemColors.WindowText;
+                this.hJ1_2048TextBox.ForeColor = SystemColors.WindowText;
             }
         }
         #endregion
