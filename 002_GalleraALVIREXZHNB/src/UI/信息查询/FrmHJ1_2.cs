@@ -246,9 +246,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
                 this.Tb_HJ1_2 = dt_查询;
                 m_msg.Message="查询结果：共" + dt_查询.Rows.Count + "条记录";
                 SelectSQL导出 = " SELECT  " + SelectedColumns;
-                // Export stores the WHERE without 合计 here, and adds it again itself only when
-                // WhereSQL导出 is empty.
-                WhereSQL导出 = where_1;
+                // Export stores the WHERE with 合计 here, so it lists the same rows as the grid.
+                WhereSQL导出 = where_1 + " AND HJ1_21000='合计'";
             }
             else if (comboBoxQYLB.SelectedIndex == 1)
             {
@@ -328,13 +327,15 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
                     break;
             }
 
-            // No 合计 filter is added on this path, and the grid is bound to the table itself rather
+            // The 合计 filter is added on this path too, and the grid is bound to the table itself rather
             // than a DataView.
-            string sql_hj3 = " SELECT  " + SelectedColumns + " FROM ViewHJ1_2 " + where;
+            string sql_hj3 = " SELECT  " + SelectedColumns + " FROM ViewHJ1_2 " + where + " AND HJ1_21000='合计'";
             dt_查询 = hJ5TableAdapter.FillByWhereClause(sql_hj3);
             this.HJ1_2DataGridView.DataSource = dt_查询;
             m_msg.Message="查询结果：共" + dt_查询.Rows.Count + "条记录";
             this.Tb_HJ1_2 = dt_查询;
+            SelectSQL导出 = " SELECT  " + SelectedColumns;
+            WhereSQL导出 = where + " AND HJ1_21000='合计'";
 
         }
 
@@ -689,6 +690,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
         private void btn分机组信息_Click(object sender, EventArgs e)
         {
             // Uses the current row, not a clicked one. It needs the 统计年份 and 企业法人代码 aliases.
+            if (HJ1_2DataGridView.CurrentCell == null) return;
             FrmHJ1_2机组信息 frmHJ1_2 = new FrmHJ1_2机组信息();
             frmHJ1_2.HJ1001 = Convert.ToInt16(HJ1_2DataGridView["统计年份", HJ1_2DataGridView.CurrentCell.RowIndex].Value.ToString());
             frmHJ1_2.HJ1002 = HJ1_2DataGridView["企业法人代码", HJ1_2DataGridView.CurrentCell.RowIndex].Value.ToString();
