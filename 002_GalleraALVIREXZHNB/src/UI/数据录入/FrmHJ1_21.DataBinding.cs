@@ -335,7 +335,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 if (dotIndex != -1)
                 {
                     int length = hj1_21070.ToString().Length;
-                    hj1_21070 = System.Convert.ToDouble(hj1_21070.ToString().Substring(0, length - dotIndex));
+                    hj1_21070 = System.Convert.ToDouble(hj1_21070.ToString().Substring(0, dotIndex));
                 }
             }
 
