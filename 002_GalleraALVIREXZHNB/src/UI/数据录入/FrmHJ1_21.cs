@@ -209,7 +209,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                     SetTextBoxEnable(true);
                     break;
                 case Gallera.ALVIREX.ZHNB.BusinessRules.录入状态.显示:
-                    SetTextBoxEnable(true);
+                    SetTextBoxEnable(false);
                     // In the display state, every navigator item is disabled except the one
                     // labelled "退出". The match is on the item's text, so renaming that button
                     // would disable it too.
@@ -345,14 +345,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                     hj1_21000ComboBox.SelectedItem = ((DataRowView)hJ1_21BindingSource.Current).Row["hj1_21000"];
                     
 
+                    HJ1_21状态 = BusinessRules.录入状态.正常;
                 }
                 else
                 {
-                    // 空 clears and disables the inputs, and then 正常 is set right after. An empty
-                    // table therefore ends with blank fields that are enabled again.
+                    // 空 clears and disables the inputs, so an empty table ends with blank fields
+                    // and only adding available.
                     HJ1_21状态 = BusinessRules.录入状态.空;
                 }
-                HJ1_21状态 = BusinessRules.录入状态.正常;
                 Check_唯一值();
             }
 
