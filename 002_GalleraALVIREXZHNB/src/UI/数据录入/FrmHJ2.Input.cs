@@ -147,8 +147,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         /// </summary>
         private void hJ2_2013TextBox_KeyDown(object sender, KeyEventArgs e)
         {
-            // This runs on any key pressed in the box, not only Enter.
-            tabControl1.SelectedIndex = 0;
+            // This runs only when Enter is pressed in the box.
+            if (e.KeyCode == Keys.Return)
+                tabControl1.SelectedIndex = 0;
         }
         /// <summary>
         /// 废水备注textbox跳到下一个tabpage废气TabPage
@@ -386,9 +387,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                     HJ2_2状态 = BusinessRules.录入状态.正常;
                     hJ2_2DataGridView.Enabled = true;
                     hJ2_2BindingSource.AllowNew = false;
-                    // These are the wastewater tab's panels, not groupBox3 and tableLayoutPanel2.
-                    groupBox1.Enabled = true;
-                    tableLayoutPanel1.Enabled = true;
+                    // These are the exhaust-gas tab's panels, groupBox3 and tableLayoutPanel2.
+                    groupBox3.Enabled = true;
+                    tableLayoutPanel2.Enabled = true;
                     bindingNavigatorDeleteItem.Enabled = true;
                     //添加模式
                     hJ2_2BindingSource.AllowNew = true;
