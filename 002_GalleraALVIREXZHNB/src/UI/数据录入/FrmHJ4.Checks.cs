@@ -352,10 +352,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 // record does not report the record as a duplicate of itself.
                 if (hj1002改动后 != hj1002改动前 || (HJ4状态 == 录入状态.添加))
                 {
-                    // The key is year plus "|" plus company code. Check_唯一值 builds three-part keys
-                    // from three columns, so both formats must match what CheckId_Key compares
-                    // against.
-                    m_HJ4Data.Id_Key = hJ1001TextBox.Text.Trim() + "|" + str输入的2;
+                    // The key is year, company code and area code (HC101) joined by "|".
+                    // Check_唯一值 builds three-part keys from three columns, so both formats must
+                    // match what CheckId_Key compares against.
+                    m_HJ4Data.Id_Key = hJ1001TextBox.Text.Trim() + "|" + str输入的2.Trim() + "|" + (hC101ComboBox.SelectedValue ?? string.Empty).ToString().Trim();
                     string str2 = m_HJ4Data.CheckId_Key();
                     if (str2 != "")
                     {
