@@ -278,6 +278,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 this.hC901ComboBox.ValueMember = "hc901";
 
                 DataTable hc71dt = this.hC71TableAdapter.FillUnite("");
+                this.hC701ComboBox.DataSource = hc71dt;
                 this.hC701ComboBox.DisplayMember = "hc702";
                 this.hC701ComboBox.ValueMember = "hc701";
 
