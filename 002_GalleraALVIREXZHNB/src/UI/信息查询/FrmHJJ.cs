@@ -685,7 +685,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
             {
                 condition计算机 += " AND mid(HC401,6,1) in ('1')";
             }
+            int hjj01 = Convert.ToInt16(hJJ01ComboBox.SelectedValue.ToString());
+            condition计算机 += " AND HJJ01=" + hjj01;
             string temp = " SELECT  " + SelectedColumns + " FROM ViewHJJ " + condition计算机;
+            SelectSQL导出 = " SELECT  " + SelectedColumns;
+            WhereSQL导出 = condition计算机;
             newtable = hJ5TableAdapter.FillByWhereClause(temp);
 
             this.HJJDataGridView.DataSource = newtable;
@@ -812,12 +816,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
             {
                 int hc301位置 = condition.IndexOf("HC301");
                 string a = condition.Substring(0, hc301位置);
-                string d = a + " HC301 like '" + SX.Trim() + "%'";
+                string d = a + " HC301 like '" + SX.Trim() + "%'" + " AND HJJ01=" + hjj01;
                 newtable = hJ5TableAdapter.FillByWhereClause(d);
                 int wherelocation = d.IndexOf("where");
 
                 int length = d.Length;
-                WhereSQL导出 = d.Substring(wherelocation, length - wherelocation - 1);
+                WhereSQL导出 = d.Substring(wherelocation, length - wherelocation);
             }
 
             System.Data.DataView dv = newtable.DefaultView;
