@@ -228,7 +228,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
             }
             else
             {
-                    strsltTags = " where HJ1001 = " + Year + AreaRules.GetConditon_HC101查询(HC101).Replace("where", " and ") + " and hz001 = '" + str002 + "'";
+                    strsltTags = " where HJ1001 = " + Year + AreaRules.GetConditon_HC101查询(HC101).Replace("where", " and ") + " and hz001 = '" + ((str002 == "市直属原表" || str002 == "市直属非重点" || str002 == "市直属重点") ? "6" : str002) + "'";
             }
 
             // This probe checks only the year, region and hz001, without the level or hz002
@@ -613,7 +613,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
             // Page index to query code when the three 市直属 pages are present: 0 total, 1 industry,
             // 2 to 4 the 市直属 variants, 5 A, 6 and 7 B, 8 C, 9 D, 10 E, 11 and 12 F. flag must be
             // set before Query, because Query reads it to split B and F.
-            if (HC101 != "100000" & HC101.Substring(2, 4) != "0000")
+            if (AreaRules.行政区代码 != "100000" & AreaRules.行政区代码.Substring(2, 4) != "0000")
             {
                 if (shizhishufeizhongdiandgv.SelectedIndex == 0)
                 {
