@@ -333,8 +333,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
                     }
                     catch
                     {
-                        strwhere = strwhere.Replace("HC101", "HSH1.HC101");
-                        tbhzh1 = HSH1TableAdapter.FillSingleFieldAsChinese(strSingle, strwhere);
+                        strwhere = strwhere.Replace("HSH1.HC101", "HC101").Replace("HC101", "HSH1.HC101");
+                        try
+                        {
+                            tbhzh1 = HSH1TableAdapter.FillSingleFieldAsChinese(strSingle, strwhere);
+                        }
+                        catch
+                        {
+                        }
                     }
                 }
                 #endregion
@@ -832,7 +838,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
                 DataExchangeRules.exportDatatoexcel(AppConfig.DBPath, this.treeView1.SelectedNode.Text + "环年综1-1表查询结果" + System.DateTime.Now.ToString().Replace(":", "-"));
                 ConvertoExcel.DropTable();
             }
-            else if (Sign != "X")
+            else if (type != "X")
             {
                 // Non-专项 exports run the stored SELECT and WHERE again against HZH1 joined to
                 // HC11. "X" uses HSH1 instead.
