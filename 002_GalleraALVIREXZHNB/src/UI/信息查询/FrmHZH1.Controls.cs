@@ -112,7 +112,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
                     // HSH7 is kept out of the field list, so it can never be chosen as the field
                     // to summarise.
                     if (dc.ColumnName != "HSH7")
-                        this.listBoxCaption.Items.Add(dc.ColumnName);
+                        this.listBoxCaption.Items.Add(dc.ColumnName.StartsWith("HZH1") ? dc.ColumnName.Substring(4) : dc.ColumnName);
                 }
                 // Selecting index 0 throws on an empty list. The catch below then reports it, and
                 // nothing is selected.
@@ -162,7 +162,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
                         else
                         {
                             // An empty selected field is set to "0" first, so that the
-                            // Convert.ToInt32 below never sees an empty string.
+                            // Convert.ToDouble below never sees an empty string.
                             if (hZH1DataSet.HZH1[i]["HZH1" + this.listBoxCaption.GetItemText(this.listBoxCaption.SelectedItem)].ToString() == "")
                             {
                                 hZH1DataSet.HZH1[i]["HZH1" + this.listBoxCaption.GetItemText(this.listBoxCaption.SelectedItem)] = "0";
@@ -173,9 +173,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
                             this.label2.Text = "总:" + (Convert.ToDouble(s)).ToString("0");
                             // The selected field is folded into the total. For example, a total of
                             // "120" and a field of 30 give 150. Both values go through
-                            // Convert.ToInt32, so a value with a decimal part throws and ends the
-                            // loop in the catch below.
-                            hZH1DataSet.HZH1[i][j] = Convert.ToInt32(s) + Convert.ToInt32(hZH1DataSet.HZH1[i]["HZH1" + this.listBoxCaption.GetItemText(this.listBoxCaption.SelectedItem)]);
+                            // Convert.ToDouble, so a value with a decimal part is accepted.
+                            hZH1DataSet.HZH1[i][j] = Convert.ToDouble(s) + Convert.ToDouble(hZH1DataSet.HZH1[i]["HZH1" + this.listBoxCaption.GetItemText(this.listBoxCaption.SelectedItem)]);
                             // The field is zeroed once its value has been moved into the total.
                             // The amount then appears in only one column of the row.
                             hZH1DataSet.HZH1[i]["HZH1" + this.listBoxCaption.GetItemText(this.listBoxCaption.SelectedItem)] = 0;
@@ -829,10 +828,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
         //根据（省、直辖市、自治区等）查询
         private void ShengJi(DataGridView dgv)
         {
-            // iii.Text must hold at least four characters, or Substring throws. Characters 2 and 3
+            // A code shorter than four characters leaves this grid empty. Characters 2 and 3
             // being "00" mark a province-level code, and only then is a province filter applied.
             // Any other code leaves this grid empty.
-            if (iii.Text.Substring(2, 2) != "00")
+            if (iii.Text.Length < 4 || iii.Text.Substring(2, 2) != "00")
             {
                 dgv.DataSource = null;
             }
@@ -853,7 +852,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
         {
             // County level is the opposite case of ShengJi. A code whose characters 2 and 3 are
             // not "00" is matched exactly against HC102. A "00" code leaves the grid empty.
-            if (iii.Text.Substring(2, 2) != "00")
+            if (iii.Text.Length >= 4 && iii.Text.Substring(2, 2) != "00")
             {
                 // This is an exact match on the whole text. For example, "120105" keeps only rows
                 // whose HC102 is "120105". The empty-array guard is the same as in ShengJi.
@@ -871,7 +870,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
             // City level also needs a code that does not end its first four characters with "00".
             // It then keeps rows sharing the first four characters. For example, "120105" matches
             // HC102 values starting with "1201".
-            if (iii.Text.Substring(2, 2) != "00")
+            if (iii.Text.Length >= 4 && iii.Text.Substring(2, 2) != "00")
             {
                 // Both Select calls use the same LIKE expression. The Length test keeps
                 // CopyToDataTable from throwing when nothing matches.
