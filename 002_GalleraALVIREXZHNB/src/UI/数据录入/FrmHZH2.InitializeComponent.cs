@@ -266,7 +266,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 
                     string sql;
 
-                    sql = "select count(hz103) from hzh1 where hz103='" + SqlText(Clu.当前行政区) + "' and hz002 = " + Clu.所选年份;
+                    sql = "select count(hz103) from hzh1 where hz103='" + SqlText(Clu.当前行政区) + "' and hz003 = " + Clu.所选年份;
 
                     k = Data.Db.GetIntValue(sql);
 
@@ -354,7 +354,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                             break;
                         }
                         ProjectData p = new ProjectData("数据录入");
-                        if (!p.check(swf.value, Clu.所选年份))
+                        if (!p.check(swf.value, Clu.默认年份))
                         {
                             Clu.默认年份 = (Convert.ToInt32(Clu.默认年份) - 1).ToString();
                         }
@@ -1532,7 +1532,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                                 var value = fa1[0]["错误信息"];
                                 value = value.ToString().Replace("此项数值已经确认无误", "");
                                 fa1[0]["错误信息"] = value;
-                                WriteTo(fa1);
+                                WriteTo(Table3.Select());
                             }
                             else
                             {
@@ -1736,7 +1736,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                         string strProvince = "";
                         string strCity = "";
                         string strCounty = "";
-                        string[] strs = str1.Split('\r');
+                        string[] strs = str1.Split(new string[] { "\r\n" }, StringSplitOptions.None);
                         int i = 0;
                         foreach (string str in strs)
                         {
@@ -1752,13 +1752,13 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                             if ((strCountry + "000000" == Column) || (strProvince + "0000" == Column) || (strCity + "00" == Column) || (strCounty == Column))
                             {
                                 i++;
-                                if (i == 1) { strs[strCounty.Trim().Length] = strs[strCounty.Trim().Length].Trim() + "\r\n" + value; }
+                                if (i == 1) { CC += str.Trim() + "\r\n" + Column + "     " + value + "\r\n"; }
                             }
                             else
                             {
                                 if (str.Trim() == "") continue;
-                                // Matching lines are left out of the rewritten text; other
-                                // non-blank lines keep their order.
+                                // Matching lines after the first are left out of the rewritten
+                                // text; other non-blank lines keep their order.
                                 CC += str + "\r\n";
                             }
 
@@ -1777,7 +1777,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                         if (strs.Length == 1 && i == 1) CC = "";
                         if (CC != "")
                         {
-                            StreamWriter sw1 = new StreamWriter(sPath + "错误信息统计.txt");
+                            StreamWriter sw1 = new StreamWriter(sPath + "错误信息统计.txt", false, Encoding.GetEncoding("GB2312"));
                             sw1.WriteLine(CC);
                             sw1.Close();
                             TF = true;
