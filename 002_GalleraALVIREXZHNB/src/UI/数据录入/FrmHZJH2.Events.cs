@@ -447,8 +447,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 
    
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
         }
    
