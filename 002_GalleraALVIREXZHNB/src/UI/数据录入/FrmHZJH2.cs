@@ -583,8 +583,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         /// <returns></returns>
         private string GetNonQuarter(DataTable tb)
         {
-            // Each quarter in the list ends with a comma except the last. Removing "第4季度,"
-            // therefore never matches, so quarter 4 is always left in the result.
+            // Each quarter in the list ends with a comma except the last, so quarter 4 is removed
+            // without a comma and any trailing comma left behind is trimmed at the end.
             string ablestr = "第1季度,第2季度,第3季度,第4季度";
             for (int i = 0; i < tb.Rows.Count; i++)
             {
@@ -601,13 +601,13 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                         ablestr = ablestr.Replace("第3季度,", string.Empty);
                         break;
                     case "4":
-                        ablestr = ablestr.Replace("第4季度,", string.Empty);
+                        ablestr = ablestr.Replace("第4季度", string.Empty);
                         break;
                     default:
                         break;
                 }
             }
-            return ablestr;
+            return ablestr.TrimEnd(',');
         }
 
         public double GetDouble(string str)
