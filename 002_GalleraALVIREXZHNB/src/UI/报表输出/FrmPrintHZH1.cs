@@ -509,11 +509,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
 
         /// <summary>
         /// Print follows the same path as Preview. buttonchoosed is set to "Print", so each report
-        /// opens a print dialog instead of a preview. This handler does not read ckb原始输出, so flag
-        /// keeps its current value.
+        /// opens a print dialog instead of a preview. Like Preview, it reads ckb原始输出 into flag
+        /// before the reports run.
         /// </summary>
         private void buttonPrint_Click(object sender, EventArgs e)
         {
+            flag = ckb原始输出.Checked;
             bindingHZH1();
             buttonchoosed = "Print";
             PreviewAndPrint();
