@@ -317,7 +317,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                         AllTableChoosedSummary("2");
                         break;
                     case SummaryRules.State.下一级表全选企业规模:
-                        TName.Add("HZH3");
                         TName.Add("HZH1");
                         TName.Add("HZ2");
                         AllTableChoosedSummary("3");
@@ -608,10 +607,13 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                         }
                         // mark is read after the missing-data dialog, so a -1 left by that dialog
                         // or by the checks ends the whole run here, before anything is written.
-                        // The status text is reset because this return skips the reset at the end.
+                        // The status text, TName and mark are reset because this return skips the
+                        // reset at the end.
                         if (mark == -1)
                         {
                             m_msg.Message = "当前状态： 综表汇总 ";
+                            TName.Clear();
+                            mark = 0;
                             return;
                         }
                         // StepCount is taken after removals, so it counts only the tables that are
@@ -624,9 +626,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                         // from the missing-data stage does not count as a cancel at the test after
                         // it.
                         mark = 0;
-                        // modeList is filled here for each table but is not cleared in this loop,
-                        // so its contents carry over from one table to the next when
-                        // JudgeAllChoosedRoot is called.
+                        // modeList is filled here for each table, and JudgeAllChoosedRoot empties
+                        // it after its check, so each call sees only that table's modes.
                         for (int i = 0; i < TName.Count; i++)
                         {
                             m_progressBar.PerformStep();
@@ -706,6 +707,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                         if (mark == -1)
                         {
                             m_msg.Message = "当前状态： 综表汇总 ";
+                            TName.Clear();
+                            mark = 0;
                             return;
                         }  
                         // Only the tables that survived both checks are rolled up. Each table
@@ -1021,49 +1024,66 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                         message = SummaryRules.messageShowDoing("HZH3", "1");
                         messageShow(message);
                         Judge("1", "HZH3");
-
-                        SuperSummaryHZH3("1", "1", "原表", "HZH3");
-                        setTableState.SetDefaultState(HJ1001, HC101, "HZH3", "1");
+                        if (mark != -1)
+                        {
+                            SuperSummaryHZH3("1", "1", "原表", "HZH3");
+                            setTableState.SetDefaultState(HJ1001, HC101, "HZH3", "1");
+                        }
                         break;
                     case SummaryRules.State.最基层HZH3经济类型:
 
                         message = SummaryRules.messageShowDoing("HZH3", "2");
                         messageShow(message);
                         Judge("2", "HZH3");
-                        SuperSummaryHZH3("2", "HC2", "hc201", "hc202", "HZH3");
-                        setTableState.SetDefaultState(HJ1001, HC101, "HZH3", "2");
+                        if (mark != -1)
+                        {
+                            SuperSummaryHZH3("2", "HC2", "hc201", "hc202", "HZH3");
+                            setTableState.SetDefaultState(HJ1001, HC101, "HZH3", "2");
+                        }
                         break;
                     case SummaryRules.State.最基层HZH3排水去向:
 
                         message = SummaryRules.messageShowDoing("HZH3", "4");
                         messageShow(message);
                         Judge("4", "HZH3");
-                        SuperSummaryHZH3("4", Digit, Digit, "HZH3");
-                        setTableState.SetDefaultState(HJ1001, HC101, "HZH3", "4");
+                        if (mark != -1)
+                        {
+                            SuperSummaryHZH3("4", Digit, Digit, "HZH3");
+                            setTableState.SetDefaultState(HJ1001, HC101, "HZH3", "4");
+                        }
                         break;
                     case SummaryRules.State.最基层HZH3企业标识:
 
                         message = SummaryRules.messageShowDoing("HZH3", "6");
                         messageShow(message);
                         Judge("6", "HZH3");
-                        SuperSummaryHZH3("6", null, null, "HZH3");
-                        setTableState.SetDefaultState(HJ1001, HC101, "HZH3", "6");
+                        if (mark != -1)
+                        {
+                            SuperSummaryHZH3("6", null, null, "HZH3");
+                            setTableState.SetDefaultState(HJ1001, HC101, "HZH3", "6");
+                        }
                         break;
                     case SummaryRules.State.最基层HZH3所属集团公司:
 
                         message = SummaryRules.messageShowDoing("HZH3", "9");
                         messageShow(message);
                         Judge("9", "HZH3");
-                        SuperSummaryHZH3("9", "HCI", "hci01", "hci02", "HZH3");
-                        setTableState.SetDefaultState(HJ1001, HC101, "HZH3", "9");
+                        if (mark != -1)
+                        {
+                            SuperSummaryHZH3("9", "HCI", "hci01", "hci02", "HZH3");
+                            setTableState.SetDefaultState(HJ1001, HC101, "HZH3", "9");
+                        }
                         break;
                     case SummaryRules.State.最基层HZH3排水去向类型:
 
                         message = SummaryRules.messageShowDoing("HZH3", "10");
                         messageShow(message);
                         Judge("10", "HZH3");
-                        SuperSummaryHZH3("10", "HC8", "hc801", "hc802", "HZH3");
-                        setTableState.SetDefaultState(HJ1001, HC101, "HZH3", "10");
+                        if (mark != -1)
+                        {
+                            SuperSummaryHZH3("10", "HC8", "hc801", "hc802", "HZH3");
+                            setTableState.SetDefaultState(HJ1001, HC101, "HZH3", "10");
+                        }
                         break;
                     #endregion
                     #region 最基层
@@ -1595,10 +1615,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                                 {
                                     message = message  + messageMBJD + "环年综1-2表数据\n";
                                 }
-                                // HZ1 is dropped only when both checks return an empty string. An
-                                // "AllNull" result from either check adds text to the message but
+                                // HZ1 is dropped only when both checks return "AllNull". An
+                                // "AllNull" result from only one check adds text to the message but
                                 // keeps HZ1 in the list.
-                                if (message1 == string.Empty & messageMBJD == string.Empty)
+                                if (message1 == "AllNull" & messageMBJD == "AllNull")
                                 {
                                     TName.RemoveAt(i);
                                     i--;
@@ -1873,6 +1893,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                                     break;
                             }
                         }
+                        // The roll-up leaves the last table's modes in modeList; both shared lists
+                        // are emptied for the next click.
+                        TName.Clear();
+                        modeList.Clear();
                         break;
                     #endregion
                     // With nothing selected, the handler returns before the completion dialog and
