@@ -110,7 +110,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据删除
         {
             // Nothing is deleted unless at least one table box is checked.
             if (checkBoxHJ1_1.Checked || checkBoxHJ1_2.Checked || checkBoxHJ2.Checked || checkBoxHJ3.Checked
-                 || checkBoxHJ4.Checked || checkBoxHJ5.Checked || checkBoxHJ6.Checked || checkBoxHJJ.Checked)
+                 || checkBoxHJ4.Checked || checkBoxHJ5.Checked || checkBoxHJ6.Checked)
             {
                 // Check_确认 lists only the checked tables, so the user confirms exactly the set
                 // about to be deleted.
