@@ -54,7 +54,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         try
                         {
                             // The archive is extracted into a fixed folder under the startup path.
-                            // The folder is deleted only on the branch where Execute ran. When
+                            // The folder is deleted where Execute ran and after an error. When
                             // Iscontain returns true, the extracted files stay in that folder.
                             DompressDirctory(directory, Application.StartupPath + @"\4A308470-C8DB-4f06-BE61-6683A4AC454B\");
                             if (Iscontain(Application.StartupPath + @"\4A308470-C8DB-4f06-BE61-6683A4AC454B\"))
@@ -70,7 +70,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         }
                         catch (Exception ex)
                         {
-                            ex.ToString();
+                            MessageBox.Show("导入失败：" + ex.Message, "系统消息",
+                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            if (Directory.Exists(Application.StartupPath + @"\4A308470-C8DB-4f06-BE61-6683A4AC454B"))
+                            {
+                                Directory.Delete(Application.StartupPath + @"\4A308470-C8DB-4f06-BE61-6683A4AC454B", true);
+                            }
                         }
                     }
                     if (rb非压缩文件.Checked)
@@ -88,7 +93,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         }
                         catch (Exception ex)
                         {
-                            ex.ToString();
+                            MessageBox.Show("导入失败：" + ex.Message, "系统消息",
+                            MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                     // The import methods append to NotHaveinfo and Haveinfo. The follow-up work
@@ -437,6 +443,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             0,
             0});
             this.hJ1001numericUpDown.Click += new System.EventHandler(this.hJ1001numericUpDown_Click);
+            this.hJ1001numericUpDown.ValueChanged += new System.EventHandler(this.hJ1001numericUpDown_Click);
             // 
             // label2
             // 
