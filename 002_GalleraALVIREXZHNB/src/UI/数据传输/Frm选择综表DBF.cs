@@ -1211,6 +1211,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 			this.cbHZ1汇总.TabIndex = 18;
 			this.cbHZ1汇总.Text = "环年综1表汇总";
 			this.cbHZ1汇总.UseVisualStyleBackColor = true;
+			this.cbHZ1汇总.Click += new System.EventHandler(this.cbHZ1汇总_Click);
 			// 
 			// cbHZ1_A
 			// 
@@ -1318,6 +1319,19 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 				cbHZ5.Checked=false;
 				cbHZ6.Checked=false;
 			}
+		}
+
+		/// <summary>
+		/// HZ1 has only the letter breakdowns A to F.
+		/// </summary>
+		private void cbHZ1汇总_Click(object sender, System.EventArgs e)
+		{
+			cbHZ1_A.Checked=cbHZ1汇总.Checked;
+			cbHZ1_B.Checked=cbHZ1汇总.Checked;
+			cbHZ1_C.Checked=cbHZ1汇总.Checked;
+			cbHZ1_D.Checked=cbHZ1汇总.Checked;
+			cbHZ1_E.Checked=cbHZ1汇总.Checked;
+			cbHZ1_F.Checked=cbHZ1汇总.Checked;
 		}
 
 		/// <summary>
@@ -1755,8 +1769,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 				zongbiao.Add("HZ6");
 				zbcode.Add("1");
 			}
-			// cbHZ1汇总 has no Click handler and no entry of its own. HZ1 breakdowns are added only
-			// from the individual A to F boxes, or all at once through 全选.
+			// cbHZ1汇总 has no entry of its own. HZ1 breakdowns are added only from the individual
+			// A to F boxes, which cbHZ1汇总 and 全选 set all at once.
 			if(cbHZ1_A.Checked)
 			{
 				zongbiao.Add("HZ1");
