@@ -269,6 +269,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 MessageBox.Show("请先选择文件保存路径！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
+            Getpartsql();
             // Only the selections taken from the three dialogs count here. The working lists are
             // filled from them just below.
             int checknum = jbname1.Count + jbbname1.Count + zbname1.Count;
@@ -484,19 +485,19 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 {
                     choosed.Add("HJ");
                     choosed.Add("HJ1_11");
-                    break;
+                    continue;
                 }
                 if (thisname == "HJ2_1" || thisname == "HJ2_2" || thisname == "HJ3")
                 {
                     choosed.Add("HJ");
-                    break;
+                    continue;
                 }
                 if (thisname == "HJJ")
                 {
                     choosed.Add("HJ");
                     choosed.Add("HJ1_2");
                     choosed.Add("HJ1_21");
-                    break;
+                    continue;
                 }
             }
             // HJ1_2 always brings HJ1_21 along, whether HJ1_2 was chosen directly or added by the
@@ -572,9 +573,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         private void ExportData(string directoryname)
         {
           
-            // This flag is cleared once HJ1_2 has been exported. HJJ then skips HJ1_2 and HJ1_21
-            // only if HJ1_2 appeared earlier in jbname.
-            bool 互联=true;
+            // This flag is cleared when HJ1_2 is among the chosen tables. HJJ then skips HJ1_2 and
+            // HJ1_21 wherever HJ1_2 appears in jbname.
+            bool 互联=!jbname.Contains("HJ1_2");
             GxProgressBar prbar = new GxProgressBar(this.ParentForm);
             prbar.StepCount = jbname.Count + jbbname.Count + zbname.Count;
 
@@ -1647,7 +1648,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             savefile.RestoreDirectory = true;
             // Windows file names cannot contain ":", so the time part has colons replaced by "-".
             // The year and region name are placed at the front.
-            savefile.FileName = hJ1001numericUpDown.Value.ToString() + "年" + comboBox1.Text + "环境统计" + DateTime.Now.ToString().Replace(":", "-");
+            savefile.FileName = hJ1001numericUpDown.Value.ToString() + "年" + comboBox1.Text + "环境统计" + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss").Replace(":", "-");
             if (savefile.ShowDialog() == DialogResult.OK )
             {
                 filename = savefile.FileName.ToString();
