@@ -414,7 +414,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             tempdel = " where hj1001=" + tt + " and " + bb;
                         }
                         #endregion
-                        DataTable temp2 = ReadMDB_HJ(directory1, tempdel);
+                        DataTable temp2 = ReadMDB_HJ(directory1, sql);
+                        for (int ir = temp2.Rows.Count - 1; ir >= 0; ir--) if (("," + temp3 + ",").Contains(",'" + (temp2.Rows[ir][19].ToString() + temp2.Rows[ir][1]).Replace("'", "''") + "',")) temp2.Rows.RemoveAt(ir);
                        
                         foreach (HJDataSet.HJRow row in temp2.Rows)
                         {
@@ -542,7 +543,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             tempdel = " where hj1001=" + tt + " and " + bb;
                         }
                         #endregion
-                        DataTable temp2 = ReadMDB_HJ1_1(directory1, tempdel);
+                        DataTable temp2 = ReadMDB_HJ1_1(directory1, sql);
+                        for (int ir = temp2.Rows.Count - 1; ir >= 0; ir--) if (("," + temp3 + ",").Contains(",'" + (temp2.Rows[ir][2].ToString() + temp2.Rows[ir][1]).Replace("'", "''") + "',")) temp2.Rows.RemoveAt(ir);
                         foreach (DataBase.HJ1_1DataSet.HJ1_1Row row in temp2.Rows)
                         {
                             row.SetAdded();
@@ -671,7 +673,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             tempdel = " where hj1001=" + tt + " and " + bb;
                         }
                         #endregion
-                        DataTable temp2 = ReadMDB_HJ1_11(directory1, tempdel);
+                        DataTable temp2 = ReadMDB_HJ1_11(directory1, sql);
+                        for (int ir = temp2.Rows.Count - 1; ir >= 0; ir--) if (("," + temp3 + ",").Contains(",'" + (temp2.Rows[ir][2].ToString() + temp2.Rows[ir][1]).Replace("'", "''") + "',")) temp2.Rows.RemoveAt(ir);
                         foreach (DataBase.HJ1_1DataSet.HJ1_11Row row in temp2.Rows)
                         {
                             row.SetAdded();
