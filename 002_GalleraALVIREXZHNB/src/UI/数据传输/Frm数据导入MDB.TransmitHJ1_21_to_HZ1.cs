@@ -153,7 +153,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 string hj1 = dsquery.Tables[0].Rows[i][0].ToString();
                 string hj1002 = dsquery.Tables[0].Rows[i][1].ToString();
                 // The date column is cut at the first colon; if the hour is one digit (colon two
-                // chars after the space) two chars are dropped, otherwise three, so both "2010-5-3
+                // chars after the space) one char is dropped, otherwise two, so both "2010-5-3
                 // 9:00" and "2010-5-3 10:00" yield the date plus the space, for the LIKE prefix
                 // below. A value with no colon gives -1 and Substring throws.
                 int nextshjian = dsquery.Tables[0].Rows[i][3].ToString().IndexOf(":");
@@ -161,11 +161,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 string h2jianceshijian = "";
                 if ((nextshjian - nextspace) == 2)
                 {
-                    h2jianceshijian = dsquery.Tables[0].Rows[i][3].ToString().Substring(0, nextshjian - 2);
+                    h2jianceshijian = dsquery.Tables[0].Rows[i][3].ToString().Substring(0, nextshjian - 1);
                 }
                 else
                 {
-                    h2jianceshijian = dsquery.Tables[0].Rows[i][3].ToString().Substring(0, nextshjian - 3);
+                    h2jianceshijian = dsquery.Tables[0].Rows[i][3].ToString().Substring(0, nextshjian - 2);
                 }
                 string h2paikoumingcheng = dsquery.Tables[0].Rows[i][4].ToString();
                 string hc101 = dsquery.Tables[0].Rows[i][2].ToString();
@@ -249,11 +249,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
                 if ((nextshjian - nextspace) == 2)
                 {
-                    h2jianceshijian = dsquery.Tables[0].Rows[i][3].ToString().Substring(0, nextshjian - 2);
+                    h2jianceshijian = dsquery.Tables[0].Rows[i][3].ToString().Substring(0, nextshjian - 1);
                 }
                 else
                 {
-                    h2jianceshijian = dsquery.Tables[0].Rows[i][3].ToString().Substring(0, nextshjian - 3);
+                    h2jianceshijian = dsquery.Tables[0].Rows[i][3].ToString().Substring(0, nextshjian - 2);
                 }
                 string h2paikoumingcheng = dsquery.Tables[0].Rows[i][4].ToString();
 
