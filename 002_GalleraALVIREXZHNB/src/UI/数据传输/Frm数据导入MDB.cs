@@ -235,6 +235,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 MessageBox.Show("请先选择文件保存路径！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
+            hJ1001numericUpDown_Click(sender, e);
             // At least one base, periodic or annual table has to be selected. Otherwise nothing is
             // imported, but the selections and dialogs below are still reset.
             int i = jbname1.Count + jbbname1.Count + zbname1.Count;
@@ -281,7 +282,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 {
                     try
                     {
-                        bool Iscoun = false;
                         // The archive is unpacked into a fixed folder under the startup path, so
                         // files from an earlier run that was not deleted can sit next to the new
                         // ones.
@@ -304,7 +304,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                     else
                                     {
                                         Execute(info1);
-                                        Iscoun = true;
                                     }
                                 }
                             }
@@ -321,10 +320,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             MessageBox.Show("请检查导入文件！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                
-                        // The unpacked folder is deleted only when Execute ran for a file. After a
-                        // national import, or when Iscontain skipped the file, the folder stays in
-                        // place.
-                        if (Iscoun)
+                        // The unpacked folder is deleted after every zip import, whether Execute
+                        // ran, the import was national, or Iscontain skipped the file.
+                        if (Directory.Exists(Application.StartupPath + "\\4A308470-C8DB-4f06-BE61-6683A4AC454A"))
                         {
                             Directory.Delete(Application.StartupPath + "\\4A308470-C8DB-4f06-BE61-6683A4AC454A", true);
                         }
@@ -553,8 +551,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         }
 
         /// <summary>
-        /// This rebuilds the filter with the current year. It runs on a click, so a year typed in
-        /// with the keyboard is not picked up until the next click or region change.
+        /// This rebuilds the filter with the current year and region. It runs on a click and again
+        /// before each import, so a year or region changed with the keyboard is picked up.
         /// </summary>
         private void hJ1001numericUpDown_Click(object sender, EventArgs e)
         {
