@@ -321,8 +321,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         /// <param name="e"></param>
         private void hJ1001numericUpDown_Click(object sender, EventArgs e)
         {
-            // Only a click copies the spinner value into PublicClass.NF and NY. The Value set in
-            // InitData, or an edit typed without a click, does not reach them. The spinner has no
+            // A click copies the spinner value into PublicClass.NF and NY, and the import button
+            // copies it again before importing. The spinner has no
             // decimal places, so the decimal text, e.g. "2023", parses as an int.
             PublicClass.NF = int.Parse(hJ1001numericUpDown.Value.ToString());
             PublicClass.NY = int.Parse(hJ1001numericUpDown.Value.ToString());
@@ -392,6 +392,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             // Path is only checked for null. The archive, the extracted database and the log entry
             // all use PublicClass.GetDBPath, not the folder picked here.
             if (Path == null) { MessageBox.Show("没有选择数据导入路径", "提示"); return; }
+            PublicClass.NF = int.Parse(hJ1001numericUpDown.Value.ToString());
+            PublicClass.NY = int.Parse(hJ1001numericUpDown.Value.ToString());
+            if (comboBox1.Text.Trim() != "")
+            {
+                PublicClass.SetQH(comboBox1.Text.Trim());
+            }
             //系统初始化
             Import.DefaultInitialize();
 
@@ -476,9 +482,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         }
                         catch (Exception ex)
                         {
-                            // After an extraction error only a warning is shown. The import below
-                            // still goes ahead with whatever ALVIREX.mdb is in the folder.
+                            // After an extraction error a warning is shown and the import is
+                            // abandoned.
                             XtraMessageBoxEx.Show("解压缩文件时发生异常:\n " + ex.Message, "解压缩文件失败", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            return;
                         }
                     }
                 }
@@ -600,13 +607,13 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         catch (Exception ex)
                         {
                             XtraMessageBoxEx.Show("解压缩文件时发生异常:\n " + ex.Message, "解压缩文件失败", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            return;
                         }
                     }
                 }
-                // The existence check uses NF, but the cover, measurement, pollution-source and
-                // drainage data below are deleted and imported for NF - 1. For NF = 2023, the
-                // prompt asks about 2023 while the 2022 records are replaced.
-                if (Hj01.EXIST(PublicClass.NF, PublicClass.QH[0, 0]))
+                // The existence check uses NF - 1, the year for which the cover, measurement,
+                // pollution-source and drainage data below are deleted and imported.
+                if (Hj01.EXIST(PublicClass.NF - 1, PublicClass.QH[0, 0]))
                 {
                     if (DialogResult.Yes != XtraMessageBoxEx.Show("此年数据已存在！如果导入数据将覆盖原有数据，是否继续？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) return;
                 }
@@ -724,13 +731,13 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         catch (Exception ex)
                         {
                             XtraMessageBoxEx.Show("解压缩文件时发生异常:\n " + ex.Message, "解压缩文件失败", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            return;
                         }
                     }
                 }
-                // The existence check uses NF, but the year-specific steps below use
-                // PublicClass.Cyear, converted to int. The records replaced may belong to a
-                // different year from the one asked about.
-                if (Hj01.EXIST(PublicClass.NF, PublicClass.QH[0, 0]))
+                // The existence check and the year-specific steps below use
+                // PublicClass.Cyear, converted to int.
+                if (Hj01.EXIST(Convert.ToInt32(PublicClass.Cyear), PublicClass.QH[0, 0]))
                 {
                     if (DialogResult.Yes != XtraMessageBoxEx.Show("此年数据已存在！如果导入数据将覆盖原有数据，是否继续？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question)) return;
                 }
