@@ -134,7 +134,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             GxMessageBox gxmsg = new GxMessageBox();
             for (int j = 10; j <= 65; j++) //将国标的省GB2260由10扩展65将国外的省代码也接入进来
             {
-                string where = " where HC101 like '" + j.ToString() + "%'and HJ1001=" + this.hJ1001numericUpDown.Value + "  and " + code; //筛选条件
+                string where = " where HC101 like '" + j.ToString() + "%'and HJ1001=" + this.hJ1001numericUpDown.Value + "  and HZ001='" + code.Replace("'", "''") + "'"; //筛选条件
                 string where1 = " where HC101 like '" + j.ToString() + "0000%'";
 
                 DataSet HCdatahc = new DataSet();
@@ -299,6 +299,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 if (ReadMDB_HJ(directory1, sqlwhere) == null)
                 {
                     ShowStructureMismatch(message + "表");
+                    return;
                 }
                 TransmitHJ(directory1, "HJ", sqlwhere);
             }
