@@ -1,6 +1,7 @@
 namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 {
     using System;
+    using System.Collections.Generic;
     using System.Data;
     using System.Globalization;
     using System.Windows.Forms;
@@ -24,6 +25,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
             GxMessageBox msgbox = new GxMessageBox();
             GxMessageBox msgbox1 = new GxMessageBox();
+            List<string> delWhere = new List<string>();
+            DataBase.HJ3DataSet.HJ3DataTable backup = new DataBase.HJ3DataSet.HJ3DataTable();
+            List<int> replacedAt = new List<int>();
             GxProgressBar ult = new GxProgressBar(this.ParentForm);
 
             // The step count is set only when there are rows. An empty or missing table leaves the
@@ -136,13 +140,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     {
                         DialogResult result = msgbox.Show("环年基3表工业企业污染治理项目建设情况中的年份:" + CCC年份 + "," + "企业法人代码:" + BBB行政区代码 +
                             ",污染治理项目名称:" + AAA项目 + "的记录已经存在是否要覆盖?");
-                        // The old row is deleted at once, but the new row is only saved by Update
-                        // after the loop. If that later Update fails, the old row is already gone.
+                        // The old row is deleted only after the loop, just before the new row
+                        // is saved by Update; a copy is kept to be written back if that fails.
                         if (result == DialogResult.OK)
                         {
                             // If the user declines, the new row is dropped. Only the project rows
                             // are affected, and the base record below is still handled.
-                            hJ3TableAdapter.Del(hJ3DataSet.HJ3, wheretj);
+                            BusinessRules.DataExchangeRules.KeepReplaced(hJ3DataSet.HJ3, backup, replacedAt, dtEntity);
+                            delWhere.Add(wheretj);
                             dtEntity.Rows.Add(nrow);
                         }
                     }
@@ -193,7 +198,26 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     DataRow row1 = (DataRow)r;
                     dtX.ImportRow(row1);
                 }
-                this.hJ3TableAdapter.Update(dtX);
+                foreach (string w in delWhere)
+                {
+                    hJ3TableAdapter.Del(hJ3DataSet.HJ3, w);
+                }
+                try
+                {
+                    this.hJ3TableAdapter.Update(dtX);
+                }
+                catch
+                {
+                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, dtX);
+                    try
+                    {
+                        this.hJ3TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
+                    throw;
+                }
                 // Error collects messages for the caller. An empty file still counts as handled
                 // and does not stop other imports.
                 if (dt.Rows.Count == 0)
@@ -577,6 +601,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             DataBase.HJDataSet.HJDataTable dtEntity1 = new DataBase.HJDataSet.HJDataTable();
             DataBase.HJDataSet.HJDataTable dtX1 = new DataBase.HJDataSet.HJDataTable();
             GxMessageBox msgbox;
+            List<string> delWhere = new List<string>();
+            DataBase.HJJDataSet.HJJDataTable backup = new DataBase.HJJDataSet.HJJDataTable();
+            List<int> replacedAt = new List<int>();
             GxProgressBar ult = new GxProgressBar(this.ParentForm);
             if (dt != null)
             {
@@ -663,7 +690,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             "第二季度的记录已经存在是否要覆盖?");
                         if (result == DialogResult.OK)
                         {
-                            hJJTableAdapter.Del(hJJDataSet.HJJ, wheretj);
+                            BusinessRules.DataExchangeRules.KeepReplaced(hJJDataSet.HJJ, backup, replacedAt, dtEntity);
+                            delWhere.Add(wheretj);
                             dtEntity.Rows.Add(nrow);
                         }
                     }
@@ -703,7 +731,26 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     DataRow row1 = (DataRow)r;
                     dtX.ImportRow(row1);
                 }
-                this.hJJTableAdapter.Update(dtX);
+                foreach (string w in delWhere)
+                {
+                    hJJTableAdapter.Del(hJJDataSet.HJJ, w);
+                }
+                try
+                {
+                    this.hJJTableAdapter.Update(dtX);
+                }
+                catch
+                {
+                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, dtX);
+                    try
+                    {
+                        this.hJJTableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
+                    throw;
+                }
                 if (dt.Rows.Count == 0)
                 {
                     // This message is reached only when the file was read but had no rows. It is
