@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
@@ -23,6 +24,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             DataTable table1 = GetTable2(directory1,  filename,strSql );
             HZ1DataSet.HZ1DataTable table2 = new Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSet.HZ1DataTable();
             HZ1DataSet.HZ1DataTable table3 = new Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSet.HZ1DataTable();
+            List<string> delWheres = new List<string>();
+            HZ1DataSet.HZ1DataTable backup = new Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSet.HZ1DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox dlg = new GxMessageBox();
             // The bar's step count is set only when the source has rows. With zero rows,
             // PerformStep is never called, so the count is not needed.
@@ -74,7 +78,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     row1["HZ1032"] = table1.Rows[i]["HZ120"].ToString();
                     row1["HZ1033"] = (Convert.ToDouble(table1.Rows[i]["HZ122"])) / 10000;
                     row1["HZ1034"] = table1.Rows[i]["HZ124"].ToString();
-                    row1["HZ1035"] = table1.Rows[i]["HZ129"].ToString();
+                    row1["HZ1035"] = table1.Rows[i]["HZ119"].ToString();
                     row1["HZ1037"] = Convert.ToInt64(table1.Rows[i]["HZ125"]) / 10000;
                     row1["HZ1038"] = Convert.ToInt64(table1.Rows[i]["HZ126"]) / 10000;
                     row1["HZ1039"] = Convert.ToInt64(table1.Rows[i]["HZ127"]) / 10000;
@@ -177,10 +181,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         DialogResult dlgr = dlg.Show("环年综1表各地区工业污染排放及处理利用情况中的年份:" + HJ1001 + ",行政区代码:" + HC101 + ",的记录已经存在是否要覆盖?");
                       if (dlgr == DialogResult.OK)
                       {
-                           // The existing record is deleted before the new row is queued. The
-                           // delete happens now, but the insert happens only at Update after the
-                           // loop, so a failure in between leaves the key with no record.
-                           hZ1TableAdapter.Del(hZ1DataSet.HZ1, sqlWhere);
+                           // The existing record is marked for deletion and the new row is
+                           // queued. Both the delete and the insert happen only after the loop; a
+                           // copy of the record is kept to be written back if the insert fails.
+                           BusinessRules.DataExchangeRules.KeepReplaced(hZ1DataSet.HZ1, backup, replacedAt, table2);
+                           delWheres.Add(sqlWhere);
                             table2.Rows.Add(row1);
                        }
                     }
@@ -193,10 +198,31 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 {
                     table3.ImportRow(row);
                 }
-                // All confirmed and new rows are written in one Update after the loop. An
-                // exception in any earlier row means nothing from this call is inserted, though
-                // deletes already made stay done.
-                hZ1TableAdapter.Update(table3);
+                // All confirmed and new rows are written in one Update after the loop. The
+                // confirmed overwrites are deleted only here, so an exception in any earlier row
+                // leaves the existing records in place.
+                foreach (string delWhere in delWheres)
+                {
+                    hZ1TableAdapter.Del(hZ1DataSet.HZ1, delWhere);
+                }
+                try
+                {
+                    hZ1TableAdapter.Update(table3);
+                }
+                catch
+                {
+                    // Old records whose replacement was not written go back before the error is
+                    // reported.
+                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, table3);
+                    try
+                    {
+                        hZ1TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
+                    throw;
+                }
                 // With zero source rows the loop and Update have nothing to do, and the "no
                 // matching data" note is recorded in Error. A null table1 skips the whole block,
                 // so no note is added.
@@ -216,6 +242,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             DataTable table1 = GetTable(directory1,filename );
             HZH1DataSet.HZH1DataTable table2 = new Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSet.HZH1DataTable();
             HZH1DataSet.HZH1DataTable table3 = new Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSet.HZH1DataTable();
+            List<string> delWheres = new List<string>();
+            HZH1DataSet.HZH1DataTable backup = new Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSet.HZH1DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox dlg = new GxMessageBox();
             GxProgressBar pbar = new GxProgressBar(this.ParentForm);
             if (table1 != null)
@@ -252,6 +281,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     row1["HZH1015"] = (Convert.ToInt64(table1.Rows[i]["HZ159"])) / 10000;
                     row1["HZH1016"] = (Convert.ToInt64(table1.Rows[i]["HZ160"])) / 10000;
                     row1["HZH1017"] = (Convert.ToInt64(table1.Rows[i]["HZ161"])) / 10000;
+                    row1["HZH1020"] = table1.Rows[i]["HZ107"];
                     row1["HZH1021"] = table1.Rows[i]["HZ110"];
                     row1["HZH1022"] = table1.Rows[i]["HZ108"];
                     row1["HZH1023"] = table1.Rows[i]["HZ111"];
@@ -267,7 +297,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     // divided by 10000.
                     row1["HZH1034"] = table1.Rows[i]["HZ122"];
                     row1["HZH1035"] = table1.Rows[i]["HZ124"];
-                    // HZH1036 takes HZ119. The matching HZ1 column, HZ1035, takes HZ129 instead.
+                    // HZH1036 takes HZ119. The matching HZ1 column, HZ1035, takes HZ119 too.
                     row1["HZH1036"] = table1.Rows[i]["HZ119"];
                     row1["HZH1038"] = Convert.ToInt64(table1.Rows[i]["HZ125"]) / 10000;
                     row1["HZH1039"] = Convert.ToInt64(table1.Rows[i]["HZ126"]) / 10000;
@@ -364,9 +394,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         DialogResult dlgr = dlg.Show("环年综1—1表各地区重点调查工业污染排放及处理利用情况中的年份:" + HJ1001 + ",行政区代码:" + HC101 + ',' + "汇总方式：" + HZ001 + ',' + "加和方式：" + HZ002 + " 的记录已经存在是否要覆盖?");
                         if (dlgr == DialogResult.OK)
                         {
-                            // The old record is deleted immediately. The replacement is inserted
-                            // only by the Update after the loop.
-                            hZH1TableAdapter.Del(hZH1DataSet.HZH1, sqlWhere);
+                            // The old record is deleted only after the loop, just before the
+                            // Update that inserts the replacement; a copy is kept to be written
+                            // back if that insert fails.
+                            BusinessRules.DataExchangeRules.KeepReplaced(hZH1DataSet.HZH1, backup, replacedAt, table2);
+                            delWheres.Add(sqlWhere);
                             table2.Rows.Add(row1);
                         }
                     }
@@ -378,9 +410,28 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 {
                     table3.ImportRow(row);
                 }
-                // All queued rows are inserted in a single Update. An earlier exception leaves the
-                // deletes done and nothing inserted.
-                hZH1TableAdapter.Update(table3);
+                // All queued rows are inserted in a single Update. Deletes run only here, so an
+                // earlier exception leaves the existing records in place.
+                foreach (string delWhere in delWheres)
+                {
+                    hZH1TableAdapter.Del(hZH1DataSet.HZH1, delWhere);
+                }
+                try
+                {
+                    hZH1TableAdapter.Update(table3);
+                }
+                catch
+                {
+                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, table3);
+                    try
+                    {
+                        hZH1TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
+                    throw;
+                }
                 // With an empty source, Error gets the note and nothing is written. A null table1
                 // adds no note.
                 if (table1.Rows.Count == 0)
