@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Windows.Forms;
 using System.Data;
@@ -36,6 +37,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             //目标数据表
             HZH2DataSet.HZH2DataTable tb1 = new HZH2DataSet.HZH2DataTable();
             HZH2DataSet.HZH2DataTable tb11 = new HZH2DataSet.HZH2DataTable();
+            List<string> pendingDeletes = new List<string>();
+            HZH2DataSet.HZH2DataTable backup = new HZH2DataSet.HZH2DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox msg = new GxMessageBox();
 
             GxProgressBar gb = new GxProgressBar(ParentForm);
@@ -173,9 +177,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         // source row.
                         if (a5 == DialogResult.OK)
                         {
-                            // The old record is deleted at once. The new row is written only by
-                            // the Update after the loop, so the two steps do not happen together.
-                            this.hZH2TableAdapter.Del(hZH2DataSet.HZH2, y5);
+                            // The old record is deleted only after every source row has been
+                            // read, just before the Update that writes the new row; a copy is
+                            // kept to be written back if that fails.
+                            BusinessRules.DataExchangeRules.KeepReplaced(hZH2DataSet.HZH2, backup, replacedAt, tb1);
+                            pendingDeletes.Add(y5);
                             tb1.Rows.Add(source101);
                         }
                     }
@@ -189,7 +195,26 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 {
                     tb11.ImportRow(dr);
                 }
-                this.hZH2TableAdapter.Update(tb11);
+                foreach (string filter in pendingDeletes)
+                {
+                    this.hZH2TableAdapter.Del(hZH2DataSet.HZH2, filter);
+                }
+                try
+                {
+                    this.hZH2TableAdapter.Update(tb11);
+                }
+                catch
+                {
+                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, tb11);
+                    try
+                    {
+                        this.hZH2TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
+                    throw;
+                }
                 // This checks the source row count, not how many rows were saved. A table whose
                 // every row was declined adds no message here.
                 if (fm.Rows.Count == 0)
