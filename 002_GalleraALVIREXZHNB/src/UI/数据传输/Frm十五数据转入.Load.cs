@@ -183,12 +183,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         dr["HZJ1007"] = Convert.ToDouble(table.Rows[i]["HZ125"]) / 10000;  //NH3-N排放量(吨)
                         dr["HZJ1008"] = Convert.ToDouble(table.Rows[i]["HZ128"]) / 10000;  //NH3-N排放达标量(吨)  
                         dr["HZJ1009"] = table.Rows[i]["HZ129"];  //NH3-N外排污染物浓度超标企业数量(个)
-                        // These use Convert.ToInt64, so the division is integer division and drops
-                        // the remainder: 125000 / 10000 = 12, not 12.5. A decimal source value is
-                        // rounded to a whole number first.
-                        dr["HZJ1012"] = Convert.ToInt64(table.Rows[i]["HZ156"]) / 10000; //SO2排放量(吨)
-                        dr["HZJ1013"] = Convert.ToInt64(table.Rows[i]["HZ157"]) / 10000;  //SO2外排工业废气量(吨)
-                        dr["HZJ1014"] = Convert.ToInt64(table.Rows[i]["HZ158"]) / 10000;   //SO2排放总量(吨)
+                        // These use Convert.ToDouble, so the division keeps the remainder:
+                        // 125000 / 10000 = 12.5.
+                        dr["HZJ1012"] = Convert.ToDouble(table.Rows[i]["HZ156"]) / 10000; //SO2排放量(吨)
+                        dr["HZJ1013"] = Convert.ToDouble(table.Rows[i]["HZ157"]) / 10000;  //SO2外排工业废气量(吨)
+                        dr["HZJ1014"] = Convert.ToDouble(table.Rows[i]["HZ158"]) / 10000;   //SO2排放总量(吨)
                         // Smoke columns are divided by 1000, not 10000: 5500 becomes 5.5.
                         dr["HZJ1016"] = Convert.ToDouble(table.Rows[i]["HZ182"]) / 1000;  //烟尘排放量(吨)
                         dr["HZJ1017"] = Convert.ToDouble(table.Rows[i]["HZ188"]) / 1000; //烟尘排放总量(吨)
