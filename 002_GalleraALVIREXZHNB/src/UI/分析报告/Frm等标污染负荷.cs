@@ -107,6 +107,16 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
             string Strsql = " where HJ1001=" + nd + where;
 
             //读取 水的标准
+            double 标准值;
+            foreach (TextBox tb in new TextBox[] { hJ1084TextBox, hJ1085TextBox, hJ1086TextBox, hJ1087TextBox, hJ1088TextBox, hJ1089TextBox, hJ1090TextBox, hJ1091TextBox, hJ1092TextBox, hJ1093TextBox })
+            {
+                if (!double.TryParse(tb.Text, out 标准值))
+                {
+                    MessageBox.Show("标准值输入有误，请检查", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    tb.Focus();
+                    return;
+                }
+            }
             double hj1084 = Convert.ToDouble(hJ1084TextBox.Text);
             double hj1085 = Convert.ToDouble(hJ1085TextBox.Text);
             double hj1086 = Convert.ToDouble(hJ1086TextBox.Text);
