@@ -7,6 +7,7 @@ using Gallera.ALVIREX.ZHNB.DataBase;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ1_1DataSetTableAdapters;
 using System.Data.SqlClient;
 using System.Globalization;
+using System.Collections.Generic;
 
 namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 {
@@ -62,11 +63,16 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         drHJB["HJ1022"] = dtHJ1.Rows[i]["HJ126"].ToString();
                         drHJB["HJ1023"] = dtHJ1.Rows[i]["HJ125"].ToString();
                         // HJ133 times 24 must fit in Int16; for example, 300 becomes 7200. A value
-                        // above 1365 gives more than 32767, and an empty or non-numeric value also
+                        // above 1365 gives more than 32767, and a non-numeric value also
                         // fails to convert. Either case throws, and the outer catch stops the
-                        // whole enterprise table after showing the exception.
-                        long n = System.Convert.ToInt16(System.Convert.ToInt16(dtHJ1.Rows[i]["HJ133"]) * 24);
-                        drHJB["HJ1024"] = n.ToString();
+                        // whole enterprise table after showing the exception. An empty value
+                        // leaves HJ1024 unset.
+                        string hj133 = dtHJ1.Rows[i]["HJ133"].ToString().Trim();
+                        if (hj133.Length != 0)
+                        {
+                            long n = System.Convert.ToInt16(System.Convert.ToInt16(dtHJ1.Rows[i]["HJ133"]) * 24);
+                            drHJB["HJ1024"] = n.ToString();
+                        }
                         drHJB["HJ1037"] = dtHJ1.Rows[i]["HJ127"].ToString();
                         drHJB["HJ1038"] = dtHJ1.Rows[i]["HJ129"].ToString();
                         drHJB["HJ1039"] = dtHJ1.Rows[i]["HJ128"].ToString();
@@ -385,7 +391,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                 }
                             }
 
-                            int cnt2 = this.hJ1_11TableAdapter.Fill(this.hJ1_1DataSet.HJ1_11, sql);
+                            int cnt2 = this.hJ1_11TableAdapter.Fill(this.hJ1_1DataSet.HJ1_11, strWhere);
                             if (cnt2 != 0)
                             {
                             }
@@ -394,7 +400,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                 dt11.Rows.Add(dr412_1);
                             }
 
-                            int cnt1 = this.hJ1_1TableAdapter.Fill(this.hJ1_1DataSet.HJ1_1, sql);
+                            int cnt1 = this.hJ1_1TableAdapter.Fill(this.hJ1_1DataSet.HJ1_1, strWhere);
                             if (cnt1 != 0)
                             {
                             }
@@ -439,12 +445,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 dtt.Rows.Clear();
                 dt2.Rows.Clear();
                 dt2_1.Rows.Clear();
+                dt11.Rows.Clear();
                 //开始传输工业环境监测及处理情况－废水表、废气表、固废表数据
                 if (dtHJ21 != null && dtHJ22 != null && dtHJ23 != null)
                 {
                     try
                     {
                         gx = new GxMessageBox();
+                        List<string> delWhere = new List<string>();
                         for (int i = 0; i < dtHJ21.Rows.Count; i++)
                         {
                             DataRow dr413 = dt2.NewRow();
@@ -556,10 +564,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             // asking the user.
                             if (cnt1 == 1)
                             {
-                                // The delete runs before the row is queued so the batched Update
+                                // The delete is held until just before the batched Update, so it
                                 // inserts only one record per year and code. With more than one
                                 // existing match, nothing is deleted and the row is simply added.
-                                this.hJ1_1TableAdapter.Del(this.hJ1_1DataSet.HJ1_1, str);
+                                delWhere.Add(str);
                                 dt2.Rows.Add(dr413);
                             }
                             else
@@ -573,6 +581,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         }
                         // The inserts happen only after every source row has been built. An
                         // exception in any row skips the whole batch.
+                        foreach (string w in delWhere)
+                        {
+                            this.hJ1_1TableAdapter.Del(this.hJ1_1DataSet.HJ1_1, w);
+                        }
                         this.hJ1_1TableAdapter.Update(dt2_1);
 
                         foreach (DataRow dr in dt11.Rows)
