@@ -109,12 +109,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据审核
                 {
                     string str = string.Empty ;
                     str = tbHC7.Rows[i]["HC701"].ToString().Trim() ;
-                    // Codes longer than two characters are cut to their first four characters, for
+                    // Codes longer than two characters are cut to at most their first four characters, for
                     // example "A1B2C3" becomes "A1B2". Shorter codes are padded with two spaces
                     // instead.
                     if (str.Length > 2)
                     {
-                        str = tbHC7.Rows[i]["HC701"].ToString().Substring(0, 4);
+                        str = tbHC7.Rows[i]["HC701"].ToString().Substring(0, Math.Min(4, tbHC7.Rows[i]["HC701"].ToString().Length));
                     }
                     else
                     {
@@ -135,7 +135,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据审核
                 受纳水体代码 = "(" + 受纳水体代码.Substring(0, iLen - 1) + ")";
                 // Only records whose code is longer than two characters are tested. The query also
                 // lists records that have a water-body name but no code.
-                StrSql = " Select HJ1001 as 统计年份 ,HJ1002 as 企业法人代码 ,HJ1003 as 企业详细名称 ,HC101 as 行政地区,HC701 AS 受纳水体代码 ,HC702  AS 受纳水体名称 from " + TableName + OtherConditon + " and len(HC701)>2  and ((mid(HC701,1,4) not in " + 受纳水体代码 + ") or (HC701 is null and HC702 is  not null))";
+                StrSql = " Select HJ1001 as 统计年份 ,HJ1002 as 企业法人代码 ,HJ1003 as 企业详细名称 ,HC101 as 行政地区,HC701 AS 受纳水体代码 ,HC702  AS 受纳水体名称 from " + TableName + OtherConditon + " and ((len(HC701)>2 and mid(HC701,1,4) not in " + 受纳水体代码 + ") or (HC701 is null and HC702 is  not null))";
             }
 
             // The result's column names are the Chinese aliases from the SELECT. Later lookups and
@@ -381,6 +381,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据审核
         {
             if (radioBtnHC301.Checked)
             {
+                if (this.radioBtnHJ5.Checked || this.radioBtnHJ6.Checked)
+                {
+                    this.radioBtnHJ1_1.Checked = true;
+                }
                 this.radioBtnHJ1_1.Enabled = true;
                 this.radioBtnHJ1_2.Enabled = true;
                 this.radioBtnHJ4.Enabled = false;
