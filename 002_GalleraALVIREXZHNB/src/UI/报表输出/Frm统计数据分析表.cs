@@ -417,7 +417,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             else
             {
                 string wsbz = string.Empty;
-                // In the partial-data branch, table 1 is prepared but PrintDialog is not called.
+                // In the partial-data branch, each available table is prepared and printed.
                 if (i > 0 || j > 0 || x > 0 || y > 0 || m > 0 || n > 0)
                 {
                     //分析表1
@@ -426,17 +426,19 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
                     xtraR1.QyHZH2统计数据分析表(sql_wh, sql_sn, hc101, ckbvalue);
                     GetTb_本年与上年比值统计数据分析表1();
                     xtraR1.Qy统计数据分析表比例情况(TbHZ1本年与上年比值, TbHZH1本年与上年比值, TbHZH2本年与上年比值);
+                    xtraR1.PrintDialog();
                 }
                 else wsbz = "符合该条件统计数据分析表(一)的数据不存在！";
 
-                // Unlike preview, this branch does not call GetTb_本年与上年比值统计数据分析表2. It passes
-                // whatever TbHZ6本年与上年比值 held from an earlier call, which may be null. In this
-                // branch neither report is printed; only the message box is shown.
+                // As in preview, this branch calls GetTb_本年与上年比值统计数据分析表2 before
+                // passing TbHZ6本年与上年比值 to the report.
                 if (a > 0 || b > 0)
                 {
                     //分析表2
                     xtraR2.QyHZ6统计数据分析表(sql_wh, sql_sn, hc101, ckbvalue);
+                    GetTb_本年与上年比值统计数据分析表2();
                     xtraR2.Qy统计数据分析表比例情况(TbHZ6本年与上年比值);
+                    xtraR2.PrintDialog();
                 }
                 else wsbz = wsbz + "符合该条件统计数据分析表(二)的数据不存在！";
 
