@@ -233,7 +233,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
              }
              else
              {
-                 return Convert.ToDouble(str.Trim());
+                 double d;
+                 return double.TryParse(str.Trim(), out d) ? d : 0;
              }
         }
         /// <summary>
