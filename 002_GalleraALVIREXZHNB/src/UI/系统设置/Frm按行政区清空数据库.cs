@@ -162,7 +162,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
         private void rb连同市县数据上报3_Click(object sender, EventArgs e)
         {
             // The radio-button handlers rebuild sqlwhere themselves because Getpartsql only runs
-            // on load, on closing the region list and on clicking the year box; the patterns here
+            // on load, on closing the region list, on clicking the year box and before deleting; the patterns here
             // must stay identical to the matching branches there.
             string strhc101 = SqlText(this.comboBox1.SelectedValue.ToString().Substring(0, 2).ToString());
             sqlwhere = "where HC101 like '" + strhc101 + "%' and HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
@@ -219,8 +219,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
         /// <param name="sender">引发事件的对象。</param>
         private void hJ1001numericUpDown_Click(object sender, EventArgs e)
         {
-            // Only a click on the year box rebuilds sqlwhere; a year typed without a click keeps
-            // the previous year in the condition.
+            // A click on the year box rebuilds sqlwhere; the clear button rebuilds it again from
+            // the current year before deleting.
             Getpartsql();
         }
 
@@ -260,11 +260,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
         /// <param name="sender">引发事件的对象。</param>
         private void btn清空_Click(object sender, EventArgs e)
         {
-            // The delete runs with whatever sqlwhere was last built; nothing is re-read from the
-            // controls at this point.
+            // sqlwhere is rebuilt from the current year, region and scope just before the delete
+            // runs.
             DialogResult rs = MessageBox.Show("确定清空数据库吗？\r\n该功能将清空所选地区的数据，请谨慎使用！", "信息提示", MessageBoxButtons.OKCancel);
             if (rs == DialogResult.OK)
             {
+                Getpartsql();
                 //执行SQL语句
                 DataExchangeRules.deleteacess(sqlwhere);
                 MessageBox.Show(@"已清空相关信息！", @"系统消息", MessageBoxButtons.OK, MessageBoxIcon.Information);
