@@ -493,9 +493,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
         /// </summary>
         private void infoupdate()
         {
+            // The region condition is rebuilt for the newly chosen table before any query runs.
+            Gettempsql();
             DataSet ds = new DataSet();
-            // Uses the region condition last built by Gettempsql; that condition is not rebuilt
-            // when the table changes.
             ds.Tables.Add(CheckDataAccess.GetYearHJHJ12HJ4HJ5HJ6(selecttable, Convert.ToInt32(label2.Text), temphc101));
             if (ds.Tables[0].Rows.Count > 0)
             {
