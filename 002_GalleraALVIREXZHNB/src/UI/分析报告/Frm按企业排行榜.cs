@@ -86,7 +86,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
             tb_指标.Rows.Add("工业废水处理量(吨)", "HJ1071", "HZ1036", "HJ1_2030");
             tb_指标.Rows.Add("工业废水排放量(吨)", "HJ1072", "HZ1037", "HJ1_2031");
             tb_指标.Rows.Add("其中：直接排入海的(吨)", "HJ1073", "HZ1038", "HJ1_2032");
-            tb_指标.Rows.Add("排入污水处理厂的(吨)", "HJ1074", "HZ1039,", "HJ1_2033");
+            tb_指标.Rows.Add("排入污水处理厂的(吨)", "HJ1074", "HZ1039", "HJ1_2033");
             tb_指标.Rows.Add("工业废水排放达标量(吨)", "HJ1077", "HZ1040", "HJ1_2034");
             tb_指标.Rows.Add("化学需氧量（去除量）(千克)", "HJ1078", "HZ1042", "HJ1_2035");
             tb_指标.Rows.Add("其中：当年新增设施去除的(千克)", "HJ1079", "HZ1043", "");
@@ -390,6 +390,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
                             if (d1 == 0)
                             {
                                 dataview[rowCount - 1]["累计百分比"] = "0";
+                            }
+                            else
+                            {
+                                dataview[rowCount - 1]["累计百分比"] = d1;
                             }
                     }
                     else
