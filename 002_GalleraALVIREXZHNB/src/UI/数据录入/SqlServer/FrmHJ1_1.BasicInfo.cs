@@ -42,7 +42,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
 
 				string  HC101s;
 				HC101s = String.Empty;
-				HC101s=hC101ComboBox.SelectedValue.ToString();
+				HC101s=Convert.ToString(hC101ComboBox.SelectedValue);
 
 				// The new-record key is year|code|HC101, for example "2010|12345678|01".
 				// CheckKeys_新纪录保存 tests this key, so the order of the parts must match the one
