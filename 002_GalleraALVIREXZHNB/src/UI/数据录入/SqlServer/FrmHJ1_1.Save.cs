@@ -15,7 +15,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // HJ1_1 as changed.
             int y = AreaRules.年份;
             string st县市 = string.Empty;
-            st县市 = hC101ComboBox.SelectedValue.ToString();
+            st县市 = Convert.ToString(hC101ComboBox.SelectedValue);
             if (this.tabControl1.SelectedIndex == 0)
             {
                 // Running every Leave handler on this tab applies each field's formatting and
@@ -201,6 +201,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                             this.Validate();
                             this.hJ1_11BindingSource.EndEdit();
                             this.hJ1_11TableAdapter.Update(this.hJ1_1DataSet.HJ1_11);
+                            //如果是修改（新增）状态或者企业法人代码或者HC101发生变化时，统一更改附表里面的相关内容
+                            if (this.HJ1_1状态 != 录入状态.正常 || this.hj1002旧代码 != 企业法人代码ID || this.hc101旧代码 != st县市)
+                            {
+                                Update企业基本信息();
+                            }
                             //变更状态设置
                             SetTableState SetTableState = new SetTableState();
                             if (this.HJ1_1状态 == 录入状态.添加)
@@ -233,6 +238,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                         this.Validate();
                         this.hJ1_11BindingSource.EndEdit();
                         this.hJ1_11TableAdapter.Update(this.hJ1_1DataSet.HJ1_11);
+                        //如果是修改状态或者企业法人代码或者HC101发生变化时，统一更改附表里面的相关内容
+                        if (this.HJ1_1状态 != 录入状态.正常 || this.hj1002旧代码 != 企业法人代码ID || this.hc101旧代码 != st县市)
+                        {
+                            Update企业基本信息();
+                        }
                         //变更状态设置
                         SetTableState SetTableState = new SetTableState();
                         if (this.HJ1_1状态 == 录入状态.添加)
@@ -307,6 +317,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                             this.Validate();
                             this.hJ1_11BindingSource.EndEdit();
                             this.hJ1_11TableAdapter.Update(this.hJ1_1DataSet.HJ1_11);
+                            //如果是修改（新增）状态或者企业法人代码或者HC101发生变化时，统一更改附表里面的相关内容
+                            if (this.HJ1_1状态 != 录入状态.正常 || this.hj1002旧代码 != 企业法人代码ID || this.hc101旧代码 != st县市)
+                            {
+                                Update企业基本信息();
+                            }
                             //变更状态设置
                             SetTableState SetTableState = new SetTableState();
                             if (this.HJ1_1状态 == 录入状态.添加)
@@ -338,6 +353,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                         this.Validate();
                         this.hJ1_11BindingSource.EndEdit();
                         this.hJ1_11TableAdapter.Update(this.hJ1_1DataSet.HJ1_11);
+                        //如果是修改状态或者企业法人代码或者HC101发生变化时，统一更改附表里面的相关内容
+                        if (this.HJ1_1状态 != 录入状态.正常 || this.hj1002旧代码 != 企业法人代码ID || this.hc101旧代码 != st县市)
+                        {
+                            Update企业基本信息();
+                        }
                         //变更状态设置
                         SetTableState SetTableState = new SetTableState();
                         if (this.HJ1_1状态 == 录入状态.添加)
