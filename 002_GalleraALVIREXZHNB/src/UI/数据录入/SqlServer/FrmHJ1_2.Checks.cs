@@ -67,16 +67,16 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
         private void hJ1009TextBox_Leave(object sender, EventArgs e)
         {
             m_hj1_2Data.HJ1009 = this.hJ1009TextBox.Text;
-            string Check = m_hj1_2Data.CheckHJ1008();
+            string Check = m_hj1_2Data.CheckHJ1009();
             if (Check != string.Empty)
             {
-                hJ1008TextBox.ForeColor = Color.Red;
+                hJ1009TextBox.ForeColor = Color.Red;
                 Error = Check;
             }
             else
             {
                 Error = "";
-                hJ1008TextBox.ForeColor = SystemColors.WindowText;
+                hJ1009TextBox.ForeColor = SystemColors.WindowText;
             }
         }
 
