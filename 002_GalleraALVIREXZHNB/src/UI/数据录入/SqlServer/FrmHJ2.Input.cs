@@ -190,7 +190,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
 
         private void hJ2_2013TextBox_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            tabControl1.SelectedIndex = 0;
+            if (e.KeyCode == System.Windows.Forms.Keys.Return)
+            {
+                tabControl1.SelectedIndex = 0;
+            }
         }
 
         private void hJ2_1013TextBox_Leave(object sender, System.EventArgs e)
@@ -383,8 +386,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                     HJ2_2状态 = Gallera.ALVIREX.ZHNB.BusinessRules.录入状态.正常;
                     hJ2_2DataGridView.Enabled = true;
                     hJ2_2BindingSource.AllowNew = false;
-                    groupBox1.Enabled = true;
-                    tableLayoutPanel1.Enabled = true;
+                    groupBox3.Enabled = true;
+                    tableLayoutPanel2.Enabled = true;
                     bindingNavigatorDeleteItem.Enabled = true;
                     hJ2_2BindingSource.AllowNew = true;
                     hJ2_2BindingSource.AddNew();
@@ -401,7 +404,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                 else if (HJ2_2状态 == Gallera.ALVIREX.ZHNB.BusinessRules.录入状态.添加)
                 {
                     string messageStr = string.Empty;
-                    m_HJ2Data.Id_Key = hJ1001TextBox.Text.Trim() + "|" + hJ1002TextBox2.Text.Trim() + "|" + hJ2_2001TextBox.Text.Trim() + "|" + hJ2_2002TextBox.Text.Trim();
+                    m_HJ2Data.Id_Key = hJ1001TextBox2.Text.Trim() + "|" + hJ1002TextBox2.Text.Trim() + "|" + hJ2_2001TextBox.Text.Trim() + "|" + hJ2_2002TextBox.Text.Trim();
                     messageStr = m_HJ2Data.CheckKeys2_2新纪录保存();
                     if (messageStr == string.Empty)
                     {
@@ -411,8 +414,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                         HJ2_2状态 = Gallera.ALVIREX.ZHNB.BusinessRules.录入状态.正常;
                         hJ2_2DataGridView.Enabled = true;
                         hJ2_2BindingSource.AllowNew = false;
-                        groupBox1.Enabled = true;
-                        tableLayoutPanel1.Enabled = true;
+                        groupBox3.Enabled = true;
+                        tableLayoutPanel2.Enabled = true;
                         bindingNavigatorDeleteItem.Enabled = true;
                         hJ2_2BindingSource.AllowNew = true;
                         hJ2_2BindingSource.AddNew();
@@ -464,7 +467,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             }
             else
             {
-                frm.HJ1001 = System.Convert.ToInt16(hJ1001TextBox.Text);
+                frm.HJ1001 = System.Convert.ToInt16(hJ1001TextBox2.Text);
                 frm.HJ1002 = hJ1002TextBox2.Text;
             }
             // CheckQuery is set before Show, so the form opens for query.
