@@ -93,7 +93,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
         }
         private void hJ5023TextBox_Leave(object sender, EventArgs e)
         {
-            m_HJ5Data.HJ5022 = hJ5023TextBox.Text;
+            m_HJ5Data.HJ5022 = hJ5022TextBox.Text;
             m_HJ5Data.HJ5023 = hJ5023TextBox.Text;
 
             string error = m_HJ5Data.CheckHJ5023();
