@@ -402,6 +402,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                 this.hC901ComboBox.DisplayMember = "hc902";
                 this.hC901ComboBox.ValueMember = "hc901";
 
+                dt = hC71TableAdapter.FillUnite("");
+                this.hC701ComboBox.DataSource = dt;
+                this.hC701ComboBox.DisplayMember = "hc702";
+                this.hC701ComboBox.ValueMember = "hc701";
+
                 string strCon =" where HJ1001 =" + hj1001
                     + " and HJ1002='" + EscapeSql(hj1002)
                     + "' AND HC101='" + EscapeSql(HC101) + "'";
