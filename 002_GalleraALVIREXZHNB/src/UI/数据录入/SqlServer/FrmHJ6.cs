@@ -329,6 +329,16 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                 hCF01ComboBox.DisplayMember = "hcf02";
                 hCF01ComboBox.ValueMember = "hcf01";
 
+                System.Data.DataTable HC71Table = hC71TableAdapter.FillUnite("");
+                hC701ComboBox.DataSource = HC71Table;
+                hC701ComboBox.DisplayMember = "hc702";
+                hC701ComboBox.ValueMember = "hc701";
+
+                System.Data.DataTable HCMTable = hCMTableAdapter.FillUnite("");
+                hJ6010ComboBox.DataSource = HCMTable;
+                hJ6010ComboBox.DisplayMember = "hcm02";
+                hJ6010ComboBox.ValueMember = "hcm01";
+
                 string strWhere = " where HJ1001 =" + hj1001 + " and HJ1002='" + QuoteSqlText(hj1002) + "' AND HC101='" + QuoteSqlText(HC101) + "'";
                 int count = hJ6TableAdapter.Fill(hJ6DataSet.HJ6, strWhere);
                 if (count == 0)
