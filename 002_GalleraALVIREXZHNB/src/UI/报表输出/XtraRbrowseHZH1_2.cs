@@ -1776,7 +1776,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             // xrTableCell71
             // 
             this.xrTableCell71.Borders = BorderSide.Right | BorderSide.Bottom;
-            this.xrTableCell71.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZH1.HZH1040", "") });
+            this.xrTableCell71.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", this.bindingSource1, "HZH1.HZH1040", "") });
             this.xrTableCell71.Font = new Font("宋体", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.xrTableCell71.Location = new Point(749, 0);
             this.xrTableCell71.Name = "xrTableCell71";
