@@ -26,8 +26,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             adapter.SelectCommand = dbCommand;
             adapter.SelectCommand.Connection = connection;
             adapter.SelectCommand.Connection.Open();
-            adapter.Fill(dataTable);
-            adapter.SelectCommand.Connection.Close();
+            try
+            {
+                adapter.Fill(dataTable);
+            }
+            finally
+            {
+                adapter.SelectCommand.Connection.Close();
+            }
             return dataTable;
 
         }
