@@ -65,11 +65,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
 			/// </summary>
 			sSql = " select HC101, HZ1003, HZ1037, HZ1040, HZ1036, HZ1032, HZ1034 from HZ1 where " + 
 					" HJ1001 = " + iYear + " and HZ001 = 'F' and HZ003 = '辽河' and HC101 in ('150000', " + 
-					"'210000', '220000') order by HC101 union select '总计' as HC101, sum(HZ1003) as HZ1003, " + 
+					"'210000', '220000') union select '总计' as HC101, sum(HZ1003) as HZ1003, " + 
 					"sum(HZ1037) as HZ1037, sum(HZ1040) as HZ1040, sum(HZ1036) as HZ1036, sum(HZ1032) as HZ1032, " + 
 					"sum(HZ1034) as HZ1034 from HZ1 where " + 
 					" HJ1001 = " + iYear + " and HZ001 = 'F' and HZ003 = '辽河' and HC101 in ('150000', " + 
-					"'210000', '220000')";
+					"'210000', '220000') order by HC101";
 			// The result holds one row per listed province plus one row labelled 总计. That row sums
 			// the same filter, so it covers exactly the provinces in the list. It has no GROUP BY,
 			// so it is always present. The total cells are therefore written even when no province
@@ -135,11 +135,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
 			/// </summary>
 			sSql = " select HC101, HZ1003, HZ1037, HZ1040, HZ1036, HZ1032, HZ1034 from HZ1 where " + 
 					" HJ1001 = " + iYear + " and HZ001 = 'F' and HZ003 = '海河' and HC101 in ('110000', " + 
-					"'120000', '130000', '140000', '150000', '370000', '410000') order by HC101 union select '总计' as HC101, sum(HZ1003) as HZ1003, " + 
+					"'120000', '130000', '140000', '150000', '370000', '410000') union select '总计' as HC101, sum(HZ1003) as HZ1003, " + 
 					"sum(HZ1037) as HZ1037, sum(HZ1040) as HZ1040, sum(HZ1036) as HZ1036, sum(HZ1032) as HZ1032, " + 
 					"sum(HZ1034) as HZ1034 from HZ1 where " + 
 					" HJ1001 = " + iYear + " and HZ001 = 'F' and HZ003 = '海河' and HC101 in ('110000', " + 
-					"'120000', '130000', '140000', '150000', '370000', '410000')";
+					"'120000', '130000', '140000', '150000', '370000', '410000') order by HC101";
 			// Seven provinces here. 370000 and 410000 also appear under 淮河, where they fill
 			// separate cells.
 			oSql.SqlExcute(sSql);
@@ -231,11 +231,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
 			/// </summary>
 			sSql = " select HC101, HZ1003, HZ1037, HZ1040, HZ1036, HZ1032, HZ1034 from HZ1 where " + 
 					" HJ1001 = " + iYear + " and HZ001 = 'F' and HZ003 = '淮河' and HC101 in ('320000', " + 
-					"'340000', '370000', '410000') order by HC101 union select '总计' as HC101, sum(HZ1003) as HZ1003, " + 
+					"'340000', '370000', '410000') union select '总计' as HC101, sum(HZ1003) as HZ1003, " + 
 					"sum(HZ1037) as HZ1037, sum(HZ1040) as HZ1040, sum(HZ1036) as HZ1036, sum(HZ1032) as HZ1032, " + 
 					"sum(HZ1034) as HZ1034 from HZ1 where " + 
 					" HJ1001 = " + iYear + " and HZ001 = 'F' and HZ003 = '淮河' and HC101 in ('320000', " + 
-					"'340000', '370000', '410000')";
+					"'340000', '370000', '410000') order by HC101";
 			// Cell numbers below do not follow branch order. 410000 writes 155 to 160, while the
 			// total writes 147 to 152. The mapping has to be read from these branches, not
 			// inferred from the numbering.
@@ -301,11 +301,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
 			/// </summary>
 			sSql = " select HC101, HZ1003, HZ1037, HZ1040, HZ1036, HZ1032, HZ1034 from HZ1 where " + 
 					" HJ1001 = " + iYear + " and HZ001 = 'F' and HZ003 = '松花江' and HC101 in ('150000', " + 
-					"'220000', '230000') order by HC101 union select '总计' as HC101, sum(HZ1003) as HZ1003, " + 
+					"'220000', '230000') union select '总计' as HC101, sum(HZ1003) as HZ1003, " + 
 					"sum(HZ1037) as HZ1037, sum(HZ1040) as HZ1040, sum(HZ1036) as HZ1036, sum(HZ1032) as HZ1032, " + 
 					"sum(HZ1034) as HZ1034 from HZ1 where " + 
 					" HJ1001 = " + iYear + " and HZ001 = 'F' and HZ003 = '松花江' and HC101 in ('150000', " + 
-					"'220000', '230000')";
+					"'220000', '230000') order by HC101";
 			// The mapping here also does not follow code order. 220000 writes 187 to 192, 230000
 			// writes 179 to 184, and the total writes 163 to 168.
 			oSql.SqlExcute(sSql);
@@ -361,11 +361,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
 			/// </summary>
 			sSql = " select HC101, HZ1003, HZ1037, HZ1040, HZ1036, HZ1032, HZ1034 from HZ1 where " + 
 					" HJ1001 = " + iYear + " and HZ001 = 'F' and HZ003 = '珠江' and HC101 in ('360000', " + 
-					"'430000', '440000', '450000', '520000', '530000') order by HC101 union select '合计' as HC101, sum(HZ1003) as HZ1003, " + 
+					"'430000', '440000', '450000', '520000', '530000') union select '合计' as HC101, sum(HZ1003) as HZ1003, " + 
 					"sum(HZ1037) as HZ1037, sum(HZ1040) as HZ1040, sum(HZ1036) as HZ1036, sum(HZ1032) as HZ1032, " + 
 					"sum(HZ1034) as HZ1034 from HZ1 where " + 
 					" HJ1001 = " + iYear + " and HZ001 = 'F' and HZ003 = '珠江' and HC101 in ('360000', " + 
-					"'430000', '440000', '450000', '520000', '530000')";
+					"'430000', '440000', '450000', '520000', '530000') order by HC101";
 			// This basin labels its sum row 合计 rather than 总计, and its last branch tests for 合计.
 			// The two literals must stay in step, or the total cells are never written.
 			oSql.SqlExcute(sSql);
