@@ -2384,7 +2384,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
                     " HJ1001 = " + sY + " and HZ001 = 'F' and HZ003 = '长江' and HC101 in " +
                     "('310000', '320000', '330000', '340000', '360000', '410000', '420000', " +
                     "'430000', '450000', '500000', '510000', '520000', '530000', '610000', '620000', " +
-                    "'630000') order by HC101 union select '合计' as HC101,  sum(HZ1047) as HZ1047, sum(HZ1042) as HZ1042, sum(HZ1045) as HZ1045, " +
+                    "'630000') union select '合计' as HC101,  sum(HZ1047) as HZ1047, sum(HZ1042) as HZ1042, sum(HZ1045) as HZ1045, " +
                     "sum(HZ1044) as HZ1044, sum(HZ1046) as HZ1046 from HZ1 where " +
                     " HJ1001 = " + sY + " and HZ001 = 'F' and HZ003 = '长江' and HC101 in " +
                     "('310000', '320000', '330000', '340000', '360000', '410000', '420000', " +
@@ -2545,7 +2545,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             sSql = " select HC101, HZ1047, HZ1042, HZ1045, HZ1044, HZ1046, HZ1051 from HZ1 where " +
                    " HJ1001 = " + sY +" and HZ001 = 'F' and HZ003 = '黄河' and HC101 in " +
                    "('140000', '150000', '370000', '410000', '610000', '620000', " +
-                   "'630000', '640000') order by HC101 union select '合计' as HC101, sum(HZ1047) as HZ1047, sum(HZ1042) as HZ1042, sum(HZ1045) as HZ1045, " +
+                   "'630000', '640000') union select '合计' as HC101, sum(HZ1047) as HZ1047, sum(HZ1042) as HZ1042, sum(HZ1045) as HZ1045, " +
                    "sum(HZ1044) as HZ1044, sum(HZ1046) as HZ1046, sum(HZ1051) as HZ1051 from HZ1 where " +
                    " HJ1001 = " + sY + " and HZ001 = 'F' and HZ003 = '黄河' and HC101 in " +
                    "('140000', '150000', '370000', '410000', '610000', '620000', " +
