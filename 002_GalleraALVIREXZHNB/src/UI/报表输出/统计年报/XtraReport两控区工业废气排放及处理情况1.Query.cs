@@ -60,7 +60,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
                 + year + " and HZ1.HC101 in ('310000','320000','330000','340000',"
                 + "'350000','360000','420000', '430000','440000','450000','500000',"
                 + "'510000','520000','530000') and HC1.HC101 = HZ1.HC101 and HZ1.HZ001 = " 
-                + "'B' and HZ1.HZ003 = '酸雨' order by HC1.HC101";
+                + "'B' and HZ1.HZ003 = '酸雨' ";
             // The union adds the zone total as one more row, labelled '合计' in the HC101 column.
             // Its WHERE clause repeats the province list and the HZ003 = '酸雨' filter of the first
             // half. Change both halves together, or the total will no longer match the listed
@@ -73,6 +73,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
                 + "'350000','360000','420000', '430000','440000','450000','500000',"
                 + "'510000','520000','530000') and HC1.HC101 = HZ1.HC101 and HZ1.HZ001 = " 
                 + "'B' and HZ1.HZ003 = '酸雨' ";                
+            sql += " order by HC101";
             // Like the national total, the '合计' row comes back even when no province matches, with
             // NULL sums. Its cells are then filled from NULLs rather than left as designed.
             dt = sqlImp.SqlExcute(sql);
@@ -229,7 +230,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
                 + year + " and HZ1.HC101 in ('110000','120000','130000','140000',"
                 + "'150000','210000','220000', '320000','370000','410000','610000',"
                 + "'620000','640000','650000') and HC1.HC101 = HZ1.HC101 and HZ1.HZ001 = " 
-                + "'B' and HZ1.HZ003 = 'SO2' order by HC1.HC101";
+                + "'B' and HZ1.HZ003 = 'SO2' ";
             // Same pattern as the acid-rain query, filtered on HZ003 = 'SO2' with its own list of
             // fourteen codes. The IN list and the filter must match between the per-province half
             // and the '合计' half.
@@ -240,6 +241,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
                 + "'150000','210000','220000', '320000','370000','410000','610000',"
                 + "'620000','640000','650000') and HC1.HC101 = HZ1.HC101 and HZ1.HZ001 = " 
                 + "'B' and HZ1.HZ003 = 'SO2' ";
+            sql += " order by HC101";
             dt = sqlImp.SqlExcute(sql);
             // Matching is again by HC101 text. A province absent from the SO2 data for the year
             // keeps its designed cell text.
