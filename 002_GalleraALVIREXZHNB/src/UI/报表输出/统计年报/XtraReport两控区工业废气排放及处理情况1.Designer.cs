@@ -1693,7 +1693,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             this.xrTableCell241.Location = new System.Drawing.Point(58, 0);
             this.xrTableCell241.Name = "xrTableCell241";
             this.xrTableCell241.Size = new System.Drawing.Size(67, 24);
-            this.xrTableCell241.Text = "甘   肃";
+            this.xrTableCell241.Text = "新   疆";
             this.xrTableCell241.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrTableCell242.Location = new System.Drawing.Point(125, 0);
             this.xrTableCell242.Name = "xrTableCell242";
@@ -1901,7 +1901,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             this.xrLabel7.Name = "xrLabel7";
             this.xrLabel7.ParentStyleUsing.UseBorders = false;
             this.xrLabel7.Size = new System.Drawing.Size(83, 59);
-            this.xrLabel7.Text = "工业\r\n二氧化碳去除量";
+            this.xrLabel7.Text = "工业\r\n二氧化硫去除量";
             this.xrLabel7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             this.xrLabel1.Font = new System.Drawing.Font("Times New Roman", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.xrLabel1.Location = new System.Drawing.Point(150, 0);
