@@ -241,7 +241,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
                         " from HC1, HZ2 where HZ2.HJ1001 = " + as_year +
                         " and HZ2.HC101 in ('110000','120000','130000','140000','150000','210000','220000', '320000'," +
                         "'370000','410000','610000','620000','640000','650000') and HC1.HC101 = HZ2.HC101 " +
-                        "and HZ2.HZ001 = 'B' and HZ2.HZ003 = 'SO2' order by HC1.HC101" +
+                        "and HZ2.HZ001 = 'B' and HZ2.HZ003 = 'SO2'" +
                         " union select '合计' as HC101, " +
                         " sum(HZ202 + HZ212) as HZ201, " +
                         " sum(HZ204 + HZ205) as HZ202, " +
@@ -251,7 +251,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
                         " from HZ2, HC1 where HZ2.HJ1001 = " + as_year +
                         " and HZ2.HC101 in ('110000','120000','130000','140000','150000','210000','220000', '320000'," +
                         "'370000','410000','610000','620000','640000','650000') and HC1.HC101 = HZ2.HC101 " +
-                        "and HZ2.HZ001 = 'B' and HZ2.HZ003 = 'SO2' ";
+                        "and HZ2.HZ001 = 'B' and HZ2.HZ003 = 'SO2' order by HC101";
             //HZ2.HC101 = HC1.HC101防止出现HC101数据库中不存在的地区
             //union的功能 是为了让合计在最后一行显示
             dtData = sqlImp.SqlExcute(strSql);
