@@ -854,7 +854,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
 			this.xrTableCell192.Location = new System.Drawing.Point(0, 0);
 			this.xrTableCell192.Name = "xrTableCell192";
 			this.xrTableCell192.Size = new System.Drawing.Size(58, 23);
-			this.xrTableCell192.Text = "碳";
+			this.xrTableCell192.Text = "硫";
 			this.xrTableCell192.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			// 
 			// xrTableCell193
