@@ -51,10 +51,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             impliment = new SqlImplimentation();
             base.DataAdapter = impliment.adapter;
             this.xrLabel2.Text = AreaRules.年份.ToString();
-            // First query yields the national total rows: area code '100000', years 年份-7 through
-            // 年份 inclusive, so up to eight rows ordered by year, each labelled '总计' in the city
-            // column. If a year has no row, fewer lines print.
-            strSql = "select '总计' as HC102, HJ1001,HZ1052,HZ1048, HZ1050, HZ1049 from HZ1 where HZ1.HJ1001 between " + (AreaRules.年份 - 7) + " and " + AreaRules.年份 + " and   HZ1.HZ003 = '重点城市' and HZ1.HC101 = '100000'  order by HZ1.HJ1001";
+            // First query yields the national total row: area code '100000', selected year 年份
+            // only, labelled '总计' in the city
+            // column. If the year has no row, no total line prints.
+            strSql = "select '总计' as HC102, HJ1001,HZ1052,HZ1048, HZ1050, HZ1049 from HZ1 where HZ1.HJ1001 = " + AreaRules.年份 + " and   HZ1.HZ003 = '重点城市' and HZ1.HC101 = '100000'  order by HZ1.HJ1001";
             impliment.SqlExcute(strSql);
             table = impliment.dataTable;
             // Second query yields one row per key city for the selected year only, ordered by city
