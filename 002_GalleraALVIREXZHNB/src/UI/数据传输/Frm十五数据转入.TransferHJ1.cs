@@ -492,7 +492,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
                             }
 
-                            int rows1 = hJ1_11TableAdapter.Fill(hJ1_1DataSet.HJ1_11, hj1_1);
+                            int rows1 = hJ1_11TableAdapter.Fill(hJ1_1DataSet.HJ1_11, conditions);
 
                             if (rows1 != 0)
                             {
@@ -502,7 +502,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                 dtHJ1_1Feishui.Rows.Add(dr2);
                             }
 
-                            int rows2 = hJ1_1TableAdapter.Fill(hJ1_1DataSet.HJ1_1, hj1_1);
+                            int rows2 = hJ1_1TableAdapter.Fill(hJ1_1DataSet.HJ1_1, conditions);
 
                             if (rows2 != 0)
                             {
@@ -535,6 +535,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             dtHJ1_1Feiqi.ImportRow(dr);
                         }
                         hJ1_11TableAdapter.Update(dtHJ1_1Feiqi);
+                        dtHJ1_1Feishui.AcceptChanges();
 
                     }
                     catch (Exception ex)
@@ -732,7 +733,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                     dr1[Constant.DataBase.HJ1134 ] = dt3.Rows[j][Constant.DataBase.HJ2313].ToString();
                                     dr1[Constant.DataBase.HJ1135 ] = dt3.Rows[j][Constant.DataBase.HJ2314].ToString();
                                     dr1[Constant.DataBase.HJ1136 ] = dt3.Rows[j][Constant.DataBase.HJ2315].ToString();
-                                    dr1[Constant.DataBase.HJ1137 ] = dt3.Rows[j][Constant.DataBase.HJ2317].ToString();
+                                    dr1[Constant.DataBase.HJ1137 ] = dt3.Rows[j][Constant.DataBase.HJ2316].ToString();
+                                    dr1[Constant.DataBase.HJ1139 ] = dt3.Rows[j][Constant.DataBase.HJ2317].ToString();
                                     dr1[Constant.DataBase.HJ1140] = dt3.Rows[j][Constant.DataBase.HJ2318].ToString();
                                     dr1[Constant.DataBase.HJ1141] = dt3.Rows[j][Constant.DataBase.HJ2319].ToString();
                                     dr1[Constant.DataBase.HJ1142] = dt3.Rows[j][Constant.DataBase.HJ2320].ToString();
