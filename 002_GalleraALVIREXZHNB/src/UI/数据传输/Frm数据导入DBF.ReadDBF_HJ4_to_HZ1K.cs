@@ -574,7 +574,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         {
                             strxzqh = strxzqh.Substring(0, strxzqh.Length - 1);
                             string wheresql1 = "hj1002 not in (" + strxzqh + ")";
-                            wherec = " where hj1001=" + Year + " and " + wheresql1;
+                            wherec = sql + " and hj1001=" + Year + " and " + wheresql1;
                         }
                         DataTable HJTABLE = ReadDBF_HJ(directory1, wherec);
                         foreach (DataBase.HJDataSet.HJRow row in HJTABLE.Rows)
