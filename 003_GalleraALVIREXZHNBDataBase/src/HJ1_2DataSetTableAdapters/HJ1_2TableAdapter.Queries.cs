@@ -134,7 +134,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ1_2DataSetTableAdapters {
         {
             string sSql = null;
             global::System.Data.DataTable table = null;
-            sSql = "select * from HJ1_21 where HJ1002 = ?";
+            sSql = "select * from HJ1_2 where HJ1002 = ?";
             this.CommandCollection[0].CommandText = sSql;
             this.CommandCollection[0].Parameters.Clear();
             this.CommandCollection[0].Parameters.AddWithValue("HJ1002", hj1002 ?? string.Empty);
