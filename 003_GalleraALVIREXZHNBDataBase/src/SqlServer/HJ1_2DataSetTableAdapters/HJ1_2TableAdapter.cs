@@ -132,7 +132,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ1_2DataSetTableAdapters {
         {
             string sqlCommandText = null;
             System.Data.DataTable dataTable = null;
-            sqlCommandText = "select * from HJ1_21 where HJ1002 = @HJ1002";
+            sqlCommandText = "select * from HJ1_2 where HJ1002 = @HJ1002";
             this.CommandCollection[0].CommandText = sqlCommandText;
             this.CommandCollection[0].Parameters.Clear();
             this.CommandCollection[0].Parameters.AddWithValue("@HJ1002", hj1002 ?? string.Empty);
