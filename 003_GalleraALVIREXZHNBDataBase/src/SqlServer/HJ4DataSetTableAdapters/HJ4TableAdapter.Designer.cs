@@ -332,6 +332,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ4DataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int Fill(global::Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ4DataSet.HJ4DataTable dataTable)
         {
+            this.CommandCollection[0].CommandText = "SELECT " + ColumnList("{0}", ", ") + " FROM HJ4";
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true))
             {
@@ -346,6 +347,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ4DataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual global::Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ4DataSet.HJ4DataTable GetData()
         {
+            this.CommandCollection[0].CommandText = "SELECT " + ColumnList("{0}", ", ") + " FROM HJ4";
             this.Adapter.SelectCommand = this.CommandCollection[0];
             global::Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ4DataSet.HJ4DataTable dataTable = new global::Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ4DataSet.HJ4DataTable();
             this.Adapter.Fill(dataTable);
@@ -683,8 +685,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ4DataSetTableAdapters {
         {
             //HZ302
             Connection.Open();
-            string sqlstr = "UPDATE HZ3 INNER JOIN tempHZ3 ON (tempHZ3.HZ002=HZ3.HZ002) AND (tempHZ3.HZ001=HZ3.HZ001) AND " +
-                            "(tempHZ3.HC101=HZ3.HC101) AND (tempHZ3.HJ1001=HZ3.HJ1001) SET HZ3.HZ302 = tempHZ3.HZ302";
+            string sqlstr = "UPDATE HZ3 SET HZ302 = tempHZ3.HZ302 FROM HZ3 INNER JOIN tempHZ3 ON (tempHZ3.HZ002=HZ3.HZ002) AND (tempHZ3.HZ001=HZ3.HZ001) AND " +
+                            "(tempHZ3.HC101=HZ3.HC101) AND (tempHZ3.HJ1001=HZ3.HJ1001)";
             this.CommandCollection[0].CommandText = sqlstr;
 
             this.Adapter.SelectCommand = this.CommandCollection[0];
@@ -702,6 +704,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ4DataSetTableAdapters {
 
         public void 省SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, string HJ1001)
         {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             
             Connection.Open();
             string str;
@@ -709,22 +712,22 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ4DataSetTableAdapters {
             str = "insert into HZ3 select * from (SELECT HJ1001,HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,'" + EscapeSql(HZ003) + "' AS HZ003," + field +
                   "FROM HJ4 " + WhereClause + " GROUP BY HJ1001,HC101 union " +
                   "SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,'" + EscapeSql(HZ003) + "' AS HZ003," + field +
-                  "FROM HJ4 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
+                  "FROM HJ4 " + WhereClause + " And substring(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and substring(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4)) t";
             Adapter.SelectCommand.CommandText = str;
             Adapter.SelectCommand.ExecuteNonQuery();
             str = "insert into HZ3 select * from (SELECT HJ1001,left(HC101,4)+'00' AS HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,'" + EscapeSql(HZ003) + "' AS HZ003," + field +
                  "FROM HJ4 " + WhereClause + " GROUP BY HJ1001, left(HC101,4)" +
                  "union SELECT HJ1001,left(HC101,2)+'0000' AS HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,'" + EscapeSql(HZ003) + "' AS HZ003," + field +
-                 "FROM HJ4 " + WhereClause + " GROUP BY HJ1001, left(HC101,2))";
+                 "FROM HJ4 " + WhereClause + " GROUP BY HJ1001, left(HC101,2)) t";
             Adapter.SelectCommand.CommandText = str;
             Adapter.SelectCommand.ExecuteNonQuery();
               str = "insert into tempHZ3 select * from (select HJ1001,HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,count(HJ1002) as HZ302 from HJ4 " + WhereClause + " and  Year(HJ4009) = '" + EscapeSql(HJ1001) + "'" +
                   "GROUP BY HJ1001,HC101 union " +
                     "SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,count(HJ1002) as HZ302 FROM HJ4 " + WhereClause + " and  Year(HJ4009) = '" + EscapeSql(HJ1001) + "'" +
-                    "And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4) " +
+                    "And substring(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and substring(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4) " +
                     "union "+
                     "SELECT HJ1001, left(HC101,4)+'00' as HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,count(HJ1002) as HZ302  FROM HJ4 " + WhereClause + " and  Year(HJ4009) = '" + EscapeSql(HJ1001) + "' GROUP BY HJ1001," +
-                    "left(HC101,4)  union SELECT HJ1001, left(HC101,2)+'0000' as HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,count(HJ1002) as HZ302 FROM HJ4 " + WhereClause + " and  Year(HJ4009) = '" + EscapeSql(HJ1001) + "' GROUP BY HJ1001,left(HC101,2))";
+                    "left(HC101,4)  union SELECT HJ1001, left(HC101,2)+'0000' as HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,count(HJ1002) as HZ302 FROM HJ4 " + WhereClause + " and  Year(HJ4009) = '" + EscapeSql(HJ1001) + "' GROUP BY HJ1001,left(HC101,2)) t";
               Adapter.SelectCommand.CommandText = str;
               Adapter.SelectCommand.ExecuteNonQuery(); 
             Connection.Close();
@@ -734,45 +737,47 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ4DataSetTableAdapters {
 
         public void 市SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, string HJ1001)
         {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
            
             Connection.Open();
             string str;
             str = "insert into HZ3 select * from (SELECT HJ1001,HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,'" + EscapeSql(HZ003) + "' AS HZ003," + field +
                   "FROM HJ4 " + WhereClause + " GROUP BY HJ1001,HC101 union " +
                   "SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,'" + EscapeSql(HZ003) + "' AS HZ003," + field +
-                  "FROM HJ4 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
+                  "FROM HJ4 " + WhereClause + " And substring(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and substring(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4)) t";
             Adapter.SelectCommand.CommandText = str;
             Adapter.SelectCommand.ExecuteNonQuery();
             str = "insert into HZ3 select * from (SELECT HJ1001,left(HC101,4)+'00' AS HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,'" + EscapeSql(HZ003) + "' AS HZ003," + field +
-                 "FROM HJ4 " + WhereClause + " GROUP BY HJ1001, left(HC101,4))";
+                 "FROM HJ4 " + WhereClause + " GROUP BY HJ1001, left(HC101,4)) t";
             Adapter.SelectCommand.CommandText = str;
             Adapter.SelectCommand.ExecuteNonQuery();
 
            str = "insert into tempHZ3 select * from (select HJ1001,HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,count(HJ1002) as HZ302 from HJ4 " + WhereClause + " and  Year(HJ4009) = '" + EscapeSql(HJ1001) + "'" +
                 "GROUP BY HJ1001,HC101 union " +
                 "SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,count(HJ1002) as HZ302 FROM HJ4 " + WhereClause + " and  Year(HJ4009) = '" + EscapeSql(HJ1001) + "'" +
-                "And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4) " +
+                "And substring(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and substring(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4) " +
                 "union " +
-                "SELECT HJ1001, left(HC101,4)+'00' as HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,count(HJ1002) as HZ302  FROM HJ4 " + WhereClause + " and  Year(HJ4009) = '" + EscapeSql(HJ1001) + "' GROUP BY HJ1001,left(HC101,4)) ";
+                "SELECT HJ1001, left(HC101,4)+'00' as HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,count(HJ1002) as HZ302  FROM HJ4 " + WhereClause + " and  Year(HJ4009) = '" + EscapeSql(HJ1001) + "' GROUP BY HJ1001,left(HC101,4)) t ";
             Adapter.SelectCommand.CommandText = str;
             Adapter.SelectCommand.ExecuteNonQuery();
             Connection.Close();
         }
         public void 辖区SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, string HJ1001)
         {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             Connection.Open();
             string str;
             str = "insert into HZ3 select * from (SELECT HJ1001,HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,'" + EscapeSql(HZ003) + "' AS HZ003," + field +
                 "FROM HJ4 " + WhereClause + " GROUP BY HJ1001,HC101 union " +
                 "SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,'" + EscapeSql(HZ003) + "' AS HZ003," + field +
-                "FROM HJ4 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
+                "FROM HJ4 " + WhereClause + " And substring(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and substring(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4)) t";
             Adapter.SelectCommand.CommandText = str;
             Adapter.SelectCommand.ExecuteNonQuery();
 
             str = "insert into tempHZ3 select * from (select HJ1001,HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,count(HJ1002) as HZ302 from HJ4 " + WhereClause + " and  Year(HJ4009) = '" + EscapeSql(HJ1001) + "'" +
                 "GROUP BY HJ1001,HC101 union " +
                 "SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,count(HJ1002) as HZ302 FROM HJ4 " + WhereClause + " and  Year(HJ4009) = '" + EscapeSql(HJ1001) + "'" +
-                "And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
+                "And substring(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and substring(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4)) t";
             Adapter.SelectCommand.CommandText = str;
             Adapter.SelectCommand.ExecuteNonQuery();
 
@@ -780,6 +785,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ4DataSetTableAdapters {
         }
         public void 县区SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003, string HJ1001)
         {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
             Connection.Open();
             string str;
             str = "insert into HZ3 SELECT HJ1001,HC101,'" + EscapeSql(HZ001) + "' AS HZ001,'" + EscapeSql(HZ002) + "' AS HZ002,'" + EscapeSql(HZ003) + "' AS HZ003," + field +
