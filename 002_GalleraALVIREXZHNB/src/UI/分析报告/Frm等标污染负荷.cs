@@ -447,6 +447,16 @@ namespace Gallera.ALVIREX.ZHNB.UI.分析报告
             int nd = Convert.ToInt16(HJ1001NumericUpDown.Value);
             string Strsql = " where HJ1001=" + nd + where;
             //读取 气的标准
+            double 标准值;
+            foreach (TextBox tb in new TextBox[] { hJ1107TextBox, hJ1116TextBox, hJ1119TextBox })
+            {
+                if (!double.TryParse(tb.Text, out 标准值))
+                {
+                    MessageBox.Show("标准值输入有误，请检查", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    tb.Focus();
+                    return;
+                }
+            }
             double hj气1107 = Convert.ToDouble(hJ1107TextBox.Text);
             double hj气1116 = Convert.ToDouble(hJ1116TextBox.Text);
             double hj气1119 = Convert.ToDouble(hJ1119TextBox.Text);
