@@ -38,6 +38,66 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void 数据录入选项配置_ACoordinateThatIsNoNumberIsNotSaved()
+        {
+            Installed.FreshData();
+            var form = Installed.Open<UI.系统设置.Frm数据录入选项配置>();
+            ((CheckBox)Installed.Get(form, "checkBox校验环境统计对象地理经纬度")).Checked = true;
+            string before = Installed.Sql("select 经度_度max from HCN").Single();
+            Installed.Type(form, "经度_度maxTextBox", "东经");
+            Installed.Answering(() => Installed.Click(form, "btn_保存"));
+            Assert.Equal(new[] { before }, Installed.Sql("select 经度_度max from HCN"));
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void 按行政区清空数据库_ClearsTheYearTypedWithoutAClick()
+        {
+            Sample.Province();
+            Installed.Sql("INSERT INTO HJ (HJ1001, HJ1002, HJ1003, HC101) VALUES (2007, ?, ?, ?)", "111111111", "历下化工", "370102");
+            var form = Installed.Open<UI.系统设置.Frm按行政区清空数据库>();
+            ((RadioButton)Installed.Get(form, "rb连同省市数据上报")).PerformClick();
+            Installed.Type(form, "hJ1001numericUpDown", "2007");
+            Installed.Answering(() => Installed.Click(form, "btn清空"));
+            form.MdiParent.Dispose();
+            Assert.Equal(new[] { "2008", "2008", "2008" }, Installed.Sql("SELECT HJ1001 FROM HJ ORDER BY HJ1001"));
+        }
+
+        [Fact]
+        public void 往年企业基本信息导入_市直属_ListsThePastYearsHJ4Plants()
+        {
+            Installed.FreshData();
+            Installed.Sql("INSERT INTO HJ4 (HJ1001, HJ1002, HJ1003, HC101) VALUES (2007, ?, ?, ?)", "66666666-6", "微山危废处置厂", "370826");
+            var settings = Installed.Open<UI.系统设置.Frm变量设置>();
+            ((ComboBox)Installed.Get(settings, "hC101ComboBox")).SelectedValue = "370800";
+            Installed.Answering(() => Installed.Click(settings, "btn保存"));
+            settings.MdiParent.Dispose();
+            UI.系统设置.Frm往年企业基本信息导入 form = null;
+            Installed.Answering(() => form = Installed.Open<UI.系统设置.Frm往年企业基本信息导入>());
+            ((CheckBox)Installed.Get(form, "checkBox1")).Checked = true;
+            Installed.Call(form, "checkBox1_Click", form, EventArgs.Empty);
+            ((RadioButton)Installed.Get(form, "rbHJ4")).PerformClick();
+            Assert.Equal(new[] { "微山危废处置厂" }, ((ListBox)Installed.Get(form, "listBox1")).Items.Cast<DataRowView>().Select(r => r["HJ1003"].ToString()));
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void 按企业排行榜_排入污水处理厂的_RanksEachEnterpriseUpToTheCutoff()
+        {
+            Sample.Province();
+            Installed.Sql("UPDATE HJ SET HC401 = '100000'");
+            foreach (var e in new[] { new object[] { 300, "111111111" }, new object[] { 200, "222222222" }, new object[] { 50, "333333333" } })
+                Installed.Sql("UPDATE HJ1_1 SET HJ1074 = ? WHERE HJ1002 = ?", e);
+            Installed.Sql("INSERT INTO HZ1 (HJ1001, HC101, HZ001, HZ002, HZ1039) VALUES (2008, '100000', '1', '1', 1000)");
+            var form = Installed.Open<UI.分析报告.Frm按企业排行榜>();
+            ((ListBox)Installed.Get(form, "listBoxColumName")).SelectedValue = "HJ1074";
+            Installed.Click(form, "btn查询");
+            // shares 30, 20 and 5: the last running share, 55, is under the cutoff of 70
+            Assert.Equal(new[] { "历下化工", "平阴水泥", "微山造纸" }, ((DataTable)((DataGridView)Installed.Get(form, "hJDataGridView")).DataSource).Rows.Cast<DataRow>().Select(r => r["企业详细名称"].ToString()));
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void 污染物种类设置_RefusesACodeThatExistsAndSavesTheNext()
         {
             Installed.FreshData();
