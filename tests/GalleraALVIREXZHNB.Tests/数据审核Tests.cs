@@ -74,6 +74,30 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void 属性代码审核_受纳水体代码_ListsAWaterNamedWithoutACode()
+        {
+            Installed.FreshData();
+            Installed.Sql("INSERT INTO HJ (HJ1001, HJ1002, HJ1003, HC101, HC702) VALUES (2008, ?, ?, ?, ?)", "44444444-4", "微山纸箱", "370826", "南四湖");
+            var form = Installed.Open<UI.数据审核.Frm属性代码审核>();
+            ((RadioButton)Installed.Get(form, "radioBtnHC701")).PerformClick();
+            Installed.Click(form, "btn_检查");
+            Assert.Equal(new object[] { "44444444-4" }, ((DataGridView)Installed.Get(form, "dataGridView检查")).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["企业法人代码"].Value));
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void 属性代码审核_BackToTheIndustryCheckFromHJ5_ChecksHJ1_1()
+        {
+            Sample.Province();
+            var form = Installed.Open<UI.数据审核.Frm属性代码审核>();
+            foreach (string button in new[] { "radioBtnHC701", "radioBtnHJ5", "radioBtnHC301" })
+                ((RadioButton)Installed.Get(form, button)).PerformClick();
+            Installed.Click(form, "btn_检查");
+            Assert.Equal(3, ((DataGridView)Installed.Get(form, "dataGridView检查")).Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void 数据整理_污水处理厂代码不一致_修改_KeepsTheCodesTheUserLeftAlone()
         {
             Installed.FreshData();
