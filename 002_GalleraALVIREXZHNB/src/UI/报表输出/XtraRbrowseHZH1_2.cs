@@ -1788,7 +1788,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             // xrTableCell72
             // 
             this.xrTableCell72.Borders = BorderSide.Right | BorderSide.Bottom;
-            this.xrTableCell72.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "HZH1.HZH1041", "") });
+            this.xrTableCell72.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", this.bindingSource1, "HZH1.HZH1041", "") });
             this.xrTableCell72.Font = new Font("宋体", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.xrTableCell72.Location = new Point(815, 0);
             this.xrTableCell72.Name = "xrTableCell72";
