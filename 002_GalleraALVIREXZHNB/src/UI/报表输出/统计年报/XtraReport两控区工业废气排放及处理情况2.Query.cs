@@ -68,7 +68,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             #region .酸雨
             sqlstr = "select HZ1.HC101 as HC101, HZ1003, HZ1011,HZ1012, HZ1014, HZ1061, HZ1062, HZ1065 from HC1, HZ1 where HZ1.HJ1001 = "
             + nYear + " and HZ1.HC101 in ('310000','320000','330000','340000','350000','360000','420000', '430000','440000','450000','500000','510000','520000','530000') " +
-            "and HC1.HC101 = HZ1.HC101 and HZ1.HZ001 = 'B' and HZ1.HZ003 = '酸雨' order by HC1.HC101";
+            "and HC1.HC101 = HZ1.HC101 and HZ1.HZ001 = 'B' and HZ1.HZ003 = '酸雨' ";
             // The 合计 row is appended with UNION and carries the literal text 合计 in HC101, which is
             // how the loop below tells the subtotal apart from the province rows. Its province
             // list, its HZ001 and HZ003 filters and its HC1 join must stay identical to the detail
@@ -77,7 +77,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             // every sum in it is null when no province matches.
             sqlstr += " union select '合计' as HC101, sum(HZ1003) as HZ1003, sum(HZ1011) as HZ1011, sum(HZ1012) as HZ1012, sum(HZ1014) as HZ1014, sum(HZ1061) as  HZ1061, sum(HZ1062) as HZ1062, sum(HZ1065) as HZ1065 from HC1, HZ1 where HZ1.HJ1001 = "
             + nYear + " and HZ1.HC101 in ('310000','320000','330000','340000','350000','360000','420000', '430000','440000','450000','500000','510000','520000','530000') " +
-            "and HC1.HC101 = HZ1.HC101 and HZ1.HZ001 = 'B' and HZ1.HZ003 = '酸雨' ";
+            "and HC1.HC101 = HZ1.HC101 and HZ1.HZ001 = 'B' and HZ1.HZ003 = '酸雨' order by HC101";
             // The fourteen acid rain provinces and their 合计 row come back together in one table.
             // Each row is told apart only by its HC101 value.
             dt = mySQL.SqlExcute(sqlstr);
@@ -237,14 +237,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             #region .二氧化硫
             sqlstr = "select HZ1.HC101 as HC101, HZ1003, HZ1011, HZ1012, HZ1014, HZ1061, HZ1062 from HC1, HZ1 where HZ1.HJ1001 = "
             + nYear + " and HZ1.HC101 in ('110000','120000','130000','140000','150000','210000','220000', '320000','370000','410000','610000','620000','640000','650000') " +
-            "and HC1.HC101 = HZ1.HC101 and HZ1.HZ001 = 'B' and HZ1.HZ003 = 'SO2' order by HC1.HC101";
+            "and HC1.HC101 = HZ1.HC101 and HZ1.HZ001 = 'B' and HZ1.HZ003 = 'SO2' ";
             // This pairs the same way as the acid rain query: the 合计 row sums exactly the
             // provinces, filters and join of the detail select, so both lists must be edited
             // together. Province 320000 is also in the acid rain list. The HZ003 = 'SO2' filter
             // picks that province's SO2 record here, so its two report rows read separate records.
             sqlstr += " union select '合计' as HC101, sum(HZ1003) as HZ1003, sum(HZ1011) as HZ1011, sum(HZ1012) as HZ1012, sum(HZ1014) as HZ1014, sum(HZ1061) as  HZ1061, sum(HZ1062) as HZ1062 from HC1, HZ1 where HZ1.HJ1001 = "
             + nYear + " and HZ1.HC101 in ('110000','120000','130000','140000','150000','210000','220000', '320000','370000','410000','610000','620000','640000','650000') " +
-            "and HC1.HC101 = HZ1.HC101 and HZ1.HZ001 = 'B' and HZ1.HZ003 = 'SO2' ";
+            "and HC1.HC101 = HZ1.HC101 and HZ1.HZ001 = 'B' and HZ1.HZ003 = 'SO2' order by HC101";
             // The SO2 detail rows and their 合计 row come back together in one table, just as in the
             // acid rain section.
             dt = mySQL.SqlExcute(sqlstr);

@@ -87,7 +87,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             sql = sql + " and HZ4.HJ1001 = HZ6.HJ1001 ";
             sql = sql + " and HZ4.Hz002 = Hz6.Hz002 ";
             sql = sql + " and HZ4.HZ001 = Hz6.Hz001 "; 
-            sql = sql + " order by HZ4.HC101 ";
             sql = sql + " union ";
             // The total row is recognised by the literal HC101 value '总计', which the loop below
             // matches exactly. The two strings must stay identical, or the total cells are never
@@ -102,6 +101,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             sql = sql + " and HZ4.HJ1001 = HZ6.HJ1001 ";
             sql = sql + " and HZ4.Hz002 = Hz6.Hz002 ";
             sql = sql + " and HZ4.HZ001 = Hz6.Hz001";
+            sql = sql + " order by HC101";
 
             // dtOrigin is re-read from db.dataTable after every SqlExcute, so each section reads
             // only its own query's result.
@@ -177,7 +177,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             }
 
             //海河
-            sql = " SELECT HZ6.HC101 AS HC101, HZ4.HZ401, HZ4.HZ403, HZ6.HZ609, HZ6.HZ610, HZ6.HZ615, HZ6.HZ619 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001) WHERE (((HZ6.HC101) In ('110000','120000','130000','140000','150000','370000','410000')) AND ((HZ6.HJ1001)=" + nYear + ") AND ((HZ6.HZ001)='F') AND ((HZ6.HZ003)='海河'))  ORDER BY HZ6.HC101 union select '总计' as HC101, sum(HZ401) as HZ401, sum(HZ403) as HZ403, sum(HZ609) as HZ609, sum(HZ610) as HZ610, sum(HZ615) as HZ615, sum(HZ619) as HZ619 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001) where ";
+            sql = " SELECT HZ6.HC101 AS HC101, HZ4.HZ401, HZ4.HZ403, HZ6.HZ609, HZ6.HZ610, HZ6.HZ615, HZ6.HZ619 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001) WHERE (((HZ6.HC101) In ('110000','120000','130000','140000','150000','370000','410000')) AND ((HZ6.HJ1001)=" + nYear + ") AND ((HZ6.HZ001)='F') AND ((HZ6.HZ003)='海河'))  union select '总计' as HC101, sum(HZ401) as HZ401, sum(HZ403) as HZ403, sum(HZ609) as HZ609, sum(HZ610) as HZ610, sum(HZ615) as HZ615, sum(HZ619) as HZ619 FROM HZ6 LEFT JOIN HZ4 ON (HZ6.HZ002 = HZ4.HZ002) AND (HZ6.HZ001 = HZ4.HZ001) AND (HZ6.HC101 = HZ4.HC101) AND (HZ6.HJ1001 = HZ4.HJ1001) where ";
             // The 海河 detail part is a LEFT JOIN from HZ6, so a province with HZ6 discharges but no
             // matching HZ4 row still gets a row, with HZ401 and HZ403 DBNull. HC101 is taken from
             // HZ6, so the row can still be matched below. This line and the next three filter the
@@ -189,6 +189,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             // 150000, 370000 and 410000 are matched in other basin sections too, each time into
             // different cells.
             sql = sql + " and HZ6.HC101 in ('110000', '120000', '130000', '140000', '150000', '370000', '410000') ";
+            sql = sql + " order by HC101";
  
             // The result holds one row per matched province plus the '总计' row. Each is dispatched
             // by its HC101 value.
@@ -327,7 +328,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             sql = sql + " and HZ4.HJ1001 = HZ6.HJ1001 ";
             sql = sql + " and HZ4.Hz002 = Hz6.Hz002 ";
             sql = sql + " and HZ4.HZ001 = Hz6.Hz001 "; 
-            sql = sql + " order by HZ4.HC101 ";
             sql = sql + " union ";
             sql = sql + " select '总计' as HC101, sum(HZ401) as HZ401, sum(HZ403) as HZ403, sum(HZ609) as HZ609, sum(HZ610) as HZ610, sum(HZ615) as HZ615, sum(HZ619) as HZ619 from HZ4,HZ6 where  ";
             sql = sql + " HZ4.HJ1001 = " + nYear;
@@ -339,6 +339,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             sql = sql + " and HZ4.HJ1001 = HZ6.HJ1001 ";
             sql = sql + " and HZ4.Hz002 = Hz6.Hz002 ";
             sql = sql + " and HZ4.HZ001 = Hz6.Hz001";
+            sql = sql + " order by HC101";
 
 
             // This is laid out like the 辽河 query: an inner join on the four keys, the basin read
@@ -435,7 +436,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             sql = sql + " and HZ4.HJ1001 = HZ6.HJ1001 ";
             sql = sql + " and HZ4.Hz002 = Hz6.Hz002 ";
             sql = sql + " and HZ4.HZ001 = Hz6.Hz001 ";
-            sql = sql + " order by HZ4.HC101 ";
             sql = sql + " union ";
             sql = sql + " select '总计' as HC101, sum(HZ401) as HZ401, sum(HZ403) as HZ403, sum(HZ609) as HZ609, sum(HZ610) as HZ610, sum(HZ615) as HZ615, sum(HZ619) as HZ619 from HZ4,HZ6 where  HZ4.HJ1001 = " ;
             sql = sql + nYear;
@@ -447,6 +447,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             sql = sql + " and HZ4.HJ1001 = HZ6.HJ1001 ";
             sql = sql + " and HZ4.Hz002 = Hz6.Hz002 ";
             sql = sql + " and HZ4.HZ001 = Hz6.Hz001";
+            sql = sql + " order by HC101";
 
 
             // The result again holds one row per matched province plus the '总计' row.
@@ -532,7 +533,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             // The total part repeats these six codes, so both lists must change together.
             sql = sql + " and HZ6.HC101 in ('360000', '430000', '440000', '450000', '520000', '530000') ";
 
-            sql = sql + " order by HZ4.HC101 ";
             sql = sql + " union ";
             // This section labels its total '合计', not '总计', and the loop below matches '合计'. Both
             // strings must change together.
@@ -545,6 +545,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             sql = sql + " and HZ4.HJ1001 = HZ6.HJ1001 ";
             sql = sql + " and HZ4.Hz002 = Hz6.Hz002 ";
             sql = sql + " and HZ4.HZ001 = Hz6.Hz001";
+            sql = sql + " order by HC101";
  
             db.SqlExcute(sql);
             dtOrigin = db.dataTable;
