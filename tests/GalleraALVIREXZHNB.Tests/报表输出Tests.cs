@@ -10,6 +10,8 @@ using Gallera.ALVIREX.ZHNB.DataBase.HJ4DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJJDataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
 
@@ -72,6 +74,51 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             var report = new UI.报表输出.XtraRHJ3();   // as 预览 fills it for the picked enterprise
             report.QyHJ3(" where HJ1001=2008 and HJ1002='222222222'", "平阴水泥", true);
             Assert.Equal("企业详细名称：平阴水泥　　行政区代码：370124", ((DevExpress.XtraReports.UI.XRLabel)Installed.Get(report, "xrLabel企业")).Text);
+        }
+
+        /// <summary>山东's summary row of 2008 in HZH1 or HZ6, saved through the table's own typed adapter.</summary>
+        static void Summary<T>(T table, Func<T, int> update, string hz001, string hz002, params object[] values) where T : DataTable
+        {
+            DataRow r = table.NewRow();
+            r["HJ1001"] = 2008; r["HC101"] = "370000"; r["HZ001"] = hz001; r["HZ002"] = hz002;
+            for (int i = 0; i < values.Length; i += 2) r[(string)values[i]] = values[i + 1];
+            table.Rows.Add(r);
+            update(table);
+        }
+
+        [Fact]
+        public void 打印其它环年综1_1表_续2表ByIndustry_TotalRowShowsTheProvincesTotal()
+        {
+            Installed.FreshData();
+            Summary(new HZH1DataSet.HZH1DataTable(), Installed.Adapter<HZH1TableAdapter>().Update, "1", "1", "HZ003", "总计", "HZH1040", 9.0, "HZH1041", 8.0);
+            Summary(new HZH1DataSet.HZH1DataTable(), Installed.Adapter<HZH1TableAdapter>().Update, "5", "44", "HZ003", "电力、热力的生产和供应业", "HZH1040", 4.0, "HZH1041", 3.0);
+            var form = Installed.Open<UI.报表输出.FrmPrintHZH1>();
+            Installed.Type(form, "HC101comboBox", "山东");
+            ((RadioButton)Installed.Get(form, "radioButton行业汇总")).Checked = true;
+            ((CheckBox)Installed.Get(form, "checkBox首表")).Checked = false;
+            ((CheckBox)Installed.Get(form, "checkBox续2表")).Checked = true;
+            string[] total = null;
+            Installed.Answering(() => Installed.Click(form, "buttonPreview"), DialogResult.OK, preview =>
+            {
+                object pages = Installed.Get(preview.Controls[0], "pages");
+                object report = Installed.Get(pages, "report");
+                total = new[] { "xrTableCell70", "xrTableCell71", "xrTableCell72" }.Select(c => (string)Installed.Call(pages, "TextOf", Installed.Get(report, c), 0, 1)).ToArray();
+                return false;
+            });
+            Assert.Equal(new[] { "", "9", "8" }, total);   // 总计 row: HZH1039 (none saved), HZH1040, HZH1041
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void 统计数据分析表打印_PrintsTable2WhenOnlyItHasData()
+        {
+            Installed.FreshData();
+            Summary(new HZ6DataSet.HZ6DataTable(), Installed.Adapter<HZ6TableAdapter>().Update, "1", "1", "HZ003", "总计", "HZ609", 300.0);
+            var form = Installed.Open<UI.报表输出.Frm统计数据分析表>();
+            Installed.Type(form, "hC101ComboBox", "山东");
+            Assert.Equal(new[] { "Print", "系统消息" }, Installed.Answering(() => Installed.Click(form, "btn_打印")));   // table 2 goes to the printer (none here), then 表(一) has no data
+            Assert.Equal(100.0, ((DataTable)Installed.Get(form, "TbHZ6本年与上年比值")).Rows[0]["城镇生活污水排放量(万吨)"]);   // no 2007 row
+            form.MdiParent.Dispose();
         }
 
         [Fact]

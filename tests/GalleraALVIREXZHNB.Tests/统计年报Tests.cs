@@ -51,6 +51,25 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void 重点城市工业废水排放及处理情况3_ShowsTheTotalOfTheReportYearOnly()
+        {
+            Installed.FreshData();
+            foreach (int year in new[] { 2007, 2008 })   // 全国's 重点城市 rows of two years, as 专项汇总 writes them
+            {
+                var t = new HZ1DataSet.HZ1DataTable();
+                DataRow r = t.NewRow();
+                r["HJ1001"] = year; r["HC101"] = "100000"; r["HZ001"] = "C"; r["HZ002"] = "2"; r["HZ003"] = "重点城市"; r["HZ1048"] = year - 1900.0;
+                t.Rows.Add(r);
+                Installed.Adapter<HZ1TableAdapter>().Update(t);
+            }
+            var report = new UI.报表输出.统计年报.XtraReport重点城市工业废水排放及处理情况3();
+            report.QuerySql();
+            var pages = System.Activator.CreateInstance(typeof(DevExpress.XtraReports.UI.XtraReport).Assembly.GetType("DevExpress.XtraReports.UI.ReportPages"), report);
+            int rows = ((System.Collections.ICollection)Installed.Get(pages, "rows")).Count;
+            Assert.Equal(new[] { "总计|108" }, Enumerable.Range(0, rows).Select(i => Installed.Call(pages, "TextOf", Installed.Get(report, "xrTableCell13"), i, 1) + "|" + Installed.Call(pages, "TextOf", Installed.Get(report, "xrTableCell14"), i, 1)));   // 城市名称, 化学需氧量
+        }
+
+        [Fact]
         public void 入海陆源生活及其他污染情况_Shows氨氮排放量()
         {
             Installed.FreshData();
