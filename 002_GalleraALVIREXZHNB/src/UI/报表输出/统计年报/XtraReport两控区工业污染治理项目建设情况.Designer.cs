@@ -1243,7 +1243,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
 			this.xrTableCell241.Location = new System.Drawing.Point(58, 0);
 			this.xrTableCell241.Name = "xrTableCell241";
 			this.xrTableCell241.Size = new System.Drawing.Size(67, 23);
-			this.xrTableCell241.Text = "甘肃";
+			this.xrTableCell241.Text = "新疆";
 			this.xrTableCell241.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
 			// 
 			// xrTableCell242
