@@ -69,6 +69,21 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             form.Dispose();
         }
 
+        [Fact]
+        public void FrmHJ_CarriesACodeChangedTwiceToTheEnterprisesProjects()
+        {
+            var form = NewEnterprise("123456788");
+            Installed.Answering(() => Installed.Click(form, "hJBindingNavigatorSaveItem"));
+            Installed.Sql("insert into HJ3 (HJ1001, HJ1002, HC101, HJ3001) values (2008, '12345678-8', '370102', '1')");
+            foreach (string code in new[] { "234567894", "876543210" })
+            {
+                Installed.Type(form, "hJ1002TextBox", code);
+                Installed.Answering(() => Installed.Click(form, "hJBindingNavigatorSaveItem"));
+            }
+            Assert.Equal(new[] { "87654321-0|370102" }, Installed.Sql("select HJ1002, HC101 from HJ3"));
+            form.Dispose();
+        }
+
         /// <summary>Adds two records one after the other with 添加, typing each one's boxes ({0} is 1 or 2), and saves each.</summary>
         static void AddTwo(Form form, string save, params string[] boxesAndTexts)
         {
