@@ -114,6 +114,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             {
                 hJ2_1TableAdapter.FillUpdate企业基本信息(table, hj1002新代码, hc101新代码, strFilterSQL);
             }
+            this.hj1002旧代码 = this.hj1002新代码;
+            this.hc101旧代码 = this.hc101新代码;
         }
 
         #region 基本情况文本框事件

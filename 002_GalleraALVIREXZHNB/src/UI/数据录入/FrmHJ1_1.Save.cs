@@ -94,7 +94,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                             // Enterprise base information is rewritten only for a new record, or
                             // when the legal code or area code differs from its value before
                             // editing. This avoids a rewrite on every ordinary save.
-                            if (HJ1_1状态 != 录入状态.正常 || hj1002旧代码 != hj1002新代码 || hc101旧代码 != hc101新代码)
+                            if (HJ1_1状态 != 录入状态.正常 || hj1002旧代码 != str企业法人代码 || hc101旧代码 != strHJ1002)
                             {
                                 Update企业基本信息();
                             }
@@ -131,7 +131,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                         this.Validate();
                         this.hJ1_11BindingSource.EndEdit();
                         this.hJ1_11TableAdapter.Update(this.hJ1_1DataSet.HJ1_11);
-                        if (HJ1_1状态 != 录入状态.正常 || hj1002旧代码 != hj1002新代码 || hc101旧代码 != hc101新代码)
+                        if (HJ1_1状态 != 录入状态.正常 || hj1002旧代码 != str企业法人代码 || hc101旧代码 != strHJ1002)
                         {
                             Update企业基本信息();
                         }
