@@ -40,6 +40,28 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             form.MdiParent.Dispose();
         }
 
+        [Fact]
+        public void FrmHJ1_1_CarriesACodeChangedTwiceOnTheSecondPageToTheEnterprisesProjects()
+        {
+            Installed.FreshData();
+            var form = Installed.Open<FrmHJ1_1>();
+            Installed.Click(form, "bindingNavigatorAddNewItem");
+            Installed.Type(form, "hJ1002TextBox", "123456788");
+            Installed.Type(form, "hJ1003TextBox", "测试化工厂");
+            ((ComboBox)Installed.Get(form, "hC101ComboBox")).SelectedValue = "370102";
+            Installed.Answering(() => Installed.Click(form, "btn保存"));
+            Installed.Sql("insert into HJ3 (HJ1001, HJ1002, HC101, HJ3001) values (2008, '12345678-8', '370102', '1')");
+            foreach (string code in new[] { "234567894", "876543210" })
+            {
+                ((TabControl)Installed.Get(form, "tabControl1")).SelectedIndex = 0;
+                Installed.Type(form, "hJ1002TextBox", code);
+                Installed.Click(form, "btn下一页");
+                Installed.Answering(() => Installed.Click(form, "btn保存"));
+            }
+            Assert.Equal(new[] { "87654321-0|370102" }, Installed.Sql("select HJ1002, HC101 from HJ3"));
+            form.MdiParent.Dispose();
+        }
+
         /// <summary>The rows of 2008 as "code|region|column", by code.</summary>
         static string[] Rows(DataTable table, string column)
         {
@@ -81,6 +103,32 @@ namespace Gallera.ALVIREX.ZHNB.Tests
                 Assert.Equal(item == 1 ? new[] { "系统消息" } : new string[0], Installed.Answering(() => Installed.Click(units, "bindingNavigatorSaveItem")));
             }
             Assert.Equal(new[] { "#2机组|300", "#3机组|200", "合计|500" }, Installed.Sql("select HJ1_21000, HJ1_21064 from HJ1_21 order by HJ1_21000"));
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void FrmHJ1_21_OffersOnlyAddingForAPlantWithoutUnitsAndTotalsTheWeightedField70InWholeUnits()
+        {
+            Installed.FreshData();
+            var plant = new DataBase.HJ1_2DataSet.HJ1_2DataTable();
+            DataRow r = plant.NewRow();
+            r["HJ1001"] = 2008; r["HJ1002"] = "12345678-8"; r["HC101"] = "370102"; r["HJ1003"] = "测试电厂";
+            plant.Rows.Add(r);
+            Installed.Adapter<HJ1_2TableAdapter>().Update(plant);
+            var form = Installed.Open<FrmHJ1_2>();
+            Installed.Click(form, "HJ1_21Button");
+            var units = Opened<FrmHJ1_21>();
+            Assert.False(((ToolStripItem)Installed.Get(units, "bindingNavigatorSaveItem")).Enabled);
+
+            foreach (string[] unit in new[] { new[] { "#1", "333" }, new[] { "#2", "334" } })
+            {
+                Installed.Click(units, "bindingNavigatorAddNewItem");
+                Installed.Type(units, "hj1_21000ComboBox", unit[0]);
+                Installed.Type(units, "hj1_21066TextBox", "1");
+                Installed.Type(units, "hj1_21070TextBox", unit[1]);
+                Installed.Answering(() => Installed.Click(units, "bindingNavigatorSaveItem"));
+            }
+            Assert.Equal(new[] { "333" }, Installed.Sql("select HJ1_21070 from HJ1_21 where HJ1_21000 = '合计'"));
             form.MdiParent.Dispose();
         }
 
