@@ -482,6 +482,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
 			hJ2_1TableAdapter.FillUpdate企业基本信息("HJ2_2",hj1002新代码,hc101新代码,fillwhereclause);
 			hJ2_1TableAdapter.FillUpdate企业基本信息("HJ3",hj1002新代码,hc101新代码,fillwhereclause);
 			hJ2_1TableAdapter.FillUpdate企业基本信息("HJJ",hj1002新代码,hc101新代码,fillwhereclause);
+			this.hj1002旧代码 = this.hj1002新代码;
+			this.hc101旧代码 = this.hc101新代码;
 		}
 
 		//撤销方法

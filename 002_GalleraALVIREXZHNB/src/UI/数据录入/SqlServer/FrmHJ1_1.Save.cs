@@ -77,7 +77,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                             this.hJ1_11BindingSource.EndEdit();
                             this.hJ1_11TableAdapter.Update(this.hJ1_1DataSet.HJ1_11);
                             //如果是修改（新增）状态或者企业法人代码或者HC101发生变化时，统一更改附表里面的相关内容
-                            if (this.HJ1_1状态 != 录入状态.正常 || this.hj1002旧代码 != this.hj1002新代码 || this.hc101旧代码!=this.hc101新代码)
+                            if (this.HJ1_1状态 != 录入状态.正常 || this.hj1002旧代码 != 企业法人代码ID || this.hc101旧代码 != st县市)
                             {
                                 Update企业基本信息();
                             }
@@ -117,7 +117,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                         this.hJ1_11BindingSource.EndEdit();
                         this.hJ1_11TableAdapter.Update(this.hJ1_1DataSet.HJ1_11);
                         //如果是修改状态或者企业法人代码或者HC101发生变化时，统一更改附表里面的相关内容
-                        if (this.HJ1_1状态 != 录入状态.正常 || this.hj1002旧代码 != this.hj1002新代码 || this.hc101旧代码!=this.hc101新代码)
+                        if (this.HJ1_1状态 != 录入状态.正常 || this.hj1002旧代码 != 企业法人代码ID || this.hc101旧代码 != st县市)
                         {
                             Update企业基本信息();
                         }
