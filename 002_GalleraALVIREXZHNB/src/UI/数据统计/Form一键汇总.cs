@@ -138,7 +138,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
 
         /// <summary>
         /// Adds to tableHC101 the rows of the current HC11 whose hc101 is not already in it, then
-        /// refills HC11 from the combined set. The first column of each row is taken as the code,
+        /// refills HC11 from the combined set. The second column (HC101, after hc101_old) is taken as the code,
         /// e.g. rows 110000 and 120000 give the filter  hc101 not in ('110000','120000').
         /// </summary>
         private void bindingAllHC11(DataTable tableHC101)
