@@ -1662,6 +1662,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                         if (mark == -1)
                         {
                             m_msg.Message = "当前状态： 综表汇总 ";
+                            TName.Clear();
+                            mark = 0;
                             return;
                         }
                         // The already-aggregated check is the same as on the subordinate side,
@@ -1751,6 +1753,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据统计
                         // the status text, unlike the other early exits.
                         if (mark == -1)
                         {
+                            TName.Clear();
+                            mark = 0;
                             return;
                         }
                         // Each base-level table is rolled up for all of its modes in one go.
