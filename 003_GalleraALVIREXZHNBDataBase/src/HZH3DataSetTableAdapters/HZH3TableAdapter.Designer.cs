@@ -167,7 +167,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
               + "Round(sum(HZH3024),9) AS [二氧化硫排放达标的(蒸吨)(蒸吨)], Round(sum(HZH3025),9) AS [污水排放口数(个)], "
               + "Round(sum(HZH3026),9) AS [其中：直排海的污水排放口数(个)], Round(sum(HZH3027),9) AS [废水污染物在线监测仪器套数(套)], "
               + "Round(sum(HZH3028),9) AS [废气污染物在线监测仪器套数(套)], Round(sum(HZH3029),9) AS [脱硫机组装机容量(万千瓦)], "
-              + "Round(sum(HZH3030),9) AS [脱硝机组装机容量(万千瓦)], IIF(sum(HZH3053*(1-HZH3031*0.01)) = 0,0,round(sum(HZH3056*HZH3053)/sum(HZH3053*(1-HZH3031*0.01)),2)) AS [厂用电率(%)], "
+              + "Round(sum(HZH3030),9) AS [脱硝机组装机容量(万千瓦)], IIF(sum(HZH3053) = 0,0,round(sum(HZH3031*HZH3053)/sum(HZH3053),2)) AS [厂用电率(%)], "
               + "Round(sum(HZH3032),9) AS [供电标准煤耗(克/度)], Round(sum(HZH3033),9) AS [废水治理设施数(套)], "
               + "Round(sum(HZH3034),9) AS [废水治理设施处理能力(万吨/日)], Round(sum(HZH3035),9) AS [废水治理设施运行费用(万元)], "
               + "IIF(sum(HZH3005) = 0,0,round(sum(HZH3007)*100/sum(HZH3005),2)) AS [工业用水重复利用率(%)], Round(sum(HZH3037),9) AS [工业废水处理量(万吨)], "
@@ -180,8 +180,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
               + "Round(sum(HZH3050),9) AS [挥发酚(排放量)(吨)], Round(sum(HZH3051),9) AS [总装机容量(万千瓦)], "
               + "Round(sum(HZH3052),9) AS [锅炉总吨位(蒸吨/时)], Round(sum(HZH3053),9) AS [总发电量(万千瓦时)], "
               + "Round(sum(HZH3054),9) AS [总供热量(兆焦)], Round(sum(HZH3055),9) AS [发电设备平均利用小时数(小时)], "
-              + "IIF(sum(HZH3056) = 0,0,round(sum(HZH3056*HZH3053)/sum(HZH3056),2)) AS [平均发电标准煤耗(克/度)], Round(sum(HZH3057),9) AS [脱硫剂消耗量(万吨)], "
-              + "round(IIF(IIF(sum(HZH3066) is null ,0,sum(HZH3066))+IIF(sum(HZH3067) is null,0,sum(HZH3067)) = 0,0,sum(HZH3066)/(IIF(sum(HZH3066) is null ,0,sum(HZH3066))+IIF(sum(HZH3067) is null,0,sum(HZH3067)))),2) AS [脱硫设施平均脱硫效率(%)], "
+              + "IIF(sum(HZH3053) = 0,0,round(sum(HZH3056*HZH3053)/sum(HZH3053),2)) AS [平均发电标准煤耗(克/度)], Round(sum(HZH3057),9) AS [脱硫剂消耗量(万吨)], "
+              + "round(IIF(IIF(sum(HZH3066) is null ,0,sum(HZH3066))+IIF(sum(HZH3067) is null,0,sum(HZH3067)) = 0,0,sum(HZH3066)*100/(IIF(sum(HZH3066) is null ,0,sum(HZH3066))+IIF(sum(HZH3067) is null,0,sum(HZH3067)))),2) AS [脱硫设施平均脱硫效率(%)], "
               + "Round(sum(HZH3059),9) AS [工业废气排放量（燃料燃烧过程）(万标立方米)], Round(sum(HZH3060),9) AS [废气治理设施数(套)], "
               + "Round(sum(HZH3061),9) AS [其中：脱硫设施数(套)], Round(sum(HZH3062),9) AS [废气治理设施处理能力(万标立方米/时)], "
               + "Round(sum(HZH3063),9) AS [其中：脱硫设施脱硫能力(吨/时)], Round(sum(HZH3064),9) AS [废气治理设施运行费用(万元)], "
@@ -195,7 +195,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
              + "Round(sum(HZH3079),9) AS [脱硫石膏(产生量)(万吨)], Round(sum(HZH3080),9) AS [工业固体废物综合利用量(万吨)], "
              + "Round(sum(HZH3081),9) AS [粉煤灰(利用量)(万吨)], Round(sum(HZH3082),9) AS [炉渣(利用量)(万吨)], "
              + "Round(sum(HZH3083),9) AS [煤矸石(利用量)(万吨)], Round(sum(HZH3084),9) AS [脱硫石膏(利用量)(万吨)], "
-             + "Round(sum(HZH3085),9) AS [其中：综合利用往年贮存量(万吨)], round(IIF(IIF(sum(HZH3075) is null ,0,sum(HZH3075))+IIF(sum(HZH3085) is null,0,sum(HZH3085)) = 0,0,round(sum(HZH3080)/(IIF(sum(HZH3075) is null ,0,sum(HZH3075))+IIF(sum(HZH3085) is null,0,sum(HZH3085))),2)),2) AS [工业固体废物综合利用率(%)], "
+             + "Round(sum(HZH3085),9) AS [其中：综合利用往年贮存量(万吨)], round(IIF(IIF(sum(HZH3075) is null ,0,sum(HZH3075))+IIF(sum(HZH3085) is null,0,sum(HZH3085)) = 0,0,round(sum(HZH3080)*100/(IIF(sum(HZH3075) is null ,0,sum(HZH3075))+IIF(sum(HZH3085) is null,0,sum(HZH3085))),2)),2) AS [工业固体废物综合利用率(%)], "
              + "Round(sum(HZH3087),9) AS [工业固体废物贮存量(万吨)], Round(sum(HZH3088),9) AS [工业固体废物处置量(万吨)],Round(sum(HZH3089),9) AS [其中：处置往年贮存量(万吨)], Round(sum(HZH3090),9) AS [工业固体废物排放量(万吨)] into temptable FROM "
                 +" HZH3" + WhereClause2;
            this.insertstr1 = " insert into temptable SELECT hz002 as 加和方式代码,HZ003 AS 加和方式名称, HC11.HC101 + '|' + HC11.HC102 AS 行政区划代码, " +
