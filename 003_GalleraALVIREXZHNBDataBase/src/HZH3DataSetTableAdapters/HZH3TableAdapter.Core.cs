@@ -91,12 +91,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters {
         private static readonly string Sfield = HZQuery.Sums(HZH3DataSet.HZH3DataTable.Spec,
             "HZH3011=IIF(sum(HZH3008) = 0,0,round(sum(HZH3011* HZH3008)/sum(HZH3008),2))",
             "HZH3015=IIF(sum(HZH3013) = 0,0,round(sum(HZH3015* HZH3013)/sum(HZH3013),2))",
-            "HZH3031=IIF(sum(HZH3053*(1-HZH3031*0.01)) = 0,0,round(sum(HZH3056*HZH3053)/sum(HZH3053*(1-HZH3031*0.01)),2))",
+            "HZH3031=IIF(sum(HZH3053) = 0,0,round(sum(HZH3031*HZH3053)/sum(HZH3053),2))",
             "HZH3036=IIF(sum(HZH3005) = 0,0,round(sum(HZH3007)*100/sum(HZH3005),2))",
             "HZH3042=IIF(sum(HZH3038) = 0,0,round(sum(HZH3041)*100/sum(HZH3038),2))",
-            "HZH3056=IIF(sum(HZH3056) = 0,0,round(sum(HZH3056*HZH3053)/sum(HZH3056),2))",
-            "HZH3058=round(IIF(IIF(sum(HZH3066) is null ,0,sum(HZH3066))+IIF(sum(HZH3067) is null,0,sum(HZH3067)) = 0,0,sum(HZH3066)/(IIF(sum(HZH3066) is null ,0,sum(HZH3066))+IIF(sum(HZH3067) is null,0,sum(HZH3067)))),2)",
-            "HZH3086=round(IIF(IIF(sum(HZH3075) is null ,0,sum(HZH3075))+IIF(sum(HZH3085) is null,0,sum(HZH3085)) = 0,0,round(sum(HZH3080)/(IIF(sum(HZH3075) is null ,0,sum(HZH3075))+IIF(sum(HZH3085) is null,0,sum(HZH3085))),2)),2)");
+            "HZH3056=IIF(sum(HZH3053) = 0,0,round(sum(HZH3056*HZH3053)/sum(HZH3053),2))",
+            "HZH3058=round(IIF(IIF(sum(HZH3066) is null ,0,sum(HZH3066))+IIF(sum(HZH3067) is null,0,sum(HZH3067)) = 0,0,sum(HZH3066)*100/(IIF(sum(HZH3066) is null ,0,sum(HZH3066))+IIF(sum(HZH3067) is null,0,sum(HZH3067)))),2)",
+            "HZH3086=round(IIF(IIF(sum(HZH3075) is null ,0,sum(HZH3075))+IIF(sum(HZH3085) is null,0,sum(HZH3085)) = 0,0,round(sum(HZH3080)*100/(IIF(sum(HZH3075) is null ,0,sum(HZH3075))+IIF(sum(HZH3085) is null,0,sum(HZH3085))),2)),2)");
 
         public int Fill(HZH3DataSet.HZH3DataTable dataTable, string WhereClause) {
             return this.Load(dataTable, "SELECT * FROM HZH3" + WhereClause);
