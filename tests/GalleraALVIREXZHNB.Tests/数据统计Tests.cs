@@ -233,6 +233,24 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void 专项汇总_AnsweredCancel_LeavesTheAreasTotalsAsTheyWere()
+        {
+            Sample.Province();
+            Sample.Enterprise("444444444", "370202", "青岛化工", 40, 800);
+            Summarise();
+            Special("radioButton_hZ1", "radioButton海域汇总");
+            Sample.Enterprise("555555555", "370281", "胶州化工", 60, 900);
+            Summarise();
+            var form = Installed.Open<UI.数据统计.Form专项汇总>();
+            ((RadioButton)Installed.Get(form, "radioButton_hZ1")).Checked = true;
+            ((RadioButton)Installed.Get(form, "radioButton海域汇总")).Checked = true;
+            Assert.NotEmpty(Installed.Answering(() => Installed.Click(form, "button_collect"), DialogResult.Cancel));   // 覆盖? Cancel
+            form.MdiParent.Dispose();
+            DataTable hz1 = Installed.Adapter<HZ1TableAdapter>().Fill(" where HJ1001 = 2008 and HZ001 = 'A'");
+            Assert.Equal(new object[] { 1.0, 40.0 }, Figures(hz1, "100000", "黄海", "HZ1003", "HZ1004"));
+        }
+
+        [Fact]
         public void 专项汇总_HZ4_OfTheNationSumsEachCountyOnce()
         {
             Sample.Province();
