@@ -15,6 +15,7 @@ using Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZH2DataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZH3DataSetTableAdapters;
 using Xunit;
 
 namespace Gallera.ALVIREX.ZHNB.Tests
@@ -248,6 +249,30 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             form.MdiParent.Dispose();
             DataTable hz1 = Installed.Adapter<HZ1TableAdapter>().Fill(" where HJ1001 = 2008 and HZ001 = 'A'");
             Assert.Equal(new object[] { 1.0, 40.0 }, Figures(hz1, "100000", "黄海", "HZ1003", "HZ1004"));
+        }
+
+        [Fact]
+        public void 专项汇总_HZH3_海域_WeighsThePlantsRatesInTheTotals()
+        {
+            Sample.Province();   // two power plants of 黄海: 发电量, 发电标准煤耗, SO2 去除/排放 (kg), 固体废物 产生/利用 (kg)
+            foreach (var p in new[] { new object[] { "444444444", "370202", 100.0, 300m, 80000m, 20000m, 100000m, 50000m }, new object[] { "555555555", "370281", 300.0, 320m, 60000m, 40000m, 300000m, 270000m } })
+            {
+                Enter<HJ1_2TableAdapter, HJ1_2DataSet.HJ1_2DataTable>("HJ1002", p[0], "HC101", p[1], "HJ1003", "电厂" + p[1], "HCI01", "1", "HC301", "4411", "HJ1_2049", p[6], "HJ1_2054", p[7]);
+                Enter<HJ1_21TableAdapter, HJ1_21DataSet.HJ1_21DataTable>("HJ1002", p[0], "HC101", p[1], "HJ1_21000", "合计", "HJ1_21066", p[2], "HJ1_21070", p[3], "HJ1_21093", p[4], "HJ1_21094", p[5]);
+            }
+            var collect = Installed.Open<UI.数据统计.Form综表汇总>();
+            ((RadioButton)Installed.Get(collect, "radioButton_HZH3")).Checked = true;
+            Installed.Answering(() => Installed.Click(collect, "button_collect"));
+            collect.MdiParent.Dispose();
+            Special("radioButton_HZH3", "radioButton海域汇总");
+            string[] rates = { "HZH3056", "HZH3058", "HZH3086" };   // 平均发电标准煤耗 weighted by 发电量, 脱硫效率 and 综合利用率 in percent
+            Assert.Equal(new object[] { 315.0, 70.0, 80.0 }, Figures(Installed.Adapter<HZH3TableAdapter>().Fill(" where HJ1001 = 2008 and HZ001 = 'A'"), "370000", "黄海", rates));
+
+            var form = Installed.Open<UI.信息查询.FrmHZH3>();   // its 海域 tab at 全国: 山东省 and the 总计 row
+            ((TabControl)Installed.Get(form, "tabControl1")).SelectedIndex = 6;
+            DataGridViewRow total = ((DataGridView)Installed.Get(form, "HZH3haiyudgv")).Rows.Cast<DataGridViewRow>().Single(r => "总计".Equals(r.Cells[1].Value));
+            Assert.Equal(new object[] { 315.0, 70.0, 80.0 }, new[] { "平均发电标准煤耗(克/度)", "脱硫设施平均脱硫效率(%)", "工业固体废物综合利用率(%)" }.Select(c => (object)System.Convert.ToDouble(total.Cells[c].Value)));
+            form.MdiParent.Dispose();
         }
 
         [Fact]
