@@ -327,11 +327,13 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
                     break;
             }
 
-            // The 合计 filter is added on this path too, and the grid is bound to the table itself rather
-            // than a DataView.
+            // The 合计 filter is added on this path too, and the grid is bound to a DataView with
+            // AllowNew false, like the other paths.
             string sql_hj3 = " SELECT  " + SelectedColumns + " FROM ViewHJ1_2 " + where + " AND HJ1_21000='合计'";
             dt_查询 = hJ5TableAdapter.FillByWhereClause(sql_hj3);
-            this.HJ1_2DataGridView.DataSource = dt_查询;
+            System.Data.DataView dataview = dt_查询.DefaultView;
+            dataview.AllowNew = false;
+            this.HJ1_2DataGridView.DataSource = dataview;
             m_msg.Message="查询结果：共" + dt_查询.Rows.Count + "条记录";
             this.Tb_HJ1_2 = dt_查询;
             SelectSQL导出 = " SELECT  " + SelectedColumns;
