@@ -692,7 +692,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
             WhereSQL导出 = condition计算机;
             newtable = hJ5TableAdapter.FillByWhereClause(temp);
 
-            this.HJJDataGridView.DataSource = newtable;
+            System.Data.DataView dv = newtable.DefaultView;
+            dv.AllowNew = false;//不能添加行
+            this.HJJDataGridView.DataSource = dv;
             m_msg.Message = "查询结果：共" + newtable.Rows.Count + "条记录";
 
             Tb_HJJ = newtable;
