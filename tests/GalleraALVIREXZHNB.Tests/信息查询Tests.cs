@@ -24,6 +24,24 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             };
         }
 
+        /// <summary>Presses the form's export button, saves the sheet under the suggested name and gives its lines.</summary>
+        static string[] Exported(Form form, string button)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            Installed.Answering(() => Installed.Click(form, button), DialogResult.OK, SaveIn(folder, n => { }));
+            string[] sheet = File.ReadAllLines(Directory.GetFiles(folder).Single(), Encoding.Unicode);
+            Directory.Delete(folder, true);
+            return sheet;
+        }
+
+        /// <summary>Picks an item of a drop-down as the user does, so that its SelectionChangeCommitted handler runs.</summary>
+        static void Pick(Form form, string box, int index)
+        {
+            ((ComboBox)Installed.Get(form, box)).SelectedIndex = index;
+            Installed.Call(form, box + "_SelectionChangeCommitted", null, EventArgs.Empty);
+        }
+
         [Fact]
         public void FrmHJ1_1_ListsTheRegionsEnterprisesAndExportsThemToASheet()
         {
@@ -43,6 +61,55 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Assert.Contains("\t", sheet[1]);
             Assert.Contains(sheet, l => l.Contains("111111111") && l.Contains("历下化工") && l.Contains("370102"));
             Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void FrmHJ1_1_按企业标识_LeavesNoRowToShowWhenNoEnterpriseIsFlagged()
+        {
+            Sample.Province();
+            var form = Installed.Open<UI.信息查询.FrmHJ1_1>();
+            Pick(form, "comboBoxQYLB", 6);   // 按企业标识, 国控: no enterprise carries a flag
+            Installed.Answering(() => Installed.Click(form, "btn_查询"));
+            Assert.Equal(0, ((DataGridView)Installed.Get(form, "HJ1_1DataGridView")).Rows.Count);
+            Assert.False(((Button)Installed.Get(form, "btn_单记录显示")).Enabled);
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void FrmHJ1_2_ListsAndExportsEachPlantOnceForAllAndByFlag()
+        {
+            Sample.Province();
+            foreach (var plant in new[] { new[] { "444444444", "370124", "平阴电厂", "100000" }, new[] { "666666666", "370826", "微山电厂", "000000" } })
+            {
+                Installed.Sql("INSERT INTO HJ1_2 (HJ1001, HJ1002, HC101, HJ1003, HC401) VALUES (2008, ?, ?, ?, ?)", plant[0], plant[1], plant[2], plant[3]);
+                foreach (string unit in new[] { "1", "2", "合计" })
+                    Installed.Sql("INSERT INTO HJ1_21 (HJ1001, HJ1002, HC101, HJ1_21000) VALUES (2008, ?, ?, ?)", plant[0], plant[1], unit);
+            }
+            var form = Installed.Open<UI.信息查询.FrmHJ1_2>();
+            Installed.Answering(() => Installed.Click(form, "btn_查询"));   // 所有企业
+            Assert.Equal(4, Exported(form, "btn_导出数据").Length);          // title, column names, one row per plant
+            Pick(form, "comboBoxQYLB", 5);                                  // 企业标识, 国控
+            Installed.Answering(() => Installed.Click(form, "btn_查询"));
+            var grid = (DataGridView)Installed.Get(form, "HJ1_2DataGridView");
+            Assert.Equal(new object[] { "平阴电厂" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["企业详细名称"].Value));
+            string[] sheet = Exported(form, "btn_导出数据");
+            Assert.Equal(3, sheet.Length);
+            Assert.Contains("平阴电厂", sheet[2]);
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void FrmHJ1_2_OpensNoPlantWhenAQueryFindsNone()
+        {
+            Sample.Province();   // no thermal power plant
+            var form = Installed.Open<UI.信息查询.FrmHJ1_2>();
+            Installed.Click(form, "btn分机组信息");
+            Pick(form, "comboBoxQYLB", 5);   // 企业标识, 国控
+            Installed.Answering(() => Installed.Click(form, "btn_查询"));
+            Assert.False(((Button)Installed.Get(form, "btn_单记录显示")).Enabled);
+            Installed.Click(form, "btn分机组信息");
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is UI.信息查询.FrmHJ1_2机组信息);
+            form.MdiParent.Dispose();
         }
 
         [Fact]
@@ -77,6 +144,30 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Assert.False(((Control)Installed.Get(record, "groupBox3")).Enabled || ((ToolStripItem)Installed.Get(record, "hJ2_1BindingNavigatorSaveItem")).Enabled);
             Installed.Click(record, "btn_添加HJ2_2");   // 保存并添加下一条 saves nothing while a record is shown
             Assert.Equal(2, Installed.Sql("SELECT HJ2_2002 FROM HJ2_2").Length);
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void FrmHJJ_ListsAndExportsOnlyTheChosenQuarterByFlagAndByIndustry()
+        {
+            Sample.Province();
+            Installed.Sql("UPDATE HJ SET HC401 = '100000', HC301 = '2210' WHERE HJ1002 = '333333333'");
+            foreach (int quarter in new[] { 1, 2 })
+                Installed.Sql("INSERT INTO HJJ (HJ1001, HJ1002, HC101, HJJ01) VALUES (2008, ?, ?, ?)", "333333333", "370826", quarter);
+            var form = Installed.Open<UI.信息查询.FrmHJJ>();
+            var grid = (DataGridView)Installed.Get(form, "HJJDataGridView");
+            ((ComboBox)Installed.Get(form, "hC101ComboBox")).SelectedValue = "370000";   // 山东省
+            foreach (int category in new[] { 6, 2 })   // 企业标识 (国控), 行业类别 (造纸及纸制品业)
+            {
+                Pick(form, "comboBoxQYLB", category);
+                if (category == 2) ((ComboBox)Installed.Get(form, "comboBoxSX")).SelectedIndex = 2;
+                ((ComboBox)Installed.Get(form, "hJJ01ComboBox")).SelectedIndex = 1;   // 第二季度
+                Installed.Answering(() => Installed.Click(form, "btn_查询"));
+                Assert.Equal(new[] { "2" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["季度"].Value.ToString()));
+                string[] sheet = Exported(form, "btn_导出数据");
+                Assert.Equal(3, sheet.Length);
+                Assert.Contains("微山造纸", sheet[2]);
+            }
             form.MdiParent.Dispose();
         }
 
