@@ -987,7 +987,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
         {
             // The level checkboxes apply only to the total, industry and 市直属 pages. The 专项 pages
             // build their conditions without the level flags, so the group is disabled there.
-            if (HC101 != "100000" & HC101.Substring(2, 4) != "0000")
+            if (AreaRules.行政区代码 != "100000" & AreaRules.行政区代码.Substring(2, 4) != "0000")
             {
                 if (shizhishufeizhongdiandgv.SelectedIndex == 0 || shizhishufeizhongdiandgv.SelectedIndex == 1 || shizhishufeizhongdiandgv.SelectedIndex == 2 || shizhishufeizhongdiandgv.SelectedIndex == 3 || shizhishufeizhongdiandgv.SelectedIndex == 4)
                 {
