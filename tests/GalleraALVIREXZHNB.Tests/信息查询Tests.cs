@@ -172,6 +172,36 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void FrmHZ1_市直属按原表汇总_ListsTheCitysDirectlyAdministeredRows()
+        {
+            Sample.Province();
+            Installed.Sql("DELETE FROM HC11 WHERE HC101 IN ('100000', '370000')");   // 济南市's own installation
+            Installed.Sql("INSERT INTO HZ1 (HJ1001, HC101, HZ001, HZ002, HZ1003) VALUES (2008, '370100', '6', '1', 12)");
+            var form = Installed.Open<UI.信息查询.FrmHZ1>();
+            ((TabControl)Installed.Get(form, "shizhishufeizhongdiandgv")).SelectedIndex = 2;   // 市直属按原表汇总
+            Installed.Answering(() => Installed.Click(form, "btn按字段查询"));
+            Assert.Equal(1, ((DataGridView)Installed.Get(form, "shizhishudgv")).Rows.Count);
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void FrmHZ1_RunsThePagesOwnSummaryForACityPickedByTheProvince()
+        {
+            Sample.Province();
+            Installed.Sql("DELETE FROM HC11 WHERE HC101 = '100000'");   // 山东省's own installation
+            var form = Installed.Open<UI.信息查询.FrmHZ1>();
+            var tree = (TreeView)Installed.Get(form, "treeView1");
+            Func<TreeNodeCollection, TreeNode> find = null;
+            find = nodes => nodes.Cast<TreeNode>().Select(n => "370100".Equals(n.Tag) ? n : find(n.Nodes)).FirstOrDefault(n => n != null);
+            tree.SelectedNode = find(tree.Nodes);   // 济南市
+            ((TabControl)Installed.Get(form, "shizhishufeizhongdiandgv")).SelectedIndex = 2;   // 按海域汇总: a province has no 市直属 pages
+            Assert.False(((GroupBox)Installed.Get(form, "groupBox1")).Enabled);
+            Installed.Answering(() => Installed.Click(form, "btn按字段查询"));
+            Assert.Equal("A", Installed.Get(form, "type"));
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void Frm随机查询_ListsHJ5WithAllFieldsThoughACaptionHoldsAColon()
         {
             Sample.Province();
