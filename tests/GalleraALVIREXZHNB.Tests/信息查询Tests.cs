@@ -202,6 +202,23 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void FrmHZH1_ExportsTheIndustrySummaryQueriedLastThoughAnotherTabIsShown()
+        {
+            Sample.Province();
+            Installed.Sql("INSERT INTO HSH1 (HJ1001, HC101, HZ001, HS002, HS004, HSH1004) VALUES (2008, '370000', '1', '1', '22', 3)");
+            var form = Installed.Open<UI.信息查询.FrmHZH1>();
+            var tabs = (TabControl)Installed.Get(form, "tabControl1");
+            tabs.SelectedTab = tabs.TabPages["tabPage13"];   // 按行业专项汇总
+            Installed.Answering(() => Installed.Click(form, "btn按字段查询"));
+            ((CheckBox)Installed.Get(form, "checkBox1")).Checked = false;   // 全选 off, no field picked
+            Installed.Answering(() => tabs.SelectedTab = tabs.TabPages["tabPage1"]);   // 原表: 请先选择字段！, not queried
+            string[] sheet = Exported(form, "button_exportData");
+            Assert.Equal(3, sheet.Length);
+            Assert.Contains("山东省", sheet[2]);
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void Frm随机查询_ListsHJ5WithAllFieldsThoughACaptionHoldsAColon()
         {
             Sample.Province();
