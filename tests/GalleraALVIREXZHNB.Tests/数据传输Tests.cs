@@ -80,10 +80,10 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Directory.Delete(package, true);
         }
 
-        /// <summary>An old ("十五") package of two enterprises: HJ1, HJ21, HJ22, HJ23 and HJ4 .dbf with the fields of the old tables
-        /// (the Old* staging tables of 导入环境统计.mdb), written through the program's Jet provider. A number field holds its own
-        /// number (HJ2242: 2242), plus 10000 for the second enterprise.</summary>
-        static string OldPackage()
+        /// <summary>An old ("十五") package of two enterprises: HJ1, HJ21, HJ22, HJ23 and HJ4 .dbf (or the tables given) with the fields of
+        /// the old tables (the Old* staging tables of 导入环境统计.mdb), written through the program's Jet provider. A number field holds
+        /// its own number (HJ2242: 2242, HZ1A21: 1021), plus 10000 for the second enterprise or region.</summary>
+        static string OldPackage(params string[] tables)
         {
             string package = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(package);
@@ -93,7 +93,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             using (var dbf = (DbConnection)Activator.CreateInstance(jet, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + package + ";Extended Properties=dBASE IV;"))
             {
                 mdb.Open(); dbf.Open();
-                foreach (string table in new[] { "HJ1", "HJ21", "HJ22", "HJ23", "HJ4" })
+                foreach (string table in tables.Length > 0 ? tables : new[] { "HJ1", "HJ21", "HJ22", "HJ23", "HJ4" })
                 {
                     var fields = new List<string>(); var types = new List<Type>();
                     using (DbCommand read = mdb.CreateCommand())
@@ -114,13 +114,14 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         {
             switch (field)
             {
-                case "HJ101": return "2005";
+                case "HJ101": case "HZ101": return "2005";
+                case "HZ102": return "'1'";
                 case "HJ102": return enterprise == 0 ? "'111111111'" : "'222222222'";
                 case "HJ103": return enterprise == 0 ? "'历下化工'" : "'平阴水泥'";
                 case "HC101": return enterprise == 0 ? "'370102'" : "'370124'";
                 case "HC501": return "'4'";
             }
-            return type == typeof(string) || type == typeof(DateTime) ? "NULL" : (int.Parse(field.Substring(2)) + 10000 * enterprise).ToString();
+            return type == typeof(string) || type == typeof(DateTime) ? "NULL" : (int.Parse(field.Substring(2).Replace("A", "0")) + 10000 * enterprise).ToString();
         }
 
         static void Exec(DbConnection connection, string sql)
@@ -148,6 +149,56 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Assert.Equal(new[] { new object[] { "111111111", 2104, 2242, 2301 }, new object[] { "222222222", 12104, 12242, 12301 } }, hj1_1);
             var hj5 = Installed.Adapter<HJ5TableAdapter>().Fill(where).Rows.Cast<DataRow>().Select(r => new[] { r["HJ1002"], r["HC101"], Convert.ToInt32(r["HJ5002"]), Convert.ToInt32(r["HJ5014"]) });
             Assert.Equal(new[] { new object[] { "111111111", "370102", 404, 419 }, new object[] { "222222222", "370124", 10404, 10419 } }, hj5);
+            Directory.Delete(package, true);
+        }
+
+        /// <summary>Runs the 十五数据转入 window over the package for 2005 and the province, answering OK to every prompt
+        /// (an overwrite question through its own OK button).</summary>
+        static void Import十五(string package)
+        {
+            var form = Installed.Open<UI.数据传输.Frm十五数据转入>();
+            ((NumericUpDown)Installed.Get(form, "hJ1001numericUpDown")).Value = 2005;
+            ((ComboBox)Installed.Get(form, "hC101ComboBox")).SelectedValue = "370000";
+            ((RadioButton)Installed.Get(form, "rb非压缩方式")).Checked = true;
+            Installed.Set(form, "directory", package);
+            Installed.Answering(() => Installed.Click(form, "btn执行"), answerer: f =>
+            {
+                if (!(f is FrameWork.GxMessageBoxForm)) return false;
+                Installed.Click(f, "OKbutton");
+                return true;
+            });
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void 十五数据转入_OldSummaryPackageGivesReuseRateBoilersAndSO2Tons()
+        {
+            Installed.FreshData();
+            string package = OldPackage("HZ1", "HZH1", "HZ1B");
+            Import十五(package);
+
+            // HZ1035 and HZH1036 are the reuse rate (old HZ119), HZH1020 the boiler count (old HZ107), HZJ1012 the SO2 tons (old HZ156 / 10000).
+            Assert.Equal(new[] { "370102|119", "370124|10119" }, Installed.Sql("select HC101, HZ1035 from HZ1 where HJ1001 = 2005 order by HC101"));
+            Assert.Equal(new[] { "370102|107", "370124|10107" }, Installed.Sql("select HC101, HZH1020 from HZH1 where HJ1001 = 2005 order by HC101"));
+            Assert.Equal(new[] { 0.0156, 1.0156 }, Installed.Sql("select HZJ1012 from HZJ1 where HJ1001 = 2005 order by HC101").Select(double.Parse));
+            Directory.Delete(package, true);
+        }
+
+        [Fact]
+        public void 十五数据转入_ConfirmedOverwriteKeepsTheOldRecordWhenALaterRowFails()
+        {
+            Installed.FreshData();
+            string package = OldPackage("HZ1");
+            Import十五(package);
+            Type jet = typeof(MdiForm).Assembly.GetType("System.Data.OleDb.OleDbConnection");
+            using (var dbf = (DbConnection)Activator.CreateInstance(jet, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + package + ";Extended Properties=dBASE IV;"))
+            {
+                dbf.Open();
+                Exec(dbf, "UPDATE HZ1 SET HZ116 = NULL WHERE HC101 = '370124'");   // the second region's COD left blank
+            }
+            Import十五(package);   // 370102 is overwritten (OK), then 370124 cannot be read
+
+            Assert.Equal(new[] { "370102", "370124" }, Installed.Sql("select HC101 from HZ1 where HJ1001 = 2005 order by HC101"));
             Directory.Delete(package, true);
         }
     }
