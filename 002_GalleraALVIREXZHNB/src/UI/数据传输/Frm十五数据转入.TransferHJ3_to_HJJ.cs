@@ -235,6 +235,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             DataTable dt = GetTable(directory1, filename);
             DataBase.HJ4DataSet.HJ4DataTable dtEntity = new DataBase.HJ4DataSet.HJ4DataTable();
             DataBase.HJ4DataSet.HJ4DataTable dtX = new DataBase.HJ4DataSet.HJ4DataTable();
+            List<string> delWhere = new List<string>();
+            DataBase.HJ4DataSet.HJ4DataTable backup = new DataBase.HJ4DataSet.HJ4DataTable();
+            List<int> replacedAt = new List<int>();
 
             GxMessageBox msgbox = new GxMessageBox();
             GxProgressBar ult = new GxProgressBar(this.ParentForm);
@@ -385,7 +388,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         "的记录已经存在是否要覆盖?");
                         if (result == DialogResult.OK)
                         {
-                            hJ4TableAdapter.Del(hJ4DataSet.HJ4, where);
+                            BusinessRules.DataExchangeRules.KeepReplaced(hJ4DataSet.HJ4, backup, replacedAt, dtEntity);
+                            delWhere.Add(where);
                             dtEntity.Rows.Add(nrow);
                         }
                     }
@@ -400,7 +404,26 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 {
                     dtX.ImportRow(r);
                 }
-                hJ4TableAdapter.Update(dtX);
+                foreach (string w in delWhere)
+                {
+                    hJ4TableAdapter.Del(hJ4DataSet.HJ4, w);
+                }
+                try
+                {
+                    hJ4TableAdapter.Update(dtX);
+                }
+                catch
+                {
+                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, dtX);
+                    try
+                    {
+                        hJ4TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
+                    throw;
+                }
                 if (dt.Rows.Count == 0)
                 {
                     this.Error.Add("十五危险废物集中处置厂运行情况表中没有符合条件的数据！");
@@ -416,6 +439,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             DataTable dt = GetTable(directory1, filename);
             DataBase.HJ5DataSet.HJ5DataTable dtEntity = new DataBase.HJ5DataSet.HJ5DataTable();
             DataBase.HJ5DataSet.HJ5DataTable dtX = new DataBase.HJ5DataSet.HJ5DataTable();
+            List<string> delWhere = new List<string>();
+            DataBase.HJ5DataSet.HJ5DataTable backup = new DataBase.HJ5DataSet.HJ5DataTable();
+            List<int> replacedAt = new List<int>();
 
             GxMessageBox msgbox = new GxMessageBox();
             GxProgressBar ult = new GxProgressBar(this.ParentForm);
@@ -568,7 +594,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             "的记录已经存在是否要覆盖?");
                         if (result == DialogResult.OK)
                         {
-                            hJ5TableAdapter.Del(hJ5DataSet.HJ5, where);
+                            BusinessRules.DataExchangeRules.KeepReplaced(hJ5DataSet.HJ5, backup, replacedAt, dtEntity);
+                            delWhere.Add(where);
                             dtEntity.Rows.Add(nrow);
                         }
                     }
@@ -581,7 +608,26 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 {
                     dtX.ImportRow(r);
                 }
-                hJ5TableAdapter.Update(dtX);
+                foreach (string w in delWhere)
+                {
+                    hJ5TableAdapter.Del(hJ5DataSet.HJ5, w);
+                }
+                try
+                {
+                    hJ5TableAdapter.Update(dtX);
+                }
+                catch
+                {
+                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, dtX);
+                    try
+                    {
+                        hJ5TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
+                    throw;
+                }
                 if (dt.Rows.Count == 0)
                 {
                     this.Error.Add("十五城市污水处理厂运行情况表中没有符合条件的数据！");
