@@ -235,6 +235,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             //目标数据表
             HZ1KDataSet.HZ1KDataTable tb1 = new HZ1KDataSet.HZ1KDataTable();
             HZ1KDataSet.HZ1KDataTable tb11 = new HZ1KDataSet.HZ1KDataTable();
+            List<string> pendingDeletes = new List<string>();
+            HZ1KDataSet.HZ1KDataTable backup = new HZ1KDataSet.HZ1KDataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox msg = new GxMessageBox();
             GxProgressBar gb = new GxProgressBar(ParentForm);
             if (fm != null)
@@ -290,7 +293,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         DialogResult a5 = msg.Show("环年综快表各地区主要污染物排放情况快报表中的年份:" + y1 + ",行政区代码:" + y2 + "的记录已经存在是否要覆盖?");
                         if (a5 == DialogResult.OK)
                         {
-                            this.hZ1KTableAdapter.Del(hZ1KDataSet.HZ1K, y5);
+                            BusinessRules.DataExchangeRules.KeepReplaced(hZ1KDataSet.HZ1K, backup, replacedAt, tb1);
+                            pendingDeletes.Add(y5);
                             tb1.Rows.Add(source101);
                         }
                     }
@@ -305,7 +309,26 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 {
                     tb11.ImportRow(dr);
                 }
-                this.hZ1KTableAdapter.Update(tb11);
+                foreach (string w in pendingDeletes)
+                {
+                    this.hZ1KTableAdapter.Del(hZ1KDataSet.HZ1K, w);
+                }
+                try
+                {
+                    this.hZ1KTableAdapter.Update(tb11);
+                }
+                catch
+                {
+                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, tb11);
+                    try
+                    {
+                        this.hZ1KTableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
+                    throw;
+                }
                 if (fm.Rows.Count == 0)
                 {
                     Error.Add("十五各地区主要污染物排放情况快报表中没有符合条件的数据！");
@@ -324,6 +347,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             //目标数据表
             HZ2DataSet.HZ2DataTable tb1 = new HZ2DataSet.HZ2DataTable();
             HZ2DataSet.HZ2DataTable tb11 = new HZ2DataSet.HZ2DataTable();
+            List<string> pendingDeletes = new List<string>();
+            HZ2DataSet.HZ2DataTable backup = new HZ2DataSet.HZ2DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox msg = new GxMessageBox();
 
             GxProgressBar gb = new GxProgressBar(ParentForm);
@@ -397,7 +423,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         DialogResult a5 = msg.Show("环年综2表各地区工业污染治理项目建设情况表中的年份:" + y1 + ",行政区代码:" + y2 + ",汇总方式：" + y3 + ",加和方式：" + y4 + " 的记录已经存在是否要覆盖?");
                         if (a5 == DialogResult.OK)
                         {
-                            this.hZ2TableAdapter.Del(hZ2DataSet.HZ2, y5);
+                            BusinessRules.DataExchangeRules.KeepReplaced(hZ2DataSet.HZ2, backup, replacedAt, tb1);
+                            pendingDeletes.Add(y5);
                             tb1.Rows.Add(source101);
                         }
                     }
@@ -410,7 +437,26 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 {
                     tb11.ImportRow(dr);
                 }
-                this.hZ2TableAdapter.Update(tb11);
+                foreach (string w in pendingDeletes)
+                {
+                    this.hZ2TableAdapter.Del(hZ2DataSet.HZ2, w);
+                }
+                try
+                {
+                    this.hZ2TableAdapter.Update(tb11);
+                }
+                catch
+                {
+                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, tb11);
+                    try
+                    {
+                        this.hZ2TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
+                    throw;
+                }
                 if (fm.Rows.Count == 0)
                 {
                     Error.Add("十五各地区工业污染治理项目建设情况表中没有符合条件的数据！");
@@ -430,6 +476,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             //目标数据表
             HZ3DataSet.HZ3DataTable tb1 = new HZ3DataSet.HZ3DataTable();
             HZ3DataSet.HZ3DataTable tb11 = new HZ3DataSet.HZ3DataTable();
+            List<string> pendingDeletes = new List<string>();
+            HZ3DataSet.HZ3DataTable backup = new HZ3DataSet.HZ3DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox msg;
 
             GxProgressBar gb = new GxProgressBar(ParentForm);
@@ -484,7 +533,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         if (a5 == DialogResult.OK)
                         {
                             // The delete happens before the batched insert after the loop.
-                            this.hZ3TableAdapter.Del(hZ3DataSet.HZ3, y5);
+                            BusinessRules.DataExchangeRules.KeepReplaced(hZ3DataSet.HZ3, backup, replacedAt, tb1);
+                            pendingDeletes.Add(y5);
                             tb1.Rows.Add(source101);
                         }
                     }
@@ -497,7 +547,26 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 {
                     tb11.ImportRow(dr);
                 }
-                this.hZ3TableAdapter.Update(tb11);
+                foreach (string w in pendingDeletes)
+                {
+                    this.hZ3TableAdapter.Del(hZ3DataSet.HZ3, w);
+                }
+                try
+                {
+                    this.hZ3TableAdapter.Update(tb11);
+                }
+                catch
+                {
+                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, tb11);
+                    try
+                    {
+                        this.hZ3TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
+                    throw;
+                }
                 if (fm.Rows.Count == 0)
                 {
                     Error.Add("十五各地区危险废物集中处置情况表中没有符合条件的数据！");
@@ -517,6 +586,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             //目标数据表
             HZ4DataSet.HZ4DataTable tb1 = new HZ4DataSet.HZ4DataTable();
             HZ4DataSet.HZ4DataTable tb11 = new HZ4DataSet.HZ4DataTable();
+            List<string> pendingDeletes = new List<string>();
+            HZ4DataSet.HZ4DataTable backup = new HZ4DataSet.HZ4DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox msg = new GxMessageBox();
 
             GxProgressBar gb = new GxProgressBar(ParentForm);
@@ -580,7 +652,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         DialogResult a5 = msg.Show("环年综4表各地区城市污水处理情况中的年份:" + y1 + ",行政区代码:" + y2 + ",汇总方式：" + y3 + ",加和方式：" + y4 + " 的记录已经存在是否要覆盖?");
                         if (a5 == DialogResult.OK)
                         {
-                            this.hZ4TableAdapter.Del(hZ4DataSet.HZ4, y5);
+                            BusinessRules.DataExchangeRules.KeepReplaced(hZ4DataSet.HZ4, backup, replacedAt, tb1);
+                            pendingDeletes.Add(y5);
                             tb1.Rows.Add(source101);
                         }
                     }
@@ -593,7 +666,26 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 {
                     tb11.ImportRow(dr);
                 }
-                this.hZ4TableAdapter.Update(tb11);
+                foreach (string w in pendingDeletes)
+                {
+                    this.hZ4TableAdapter.Del(hZ4DataSet.HZ4, w);
+                }
+                try
+                {
+                    this.hZ4TableAdapter.Update(tb11);
+                }
+                catch
+                {
+                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, tb11);
+                    try
+                    {
+                        this.hZ4TableAdapter.Update(backup);
+                    }
+                    catch
+                    {
+                    }
+                    throw;
+                }
                 // As in the other imports, this reacts only to a source table with no rows.
                 if (fm.Rows.Count == 0)
                 {
