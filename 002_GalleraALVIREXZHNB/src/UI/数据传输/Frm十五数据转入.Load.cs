@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using System.IO;
@@ -22,6 +23,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             DataTable table = GetTable(directory1, filename);
             HZ6DataSet.HZ6DataTable dtTemp = new HZ6DataSet.HZ6DataTable();
             HZ6DataSet.HZ6DataTable dt = new HZ6DataSet.HZ6DataTable(); 
+            List<string> delWhere = new List<string>();
+            HZ6DataSet.HZ6DataTable backup = new HZ6DataSet.HZ6DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox msg = new GxMessageBox();
             GxProgressBar progressBar = new GxProgressBar(this.ParentForm);
 
@@ -96,8 +100,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             // and nothing new is written for that key.
                             if (dlgRslt == DialogResult.OK)
                             {
-                                //删除原始表库数据
-                                this.hZ6TableAdapter.Del(hZ6DataSet.HZ6, strFilter);
+                                //记下要删除的原始表库数据，写入前才删除
+                                BusinessRules.DataExchangeRules.KeepReplaced(hZ6DataSet.HZ6, backup, replacedAt, dtTemp);
+                                delWhere.Add(strFilter);
 
                                 //将要导入的数据放到记录集
                                 dtTemp.Rows.Add(dr);
@@ -118,7 +123,26 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         // Update inserts every imported row rather than treating it as unchanged.
                         dt.ImportRow(row);
                     }
-                    this.hZ6TableAdapter.Update(dt);
+                    foreach (string w in delWhere)
+                    {
+                        this.hZ6TableAdapter.Del(hZ6DataSet.HZ6, w);
+                    }
+                    try
+                    {
+                        this.hZ6TableAdapter.Update(dt);
+                    }
+                    catch
+                    {
+                        BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, dt);
+                        try
+                        {
+                            this.hZ6TableAdapter.Update(backup);
+                        }
+                        catch
+                        {
+                        }
+                        throw;
+                    }
                     // This check runs after the loop, so an empty source table still reaches
                     // Update with nothing to insert; a null table skips the whole block and adds
                     // no error.
@@ -142,6 +166,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             DataTable table = GetTable(directory1, filename);
             HZJ1DataSet.HZJ1DataTable dtTemp = new HZJ1DataSet.HZJ1DataTable();
             HZJ1DataSet.HZJ1DataTable dt = new HZJ1DataSet.HZJ1DataTable();
+            List<string> delWhere = new List<string>();
+            HZJ1DataSet.HZJ1DataTable backup = new HZJ1DataSet.HZJ1DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox msg = new GxMessageBox();
             GxProgressBar progressBar = new GxProgressBar(this.ParentForm);
 
@@ -213,8 +240,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             DialogResult dlgRslt = msg.Show("环季综1表各地区工业企业污染排放季报表中的年份:" + hj1001 + ",行政区代码:" + hc101 + "第二季度的记录已经存在是否要覆盖?");
                             if (dlgRslt == DialogResult.OK)
                             {
-                                //删除原始表库数据
-                                this.hZJ1TableAdapter.Del(hZJ1DataSet.HZJ1, strFilter);
+                                //记下要删除的原始表库数据，写入前才删除
+                                BusinessRules.DataExchangeRules.KeepReplaced(hZJ1DataSet.HZJ1, backup, replacedAt, dtTemp);
+                                delWhere.Add(strFilter);
 
                                 //将要导入的数据放到记录集
                                 dtTemp.Rows.Add(dr);
@@ -233,7 +261,26 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     {
                         dt.ImportRow(row);
                     }
-                    this.hZJ1TableAdapter.Update(dt);
+                    foreach (string w in delWhere)
+                    {
+                        this.hZJ1TableAdapter.Del(hZJ1DataSet.HZJ1, w);
+                    }
+                    try
+                    {
+                        this.hZJ1TableAdapter.Update(dt);
+                    }
+                    catch
+                    {
+                        BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, dt);
+                        try
+                        {
+                            this.hZJ1TableAdapter.Update(backup);
+                        }
+                        catch
+                        {
+                        }
+                        throw;
+                    }
                     if (table.Rows.Count == 0)
                     {
                         Error.Add("十五各地区重点调查工业企业污染排放半年报表中没有符合条件的数据！");
