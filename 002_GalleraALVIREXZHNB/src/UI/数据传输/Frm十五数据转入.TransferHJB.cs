@@ -32,6 +32,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 HJDataSet.HJDataTable dt = new HJDataSet.HJDataTable();
                 HJDataSet.HJDataTable dtt = new HJDataSet.HJDataTable();
                 gx = new GxMessageBox();
+                List<string> delWhere = new List<string>();
                 if (dtHJ1 != null)
                 {
                     for (int i = 0; i < dtHJ1.Rows.Count; i++)
@@ -120,10 +121,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             // is skipped and the existing record stays as it is.
                             if (dr == DialogResult.OK)
                             {
-                                // The existing record is deleted before the replacement is queued.
-                                // The later Update then inserts the row as new instead of
-                                // colliding with the old key.
-                                this.hJTableAdapter.Del(this.hJDataSet.HJ, sql);
+                                // The existing record is deleted just before the later Update,
+                                // which then inserts the row as new instead of colliding with the
+                                // old key.
+                                delWhere.Add(sql);
                                 string whereStr = " and  HJ101 = " + ToYearLiteral(drHJB["HJ1001"]) + " and HJ102 = '" + drHJB["HJ1002"].ToString().Replace("'", "''") + "'";
                                 // The HJ21 and HJ22 values are merged only when those source
                                 // tables exist and hold a row for the same year and code.
@@ -192,7 +193,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         dtt.ImportRow(dr);
                     }
                     // All inserts are sent in one Update after the loop. A failure in any row
-                    // before this point means nothing from this table is written.
+                    // before this point means nothing from this table is written or deleted.
+                    foreach (string w in delWhere)
+                    {
+                        this.hJTableAdapter.Del(this.hJDataSet.HJ, w);
+                    }
                     this.hJTableAdapter.Update(dtt);
 
                     // This check runs after the loop, so an empty HJ1 still reaches Update, which
