@@ -58,9 +58,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     row1["HZ1007"] = (Convert.ToDouble(table1.Rows[i]["HZ116"])) / 10000;
                     row1["HZ1008"] = (Convert.ToDouble(table1.Rows[i]["HZ117"])) / 10000;
                     row1["HZ1009"] = (Convert.ToDouble(table1.Rows[i]["HZ118"])) / 10000;
-                    row1["HZ1010"] = (Convert.ToInt64(table1.Rows[i]["HZ156"])) / 10000;
-                    row1["HZ1011"] = (Convert.ToInt64(table1.Rows[i]["HZ157"])) / 10000;
-                    row1["HZ1012"] = (Convert.ToInt64(table1.Rows[i]["HZ158"])) / 10000;
+                    row1["HZ1010"] = (Convert.ToDouble(table1.Rows[i]["HZ156"])) / 10000;
+                    row1["HZ1011"] = (Convert.ToDouble(table1.Rows[i]["HZ157"])) / 10000;
+                    row1["HZ1012"] = (Convert.ToDouble(table1.Rows[i]["HZ158"])) / 10000;
                     row1["HZ1014"] = (Convert.ToInt64(table1.Rows[i]["HZ159"])) / 10000;
                     row1["HZ1015"] = (Convert.ToInt64(table1.Rows[i]["HZ160"])) / 10000;
                     row1["HZ1016"] = (Convert.ToInt64(table1.Rows[i]["HZ161"])) / 10000;
@@ -274,10 +274,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     row1["HZH1008"] = (Convert.ToDouble(table1.Rows[i]["HZ116"])) / 10000;
                     row1["HZH1009"] = (Convert.ToDouble(table1.Rows[i]["HZ117"])) / 10000;
                     row1["HZH1010"] = (Convert.ToDouble(table1.Rows[i]["HZ118"])) / 10000;
+                    row1["HZH1011"] = (Convert.ToDouble(table1.Rows[i]["HZ156"])) / 10000;
+                    row1["HZH1012"] = (Convert.ToDouble(table1.Rows[i]["HZ157"])) / 10000;
+                    row1["HZH1013"] = (Convert.ToDouble(table1.Rows[i]["HZ158"])) / 10000;
                     // Int64 integer division drops the remainder: 25000 / 10000 gives 2.
-                    row1["HZH1011"] = (Convert.ToInt64(table1.Rows[i]["HZ156"])) / 10000;
-                    row1["HZH1012"] = (Convert.ToInt64(table1.Rows[i]["HZ157"])) / 10000;
-                    row1["HZH1013"] = (Convert.ToInt64(table1.Rows[i]["HZ158"])) / 10000;
                     row1["HZH1015"] = (Convert.ToInt64(table1.Rows[i]["HZ159"])) / 10000;
                     row1["HZH1016"] = (Convert.ToInt64(table1.Rows[i]["HZ160"])) / 10000;
                     row1["HZH1017"] = (Convert.ToInt64(table1.Rows[i]["HZ161"])) / 10000;
