@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
@@ -27,6 +28,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
 
                 GxMessageBox GxMessageBox1 = new GxMessageBox();
+                List<string> delWhere = new List<string>();
 
                 if (dt != null)
                 {
@@ -116,7 +118,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             if (isReplace == DialogResult.OK)
                             {
 
-                                hJTableAdapter.Del(this.hJDataSet.HJ, conditions);
+                                delWhere.Add(conditions);
 
 
 
@@ -199,6 +201,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     {
 
                         dtHJ.ImportRow(dr);
+                    }
+                    foreach (string w in delWhere)
+                    {
+                        hJTableAdapter.Del(this.hJDataSet.HJ, w);
                     }
                     hJTableAdapter.Update(dtHJ);
 
@@ -636,6 +642,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     try
                     {
                         GxMessageBox GxMessageBox1 = new GxMessageBox();
+                        List<string> delWhere = new List<string>();
 
                         for (int i = 0; i < dtHJ21.Rows.Count; i++)
                         {
@@ -767,7 +774,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
                             if (rows == 1)
                             {
-                                this.hJ1_1TableAdapter.Del(this.hJ1_1DataSet.HJ1_1, conditions);
+                                delWhere.Add(conditions);
 
 
                                 hj1_1fsfqdt.Rows.Add(dr1);
@@ -786,6 +793,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         {
                             hj1_1fsfqdt1.ImportRow(dr);
                         }
+                        foreach (string w in delWhere)
+                        {
+                            this.hJ1_1TableAdapter.Del(this.hJ1_1DataSet.HJ1_1, w);
+                        }
                         hJ1_1TableAdapter.Update(hj1_1fsfqdt1);
 
 
@@ -795,6 +806,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         try
                         {
                             GxMessageBox GxMessageBox = new GxMessageBox();
+                            List<string> delWhere2 = new List<string>();
                             for (int i = 0; i < dtHJ22.Rows.Count; i++)
                             {
                                 DataRow dr1 = hj1_1fsfqdt.NewRow();
@@ -837,7 +849,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                     DialogResult isReplace = GxMessageBox.Show("环年基1-1表工业企业污染排放及处理利用情况中的年份:" + hz1 + ",企业法人代码:" + hz2 + "的记录已经存在是否要覆盖?");
                                     if (isReplace == DialogResult.OK)
                                     {
-                                        this.hJ1_1TableAdapter.Del(this.hJ1_1DataSet.HJ1_1, conditions);
+                                        delWhere2.Add(conditions);
                                         hj1_1fsfqdt.Rows.Add(dr1);
                                     }
 
@@ -852,6 +864,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             foreach (DataRow dr in hj1_1fsfqdt.Rows)
                             {
                                 hj1_1fsfqdt1.ImportRow(dr);
+                            }
+                            foreach (string w in delWhere2)
+                            {
+                                this.hJ1_1TableAdapter.Del(this.hJ1_1DataSet.HJ1_1, w);
                             }
                             hJ1_1TableAdapter.Update(hj1_1fsfqdt1);
 
@@ -870,6 +886,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         {
 
                             GxMessageBox GxMessageBox2 = new GxMessageBox();
+                            List<string> delWhere2 = new List<string>();
 
                             for (int i = 0; i < dtHJ23.Rows.Count; i++)
                             {
@@ -915,7 +932,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                     DialogResult isReplace = GxMessageBox2.Show("HJ1表中的年份:" + hz1 + ",企业法人代码:" + hz2 + "的记录已经存在是否要覆盖?");
                                     if (isReplace == DialogResult.OK)
                                     {
-                                        this.hJ1_1TableAdapter.Del(this.hJ1_1DataSet.HJ1_1, conditions);
+                                        delWhere2.Add(conditions);
                                         hj1_1fsfqdt.Rows.Add(dr1);
                                     }
 
@@ -931,6 +948,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             foreach (DataRow dr in hj1_1fsfqdt.Rows)
                             {
                                 hj1_1fsfqdt1.ImportRow(dr);
+                            }
+                            foreach (string w in delWhere2)
+                            {
+                                this.hJ1_1TableAdapter.Del(this.hJ1_1DataSet.HJ1_1, w);
                             }
                             hJ1_1TableAdapter.Update(hj1_1fsfqdt1);
                         }
