@@ -171,13 +171,13 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
-        public void 十五数据转入_OldSummaryPackageGivesReuseRateBoilersAndSO2Tons()
+        public void 十五数据转入_OldSummaryPackageGivesReuseRateBoilerCountAndUnroundedTons()
         {
             Installed.FreshData();
             string package = OldPackage("HZ1", "HZH1", "HZ1B");
             Import十五(package);
 
-            // HZ1035 and HZH1036 are the reuse rate (old HZ119), HZH1020 the boiler count (old HZ107), HZJ1012 the SO2 tons (old HZ156 / 10000).
+            // HZ1035 is the reuse rate (old HZ119, as HZH1036), HZH1020 the boiler count (old HZ107), HZJ1012 old HZ156 / 10000 with its fraction.
             Assert.Equal(new[] { "370102|119", "370124|10119" }, Installed.Sql("select HC101, HZ1035 from HZ1 where HJ1001 = 2005 order by HC101"));
             Assert.Equal(new[] { "370102|107", "370124|10107" }, Installed.Sql("select HC101, HZH1020 from HZH1 where HJ1001 = 2005 order by HC101"));
             Assert.Equal(new[] { 0.0156, 1.0156 }, Installed.Sql("select HZJ1012 from HZJ1 where HJ1001 = 2005 order by HC101").Select(double.Parse));
