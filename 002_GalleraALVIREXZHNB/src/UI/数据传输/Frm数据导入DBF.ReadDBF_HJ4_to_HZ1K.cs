@@ -676,7 +676,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         {
                             strxzqh = strxzqh.Substring(0, strxzqh.Length - 1);
                             string wheresql1 = "hj1002 not in (" + strxzqh + ")";
-                            wherec = " where hj1001=" + Year + " and " + wheresql1;
+                            wherec = sql + " and hj1001=" + Year + " and " + wheresql1;
                         }
                         DataTable HJ1_1TABLE = ReadDBF_HJ1_1(directory1, wherec);
                         foreach (DataBase.HJ1_1DataSet.HJ1_1Row row in HJ1_1TABLE.Rows)

@@ -139,7 +139,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 else
                 {
-                    readsql = " where hj1001=" + Year + " and hj1002 not in (" + strxzqh + ")";
+                    readsql = sql + " and hj1001=" + Year + " and hj1002 not in (" + strxzqh + ")";
                 }
             }
             foreach (DataRow row in readDBF(directory1, readsql).Rows)
