@@ -645,8 +645,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         /// <summary>
         /// Fills the region list from HC11 using the current area condition, sets the year to
         /// AreaRules.年份, and builds sqlwhere from the region and year selected at load time.
-        /// sqlwhere is only built here. The shown Execute reads it but never rebuilds it, so later
-        /// edits to the combo box or year are not reflected in it.
+        /// Execute reads sqlwhere as it is; it is rebuilt when the region drop-down closes or the
+        /// year changes.
         /// </summary>
         private void Frm数据导入DBF_Load(object sender, EventArgs e)
         {
