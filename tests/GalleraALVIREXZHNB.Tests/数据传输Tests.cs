@@ -80,6 +80,144 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Directory.Delete(package, true);
         }
 
+        /// <summary>Ticks the given boxes in the window's base-table chooser and presses its OK, then takes the choice as the window's check box does.</summary>
+        static void ChooseBaseTables(Form form, params string[] boxes)
+        {
+            var chooser = (Form)Installed.Get(form, "Diag基表");
+            foreach (string box in boxes) ((CheckBox)Installed.Get(chooser, box)).Checked = true;
+            Installed.Call(chooser, "btn确定_Click", null, EventArgs.Empty);
+            Installed.Answering(() => Installed.Call(form, "cb环年基表_Click", null, EventArgs.Empty));
+        }
+
+        /// <summary>The sample province's HJ1_1 exported to a plain .mdb as the export window makes it; gives the package folder.</summary>
+        static string ProvinceMDB()
+        {
+            string package = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            var export = Installed.Open<UI.数据传输.Frm数据导出MDB>();
+            ((ComboBox)Installed.Get(export, "comboBox1")).SelectedValue = "370000";
+            ((RadioButton)Installed.Get(export, "rb连同市县数据上报3")).PerformClick();
+            ((RadioButton)Installed.Get(export, "rb非压缩文件")).Checked = true;
+            ChooseHJ1_1(export);
+            Installed.Set(export, "filename", package);
+            Installed.Answering(() => Installed.Click(export, "btn确定"));
+            export.MdiParent.Dispose();
+            return package;
+        }
+
+        static string[] Enterprises(string table)
+        {
+            return Installed.Sql("SELECT HJ1002 FROM " + table + " WHERE HJ1001 = 2008 ORDER BY HJ1002");
+        }
+
+        [Fact]
+        public void MDB_DecliningTheOverwriteImportsOnlyTheChosenCity()
+        {
+            Sample.Province();
+            string package = ProvinceMDB();
+            Installed.FreshData();
+            Sample.Enterprise("111111111", "370102", "历下化工", 100, 2000);
+            Installed.Sql("DELETE FROM HC11 WHERE HC101 = '100000'");   // a province's installation: its cities are in the region list
+            var import = Installed.Open<UI.数据传输.Frm数据导入MDB>();
+            ((ComboBox)Installed.Get(import, "comboBox1")).SelectedValue = "370100";
+            Installed.Call(import, "comboBox1_DropDownClosed", null, EventArgs.Empty);
+            ((RadioButton)Installed.Get(import, "rb非压缩文件")).Checked = true;
+            ChooseHJ1_1(import);
+            Installed.Set(import, "directory", Path.Combine(package, "环境统计.mdb"));
+            Installed.Answering(() => Installed.Click(import, "btn确定"), DialogResult.Cancel);   // keep the enterprise already here
+            import.MdiParent.Dispose();
+
+            Assert.Equal(new[] { "111111111", "222222222" }, Enterprises("HJ"));
+            Assert.Equal(new[] { "111111111", "222222222" }, Enterprises("HJ1_1"));
+            Directory.Delete(package, true);
+        }
+
+        [Fact]
+        public void MDB_ExportOfHJ1_1WithHJJKeepsTheLinkedHJ1_2Tables()
+        {
+            Sample.Province();
+            string package = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            var export = Installed.Open<UI.数据传输.Frm数据导出MDB>();
+            ((ComboBox)Installed.Get(export, "comboBox1")).SelectedValue = "370000";
+            ((RadioButton)Installed.Get(export, "rb连同市县数据上报3")).PerformClick();
+            ((RadioButton)Installed.Get(export, "rb非压缩文件")).Checked = true;
+            ChooseBaseTables(export, "cbHJ1_1", "cbHJJ");
+            Installed.Set(export, "filename", package);
+            Installed.Answering(() => Installed.Click(export, "btn确定"));
+            export.MdiParent.Dispose();
+
+            Type jet = typeof(MdiForm).Assembly.GetType("System.Data.OleDb.OleDbConnection");
+            using (var mdb = (DbConnection)Activator.CreateInstance(jet, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.Combine(package, "环境统计.mdb")))
+            {
+                mdb.Open();
+                foreach (string table in new[] { "HJ", "HJ1_1", "HJ1_11", "HJJ", "HJ1_2", "HJ1_21" })
+                    Exec(mdb, "SELECT * FROM " + table + " WHERE 1 = 0");
+            }
+            Directory.Delete(package, true);
+        }
+
+        [Fact]
+        public void MDB_ExportAndImportTakeTheYearSetWithTheArrows()
+        {
+            Sample.Province();
+            Installed.Sql("UPDATE HCN SET 统计年份 = 2009");
+            string package = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            var export = Installed.Open<UI.数据传输.Frm数据导出MDB>();
+            ((ComboBox)Installed.Get(export, "comboBox1")).SelectedValue = "370000";
+            ((RadioButton)Installed.Get(export, "rb连同市县数据上报3")).PerformClick();
+            ((RadioButton)Installed.Get(export, "rb非压缩文件")).Checked = true;
+            ((NumericUpDown)Installed.Get(export, "hJ1001numericUpDown")).DownButton();   // 2009 -> 2008
+            ChooseHJ1_1(export);
+            Installed.Set(export, "filename", package);
+            Installed.Answering(() => Installed.Click(export, "btn确定"));
+            export.MdiParent.Dispose();
+
+            Installed.FreshData();
+            Installed.Sql("UPDATE HCN SET 统计年份 = 2009");
+            var import = Installed.Open<UI.数据传输.Frm数据导入MDB>();
+            ((ComboBox)Installed.Get(import, "comboBox1")).SelectedValue = "370000";
+            Installed.Call(import, "comboBox1_DropDownClosed", null, EventArgs.Empty);
+            ((RadioButton)Installed.Get(import, "rb非压缩文件")).Checked = true;
+            ((NumericUpDown)Installed.Get(import, "hJ1001numericUpDown")).DownButton();
+            ChooseHJ1_1(import);
+            Installed.Set(import, "directory", Path.Combine(package, "环境统计.mdb"));
+            Installed.Answering(() => Installed.Click(import, "btn确定"));
+            import.MdiParent.Dispose();
+
+            Assert.Equal(new[] { "111111111", "222222222", "333333333" }, Enterprises("HJ"));
+            Directory.Delete(package, true);
+        }
+
+        [Fact]
+        public void DBF_DecliningTheOverwriteImportsOnlyTheChosenCityInTheYearSetWithTheArrows()
+        {
+            Sample.Province();
+            string package = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            var export = Installed.Open<UI.数据传输.Frm数据导出DBF>();
+            ((ComboBox)Installed.Get(export, "comboBox1")).SelectedValue = "370000";
+            ((RadioButton)Installed.Get(export, "rb连同市县数据上报3")).PerformClick();
+            ChooseHJ1_1(export);
+            Installed.Set(export, "filename", package);
+            Installed.Answering(() => Installed.Click(export, "btn确定"));
+            export.MdiParent.Dispose();
+
+            Installed.FreshData();
+            Sample.Enterprise("111111111", "370102", "历下化工", 100, 2000);
+            Installed.Sql("DELETE FROM HC11 WHERE HC101 = '100000'");
+            Installed.Sql("UPDATE HCN SET 统计年份 = 2009");
+            var import = Installed.Open<UI.数据传输.Frm数据导入DBF>();
+            ((ComboBox)Installed.Get(import, "comboBox1")).SelectedValue = "370100";
+            Installed.Call(import, "comboBox1_DropDownClosed", null, EventArgs.Empty);
+            ((NumericUpDown)Installed.Get(import, "hJ1001numericUpDown")).DownButton();   // 2009 -> 2008
+            ChooseHJ1_1(import);
+            Installed.Set(import, "directory", Path.Combine(package, "Data.zip"));
+            Installed.Answering(() => Installed.Click(import, "btn确定"), DialogResult.Cancel);   // keep the enterprise already here
+            import.MdiParent.Dispose();
+
+            Assert.Equal(new[] { "111111111", "222222222" }, Enterprises("HJ"));
+            Assert.Equal(new[] { "111111111", "222222222" }, Enterprises("HJ1_1"));
+            Directory.Delete(package, true);
+        }
+
         /// <summary>An old ("十五") package of two enterprises: HJ1, HJ21, HJ22, HJ23 and HJ4 .dbf (or the tables given) with the fields of
         /// the old tables (the Old* staging tables of 导入环境统计.mdb), written through the program's Jet provider. A number field holds
         /// its own number (HJ2242: 2242, HZ1A21: 1021), plus 10000 for the second enterprise or region.</summary>
