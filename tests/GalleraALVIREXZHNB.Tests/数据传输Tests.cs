@@ -132,6 +132,46 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void MDB_ImportOfAMeasurementOnThe3rdKeepsTheOneOnThe30th()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("zh-CN");   // dates shown as 2008/5/3
+            try
+            {
+                Installed.FreshData();
+                Sample.Enterprise("111111111", "370102", "历下化工", 100, 2000);
+                Installed.Sql("INSERT INTO HJ2_1 (HJ1001, HJ1002, HC101, HJ2_1001, HJ2_1002) VALUES (2008, '111111111', '370102', ?, '1号排口')", new DateTime(2008, 5, 3));
+                string package = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+                var export = Installed.Open<UI.数据传输.Frm数据导出MDB>();
+                ((ComboBox)Installed.Get(export, "comboBox1")).SelectedValue = "370000";
+                ((RadioButton)Installed.Get(export, "rb连同市县数据上报3")).PerformClick();
+                ((RadioButton)Installed.Get(export, "rb非压缩文件")).Checked = true;
+                ChooseBaseTables(export, "cbHJ2_1");
+                Installed.Set(export, "filename", package);
+                Installed.Answering(() => Installed.Click(export, "btn确定"));
+                export.MdiParent.Dispose();
+
+                Installed.FreshData();
+                Sample.Enterprise("111111111", "370102", "历下化工", 100, 2000);
+                Installed.Sql("INSERT INTO HJ2_1 (HJ1001, HJ1002, HC101, HJ2_1001, HJ2_1002) VALUES (2008, '111111111', '370102', ?, '1号排口')", new DateTime(2008, 5, 30));
+                var import = Installed.Open<UI.数据传输.Frm数据导入MDB>();
+                ((ComboBox)Installed.Get(import, "comboBox1")).SelectedValue = "370000";
+                Installed.Call(import, "comboBox1_DropDownClosed", null, EventArgs.Empty);
+                ((RadioButton)Installed.Get(import, "rb非压缩文件")).Checked = true;
+                ChooseBaseTables(import, "cbHJ2_1");
+                Installed.Set(import, "directory", Path.Combine(package, "环境统计.mdb"));
+                Installed.Answering(() => Installed.Click(import, "btn确定"), DialogResult.OK,
+                    f => { if (!(f is FrameWork.GxMessageBoxForm)) return false; Installed.Click(f, "OKbutton"); return true; });   // overwrite a record already here
+                import.MdiParent.Dispose();
+
+                var days = Installed.Sql("SELECT HJ2_1001 FROM HJ2_1 WHERE HJ1002 = '111111111'").Select(d => DateTime.Parse(d).Day).OrderBy(d => d);
+                Assert.Equal(new[] { 3, 30 }, days);
+                Directory.Delete(package, true);
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
+        [Fact]
         public void MDB_ExportOfHJ1_1WithHJJKeepsTheLinkedHJ1_2Tables()
         {
             Sample.Province();
