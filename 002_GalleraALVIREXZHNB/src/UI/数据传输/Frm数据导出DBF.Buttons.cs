@@ -30,6 +30,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 MessageBox.Show("请先选择文件保存路径！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
+            Getpartsql();
             int i = jbname1.Count + jbbname1.Count + zbname1.Count;
             if (i == 0)
             {

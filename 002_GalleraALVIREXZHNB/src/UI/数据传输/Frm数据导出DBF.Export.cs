@@ -620,8 +620,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         }
 
         /// <summary>
-        /// sqlwhere holds the region and year as they were when it was built. It is rebuilt here
-        /// and in Load.
+        /// sqlwhere holds the region and year as they were when it was built. It is rebuilt here,
+        /// in Load and before each export.
         /// </summary>
         private void comboBox1_DropDownClosed(object sender, System.EventArgs e)
         {
