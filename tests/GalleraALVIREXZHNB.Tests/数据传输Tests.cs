@@ -231,10 +231,12 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         public void DBF_DecliningTheOverwriteImportsOnlyTheChosenCityInTheYearSetWithTheArrows()
         {
             Sample.Province();
+            Installed.Sql("UPDATE HCN SET 统计年份 = 2009");
             string package = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             var export = Installed.Open<UI.数据传输.Frm数据导出DBF>();
             ((ComboBox)Installed.Get(export, "comboBox1")).SelectedValue = "370000";
             ((RadioButton)Installed.Get(export, "rb连同市县数据上报3")).PerformClick();
+            ((NumericUpDown)Installed.Get(export, "hJ1001numericUpDown")).DownButton();   // 2009 -> 2008
             ChooseHJ1_1(export);
             Installed.Set(export, "filename", package);
             Installed.Answering(() => Installed.Click(export, "btn确定"));
