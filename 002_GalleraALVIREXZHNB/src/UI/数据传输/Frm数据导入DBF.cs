@@ -54,8 +54,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         try
                         {
                             // The archive is extracted into a fixed folder under the startup path.
-                            // The folder is deleted where Execute ran and after an error. When
-                            // Iscontain returns true, the extracted files stay in that folder.
+                            // The folder is deleted after every import, whether Execute ran or
+                            // Iscontain found a table missing, and after an error.
                             DompressDirctory(directory, Application.StartupPath + @"\4A308470-C8DB-4f06-BE61-6683A4AC454B\");
                             if (Iscontain(Application.StartupPath + @"\4A308470-C8DB-4f06-BE61-6683A4AC454B\"))
                             {
@@ -63,10 +63,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             else
                             {
                                 Execute(Application.StartupPath + @"\4A308470-C8DB-4f06-BE61-6683A4AC454B\");
-                                // The recursive delete removes every file extracted from the
-                                // archive along with the folder.
-                                Directory.Delete(Application.StartupPath + @"\4A308470-C8DB-4f06-BE61-6683A4AC454B", true);
                             }
+                            // The recursive delete removes every file extracted from the
+                            // archive along with the folder.
+                            Directory.Delete(Application.StartupPath + @"\4A308470-C8DB-4f06-BE61-6683A4AC454B", true);
                         }
                         catch (Exception ex)
                         {
