@@ -298,7 +298,7 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules
 
 					if(城镇常住人口数 != string.Empty)
 					{
-						int i城镇生活污水中氨氮排量 = Convert.ToInt32(城镇生活污水中氨氮产生量);
+						double i城镇生活污水中氨氮排量 = Convert.ToDouble(城镇生活污水中氨氮产生量);
 						double d城镇生活污水中氨氮产生系数 = Convert.ToDouble(城镇生活污水中氨氮产生系数);
 						double d城镇常住人口数 = Convert.ToDouble(城镇常住人口数);
 						if(i城镇生活污水中氨氮排量 != d城镇生活污水中氨氮产生系数 * d城镇常住人口数 * 365)
