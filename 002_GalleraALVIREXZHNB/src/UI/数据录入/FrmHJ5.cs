@@ -316,6 +316,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 this.hC901ComboBox.DisplayMember = "hc902";
                 this.hC901ComboBox.ValueMember = "hc901";
 
+                DataTable hc71dt = this.hC71TableAdapter.FillUnite("");
+                this.hC701ComboBox.DataSource = hc71dt;
+                this.hC701ComboBox.DisplayMember = "hc702";
+                this.hC701ComboBox.ValueMember = "hc701";
+
                 string Conditon = " where HJ1001 =" + this.hj1001.ToString() + " and HJ1002='" + SqlText(this.HJ1002) + "' AND HC101='" + SqlText(this.HC101) + "'";
                 int i = this.hJ5TableAdapter.Fill(this.hJ5DataSet.HJ5, Conditon);
                 if (i == 0)
