@@ -285,6 +285,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 this.hC701ComboBox.DisplayMember = "hc702";
                 this.hC701ComboBox.ValueMember = "hc701";
 
+                System.Data.DataTable data7 = hCMTableAdapter.FillUnite("");
+                this.hJ6010ComboBox.DataSource = data7;
+                this.hJ6010ComboBox.DisplayMember = "hcm02";
+                this.hJ6010ComboBox.ValueMember = "hcm01";
+
                 //条件
                 string condition = @" where HJ1001 =" + hj1001 + " and HJ1002='" + SqlText(hj1002) + "' AND HC101='" + SqlText(HC101) + "'";
                 int indexNull = hJ6TableAdapter.Fill(hJ6DataSet.HJ6, condition);
@@ -318,6 +323,15 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 this.hCF01ComboBox.DisplayMember = "hcf02";
                 this.hCF01ComboBox.ValueMember = "hcf01";
 
+                System.Data.DataTable data6 = hC71TableAdapter.FillUnite("");
+                this.hC701ComboBox.DataSource = data6;
+                this.hC701ComboBox.DisplayMember = "hc702";
+                this.hC701ComboBox.ValueMember = "hc701";
+
+                System.Data.DataTable data7 = hCMTableAdapter.FillUnite("");
+                this.hJ6010ComboBox.DataSource = data7;
+                this.hJ6010ComboBox.DisplayMember = "hcm02";
+                this.hJ6010ComboBox.ValueMember = "hcm01";
 
                 //条件
                 string condition = @" where HJ1001 =" + hj1001 + " and HJ1002='" + SqlText(hj1002) + "' AND HC101='" + SqlText(HC101) + "'";
