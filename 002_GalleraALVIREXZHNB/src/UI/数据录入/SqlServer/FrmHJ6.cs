@@ -295,6 +295,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                 hC701ComboBox.DisplayMember = "hc702";
                 hC701ComboBox.ValueMember = "hc701";
 
+                System.Data.DataTable HCMTable = hCMTableAdapter.FillUnite("");
+                hJ6010ComboBox.DataSource = HCMTable;
+                hJ6010ComboBox.DisplayMember = "hcm02";
+                hJ6010ComboBox.ValueMember = "hcm01";
+
 
                 string strWhere = " where HJ1001 =" + hj1001 + " and HJ1002='" + QuoteSqlText(hj1002) + "' AND HC101='" + QuoteSqlText(HC101) + "'";
                 int count = hJ6TableAdapter.Fill(hJ6DataSet.HJ6, strWhere);
