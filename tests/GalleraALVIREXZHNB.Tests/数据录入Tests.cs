@@ -138,6 +138,16 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void FrmHJ4_WarnsWhenAPlantIsGivenTheCodeOfAnotherPlant()
+        {
+            Installed.FreshData();
+            var form = Installed.Open<UI.数据录入.FrmHJ4>();
+            AddTwo(form, "hJ4BindingNavigatorSaveItem", "hJ1002TextBox", "{1}", "hJ1003TextBox", "处置厂{0}", "hC101ComboBox", "370102", "hJ4001TextBox", "张{0}");
+            Assert.Equal(new[] { "系统消息" }, Installed.Answering(() => Installed.Type(form, "hJ1002TextBox", "123456788")));
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void FrmHJ5_AddsTwoPlants()
         {
             Installed.FreshData();
@@ -149,6 +159,34 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void FrmHJ5_FlagsAnOutflowPhosphorusAboveTheInflow()
+        {
+            Installed.FreshData();
+            var form = Installed.Open<UI.数据录入.FrmHJ5>();
+            Installed.Click(form, "bindingNavigatorAddNewItem");
+            Installed.Type(form, "hJ5022TextBox", "1");
+            Installed.Type(form, "hJ5023TextBox", "2");
+            Assert.Equal("【出水总磷平均浓度】>【进水总磷平均浓度】", ((Control)Installed.Get(form, "lblErrors")).Text);
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void FrmHJ5_OpenedFromTheLogicCheckFlagsThePhosphorusAndNotItsTreatmentProcess()
+        {
+            Installed.FreshData();
+            var form = Installed.Open<UI.数据录入.FrmHJ5>();
+            AddTwo(form, "hJ5BindingNavigatorSaveItem", "hJ1002TextBox", "{1}", "hJ1003TextBox", "污水厂{0}", "hC101ComboBox", "370102", "hJ5001TextBox", "李{0}", "hC901ComboBox", "#1", "hC801ComboBox", "#1", "hC701ComboBox", "#1", "hJ5022TextBox", "1", "hJ5023TextBox", "2");
+            var check = new UI.逻辑校验.Frm逻辑校验 { MdiParent = form.MdiParent };
+            check.Show();
+            ((RadioButton)Installed.Get(check, "rbHJ5")).Checked = true;
+            Installed.Click(check, "btn逻辑校验");
+            Installed.Click(check, "btn修改");
+            var opened = form.MdiParent.MdiChildren.OfType<UI.数据录入.FrmHJ5>().Single(f => f != form);
+            Assert.Equal(new[] { true, false }, new[] { "hJ5023TextBox", "hC701ComboBox" }.Select(c => ((Control)Installed.Get(opened, c)).ForeColor == System.Drawing.Color.Red));
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void FrmHJ6_AddsTwoHospitals()
         {
             Installed.FreshData();
@@ -156,6 +194,22 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             AddTwo(form, "hJ6BindingNavigatorSaveItem", "hJ1002TextBox", "{1}", "hJ1003TextBox", "医院{0}", "hC101ComboBox", "370102", "hJ6001TextBox", "王{0}", "hCF01ComboBox", "#1");
             Assert.Equal(new[] { "2008|12345678-8|医院1|370102|王1", "2008|23456789-4|医院2|370102|王2" },
                 Installed.Sql("select HJ1001, HJ1002, HJ1003, HC101, HJ6001 from HJ6 order by HJ1002"));
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void FrmHJ6_OpenedFromTheLogicCheckFlagsTheBedRateAndNotItsFilledLists()
+        {
+            Installed.FreshData();
+            var form = Installed.Open<UI.数据录入.FrmHJ6>();
+            AddTwo(form, "hJ6BindingNavigatorSaveItem", "hJ1002TextBox", "{1}", "hJ1003TextBox", "医院{0}", "hC101ComboBox", "370102", "hJ6001TextBox", "王{0}", "hCF01ComboBox", "#1", "hC701ComboBox", "#1", "hJ6010ComboBox", "#1", "hJ6016TextBox", "150");
+            var check = new UI.逻辑校验.Frm逻辑校验 { MdiParent = form.MdiParent };
+            check.Show();
+            ((RadioButton)Installed.Get(check, "rbHJ6")).Checked = true;
+            Installed.Click(check, "btn逻辑校验");
+            Installed.Click(check, "btn修改");
+            var opened = form.MdiParent.MdiChildren.OfType<UI.数据录入.FrmHJ6>().Single(f => f != form);
+            Assert.Equal(new[] { true, false, false }, new[] { "hJ6016TextBox", "hJ6010ComboBox", "hC701ComboBox" }.Select(c => ((Control)Installed.Get(opened, c)).ForeColor == System.Drawing.Color.Red));
             form.MdiParent.Dispose();
         }
     }
