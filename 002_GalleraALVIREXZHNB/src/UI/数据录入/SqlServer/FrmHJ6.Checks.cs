@@ -321,6 +321,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             hJ6005TextBox_Leave(null, null);
             hJ6006TextBox_Leave(null, null);
             hJ6007TextBox_Leave(null, null);
+            hJ6016TextBox_Leave(null, null);
             hC101ComboBox_Leave(null, null);
             hCE01ComboBox_Leave(null, null);
             hC701ComboBox_Leave(null, null);
