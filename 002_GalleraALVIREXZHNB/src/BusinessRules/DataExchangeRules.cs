@@ -79,9 +79,9 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules
         }
 
         /// <summary>
-        /// 批量写入失败后：替换行仍未写入的，其原记录在backup中标为新增，以便写回。
+        /// 批量写入失败后：替换行仍未写入的，其原记录在backup中标为新增，由update写回（写回失败不再报）。
         /// </summary>
-        public static void MarkReplaced(DataTable backup, List<int> replacedAt, DataTable queued)
+        public static void RestoreReplaced<T>(T backup, List<int> replacedAt, DataTable queued, Action<T> update) where T : DataTable
         {
             for (int k = 0; k < replacedAt.Count; k++)
             {
@@ -89,6 +89,13 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules
                 {
                     backup.Rows[k].SetAdded();
                 }
+            }
+            try
+            {
+                update(backup);
+            }
+            catch
+            {
             }
         }
 

@@ -133,14 +133,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     }
                     catch
                     {
-                        BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, dt);
-                        try
-                        {
-                            this.hZ6TableAdapter.Update(backup);
-                        }
-                        catch
-                        {
-                        }
+                        BusinessRules.DataExchangeRules.RestoreReplaced(backup, replacedAt, dt, t => this.hZ6TableAdapter.Update(t));
                         throw;
                     }
                     // This check runs after the loop, so an empty source table still reaches
@@ -271,14 +264,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     }
                     catch
                     {
-                        BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, dt);
-                        try
-                        {
-                            this.hZJ1TableAdapter.Update(backup);
-                        }
-                        catch
-                        {
-                        }
+                        BusinessRules.DataExchangeRules.RestoreReplaced(backup, replacedAt, dt, t => this.hZJ1TableAdapter.Update(t));
                         throw;
                     }
                     if (table.Rows.Count == 0)

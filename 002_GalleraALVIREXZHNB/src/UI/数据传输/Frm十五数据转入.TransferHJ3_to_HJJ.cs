@@ -208,14 +208,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
-                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, dtX);
-                    try
-                    {
-                        this.hJ3TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    BusinessRules.DataExchangeRules.RestoreReplaced(backup, replacedAt, dtX, t => this.hJ3TableAdapter.Update(t));
                     throw;
                 }
                 // Error collects messages for the caller. An empty file still counts as handled
@@ -414,14 +407,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
-                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, dtX);
-                    try
-                    {
-                        hJ4TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    BusinessRules.DataExchangeRules.RestoreReplaced(backup, replacedAt, dtX, t => hJ4TableAdapter.Update(t));
                     throw;
                 }
                 if (dt.Rows.Count == 0)
@@ -618,14 +604,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
-                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, dtX);
-                    try
-                    {
-                        hJ5TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    BusinessRules.DataExchangeRules.RestoreReplaced(backup, replacedAt, dtX, t => hJ5TableAdapter.Update(t));
                     throw;
                 }
                 if (dt.Rows.Count == 0)
@@ -787,14 +766,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
-                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, dtX);
-                    try
-                    {
-                        this.hJJTableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    BusinessRules.DataExchangeRules.RestoreReplaced(backup, replacedAt, dtX, t => this.hJJTableAdapter.Update(t));
                     throw;
                 }
                 if (dt.Rows.Count == 0)

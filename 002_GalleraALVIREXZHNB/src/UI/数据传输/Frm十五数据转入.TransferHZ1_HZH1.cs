@@ -213,14 +213,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 {
                     // Old records whose replacement was not written go back before the error is
                     // reported.
-                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, table3);
-                    try
-                    {
-                        hZ1TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    BusinessRules.DataExchangeRules.RestoreReplaced(backup, replacedAt, table3, t => hZ1TableAdapter.Update(t));
                     throw;
                 }
                 // With zero source rows the loop and Update have nothing to do, and the "no
@@ -422,14 +415,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
-                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, table3);
-                    try
-                    {
-                        hZH1TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    BusinessRules.DataExchangeRules.RestoreReplaced(backup, replacedAt, table3, t => hZH1TableAdapter.Update(t));
                     throw;
                 }
                 // With an empty source, Error gets the note and nothing is written. A null table1

@@ -205,14 +205,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
-                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, tb11);
-                    try
-                    {
-                        this.hZH2TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    BusinessRules.DataExchangeRules.RestoreReplaced(backup, replacedAt, tb11, t => this.hZH2TableAdapter.Update(t));
                     throw;
                 }
                 // This checks the source row count, not how many rows were saved. A table whose
@@ -319,14 +312,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
-                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, tb11);
-                    try
-                    {
-                        this.hZ1KTableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    BusinessRules.DataExchangeRules.RestoreReplaced(backup, replacedAt, tb11, t => this.hZ1KTableAdapter.Update(t));
                     throw;
                 }
                 if (fm.Rows.Count == 0)
@@ -447,14 +433,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
-                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, tb11);
-                    try
-                    {
-                        this.hZ2TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    BusinessRules.DataExchangeRules.RestoreReplaced(backup, replacedAt, tb11, t => this.hZ2TableAdapter.Update(t));
                     throw;
                 }
                 if (fm.Rows.Count == 0)
@@ -557,14 +536,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
-                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, tb11);
-                    try
-                    {
-                        this.hZ3TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    BusinessRules.DataExchangeRules.RestoreReplaced(backup, replacedAt, tb11, t => this.hZ3TableAdapter.Update(t));
                     throw;
                 }
                 if (fm.Rows.Count == 0)
@@ -676,14 +648,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
-                    BusinessRules.DataExchangeRules.MarkReplaced(backup, replacedAt, tb11);
-                    try
-                    {
-                        this.hZ4TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    BusinessRules.DataExchangeRules.RestoreReplaced(backup, replacedAt, tb11, t => this.hZ4TableAdapter.Update(t));
                     throw;
                 }
                 // As in the other imports, this reacts only to a source table with no rows.

@@ -136,14 +136,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     // Any exception is reduced to one failure line in Haveinfo, and the change
                     // state is not set.
                     Haveinfo = Haveinfo + "  " + tablename + "导入失败，请检查数据！\r\n";
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
-                    try
-                    {
-                        hJJTableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, table, t => hJJTableAdapter.Update(t));
                 }
 
             }
@@ -222,14 +215,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tablename + "导入失败，请检查数据！\r\n";
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
-                    try
-                    {
-                        hZ1TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, table, t => hZ1TableAdapter.Update(t));
                 }
             }
         }
@@ -313,14 +299,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tablename + "导入失败，请检查数据！\r\n";
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
-                    try
-                    {
-                        hZH1TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, table, t => hZH1TableAdapter.Update(t));
                 }
             }
         }
@@ -399,14 +378,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tablename + "导入失败，请检查数据！\r\n";
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
-                    try
-                    {
-                        hZH2TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, table, t => hZH2TableAdapter.Update(t));
                 }
             }
         }
@@ -488,14 +460,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             catch
             {
                 Haveinfo = Haveinfo + "  " + tablename + "导入失败，请检查数据！\r\n";
-                DataExchangeRules.MarkReplaced(backup, replacedAt, table);
-                try
-                {
-                    hZH3TableAdapter.Update(backup);
-                }
-                catch
-                {
-                }
+                DataExchangeRules.RestoreReplaced(backup, replacedAt, table, t => hZH3TableAdapter.Update(t));
             }
         }
         }
@@ -571,14 +536,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tablename + "导入失败，请检查数据！\r\n";
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
-                    try
-                    {
-                        hZ2TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, table, t => hZ2TableAdapter.Update(t));
                 }
             }
         }
@@ -659,14 +617,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tablename + "导入失败，请检查数据！\r\n";
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
-                    try
-                    {
-                        hZ3TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, table, t => hZ3TableAdapter.Update(t));
                 }
             }
         }  

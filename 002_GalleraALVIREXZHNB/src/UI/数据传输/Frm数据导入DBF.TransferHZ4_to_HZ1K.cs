@@ -115,14 +115,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n";
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
-                    try
-                    {
-                        hZ4TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, table, t => hZ4TableAdapter.Update(t));
                 }
             }
         }
@@ -196,14 +189,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n";
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
-                    try
-                    {
-                        hZ5TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, table, t => hZ5TableAdapter.Update(t));
                 }
             }
         }
@@ -276,14 +262,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n";
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
-                    try
-                    {
-                        hZ6TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, table, t => hZ6TableAdapter.Update(t));
                 }
             }
         }
@@ -365,14 +344,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n";
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
-                    try
-                    {
-                        hZJ1TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, table, t => hZJ1TableAdapter.Update(t));
                 }
             }
         }
@@ -451,14 +423,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n";
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
-                    try
-                    {
-                        hZJH1TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, table, t => hZJH1TableAdapter.Update(t));
                 }
             }
         }
@@ -536,14 +501,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n";
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
-                    try
-                    {
-                        hZJH2TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, table, t => hZJH2TableAdapter.Update(t));
                 }
             }
         }
@@ -622,14 +580,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 catch
                 {
                     Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n";
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, table);
-                    try
-                    {
-                        hZ1KTableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, table, t => hZ1KTableAdapter.Update(t));
                 }
             }
         }

@@ -791,14 +791,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, dt);
-                    try
-                    {
-                        hJ1_2TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, dt, t => hJ1_2TableAdapter.Update(t));
                     Haveinfo = Haveinfo + "  " + entripName + "导入失败，请检查数据！\r\n";
                 }
             }

@@ -116,14 +116,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             }
             catch
             {
-                DataExchangeRules.MarkReplaced(backup, replacedAt, hJ1_21DataTable);
-                try
-                {
-                    hJ1_21TableAdapter.Update(backup);
-                }
-                catch
-                {
-                }
+                DataExchangeRules.RestoreReplaced(backup, replacedAt, hJ1_21DataTable, t => hJ1_21TableAdapter.Update(t));
                 Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n"; ;
             }
         }
@@ -206,14 +199,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             }
             catch
             {
-                DataExchangeRules.MarkReplaced(backup, replacedAt, hJ2_1DataTable);
-                try
-                {
-                    hJ2_1TableAdapter.Update(backup);
-                }
-                catch
-                {
-                }
+                DataExchangeRules.RestoreReplaced(backup, replacedAt, hJ2_1DataTable, t => hJ2_1TableAdapter.Update(t));
                 Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n"; ;
             }
         }
@@ -293,14 +279,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             }
             catch
             {
-                DataExchangeRules.MarkReplaced(backup, replacedAt, hJ2_2DataTable);
-                try
-                {
-                    hJ2_2TableAdapter.Update(backup);
-                }
-                catch
-                {
-                }
+                DataExchangeRules.RestoreReplaced(backup, replacedAt, hJ2_2DataTable, t => hJ2_2TableAdapter.Update(t));
                 Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n"; ;
             }
         }
@@ -374,14 +353,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
-                DataExchangeRules.MarkReplaced(backup, replacedAt, hJ3DataTable);
-                try
-                {
-                    hJ3TableAdapter.Update(backup);
-                }
-                catch
-                {
-                }
+                DataExchangeRules.RestoreReplaced(backup, replacedAt, hJ3DataTable, t => hJ3TableAdapter.Update(t));
                 Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n"; ;
             }
         }
@@ -457,14 +429,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             }
             catch
             {
-                DataExchangeRules.MarkReplaced(backup, replacedAt, hJ4DataTable);
-                try
-                {
-                    hJ4TableAdapter.Update(backup);
-                }
-                catch
-                {
-                }
+                DataExchangeRules.RestoreReplaced(backup, replacedAt, hJ4DataTable, t => hJ4TableAdapter.Update(t));
                 Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n"; ;
             }
         }
@@ -537,14 +502,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             }
             catch
             {
-                DataExchangeRules.MarkReplaced(backup, replacedAt, hJ5DataTable);
-                try
-                {
-                    hJ5TableAdapter.Update(backup);
-                }
-                catch
-                {
-                }
+                DataExchangeRules.RestoreReplaced(backup, replacedAt, hJ5DataTable, t => hJ5TableAdapter.Update(t));
                 Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n"; ;
             }
         }
@@ -617,14 +575,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             }
             catch
             {
-                DataExchangeRules.MarkReplaced(backup, replacedAt, hJ6DataTable);
-                try
-                {
-                    hJ6TableAdapter.Update(backup);
-                }
-                catch
-                {
-                }
+                DataExchangeRules.RestoreReplaced(backup, replacedAt, hJ6DataTable, t => hJ6TableAdapter.Update(t));
                 Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n"; ;
             }
         }
@@ -703,14 +654,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             }
             catch
             {
-                DataExchangeRules.MarkReplaced(backup, replacedAt, hZ1DataTable);
-                try
-                {
-                    hZ1TableAdapter.Update(backup);
-                }
-                catch
-                {
-                }
+                DataExchangeRules.RestoreReplaced(backup, replacedAt, hZ1DataTable, t => hZ1TableAdapter.Update(t));
                 Haveinfo = Haveinfo + "  " + tableName + "导入失败，请检查数据！\r\n"; ;
             }
         }

@@ -106,14 +106,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 {
                     // Any exception from Update or from setting the state ends up here. Only a
                     // failure line goes into the summary, and the state is not recorded.
-                    DataExchangeRules.MarkReplaced(backupTable, replacedAt, copyTable);
-                    try
-                    {
-                        hZ6TableAdapter.Update(backupTable);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backupTable, replacedAt, copyTable, t => hZ6TableAdapter.Update(t));
                     Haveinfo = Haveinfo + "  " + tablename + "导入失败，请检查数据！\r\n";
                 }
             }
@@ -180,14 +173,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
-                    DataExchangeRules.MarkReplaced(backupTable, replacedAt, copyTable);
-                    try
-                    {
-                        hZ1KTableAdapter.Update(backupTable);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backupTable, replacedAt, copyTable, t => hZ1KTableAdapter.Update(t));
                     Haveinfo = Haveinfo + "  " + tablename + "导入失败，请检查数据！\r\n";
                 }
             }

@@ -122,14 +122,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 {
                     // Any exception from Update or SetModifyState is caught here. It is reported
                     // only as a failure line in Haveinfo, and the remaining tables still run.
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, newDataTable);
-                    try
-                    {
-                        hZH1TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, newDataTable, t => hZH1TableAdapter.Update(t));
                     Haveinfo = Haveinfo + "  " + TableName + "导入失败，请检查数据！\r\n";
                 }
             }
@@ -216,14 +209,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, newDataTable);
-                    try
-                    {
-                        hZH2TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, newDataTable, t => hZH2TableAdapter.Update(t));
                     Haveinfo = Haveinfo + "  " + TableName + "导入失败，请检查数据！\r\n";
                 }
             }
@@ -305,14 +291,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, newDataTable);
-                    try
-                    {
-                        hZH3TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, newDataTable, t => hZH3TableAdapter.Update(t));
                     Haveinfo = Haveinfo + "  " + TableName + "导入失败，请检查数据！\r\n";
                 }
             }
@@ -397,14 +376,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, newDataTable);
-                    try
-                    {
-                        hZ2TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, newDataTable, t => hZ2TableAdapter.Update(t));
                     Haveinfo = Haveinfo + "  " + TableName + "导入失败，请检查数据！\r\n";
                 }
             }
@@ -484,14 +456,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, newDataTable);
-                    try
-                    {
-                        hZ3TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, newDataTable, t => hZ3TableAdapter.Update(t));
                     Haveinfo = Haveinfo + "  " + TableName + "导入失败，请检查数据！\r\n";
                 }
             }
@@ -575,14 +540,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, newDataTable);
-                    try
-                    {
-                        hZ4TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, newDataTable, t => hZ4TableAdapter.Update(t));
                     Haveinfo = Haveinfo + "  " + TableName + "导入失败，请检查数据！\r\n";
                 }
             }
@@ -669,14 +627,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
-                    DataExchangeRules.MarkReplaced(backup, replacedAt, newDataTable);
-                    try
-                    {
-                        hZ5TableAdapter.Update(backup);
-                    }
-                    catch
-                    {
-                    }
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, newDataTable, t => hZ5TableAdapter.Update(t));
                     Haveinfo = Haveinfo + "  " + TableName + "导入失败，请检查数据！\r\n";
                 }
             }
