@@ -238,6 +238,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Fill(HJ5DataSet.HJ5DataTable dataTable) {
+            this.InitCommandCollection();
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -250,6 +251,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual HJ5DataSet.HJ5DataTable GetData() {
+            this.InitCommandCollection();
             this.Adapter.SelectCommand = this.CommandCollection[0];
             HJ5DataSet.HJ5DataTable dataTable = new HJ5DataSet.HJ5DataTable();
             this.Adapter.Fill(dataTable);
@@ -1448,11 +1450,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
 
                     break;
             }
-        strSql=   "insert into tempHZ4_1 select * from (SELECT  HJ1001,HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003,sum(IIF(HJ1_2033 is null ,0,CDbl(HJ1_2033)))*0.0001 as HZ414 FROM ViewHJ1_2,HC71 " +
+        strSql=   "insert into tempHZ4_1 SELECT  HJ1001,HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003,sum(IIF(HJ1_2033 is null ,0,CDbl(HJ1_2033)))*0.0001 as HZ414 FROM ViewHJ1_2,HC71 " +
                WhereClause
-               + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,HC101, left(HC71.HC701," + i + "), HC71.HC702 union SELECT  HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003,sum(IIF(HJ1_2033 is null ,0,CDbl(HJ1_2033)))*0.0001 as HZ414 FROM ViewHJ1_2,HC71 " +
-               WhereClause
-               + " and HCI01 <> '8'and HJ1_21000 = '合计' And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702)";
+               + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,HC101, left(HC71.HC701," + i + "), HC71.HC702";
         CommandCollection[0].CommandText = strSql;
         this.Adapter.SelectCommand = this.CommandCollection[0];
         this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -1802,9 +1802,23 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
             HZ001 = EscapeSqlLiteral(HZ001);
             hc101 = EscapeSqlLiteral(hc101);
             string strField = Getfield(WhereClause, HJ1001);
-            WhereClause = WhereClause + " And left(HJ5.HC701,"+i+")=left(HC71.HC701,"+i+") ";
+            switch (i)
+            {
+                case 2:
+                    WhereClause = WhereClause + " and left(HJ5.HC701,2)=HC71.HC701";
+                    break;
+                case 4:
+                    WhereClause = WhereClause + " and  left(HJ5.HC701,4)+'000000'=HC71.HC701";
+                    break;
+                case 8:
+                    WhereClause = WhereClause + " and  left(HJ5.HC701,8)+'00'=HC71.HC701";
+                    break;
+                case 10:
+                    WhereClause = WhereClause + " and HJ5.HC701=HC71.HC701";
+                    break;
+            }
 
-            string strSql = "select HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,sum(HZ413) as HZ413,IIF(HZ414_1 is null ,0,HZ414_1)+IIF(HZ414_2 is null,0,HZ414_2)+IIF(HZ414_3 is null,0,HZ414_3)as HZ414,sum(HZ415) as HZ415,sum(HZ417) as HZ417,sum(HZ419) as HZ419,sum(HZ420) as HZ420,sum(HZ421) as HZ421,sum(HZ422) as HZ422,sum(HZ423) as HZ423,sum(HZ424) as HZ424,sum(HZ425) as HZ425,sum(HZ426) as HZ426,sum(HZ427)as HZ427 from (SELECT HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HZ002 AS HZ003," + strField + "FROM HJ5, HC71 " +WhereClause+ " GROUP BY HJ1001,HJ1002,left(HC71.hc701," + i + ")) GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,HZ414_1,HZ414_2,HZ414_3 ";
+            string strSql = "select HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,sum(HZ413) as HZ413,IIF(HZ414_1 is null ,0,HZ414_1)+IIF(HZ414_2 is null,0,HZ414_2)+IIF(HZ414_3 is null,0,HZ414_3)as HZ414,sum(HZ415) as HZ415,sum(HZ417) as HZ417,sum(HZ419) as HZ419,sum(HZ420) as HZ420,sum(HZ421) as HZ421,sum(HZ422) as HZ422,sum(HZ423) as HZ423,sum(HZ424) as HZ424,sum(HZ425) as HZ425,sum(HZ426) as HZ426,sum(HZ427)as HZ427 from (SELECT HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003," + strField + "FROM HJ5, HC71 " +WhereClause+ " GROUP BY HJ1001,HJ1002,left(HC71.hc701," + i + "),HC71.HC702) GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,HZ414_1,HZ414_2,HZ414_3 ";
           
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
