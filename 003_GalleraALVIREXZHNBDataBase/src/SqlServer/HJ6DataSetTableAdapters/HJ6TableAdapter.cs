@@ -361,6 +361,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ6DataSetTableAdapters {
         public void 省SummaryData(string WhereClause, string HZ001, string HZ002, string HZ003)
         {
             this.Connection.Open();  //打开连接
+            try
+            {
 
             HZ001 = SqlText(HZ001);
             HZ002 = SqlText(HZ002);
@@ -375,8 +377,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ6DataSetTableAdapters {
 
             Adapter.SelectCommand.CommandText = edit_hc1010;
             Adapter.SelectCommand.ExecuteNonQuery();
-
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
 
         }
 
@@ -493,6 +498,8 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ6DataSetTableAdapters {
         public void 市SummaryData(string WhereClause, string HZ001, int i)
         {
             this.Connection.Open();  //打开连接
+            try
+            {
 
             HZ001 = SqlText(HZ001);
 
@@ -526,8 +533,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ6DataSetTableAdapters {
 
             Adapter.SelectCommand.CommandText = edit1;
             Adapter.SelectCommand.ExecuteNonQuery();
-
-            this.Connection.Close();
+            }
+            finally
+            {
+                this.Connection.Close();
+            }
 
         }
 
