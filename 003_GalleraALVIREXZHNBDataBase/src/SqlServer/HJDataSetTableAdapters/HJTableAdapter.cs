@@ -330,15 +330,15 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJDataSetTableAdapters {
         
         public System.Data.DataTable GetHc101(string WhereClause, string tableName)
         {
-            System.Data.OleDb.OleDbConnection cn = new System.Data.OleDb.OleDbConnection();
+            System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection();
 
-            cn.ConnectionString = _connection.ConnectionString;
+            cn.ConnectionString = this.Connection.ConnectionString;
 
             cn.Open();  
             try
             {
                 string strsql = "SELECT  HJ.HJ1002,HJ.HJ1003 FROM HJ," + tableName + WhereClause + " and HJ.HJ1002 = " + tableName + ".HJ1002";
-                System.Data.OleDb.OleDbDataAdapter adap = new System.Data.OleDb.OleDbDataAdapter(strsql,cn);
+                System.Data.SqlClient.SqlDataAdapter adap = new System.Data.SqlClient.SqlDataAdapter(strsql,cn);
                 System.Data.DataTable t = new  System.Data.DataTable(); 
                 adap.Fill(t);
                 return t;
