@@ -4,6 +4,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HZH2DataSetTableAdapters {
         {
             string SqlSentense = string.Empty;
             this.Connection.Open();
+            try {
 
             WhereClause = WhereClause + " and Left(HC11.hc101,4) = left(HZH2.HC101,4) and  HC11." + hC11Field + " = -1";
 
@@ -14,7 +15,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HZH2DataSetTableAdapters {
                 + " union SELECT HJ1001, left(HC11.HC101,2)+'0000' as HC101, @HZ001 AS HZ001,  HC11." + hC11Field + " AS HZ002, @HZ003 AS HZ003,"
                 + field + "FROM HZH2, HC11 "
                 + WhereClause
-                + " And HZ001='1'And HZ002='1' GROUP BY HJ1001,left(HC11.HC101,2),HC11." + hC11Field + ")";
+                + " And HZ001='1'And HZ002='1' GROUP BY HJ1001,left(HC11.HC101,2),HC11." + hC11Field + ") AS T";
 
             this.CommandCollection[0].CommandText = SqlSentense;
             this.CommandCollection[0].Parameters.Clear();
@@ -23,7 +24,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HZH2DataSetTableAdapters {
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
             this.CommandCollection[0].Parameters.Clear();
+            } finally {
             this.Connection.Close();
+            }
         }
 
         public void 国SpecialSummaryData(string hc101, string HZ001, string hC11Field, string HZ003, string WhereClause)
