@@ -96,7 +96,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HZH2DataSetTableAdapters
             string hc101Str = string.Empty;
             StringBuilder HC101Where = null;
             string sql;
-            sql = "SELECT HJ1001,HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003; union SELECT HJ1001,left(HC101,4) +'01' as HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " + WhereClause + " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' And HZ001='1'And HZ002='1' GROUP BY HJ1001,left(HC101,4),HZ001,HZ002,HZ003;";
+            sql = "SELECT HJ1001,HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003 union SELECT HJ1001,left(HC101,4) +'01' as HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " + WhereClause + " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' And HZ001='1'And HZ002='1' GROUP BY HJ1001,left(HC101,4),HZ001,HZ002,HZ003;";
             CommandCollection[0].CommandText = sql;
             Adapter.SelectCommand = this.CommandCollection[0];
             Adapter.Fill(returnValue);
@@ -129,7 +129,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HZH2DataSetTableAdapters
                 Adapter.SelectCommand = this.CommandCollection[0];
                 Adapter.Fill(dt);
                 returnValue.Load(dt.CreateDataReader());
-                sql = "SELECT HJ1001,left(HC101,4)+'00' AS HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001, left(HC101,4),HZ001,HZ002,HZ003 union SELECT HJ1001,left(HC101,2)+'0000' AS HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' or HC101 in (" + HC101Where.ToString() + ") GROUP BY HJ1001, left(HC101,2),HZ001,HZ002,HZ003";
+                sql = "SELECT HJ1001,left(HC101,4)+'00' AS HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001, left(HC101,4),HZ001,HZ002,HZ003 union SELECT HJ1001,left(HC101,2)+'0000' AS HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " + WhereClause + " And (HZ001='1'And HZ002='1' or HC101 in (" + HC101Where.ToString() + ")) GROUP BY HJ1001, left(HC101,2),HZ001,HZ002,HZ003";
             }
             else
             {
@@ -147,7 +147,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HZH2DataSetTableAdapters
             DataTable returnValue = new DataTable();
             DataTable returnValue1 = new DataTable();
             string sql;
-            sql = "SELECT HJ1001,HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003; union SELECT HJ1001,left(HC101,4) +'01' as HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " + WhereClause + " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' And HZ001='1'And HZ002='1' GROUP BY HJ1001,left(HC101,4),HZ001,HZ002,HZ003;";
+            sql = "SELECT HJ1001,HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003 union SELECT HJ1001,left(HC101,4) +'01' as HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " + WhereClause + " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' And HZ001='1'And HZ002='1' GROUP BY HJ1001,left(HC101,4),HZ001,HZ002,HZ003;";
             CommandCollection[0].CommandText = sql;
             Adapter.SelectCommand = this.CommandCollection[0];
             Adapter.Fill(returnValue);
@@ -167,7 +167,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HZH2DataSetTableAdapters
         {
             DataTable returnValue = new DataTable();
             string sql;
-            sql = "SELECT HJ1001,HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003; union SELECT HJ1001,left(HC101,4) +'01' as HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " + WhereClause + " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' And HZ001='1'And HZ002='1' GROUP BY HJ1001,left(HC101,4),HZ001,HZ002,HZ003;";
+            sql = "SELECT HJ1001,HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003 union SELECT HJ1001,left(HC101,4) +'01' as HC101,HZ001,HZ002,HZ003," + field + "FROM HZH2 " + WhereClause + " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' And HZ001='1'And HZ002='1' GROUP BY HJ1001,left(HC101,4),HZ001,HZ002,HZ003;";
             CommandCollection[0].CommandText = sql;
             Adapter.SelectCommand = this.CommandCollection[0];
             Adapter.Fill(returnValue);
