@@ -58,7 +58,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 case 9:
                     break;
             }
-            string CommandText1 = $"INSERT INTO tempHZH1 SELECT * FROM ( SELECT HJ1001, HC101,'{HZ001}' AS HZ001,left(HC71.hc701,{i}) AS HZ002,HC71.HC702 AS HZ003,{fieldhJ1_2} FROM ViewHJ1_2, HC71 {WhereClause} and HCI01 <> '8' GROUP BY HJ1001, HC101, left(HC71.HC701,{i}), HC71.HC702  union SELECT HJ1001, left(HC101,4)+'01' AS HC101,'{HZ001}' AS HZ001,left(HC71.hc701,{i}) AS HZ002,HC71.HC702 AS HZ003,{fieldhJ1_2} FROM ViewHJ1_2, HC71 {WhereClause} and HCI01 <> '8'  And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4), left(HC71.HC701,{i}), HC71.HC702)";
+            string CommandText1 = $"INSERT INTO tempHZH1 SELECT * FROM ( SELECT HJ1001, HC101,'{HZ001}' AS HZ001,left(HC71.hc701,{i}) AS HZ002,HC71.HC702 AS HZ003,{fieldhJ1_2} FROM ViewHJ1_2, HC71 {WhereClause} and HCI01 <> '8' and hj1_21000 = '合计' GROUP BY HJ1001, HC101, left(HC71.HC701,{i}), HC71.HC702  union SELECT HJ1001, left(HC101,4)+'01' AS HC101,'{HZ001}' AS HZ001,left(HC71.hc701,{i}) AS HZ002,HC71.HC702 AS HZ003,{fieldhJ1_2} FROM ViewHJ1_2, HC71 {WhereClause} and HCI01 <> '8' and hj1_21000 = '合计'  And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4), left(HC71.HC701,{i}), HC71.HC702)";
 
             OleDbCommand.CommandText = CommandText1;
             OleDbCommand.ExecuteNonQuery();
@@ -86,7 +86,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase {
                 case 9:
                     break;
             }
-            string CommandText1 = $"INSERT INTO tempHZH1 SELECT HJ1001, HC101,'{HZ001}' AS HZ001,left(HC71.hc701,{i}) AS HZ002,HC71.HC702 AS HZ003,{fieldhJ1_2} FROM ViewHJ1_2, HC71 {WhereClause} and HCI01 <> '8' GROUP BY HJ1001, HC101, left(HC71.HC701,{i}), HC71.HC702";
+            string CommandText1 = $"INSERT INTO tempHZH1 SELECT HJ1001, HC101,'{HZ001}' AS HZ001,left(HC71.hc701,{i}) AS HZ002,HC71.HC702 AS HZ003,{fieldhJ1_2} FROM ViewHJ1_2, HC71 {WhereClause} and HCI01 <> '8' and hj1_21000 = '合计' GROUP BY HJ1001, HC101, left(HC71.HC701,{i}), HC71.HC702";
 
             OleDbCommand.CommandText = CommandText1;
             OleDbCommand.ExecuteNonQuery();
