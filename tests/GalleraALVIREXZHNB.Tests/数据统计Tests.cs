@@ -185,6 +185,28 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void 综表汇总_排水去向_AtTheDistrictOrACounty_TakesEachPowerPlantsTotalRowOnly()
+        {
+            Sample.Province();   // 历下电厂 on 小清河: two units and its 合计 row
+            Enter<HJ1_2TableAdapter, HJ1_2DataSet.HJ1_2DataTable>("HJ1002", "444444444", "HC101", "370102", "HJ1003", "历下电厂", "HCI01", "1", "HC301", "4411", "HC701", "5301000000", "HJ1_2001", 100m);
+            foreach (var unit in new[] { new object[] { "1号机组", 60.0 }, new object[] { "2号机组", 40.0 }, new object[] { "合计", 100.0 } })
+                Enter<HJ1_21TableAdapter, HJ1_21DataSet.HJ1_21DataTable>("HJ1002", "444444444", "HC101", "370102", "HJ1_21000", unit[0], "HJ1_21071", unit[1]);
+            foreach (string region in new[] { "370101", "370102" })
+            {
+                var settings = Installed.Open<UI.系统设置.Frm变量设置>();
+                ((ComboBox)Installed.Get(settings, "hC101ComboBox")).SelectedValue = region;
+                Installed.Answering(() => Installed.Click(settings, "btn保存"));
+                settings.MdiParent.Dispose();
+                var form = Installed.Open<UI.数据统计.Form综表汇总>();
+                Installed.Answering(() => ((RadioButton)Installed.Get(form, "radioButton排水去向")).Checked = true, DialogResult.OK, Choose("radioButtonDigit2"));
+                Assert.Equal("综表汇总", Installed.Answering(() => Installed.Click(form, "button_collect"), DialogResult.OK, Choose()).Last());
+                form.MdiParent.Dispose();
+                DataTable hzh1 = Installed.Adapter<HZH1TableAdapter>().Fill(" where HJ1001 = 2008 and HZ001 = '4'");
+                Assert.Equal(new object[] { 1.0, 100.0, 100.0 }, Figures(hzh1, region, "山东半岛诸河", "HZH1004", "HZH1005", "HZH1011"));   // count, 工业总产值, 发电量
+            }
+        }
+
+        [Fact]
         public void 综表汇总_ByCodeTable_行业2位And治理类型_SumEachEnterpriseUnderItsCode()
         {
             Sample.Province();
