@@ -195,11 +195,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HZH2DataSetTableAdapters
         {
             Connection.Open();//打开连接
             string sql;
-            sql = "INSERT INTO tempHZ1 SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldToHZ1 + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001,HC101 union SELECT HJ1001,left(HC101,4) +'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldToHZ1 + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1'and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
+            sql = "INSERT INTO tempHZ1 SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldToHZ1 + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001,HC101 union SELECT HJ1001,left(HC101,4) +'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldToHZ1 + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1'and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4)) AS T";
             CommandCollection[0].CommandText = sql;
             Adapter.SelectCommand = this.CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
-            sql = "INSERT INTO tempHZ1 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldToHZ1 + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001, left(HC101,4) union SELECT HJ1001,left(HC101,2)+'0000' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldToHZ1 + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001, left(HC101,2))";
+            sql = "INSERT INTO tempHZ1 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldToHZ1 + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001, left(HC101,4) union SELECT HJ1001,left(HC101,2)+'0000' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldToHZ1 + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001, left(HC101,2)) AS T";
             CommandCollection[0].CommandText = sql;
             Adapter.SelectCommand = this.CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
@@ -210,11 +210,11 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HZH2DataSetTableAdapters
         {
             Connection.Open();//打开连接
             string sql;
-            sql = "INSERT INTO tempHZ1 SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldToHZ1 + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001,HC101 union SELECT HJ1001,left(HC101,4) +'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldToHZ1 + "FROM HZH2 " + WhereClause + " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' And HZ001='1'And HZ002='1' GROUP BY HJ1001,left(HC101,4))";
+            sql = "INSERT INTO tempHZ1 SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldToHZ1 + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001,HC101 union SELECT HJ1001,left(HC101,4) +'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldToHZ1 + "FROM HZH2 " + WhereClause + " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' And HZ001='1'And HZ002='1' GROUP BY HJ1001,left(HC101,4)) AS T";
             CommandCollection[0].CommandText = sql;
             Adapter.SelectCommand = this.CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
-            sql = "INSERT INTO tempHZ1 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldToHZ1 + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001, left(HC101,4))";
+            sql = "INSERT INTO tempHZ1 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldToHZ1 + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001, left(HC101,4)) AS T";
             CommandCollection[0].CommandText = sql;
             Adapter.SelectCommand = this.CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
@@ -225,7 +225,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HZH2DataSetTableAdapters
         {
             Connection.Open();//打开连接
             string sql;
-            sql = "INSERT INTO tempHZ1 SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldToHZ1 + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001,HC101 union SELECT HJ1001,left(HC101,4) +'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldToHZ1 + "FROM HZH2 " + WhereClause + " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' And HZ001='1'And HZ002='1' GROUP BY HJ1001,left(HC101,4))";
+            sql = "INSERT INTO tempHZ1 SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldToHZ1 + "FROM HZH2 " + WhereClause + " And HZ001='1'And HZ002='1' GROUP BY HJ1001,HC101 union SELECT HJ1001,left(HC101,4) +'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + fieldToHZ1 + "FROM HZH2 " + WhereClause + " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' And HZ001='1'And HZ002='1' GROUP BY HJ1001,left(HC101,4)) AS T";
             CommandCollection[0].CommandText = sql;
             Adapter.SelectCommand = this.CommandCollection[0];
             Adapter.SelectCommand.ExecuteNonQuery();
