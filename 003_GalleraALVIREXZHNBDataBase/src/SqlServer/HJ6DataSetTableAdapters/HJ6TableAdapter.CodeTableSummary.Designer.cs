@@ -162,7 +162,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ6DataSetTableAdapters {
             selectComString.Append(CodeTableField1);
             selectComString.Append(",");
             selectComString.Append(CodeTableField2);
-            selectComString.Append(")");
+            selectComString.Append(") AS T");
             Adapter.SelectCommand.CommandText = selectComString.ToString();
 
             #endregion
@@ -213,7 +213,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ6DataSetTableAdapters {
             selectComString.Append(CodeTableField1);
             selectComString.Append(",");
             selectComString.Append(CodeTableField2);
-            selectComString.Append(")");
+            selectComString.Append(") AS T");
 
             Adapter.SelectCommand.CommandText = selectComString.ToString();
             #endregion
@@ -276,7 +276,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ6DataSetTableAdapters {
             selectComString.Append(CodeTableField1);
             selectComString.Append(",");
             selectComString.Append(CodeTableField2);
-            selectComString.Append(")");
+            selectComString.Append(") AS T");
 
             Adapter.SelectCommand.CommandText = selectComString.ToString();
             #endregion
@@ -306,7 +306,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ6DataSetTableAdapters {
             selectComString.Append(CodeTableField1);
             selectComString.Append(",");
             selectComString.Append(CodeTableField2);
-            selectComString.Append(")");
+            selectComString.Append(") AS T");
 
             Adapter.SelectCommand.CommandText = selectComString.ToString();
             #endregion
@@ -369,7 +369,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ6DataSetTableAdapters {
             selectComString.Append(CodeTableField1);
             selectComString.Append(",");
             selectComString.Append(CodeTableField2);
-            selectComString.Append(")");
+            selectComString.Append(") AS T");
 
             Adapter.SelectCommand.CommandText = selectComString.ToString();
             #endregion

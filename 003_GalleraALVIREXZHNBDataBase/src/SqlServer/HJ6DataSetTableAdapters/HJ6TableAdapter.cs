@@ -368,12 +368,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ6DataSetTableAdapters {
             HZ002 = SqlText(HZ002);
             HZ003 = SqlText(HZ003);
 
-            string edit_hc101 = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'"+ HZ003 + "' AS HZ003,"+ field + "FROM HJ6 " + WhereClause + " GROUP BY HJ1001,HC101 union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field + "FROM HJ6 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
+            string edit_hc101 = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'"+ HZ003 + "' AS HZ003,"+ field + "FROM HJ6 " + WhereClause + " GROUP BY HJ1001,HC101 union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field + "FROM HJ6 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4)) AS T";
 
             Adapter.SelectCommand.CommandText = edit_hc101;
             Adapter.SelectCommand.ExecuteNonQuery();
 
-            string edit_hc1010 = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field + "FROM HJ6 " + WhereClause + " GROUP BY HJ1001, left(HC101,4)union SELECT HJ1001,left(HC101,2)+'0000' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field + "FROM HJ6 " + WhereClause + " GROUP BY HJ1001, left(HC101,2))";
+            string edit_hc1010 = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field + "FROM HJ6 " + WhereClause + " GROUP BY HJ1001, left(HC101,4)union SELECT HJ1001,left(HC101,2)+'0000' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field + "FROM HJ6 " + WhereClause + " GROUP BY HJ1001, left(HC101,2)) AS T";
 
             Adapter.SelectCommand.CommandText = edit_hc1010;
             Adapter.SelectCommand.ExecuteNonQuery();
@@ -400,12 +400,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ6DataSetTableAdapters {
             HZ002 = SqlText(HZ002);
             HZ003 = SqlText(HZ003);
 
-            string edit_hc101 = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field + "FROM HJ6 " + WhereClause + " GROUP BY HJ1001,HC101 union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field + "FROM HJ6 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
+            string edit_hc101 = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field + "FROM HJ6 " + WhereClause + " GROUP BY HJ1001,HC101 union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field + "FROM HJ6 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4)) AS T";
 
             Adapter.SelectCommand.CommandText = edit_hc101;
             Adapter.SelectCommand.ExecuteNonQuery();
 
-            string edit_hc1010 = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field + "FROM HJ6 " + WhereClause + " GROUP BY HJ1001, left(HC101,4))";
+            string edit_hc1010 = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field + "FROM HJ6 " + WhereClause + " GROUP BY HJ1001, left(HC101,4)) AS T";
 
             Adapter.SelectCommand.CommandText = edit_hc1010;
             Adapter.SelectCommand.ExecuteNonQuery();
@@ -428,7 +428,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ6DataSetTableAdapters {
             HZ002 = SqlText(HZ002);
             HZ003 = SqlText(HZ003);
 
-            string edit_hc101 = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field + "FROM HJ6 " + WhereClause + " GROUP BY HJ1001,HC101 union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field + "FROM HJ6 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4))";
+            string edit_hc101 = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field + "FROM HJ6 " + WhereClause + " GROUP BY HJ1001,HC101 union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + field + "FROM HJ6 " + WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4)) AS T";
 
             Adapter.SelectCommand.CommandText = edit_hc101;
             Adapter.SelectCommand.ExecuteNonQuery();
@@ -524,12 +524,12 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ6DataSetTableAdapters {
             }
 
             string edit = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003," + field + "FROM HJ6, HC71 " + WhereClause + " GROUP BY HJ1001,HC101,left(HC71.hc701," + i + "), HC71.HC702"
-                +"  union SELECT HJ1001,left(HC101,4)+'01' as HC101,'"+ HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002, HC71.HC702 AS HZ003," + field + "FROM HJ6, HC71 " + WhereClause + " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4),left(HC71.hc701," + i + "), HC71.HC702)";
+                +"  union SELECT HJ1001,left(HC101,4)+'01' as HC101,'"+ HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002, HC71.HC702 AS HZ003," + field + "FROM HJ6, HC71 " + WhereClause + " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4),left(HC71.hc701," + i + "), HC71.HC702) AS T";
 
             Adapter.SelectCommand.CommandText = edit;
             Adapter.SelectCommand.ExecuteNonQuery();
 
-            string edit1 = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' as HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002, HC71.HC702 AS HZ003," + field + "FROM HJ6, HC71 " + WhereClause + " GROUP BY HJ1001,left(HC101,4),left(HC71.hc701," + i + "), HC71.HC702)";
+            string edit1 = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' as HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002, HC71.HC702 AS HZ003," + field + "FROM HJ6, HC71 " + WhereClause + " GROUP BY HJ1001,left(HC101,4),left(HC71.hc701," + i + "), HC71.HC702) AS T";
 
             Adapter.SelectCommand.CommandText = edit1;
             Adapter.SelectCommand.ExecuteNonQuery();
@@ -573,14 +573,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ6DataSetTableAdapters {
             }
 
             string edit = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003," + field + "FROM HJ6, HC71 " + WhereClause + " GROUP BY HJ1001,HC101,left(HC71.hc701," + i + "), HC71.HC702"
-                + "  union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002, HC71.HC702 AS HZ003," + field + "FROM HJ6, HC71 " + WhereClause + " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4),left(HC71.hc701," + i + "), HC71.HC702)";
+                + "  union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002, HC71.HC702 AS HZ003," + field + "FROM HJ6, HC71 " + WhereClause + " and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4),left(HC71.hc701," + i + "), HC71.HC702) AS T";
 
             Adapter.SelectCommand.CommandText = edit;
             Adapter.SelectCommand.ExecuteNonQuery();
 
 
             string edit3 = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,left(HC101,4)+'00' as HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003," + field + "FROM HJ6, HC71 " + WhereClause + " GROUP BY HJ1001,left(HC101,4),left(HC71.hc701," + i + "),HC71.HC702 union " +
-        " SELECT HJ1001,left(HC101,2)+'0000' as HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003," + field + "FROM HJ6, HC71 " + WhereClause + " GROUP BY HJ1001,left(HC101,2),left(HC71.hc701," + i + "),HC71.HC702)";
+        " SELECT HJ1001,left(HC101,2)+'0000' as HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003," + field + "FROM HJ6, HC71 " + WhereClause + " GROUP BY HJ1001,left(HC101,2),left(HC71.hc701," + i + "),HC71.HC702) AS T";
 
             Adapter.SelectCommand.CommandText = edit3;
             Adapter.SelectCommand.ExecuteNonQuery();
@@ -621,7 +621,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ6DataSetTableAdapters {
             }
 
             string edit = "INSERT INTO HZ5 SELECT * FROM (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003," + field + " FROM HJ6, HC71 " + WhereClause + " GROUP BY HJ1001,HC101,left(HC71.hc701," + i + "), HC71.HC702" 
-                +"  union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003,"+field+" FROM HJ6, HC71 "+WhereClause+" and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4),left(HC71.hc701," + i + "), HC71.HC702)";
+                +"  union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003,"+field+" FROM HJ6, HC71 "+WhereClause+" and mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50')  and mid(HC101,3,2)<'21' GROUP BY HJ1001,left(HC101,4),left(HC71.hc701," + i + "), HC71.HC702) AS T";
           
 
             Adapter.SelectCommand.CommandText = edit;
