@@ -679,7 +679,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                 " GROUP BY HJ1001, HC101  union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," +
                 strField +
                 " FROM  HJ5 " +
-           WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4))";
+           WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4)) AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -692,7 +692,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                 " GROUP BY HJ1001, left(HC101,4)  union SELECT HJ1001, left(HC101,2)+'0000' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," +
                 strField +
                 " FROM  HJ5 " +
-           WhereClause + " GROUP BY HJ1001, left(HC101,2))";
+           WhereClause + " GROUP BY HJ1001, left(HC101,2)) AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -721,7 +721,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                WhereClause +
                 " group by HJ1001,left(HC101,4) union SELECT HJ1001,left(HC101,2)+'0000' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,sum(IIF(HJ1074 is null ,0,CDbl(HJ1074)))*0.0001 as HZ414  FROM ViewHJ1_1" +
                WhereClause +
-                " group by HJ1001,left(HC101,2))";
+                " group by HJ1001,left(HC101,2)) AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -733,7 +733,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                WhereClause
                + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,left(HC101,4) union SELECT  HJ1001,left(HC101,2)+'0000' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,sum(IIF(HJ1_2033 is null ,0,CDbl(HJ1_2033)))*0.0001 as HZ414 FROM ViewHJ1_2 " +
                WhereClause
-               + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,left(HC101,2))";
+               + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,left(HC101,2)) AS T";
            CommandCollection[0].CommandText = strSql;
            this.Adapter.SelectCommand = this.CommandCollection[0];
            this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -741,7 +741,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                WhereClause + "group by HJ1001,HC101 union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,sum(IIF(HZH2007 is null ,0,CDbl(HZH2007))) as HZ414  FROM HZH2 " +
                WhereClause + "And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4) union SELECT HJ1001,left(HC101,4)+'00' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,sum(IIF(HZH2007 is null ,0,CDbl(HZH2007))) as HZ414  FROM HZH2 " +
                WhereClause + " group by HJ1001,left(HC101,4) union SELECT HJ1001,left(HC101,2)+'0000' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,sum(IIF(HZH2007 is null ,0,CDbl(HZH2007))) as HZ414  FROM HZH2 " +
-               WhereClause + " group by HJ1001,left(HC101,2))";
+               WhereClause + " group by HJ1001,left(HC101,2)) AS T";
            CommandCollection[0].CommandText = strSql;
            this.Adapter.SelectCommand = this.CommandCollection[0];
            this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -771,7 +771,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
           WhereClause + " GROUP BY HJ1001, HC101  union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," +
                strField +
                " FROM  HJ5 " +
-          WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4))";
+          WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4)) AS T";
 
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
@@ -781,7 +781,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
             "INSERT INTO HZ4 select * from (SELECT HJ1001, left(HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," +
                 strField +
                 " FROM  HJ5 " +
-           WhereClause + " GROUP BY HJ1001, left(HC101,4)) ";
+           WhereClause + " GROUP BY HJ1001, left(HC101,4)) AS T ";
 
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
@@ -802,7 +802,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                WhereClause +
                 " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4) union SELECT HJ1001,left(HC101,4)+'00' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,sum(IIF(HJ1074 is null ,0,CDbl(HJ1074)))*0.0001 as HZ414  FROM ViewHJ1_1" +
                WhereClause +
-                " group by HJ1001,left(HC101,4))";
+                " group by HJ1001,left(HC101,4)) AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -812,14 +812,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                WhereClause
                + " and HCI01 <> '8'and HJ1_21000 = '合计' And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4) union SELECT  HJ1001,left(HC101,4)+'00' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,sum(IIF(HJ1_2033 is null ,0,CDbl(HJ1_2033)))*0.0001 as HZ414 FROM ViewHJ1_2 " +
                WhereClause
-               + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,left(HC101,4))";
+               + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,left(HC101,4)) AS T";
         CommandCollection[0].CommandText = strSql;
         this.Adapter.SelectCommand = this.CommandCollection[0];
         this.Adapter.SelectCommand.ExecuteNonQuery();
         strSql = "insert into tempHZ4_1 select * from (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,sum(IIF(HZH2007 is null ,0,CDbl(HZH2007))) as HZ414  FROM HZH2 " +
                WhereClause + "group by HJ1001,HC101 union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,sum(IIF(HZH2007 is null ,0,CDbl(HZH2007))) as HZ414  FROM HZH2 " +
                WhereClause + "And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4) union SELECT HJ1001,left(HC101,4)+'00' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,sum(IIF(HZH2007 is null ,0,CDbl(HZH2007))) as HZ414  FROM HZH2 " +
-               WhereClause + " group by HJ1001,left(HC101,4))";
+               WhereClause + " group by HJ1001,left(HC101,4)) AS T";
         CommandCollection[0].CommandText = strSql;
         this.Adapter.SelectCommand = this.CommandCollection[0];
         this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -849,7 +849,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
           WhereClause + " GROUP BY HJ1001, HC101  union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, '" + HZ002 + "' AS HZ002, '" + HZ003 + "' AS HZ003," +
                strField +
                " FROM  HJ5 " +
-          WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4))";
+          WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4)) AS T";
 
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
@@ -867,7 +867,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
               WhereClause +
                " group by HJ1001,HC101 union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,sum(IIF(HJ1074 is null ,0,CDbl(HJ1074)))*0.0001 as HZ414  FROM ViewHJ1_1" +
               WhereClause +
-               " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4))";
+               " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4)) AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -875,13 +875,13 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                WhereClause
                + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,HC101 union SELECT  HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,sum(IIF(HJ1_2033 is null ,0,CDbl(HJ1_2033)))*0.0001 as HZ414 FROM ViewHJ1_2 " +
                WhereClause
-               + " and HCI01 <> '8'and HJ1_21000 = '合计' And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4))";
+               + " and HCI01 <> '8'and HJ1_21000 = '合计' And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4)) AS T";
         CommandCollection[0].CommandText = strSql;
         this.Adapter.SelectCommand = this.CommandCollection[0];
         this.Adapter.SelectCommand.ExecuteNonQuery();
         strSql = "insert into tempHZ4_1 select * from (SELECT HJ1001,HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,sum(IIF(HZH2007 is null ,0,CDbl(HZH2007))) as HZ414  FROM HZH2 " +
                WhereClause + "group by HJ1001,HC101 union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003,sum(IIF(HZH2007 is null ,0,CDbl(HZH2007))) as HZ414  FROM HZH2 " +
-               WhereClause + "And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4))";
+               WhereClause + "And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4)) AS T";
         CommandCollection[0].CommandText = strSql;
         this.Adapter.SelectCommand = this.CommandCollection[0];
         this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -981,7 +981,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                 ") AS HZ002,HC71.HC702 AS HZ003," + strField + " FROM HJ5, HC71 " +
                 WhereClause + " GROUP BY HJ1001, HC101, left(HC71.HC701,"+i+"), HC71.HC702 union SELECT HJ1001, left(HC101,4)+'01' AS HC101,'"+HZ001+ "' AS HZ001,left(HC71.hc701," + i +
                ") AS HZ002,HC71.HC702 AS HZ003," + strField + " FROM HJ5, HC71 " +
-               WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702)";
+               WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702) AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -989,7 +989,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                 ") AS HZ002,HC71.HC702 AS HZ003," + strField + " FROM HJ5, HC71 " +
                 WhereClause + " GROUP BY HJ1001, left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702 union SELECT HJ1001, left(HC101,2)+'0000' AS HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i +
                ") AS HZ002,HC71.HC702 AS HZ003," + strField + " FROM HJ5, HC71 " +
-               WhereClause + " GROUP BY HJ1001, left(HC101,2), left(HC71.HC701," + i + "), HC71.HC702)";
+               WhereClause + " GROUP BY HJ1001, left(HC101,2), left(HC71.HC701," + i + "), HC71.HC702) AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -1039,7 +1039,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                 WhereClause +
                 " group by HJ1001,left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702 union SELECT HJ1001,left(HC101,2)+'0000' as HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003,sum(IIF(HJ1074 is null ,0,CDbl(HJ1074)))*0.0001 as HZ414  FROM ViewHJ1_1,HC71" +
                 WhereClause +
-                " group by HJ1001,left(HC101,2), left(HC71.HC701," + i + "), HC71.HC702)";
+                " group by HJ1001,left(HC101,2), left(HC71.HC701," + i + "), HC71.HC702) AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -1072,7 +1072,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                WhereClause
                + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702 union SELECT  HJ1001,left(HC101,2)+'0000' as HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003,sum(IIF(HJ1_2033 is null ,0,CDbl(HJ1_2033)))*0.0001 as HZ414 FROM ViewHJ1_2 ,HC71" +
                WhereClause
-               + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,left(HC101,2), left(HC71.HC701," + i + "), HC71.HC702)";
+               + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,left(HC101,2), left(HC71.HC701," + i + "), HC71.HC702) AS T";
         CommandCollection[0].CommandText = strSql;
         this.Adapter.SelectCommand = this.CommandCollection[0];
         this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -1121,13 +1121,13 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                 ") AS HZ002,HC71.HC702 AS HZ003," + strField + " FROM HJ5, HC71 " +
                 WhereClause + " GROUP BY HJ1001, HC101, left(HC71.HC701," + i + "), HC71.HC702 union SELECT HJ1001, left(HC101,4)+'01' AS HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i +
                ") AS HZ002,HC71.HC702 AS HZ003," + strField + " FROM HJ5, HC71 " +
-               WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702)";
+               WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702) AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
             strSql = "INSERT INTO HZ4 SELECT * FROM (SELECT HJ1001, left(HC101,4)+'00' AS HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i +
                 ") AS HZ002,HC71.HC702 AS HZ003," + strField + " FROM HJ5, HC71 " +
-                WhereClause + " GROUP BY HJ1001, left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702) ";
+                WhereClause + " GROUP BY HJ1001, left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702) AS T ";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -1175,7 +1175,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                WhereClause +
                 " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702 union SELECT HJ1001,left(HC101,4)+'00' as HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003,sum(IIF(HJ1074 is null ,0,CDbl(HJ1074)))*0.0001 as HZ414  FROM ViewHJ1_1,HC71" +
                 WhereClause +
-                " group by HJ1001,left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702)";
+                " group by HJ1001,left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702) AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -1206,7 +1206,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                WhereClause
                + " and HCI01 <> '8'and HJ1_21000 = '合计' And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702 union SELECT  HJ1001,left(HC101,4)+'00' as HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003,sum(IIF(HJ1_2033 is null ,0,CDbl(HJ1_2033)))*0.0001 as HZ414 FROM ViewHJ1_2 ,HC71" +
                WhereClause
-               + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702)";
+               + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702) AS T";
         CommandCollection[0].CommandText = strSql;
         this.Adapter.SelectCommand = this.CommandCollection[0];
         this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -1255,7 +1255,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                ") AS HZ002,HC71.HC702 AS HZ003," + strField + " FROM HJ5, HC71 " +
                WhereClause + " GROUP BY HJ1001, HC101, left(HC71.HC701," + i + "), HC71.HC702 union SELECT HJ1001, left(HC101,4)+'01' AS HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i +
                ") AS HZ002,HC71.HC702 AS HZ003," + strField + " FROM HJ5, HC71 " +
-               WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702)";
+               WhereClause + " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702) AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -1302,7 +1302,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                WhereClause +
                 " group by HJ1001,HC101, left(HC71.HC701," + i + "), HC71.HC702 union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003,sum(IIF(HJ1074 is null ,0,CDbl(HJ1074)))*0.0001 as HZ414  FROM ViewHJ1_1,HC71" +
               WhereClause +
-                " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702)";
+                " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702) AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -1331,7 +1331,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                WhereClause
                + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,HC101, left(HC71.HC701," + i + "), HC71.HC702 union SELECT  HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003,sum(IIF(HJ1_2033 is null ,0,CDbl(HJ1_2033)))*0.0001 as HZ414 FROM ViewHJ1_2,HC71 " +
                WhereClause
-               + " and HCI01 <> '8'and HJ1_21000 = '合计' And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702)";
+               + " and HCI01 <> '8'and HJ1_21000 = '合计' And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4), left(HC71.HC701," + i + "), HC71.HC702) AS T";
         CommandCollection[0].CommandText = strSql;
         this.Adapter.SelectCommand = this.CommandCollection[0];
         this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -1487,7 +1487,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                 " FROM  HJ5, " + CodeTableName + WhereClause +
                 " GROUP BY HJ1001, HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + " union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, " + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003," + strField +
                 " FROM  HJ5, " + CodeTableName + WhereClause +
-                " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
+                " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ") AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -1495,7 +1495,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                 " FROM  HJ5, " + CodeTableName + WhereClause +
                 " GROUP BY HJ1001, left(HC101,4),"+CodeTableName + "." + CodeTableField1+","+ CodeTableField2+" union SELECT HJ1001, left(HC101,2)+'0000' as HC101, '" + HZ001 + "' AS HZ001, " + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003," + strField +
                 " FROM  HJ5, " + CodeTableName + WhereClause +
-                " GROUP BY HJ1001, left(HC101,2)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2+")";
+                " GROUP BY HJ1001, left(HC101,2)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2+") AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -1530,7 +1530,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                 WhereClause +
                 " group by HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + " union SELECT HJ1001,left(HC101,2)+'0000' as HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003,sum(IIF(HJ1074 is null ,0,CDbl(HJ1074)))*0.0001 as HZ414  FROM ViewHJ1_1, " + CodeTableName +
                 WhereClause +
-                " group by HJ1001,left(HC101,2)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
+                " group by HJ1001,left(HC101,2)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ") AS T";
 
                 CommandCollection[0].CommandText = strSql;
                 this.Adapter.SelectCommand = this.CommandCollection[0];
@@ -1544,7 +1544,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                WhereClause
                + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + " union SELECT  HJ1001,left(HC101,2)+'0000' as HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003,sum(IIF(HJ1_2033 is null ,0,CDbl(HJ1_2033)))*0.0001 as HZ414 FROM ViewHJ1_2 , " + CodeTableName +
                WhereClause
-               + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,left(HC101,2)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
+               + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,left(HC101,2)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ") AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -1574,13 +1574,13 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                 " FROM  HJ5, " + CodeTableName + WhereClause +
                 " GROUP BY HJ1001, HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + " union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, " + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003," + strField +
                 " FROM  HJ5, " + CodeTableName + WhereClause +
-                " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
+                " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ") AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
             strSql = "INSERT INTO HZ4 select * from (SELECT HJ1001, left(HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001, " + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003," + strField +
                 " FROM  HJ5, " + CodeTableName + WhereClause +
-                " GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
+                " GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ") AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -1611,7 +1611,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                WhereClause +
                 " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + " union SELECT HJ1001,left(HC101,4)+'00' as HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003,sum(IIF(HJ1074 is null ,0,CDbl(HJ1074)))*0.0001 as HZ414  FROM ViewHJ1_1, " + CodeTableName +
                 WhereClause +
-                " group by HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
+                " group by HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ") AS T";
 
                 CommandCollection[0].CommandText = strSql;
                 this.Adapter.SelectCommand = this.CommandCollection[0];
@@ -1623,7 +1623,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                WhereClause
                + " and HCI01 <> '8'and HJ1_21000 = '合计' And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + " union SELECT  HJ1001,left(HC101,4)+'00' as HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003,sum(IIF(HJ1_2033 is null ,0,CDbl(HJ1_2033)))*0.0001 as HZ414 FROM ViewHJ1_2 , " + CodeTableName +
                WhereClause
-               + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
+               + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ") AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -1653,7 +1653,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                 " FROM  HJ5, " + CodeTableName + WhereClause +
                 " GROUP BY HJ1001, HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + " union SELECT HJ1001, left(HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, " + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003," + strField +
                 " FROM  HJ5, " + CodeTableName + WhereClause +
-                " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
+                " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' GROUP BY HJ1001, left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ") AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -1684,7 +1684,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                WhereClause +
                 " group by HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + " union SELECT HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003,sum(IIF(HJ1074 is null ,0,CDbl(HJ1074)))*0.0001 as HZ414  FROM ViewHJ1_1, " + CodeTableName +
                WhereClause +
-                " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
+                " And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ") AS T";
 
                 CommandCollection[0].CommandText = strSql;
                 this.Adapter.SelectCommand = this.CommandCollection[0];
@@ -1694,7 +1694,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                WhereClause
                + " and HCI01 <> '8'and HJ1_21000 = '合计' group by HJ1001,HC101," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + " union SELECT  HJ1001,left(HC101,4)+'01' as HC101,'" + HZ001 + "' AS HZ001," + CodeTableName + "." + CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003,sum(IIF(HJ1_2033 is null ,0,CDbl(HJ1_2033)))*0.0001 as HZ414 FROM ViewHJ1_2 , " + CodeTableName +
                WhereClause
-               + " and HCI01 <> '8'and HJ1_21000 = '合计' And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ")";
+               + " and HCI01 <> '8'and HJ1_21000 = '合计' And mid(HC101,5,1) in ('0','1') and left(HC101,2) not in ('11','12','31','50') and mid(HC101,3,2)<'21' group by HJ1001,left(HC101,4)," + CodeTableName + "." + CodeTableField1 + "," + CodeTableField2 + ") AS T";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -1782,7 +1782,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
             HZ003 = EscapeSqlLiteral(HZ003);
             hc101 = EscapeSqlLiteral(hc101);
             string strField = Getfield(WhereClause, HJ1001);
-            string strSql = "select HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,sum(HZ413) as HZ413,IIF(HZ414_1 is null ,0,HZ414_1)+IIF(HZ414_2 is null,0,HZ414_2)+IIF(HZ414_3 is null,0,HZ414_3) as HZ414,sum(HZ415) as HZ415,sum(HZ417) as HZ417,sum(HZ419) as HZ419,sum(HZ420) as HZ420,sum(HZ421) as HZ421,sum(HZ422) as HZ422,sum(HZ423) as HZ423,sum(HZ424) as HZ424,sum(HZ425) as HZ425,sum(HZ426) as HZ426,sum(HZ427)as HZ427 from (SELECT  HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + strField + "FROM HJ5 " + WhereClause + " GROUP BY HJ1001,HJ1002) GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,HZ414_1,HZ414_2,HZ414_3 ";
+            string strSql = "select HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,sum(HZ413) as HZ413,IIF(HZ414_1 is null ,0,HZ414_1)+IIF(HZ414_2 is null,0,HZ414_2)+IIF(HZ414_3 is null,0,HZ414_3) as HZ414,sum(HZ415) as HZ415,sum(HZ417) as HZ417,sum(HZ419) as HZ419,sum(HZ420) as HZ420,sum(HZ421) as HZ421,sum(HZ422) as HZ422,sum(HZ423) as HZ423,sum(HZ424) as HZ424,sum(HZ425) as HZ425,sum(HZ426) as HZ426,sum(HZ427)as HZ427 from (SELECT  HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001,'" + HZ002 + "' AS HZ002,'" + HZ003 + "' AS HZ003," + strField + "FROM HJ5 " + WhereClause + " GROUP BY HJ1001,HJ1002) AS T GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,HZ414_1,HZ414_2,HZ414_3 ";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             System.Data.DataTable dt = new System.Data.DataTable();
@@ -1818,7 +1818,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
                     break;
             }
 
-            string strSql = "select HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,sum(HZ413) as HZ413,IIF(HZ414_1 is null ,0,HZ414_1)+IIF(HZ414_2 is null,0,HZ414_2)+IIF(HZ414_3 is null,0,HZ414_3)as HZ414,sum(HZ415) as HZ415,sum(HZ417) as HZ417,sum(HZ419) as HZ419,sum(HZ420) as HZ420,sum(HZ421) as HZ421,sum(HZ422) as HZ422,sum(HZ423) as HZ423,sum(HZ424) as HZ424,sum(HZ425) as HZ425,sum(HZ426) as HZ426,sum(HZ427)as HZ427 from (SELECT HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003," + strField + "FROM HJ5, HC71 " +WhereClause+ " GROUP BY HJ1001,HJ1002,left(HC71.hc701," + i + "),HC71.HC702) GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,HZ414_1,HZ414_2,HZ414_3 ";
+            string strSql = "select HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,sum(HZ413) as HZ413,IIF(HZ414_1 is null ,0,HZ414_1)+IIF(HZ414_2 is null,0,HZ414_2)+IIF(HZ414_3 is null,0,HZ414_3)as HZ414,sum(HZ415) as HZ415,sum(HZ417) as HZ417,sum(HZ419) as HZ419,sum(HZ420) as HZ420,sum(HZ421) as HZ421,sum(HZ422) as HZ422,sum(HZ423) as HZ423,sum(HZ424) as HZ424,sum(HZ425) as HZ425,sum(HZ426) as HZ426,sum(HZ427)as HZ427 from (SELECT HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003," + strField + "FROM HJ5, HC71 " +WhereClause+ " GROUP BY HJ1001,HJ1002,left(HC71.hc701," + i + "),HC71.HC702) AS T GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,HZ414_1,HZ414_2,HZ414_3 ";
           
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
@@ -1839,7 +1839,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ5DataSetTableAdapters {
             WhereClause = WhereClause + " And HJ5." + CodeTableField1 + "=" + CodeTableName + "." + CodeTableField1;
      
             string strSql = "select HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,sum(HZ413) as HZ413,IIF(HZ414_1 is null ,0,HZ414_1)+IIF(HZ414_2 is null,0,HZ414_2)+IIF(HZ414_3 is null,0,HZ414_3)as HZ414,sum(HZ415) as HZ415,sum(HZ417) as HZ417,sum(HZ419) as HZ419,sum(HZ420) as HZ420,sum(HZ421) as HZ421,sum(HZ422) as HZ422,sum(HZ423) as HZ423,sum(HZ424) as HZ424,sum(HZ425) as HZ425,sum(HZ426) as HZ426,sum(HZ427)as HZ427 from (SELECT HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001," +CodeTableName+"."+ CodeTableField1 + " AS HZ002," + CodeTableField2 + " AS HZ003, " + strField + " FROM HJ5, " + CodeTableName + WhereClause + " GROUP BY HJ1001,HJ1002,"+CodeTableName+"."+CodeTableField1+","+CodeTableField2+
-                ") GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,HZ414_1,HZ414_2,HZ414_3 ";
+                ") AS T GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,HZ414_1,HZ414_2,HZ414_3 ";
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             System.Data.DataTable dt = new System.Data.DataTable();
