@@ -456,7 +456,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HZ4DataSetTableAdapters {
 
                "SELECT HJ1001, left(HC108.HC101,4)+'00' AS HC101, @HZ001 AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " +
 
-                   tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ4, HC108, " + tableName + "" + WhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC108.HC101,4)," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + ")"; ;
+                   tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ4, HC108, " + tableName + "" + WhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC108.HC101,4)," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + ") AS T"; ;
                 this.CommandCollection[0].CommandText = commandText;
                 this.CommandCollection[0].Parameters.Clear();
                 this.CommandCollection[0].Parameters.AddWithValue("@HZ001", HZ001 ?? string.Empty);
@@ -477,7 +477,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HZ4DataSetTableAdapters {
 
                 "SELECT HJ1001, left(HC11.HC101,4)+'00' AS HC101, @HZ001 AS HZ001, " + tableName + "." + TableField1 + " AS HZ002, " +
 
-                    tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ4, HC11, " + tableName + "" + WhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4)," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + ")"; ;
+                    tableName + "." + TableField2 + " AS HZ003," + Sfield + "FROM HZ4, HC11, " + tableName + "" + WhereClause + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4)," + tableName + "." + TableField1 + ", " + tableName + "." + TableField2 + ") AS T"; ;
                 this.CommandCollection[0].CommandText = commandText;
                 this.CommandCollection[0].Parameters.Clear();
                 this.CommandCollection[0].Parameters.AddWithValue("@HZ001", HZ001 ?? string.Empty);
