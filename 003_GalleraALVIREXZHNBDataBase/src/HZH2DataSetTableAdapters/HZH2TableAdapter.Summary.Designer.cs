@@ -188,7 +188,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH2DataSetTableAdapters {
                     + " union "
                         + "SELECT HJ1001,left(HC101,2)+'0000' AS HC101,HZ001,HZ002,HZ003,"
                         + field + "FROM HZH2 "
-                        + WhereClause + " And HZ001='1'" + "And HZ002='1' or HC101 in (" + gt.ToString() + ") "
+                        + WhereClause + " And (HZ001='1'" + "And HZ002='1' or HC101 in (" + gt.ToString() + ")) "
                         + "GROUP BY HJ1001, left(HC101,2),HZ001,HZ002,HZ003";
               }
               else
