@@ -522,9 +522,9 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters {
             HZ001 = EscapeSqlLiteral(HZ001);
             hc101 = EscapeSqlLiteral(hc101);
             string strField = Getfield(WhereClause, HJ1001);
-            WhereClause = WhereClause + " And left(HJ5.HC701,"+i+")=left(HC71.HC701,"+i+") ";
+            WhereClause = WhereClause + 受纳水体("HJ5", i);
 
-            string strSql = "select HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,sum(HZ413) as HZ413,IIF(HZ414_1 is null ,0,HZ414_1)+IIF(HZ414_2 is null,0,HZ414_2)+IIF(HZ414_3 is null,0,HZ414_3)as HZ414,sum(HZ415) as HZ415,sum(HZ417) as HZ417,sum(HZ419) as HZ419,sum(HZ420) as HZ420,sum(HZ421) as HZ421,sum(HZ422) as HZ422,sum(HZ423) as HZ423,sum(HZ424) as HZ424,sum(HZ425) as HZ425,sum(HZ426) as HZ426,sum(HZ427)as HZ427 from (SELECT HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HZ002 AS HZ003," + strField + "FROM HJ5, HC71 " +WhereClause+ " GROUP BY HJ1001,HJ1002,left(HC71.hc701," + i + ")) GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,HZ414_1,HZ414_2,HZ414_3 ";
+            string strSql = "select HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,sum(HZ413) as HZ413,IIF(HZ414_1 is null ,0,HZ414_1)+IIF(HZ414_2 is null,0,HZ414_2)+IIF(HZ414_3 is null,0,HZ414_3)as HZ414,sum(HZ415) as HZ415,sum(HZ417) as HZ417,sum(HZ419) as HZ419,sum(HZ420) as HZ420,sum(HZ421) as HZ421,sum(HZ422) as HZ422,sum(HZ423) as HZ423,sum(HZ424) as HZ424,sum(HZ425) as HZ425,sum(HZ426) as HZ426,sum(HZ427)as HZ427 from (SELECT HJ1001,'" + hc101 + "' AS HC101,'" + HZ001 + "' AS HZ001,left(HC71.hc701," + i + ") AS HZ002,HC71.HC702 AS HZ003," + strField + "FROM HJ5, HC71 " +WhereClause+ " GROUP BY HJ1001,HJ1002,left(HC71.hc701," + i + "),HC71.HC702) GROUP BY HJ1001,HC101,HZ001,HZ002,HZ003,HZ401,HZ402,HZ403,HZ404,HZ405,HZ406,HZ407,HZ408,HZ409,HZ410,HZ411,HZ412,HZ414_1,HZ414_2,HZ414_3 ";
           
             CommandCollection[0].CommandText = strSql;
             this.Adapter.SelectCommand = this.CommandCollection[0];
