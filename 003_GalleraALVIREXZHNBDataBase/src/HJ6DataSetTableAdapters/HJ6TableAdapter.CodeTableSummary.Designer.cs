@@ -105,8 +105,23 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters {
         ///</summary>
         public global::System.Data.DataTable SummaryData(string WhereClause, string HZ001, string hc101, int codeLength)
         {
-            string strSQL = "SELECT HJ1001,'" + EscapeLiteral(hc101) + "' AS HC101,'" + EscapeLiteral(HZ001) + "' AS HZ001,left(HC71.hc701," + codeLength + ") AS HZ002,HZ002 AS HZ003,"
-            + strField + "FROM HJ6, HC71 " + WhereClause + " And left(HJ6.HC701," + codeLength + ")=left(HC71.HC701," + codeLength + ")  GROUP BY HJ1001,left(HC71.hc701," + codeLength + ")";
+            switch (codeLength)
+            {
+                case 2:
+                    WhereClause = WhereClause + " and left(HJ6.HC701,2)=HC71.HC701";
+                    break;
+                case 4:
+                    WhereClause = WhereClause + " and  left(HJ6.HC701,4)+'000000'=HC71.HC701";
+                    break;
+                case 8:
+                    WhereClause = WhereClause + " and  left(HJ6.HC701,8)+'00'=HC71.HC701";
+                    break;
+                case 10:
+                    WhereClause = WhereClause + " and HJ6.HC701=HC71.HC701";
+                    break;
+            }
+            string strSQL = "SELECT HJ1001,'" + EscapeLiteral(hc101) + "' AS HC101,'" + EscapeLiteral(HZ001) + "' AS HZ001,left(HC71.hc701," + codeLength + ") AS HZ002,HC71.HC702 AS HZ003,"
+            + strField + "FROM HJ6, HC71 " + WhereClause + " GROUP BY HJ1001,left(HC71.hc701," + codeLength + "), HC71.HC702";
             this.CommandCollection[0].CommandText = strSQL;
             this.Adapter.SelectCommand = this.CommandCollection[0];
 

@@ -68,6 +68,21 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ6DataSetTableAdapters {
         /// 查询取得的数据集
         /// </summary>
         public global::System.Data.DataTable SummaryData(string WhereClause, string HZ001, string hc101, int i) {
+            switch (i) {
+                case 2:
+                    WhereClause += " and left(HJ6.HC701,2)=HC71.HC701";
+                    break;
+                case 4:
+                    WhereClause += " and  left(HJ6.HC701,4)+'000000'=HC71.HC701";
+                    break;
+                case 8:
+                    WhereClause += " and  left(HJ6.HC701,8)+'00'=HC71.HC701";
+                    break;
+                case 10:
+                    WhereClause += " and HJ6.HC701=HC71.HC701";
+                    break;
+            }
+
             #region 查询语句
 
             StringBuilder selectComString = new StringBuilder();
@@ -77,19 +92,14 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HJ6DataSetTableAdapters {
             selectComString.Append(EscapeLiteral(HZ001));
             selectComString.Append("' AS HZ001,left(HC71.hc701,");
             selectComString.Append(i);
-            selectComString.Append(") AS HZ002,HZ002 AS HZ003,");
+            selectComString.Append(") AS HZ002,HC71.HC702 AS HZ003,");
             selectComString.Append(@"sum(HJ6015) AS HZ501, sum(HJ6017) AS HZ502, sum(HJ6018) AS HZ503, sum(HJ6019)*0.0001  AS HZ504, sum(HJ6020) AS HZ505, sum(HJ6021) AS HZ506, sum(HJ6022) AS HZ507, sum(HJ6023)*0.0001   AS HZ508, sum(HJ6024)*0.0001   AS HZ509, sum(HJ6025)*0.0001   AS HZ510, sum(HJ6026)*0.0001   AS HZ511, sum(HJ6027)*0.0001   AS HZ512, sum(HJ6028)*0.001 AS HZ513, sum(HJ6029)*0.001  AS HZ514, sum(HJ6032)*0.001  AS HZ515, sum(HJ6033)*0.001  AS HZ516, sum(HJ6034)*0.001  AS HZ517, sum(HJ6035) AS HZ518, sum(HJ6036) AS HZ519, sum(HJ6037) AS HZ520 ");
 
             selectComString.Append("FROM HJ6, HC71 ");
             selectComString.Append(WhereClause);
-            selectComString.Append(" And left(HJ6.HC701,");
-            selectComString.Append(i);
-            selectComString.Append(")=left(HC71.HC701,");
-            selectComString.Append(i);
-            selectComString.Append(")");
             selectComString.Append(" GROUP BY HJ1001,left(HC71.hc701,");
             selectComString.Append(i);
-            selectComString.Append(")");
+            selectComString.Append("), HC71.HC702");
 
             Adapter.SelectCommand = this.CommandCollection[0];
             Adapter.SelectCommand.CommandText = selectComString.ToString();
