@@ -5,7 +5,7 @@ namespace Gallera.ALVIREX.ZHNB.FrameWork
     /// </summary>
     class GxTime
     {
-        private static void t()
+        private static void 空转()
         {
             int i = 0;
             do
@@ -15,13 +15,13 @@ namespace Gallera.ALVIREX.ZHNB.FrameWork
             while (i < 10000000);
         }
         /// <summary>
-        /// Runs t() 20 times, about 200 million increments in all.
+        /// Runs 空转() 20 times, about 200 million increments in all.
         /// </summary>
         public static void TimeStep()
         {
             for (int i = 0; i < 20; i++)
             {
-                t();
+                空转();
             }
         }
 
