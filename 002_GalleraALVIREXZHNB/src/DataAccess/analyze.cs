@@ -32,8 +32,7 @@ namespace Gallera.ALVIREX.ZHNB.DataAccess
 
             try
             {
-                string cmdtext = cmdText;
-                OleDbDataAdapter da = new OleDbDataAdapter(cmdtext, connection);
+                OleDbDataAdapter da = new OleDbDataAdapter(cmdText, connection);
                 DataTable dt = new DataTable();
                 da.Fill(dt);
                 return dt;
@@ -103,8 +102,7 @@ namespace Gallera.ALVIREX.ZHNB.DataAccess
 
             try
             {
-                string cmdtext = cmdText;
-                OleDbDataAdapter da = new OleDbDataAdapter(cmdtext, connection);
+                OleDbDataAdapter da = new OleDbDataAdapter(cmdText, connection);
                 DataTable dt = new DataTable();
                 da.Fill(dt);
                 return dt;
