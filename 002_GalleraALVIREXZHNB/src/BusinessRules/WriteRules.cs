@@ -7,10 +7,10 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules
     {
         internal static void Turn中文输入()
         {
-            int SetUserID = Convert.ToInt16(AreaRules.输入法自动切换);
+            int 输入法序号 = Convert.ToInt16(AreaRules.输入法自动切换);
             // The setting is a 1-based position in the installed list, so "1" selects index 0; a
             // value of 0 or above the count throws.
-            InputLanguage ImputLang = InputLanguage.InstalledInputLanguages[SetUserID - 1];
+            InputLanguage ImputLang = InputLanguage.InstalledInputLanguages[输入法序号 - 1];
             InputLanguage.CurrentInputLanguage = ImputLang;
         }
 
