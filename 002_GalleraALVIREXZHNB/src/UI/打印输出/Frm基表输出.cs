@@ -2410,7 +2410,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.打印输出
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.Windows.Forms.Label aNico0000Label;
+            System.Windows.Forms.Label hJ1001Label;
             System.Windows.Forms.Label label1;
             System.Windows.Forms.Label label2;
             System.Windows.Forms.Label label4;
@@ -2468,7 +2468,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.打印输出
             this.hJ1_2BindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.hJ1_21DataSet = new Gallera.ALVIREX.ZHNB.DataBase.HJ1_21DataSet();
             this.hJ1_21BindingSource = new System.Windows.Forms.BindingSource(this.components);
-            aNico0000Label = new System.Windows.Forms.Label();
+            hJ1001Label = new System.Windows.Forms.Label();
             label1 = new System.Windows.Forms.Label();
             label2 = new System.Windows.Forms.Label();
             label4 = new System.Windows.Forms.Label();
@@ -2498,16 +2498,16 @@ namespace Gallera.ALVIREX.ZHNB.UI.打印输出
             ((System.ComponentModel.ISupportInitialize)(this.hJ1_21BindingSource)).BeginInit();
             this.SuspendLayout();
             // 
-            // aNico0000Label
+            // hJ1001Label
             // 
-            aNico0000Label.AutoSize = true;
-            aNico0000Label.Font = new System.Drawing.Font("楷体_GB2312", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            aNico0000Label.ForeColor = System.Drawing.SystemColors.ActiveCaption;
-            aNico0000Label.Location = new System.Drawing.Point(12, 25);
-            aNico0000Label.Name = "hJ1001Label";
-            aNico0000Label.Size = new System.Drawing.Size(72, 16);
-            aNico0000Label.TabIndex = 12;
-            aNico0000Label.Text = "选择年份";
+            hJ1001Label.AutoSize = true;
+            hJ1001Label.Font = new System.Drawing.Font("楷体_GB2312", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            hJ1001Label.ForeColor = System.Drawing.SystemColors.ActiveCaption;
+            hJ1001Label.Location = new System.Drawing.Point(12, 25);
+            hJ1001Label.Name = "hJ1001Label";
+            hJ1001Label.Size = new System.Drawing.Size(72, 16);
+            hJ1001Label.TabIndex = 12;
+            hJ1001Label.Text = "选择年份";
             // 
             // label1
             // 
@@ -3037,7 +3037,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.打印输出
             this.Controls.Add(label2);
             this.Controls.Add(label1);
             this.Controls.Add(this.numericUpDown1);
-            this.Controls.Add(aNico0000Label);
+            this.Controls.Add(hJ1001Label);
             this.ForeColor = System.Drawing.SystemColors.ActiveCaption;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
