@@ -680,9 +680,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.打印输出
                 // Takes the text between the first '-' and the first space. For "2008-03-15
                 // 0:00:00" that is Substring(5, 10 - 4 - 1) = "03-15". The space must come after
                 // the first dash, or the length goes negative and throws.
-                int lastIndex = date.IndexOf('-');
+                int index = date.IndexOf('-');
                 int tIndex = date.IndexOf(' ');
-                return date.Substring(lastIndex + 1, tIndex - lastIndex - 1);
+                return date.Substring(index + 1, tIndex - index - 1);
             }
             else
             {
