@@ -538,8 +538,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.逻辑校验
                         for (int n = 0; n < collist.Length; n++)
                         {
                             //数据
-                            double fgsjg = Convert.ToDouble(ckds.Tables[0].Rows[i][1 + n]);
-                            dr[collist[n].ToString()] = fgsjg;
+                            dr[collist[n].ToString()] = Convert.ToDouble(ckds.Tables[0].Rows[i][1 + n]);
                         }
                         if (isn == 1)
                         {
