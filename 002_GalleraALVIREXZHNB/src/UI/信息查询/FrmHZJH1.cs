@@ -456,7 +456,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.信息查询
 
         private void btn导出数据_Click(object sender, EventArgs e)
         {
-            FrameWork.GxProgressBar ggxxb = new FrameWork.GxProgressBar(ParentForm);
+            FrameWork.GxProgressBar gpb = new FrameWork.GxProgressBar(ParentForm);
 
             // Export uses the selected node's text in the file name. With no selection, the root
             // node is used.
