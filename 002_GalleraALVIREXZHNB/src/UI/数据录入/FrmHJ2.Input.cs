@@ -263,19 +263,19 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 for (int i = 0; i < index; i++)
                 {
                     DataRow dr2 = dt2.NewRow();
-                    string HJ2_1001 = dt.Rows[i][0].ToString().Trim();
+                    string HJ1001 = dt.Rows[i][0].ToString().Trim();
                     string HJ1002 = dt.Rows[i][1].ToString().Trim();
-                    string aaaa = dt.Rows[i][2].ToString().Trim();
+                    string HJ2_1001 = dt.Rows[i][2].ToString().Trim();
                     // Only the text before the first space of column 2 goes into the key, so a
                     // value like "2015-06-01 0:00:00" becomes "2015-06-01". A value with no space
                     // makes IndexOf return -1, and Substring then throws.
-                    int j = aaaa.IndexOf(" ");
-                    aaaa = aaaa.Substring(0, j);
+                    int j = HJ2_1001.IndexOf(" ");
+                    HJ2_1001 = HJ2_1001.Substring(0, j);
                     string HJ2_1002 = dt.Rows[i][3].ToString().Trim();
                     // The stored key order is column 0|column 1|date|column 3. A new record is
                     // compared against this list through Id_Key, so both strings must keep the
                     // same field order and the same trimming.
-                    dr2["IDKEY"] = HJ2_1001 + '|' + HJ1002 + '|' + aaaa + '|' + HJ2_1002;
+                    dr2["IDKEY"] = HJ1001 + '|' + HJ1002 + '|' + HJ2_1001 + '|' + HJ2_1002;
                     dt2.Rows.Add(dr2);
                 }
                 m_HJ2Data.Id_KeyList = dt2;
@@ -338,8 +338,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                         // A non-empty result is assumed to end with one trailing separator
                         // character, which is cut off before display. For example, "A,B," shows as
                         // "A,B".
-                        int aaaaa = reasult.Length;
-                        reasult = reasult.Substring(0, aaaaa - 1);
+                        int iLength = reasult.Length;
+                        reasult = reasult.Substring(0, iLength - 1);
                         MessageBox.Show(reasult + "\n不能进行保存！", "填写错误内容", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                 }
@@ -368,13 +368,13 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 for (int i = 0; i < index; i++)
                 {
                     DataRow dr2 = dt2.NewRow();
-                    string HJ2_2001 = dt.Rows[i][0].ToString().Trim();
+                    string HJ1001 = dt.Rows[i][0].ToString().Trim();
                     string HJ1002 = dt.Rows[i][1].ToString().Trim();
-                    string aaaa = dt.Rows[i][2].ToString().Trim();
-                    int j = aaaa.IndexOf(" ");
-                    aaaa = aaaa.Substring(0, j);
+                    string HJ2_2001 = dt.Rows[i][2].ToString().Trim();
+                    int j = HJ2_2001.IndexOf(" ");
+                    HJ2_2001 = HJ2_2001.Substring(0, j);
                     string HJ2_2002 = dt.Rows[i][3].ToString().Trim();
-                    dr2["IDKEY"] = HJ2_2001 + '|' + HJ1002 + '|' + aaaa + '|' + HJ2_2002;
+                    dr2["IDKEY"] = HJ1001 + '|' + HJ1002 + '|' + HJ2_2001 + '|' + HJ2_2002;
                     dt2.Rows.Add(dr2);
                 }
                 m_HJ2Data.Id_KeyList = dt2;
@@ -433,9 +433,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                     }
                     else
                     {
-                        int aaaaa = reasult.Length;
+                        int iLength = reasult.Length;
 
-                        reasult = reasult.Substring(0, aaaaa - 1);
+                        reasult = reasult.Substring(0, iLength - 1);
 
                         MessageBox.Show(reasult + "\n不能进行保存！", "填写错误内容", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
@@ -580,17 +580,17 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             for (int i = 0; i < index; i++)
             {
                 DataRow dr2 = dt2.NewRow();
-                string HJ2_1001 = dt.Rows[i][0].ToString().Trim();
+                string HJ1001 = dt.Rows[i][0].ToString().Trim();
                 string HJ1002 = dt.Rows[i][1].ToString().Trim();
-                string aaaa = dt.Rows[i][2].ToString().Trim();
+                string HJ2_1001 = dt.Rows[i][2].ToString().Trim();
                  // As in the add handlers, column 2 must contain a space, or Substring(0, -1)
                  // throws.
-                 int j = aaaa.IndexOf(" ");
-                aaaa = aaaa.Substring(0, j);
+                 int j = HJ2_1001.IndexOf(" ");
+                HJ2_1001 = HJ2_1001.Substring(0, j);
                 string bbbb = dt.Rows[i][3].ToString().Trim();
                 string HJ2_1002 = dt.Rows[i][3].ToString().Trim();
                 // The key has four parts, as the keys built in the add handler.
-                dr2["IDKEY"] = HJ2_1001 + '|' + HJ1002 + '|' + aaaa + '|' + HJ2_1002;
+                dr2["IDKEY"] = HJ1001 + '|' + HJ1002 + '|' + HJ2_1001 + '|' + HJ2_1002;
                 dt2.Rows.Add(dr2);
             }
             m_HJ2Data.Id_KeyList = dt2;
@@ -609,13 +609,13 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             for (int i = 0; i < index; i++)
             {
                 DataRow dr2 = dt2.NewRow();
-                string HJ2_2001 = dt.Rows[i][0].ToString().Trim();
+                string HJ1001 = dt.Rows[i][0].ToString().Trim();
                 string HJ1002 = dt.Rows[i][1].ToString().Trim();
-                string aaaa = dt.Rows[i][2].ToString().Trim();
-                 int j = aaaa.IndexOf(" ");
-                aaaa = aaaa.Substring(0, j);
+                string HJ2_2001 = dt.Rows[i][2].ToString().Trim();
+                 int j = HJ2_2001.IndexOf(" ");
+                HJ2_2001 = HJ2_2001.Substring(0, j);
                 string HJ2_2002 = dt.Rows[i][3].ToString().Trim();
-                dr2["IDKEY"] = HJ2_2001 + '|' + HJ1002 + '|' + aaaa + '|' + HJ2_2002;
+                dr2["IDKEY"] = HJ1001 + '|' + HJ1002 + '|' + HJ2_2001 + '|' + HJ2_2002;
                 dt2.Rows.Add(dr2);
             }
             m_HJ2Data.Id_KeyList = dt2;
