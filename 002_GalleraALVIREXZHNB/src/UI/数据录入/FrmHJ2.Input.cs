@@ -587,7 +587,6 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                  // throws.
                  int j = HJ2_1001.IndexOf(" ");
                 HJ2_1001 = HJ2_1001.Substring(0, j);
-                string bbbb = dt.Rows[i][3].ToString().Trim();
                 string HJ2_1002 = dt.Rows[i][3].ToString().Trim();
                 // The key has four parts, as the keys built in the add handler.
                 dr2["IDKEY"] = HJ1001 + '|' + HJ1002 + '|' + HJ2_1001 + '|' + HJ2_1002;
