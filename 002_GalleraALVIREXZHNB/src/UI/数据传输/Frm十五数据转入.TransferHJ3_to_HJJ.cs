@@ -186,8 +186,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 // row never refers to an enterprise that is not yet stored.
                 foreach (DataRow r in dtEntity1.Rows)
                 {
-                    DataRow row1 = (DataRow)r;
-                    dtX1.ImportRow(row1);
+                    dtX1.ImportRow(r);
                 }
                 // This runs even when the file had no rows. In that case it saves nothing, and the
                 // "no data" message is added after the save.
@@ -195,8 +194,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
                 foreach (DataRow r in dtEntity.Rows)
                 {
-                    DataRow row1 = (DataRow)r;
-                    dtX.ImportRow(row1);
+                    dtX.ImportRow(r);
                 }
                 foreach (string w in delWhere)
                 {
@@ -744,8 +742,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 foreach (DataRow r in dtEntity1.Rows)
                 {
-                    DataRow row1 = (DataRow)r;
-                    dtX1.ImportRow(row1);
+                    dtX1.ImportRow(r);
                 }
                 // Base records are written before the quarterly rows, in the same order as the
                 // project import.
@@ -753,8 +750,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
                 foreach (DataRow r in dtEntity.Rows)
                 {
-                    DataRow row1 = (DataRow)r;
-                    dtX.ImportRow(row1);
+                    dtX.ImportRow(r);
                 }
                 foreach (string w in delWhere)
                 {
