@@ -125,12 +125,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         }
                     }
                     // The project name, enterprise code and year together form the key of a
-                    // project row. The variable names do not match the columns they hold.
+                    // project row.
                     string AAA项目 = nrow["HJ3001"].ToString();
-                    string BBB行政区代码 = nrow["HJ1002"].ToString();
+                    string BBB企业法人代码 = nrow["HJ1002"].ToString();
                     string CCC年份 = nrow["HJ1001"].ToString();
 
-                    string wheretj = " where HJ1001 =" + FormatSqlInteger(CCC年份) + " and  HJ1002='" + EscapeSqlText(BBB行政区代码) +
+                    string wheretj = " where HJ1001 =" + FormatSqlInteger(CCC年份) + " and  HJ1002='" + EscapeSqlText(BBB企业法人代码) +
                         "'" + " and HJ3001='" + EscapeSqlText(AAA项目) + "'";
                     int i3 = this.hJ3TableAdapter.Fill(hJ3DataSet.HJ3, wheretj);
 
@@ -138,7 +138,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     // plain insert, and every other count also falls through to a plain insert.
                     if (i3 == 1)
                     {
-                        DialogResult result = msgbox.Show("环年基3表工业企业污染治理项目建设情况中的年份:" + CCC年份 + "," + "企业法人代码:" + BBB行政区代码 +
+                        DialogResult result = msgbox.Show("环年基3表工业企业污染治理项目建设情况中的年份:" + CCC年份 + "," + "企业法人代码:" + BBB企业法人代码 +
                             ",污染治理项目名称:" + AAA项目 + "的记录已经存在是否要覆盖?");
                         // The old row is deleted only after the loop, just before the new row
                         // is saved by Update; a copy is kept to be written back if that fails.
@@ -160,7 +160,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     // must stay the year and the enterprise code. If HJ101 or HJ102 is absent from
                     // the file, the key holds DBNull and Find will not match it.
                     object[] obj = new object[] { nrow1[0], nrow1[1] };
-                    string Sql = " where HJ1001 =" + FormatSqlInteger(CCC年份) + " and  HJ1002='" + EscapeSqlText(BBB行政区代码) + "'";
+                    string Sql = " where HJ1001 =" + FormatSqlInteger(CCC年份) + " and  HJ1002='" + EscapeSqlText(BBB企业法人代码) + "'";
                     int i = this.hJTableAdapter.Fill(hJDataSet.HJ, Sql);
                     // Find only looks at base records gathered in this run. It stops a second row
                     // for the same enterprise and year from adding a duplicate base record before
@@ -694,14 +694,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     nrow["HJJ28"] = dt.Rows[rindex]["HJ2301"];
                     nrow["HJJ31"] = dt.Rows[rindex]["HJ2325"];
                     nrow["HJJ32"] = dt.Rows[rindex]["HJ2326"];
-                    string BBB行政区代码 = nrow["HJ1002"].ToString();
+                    string BBB企业法人代码 = nrow["HJ1002"].ToString();
                     // Convert.ToInt16 is used here, so the quarter must fit in a short. It is
                     // always 2 in this method.
-                    int CCCC年份 = Convert.ToInt16(nrow["HJJ01"]);
+                    int CCCC季度 = Convert.ToInt16(nrow["HJJ01"]);
                     string AAA年份 = nrow["HJ1001"].ToString();
                     // The year and enterprise code are escaped or reformatted before they go into
                     // the filter. The quarter is a number set in code, so it is added directly.
-                    string wheretj = " where HJ1001 =" + FormatSqlInteger(AAA年份) + " and  HJ1002='" + EscapeSqlText(BBB行政区代码) + "'" + " and HJJ01 = " + CCCC年份 + "";
+                    string wheretj = " where HJ1001 =" + FormatSqlInteger(AAA年份) + " and  HJ1002='" + EscapeSqlText(BBB企业法人代码) + "'" + " and HJJ01 = " + CCCC季度 + "";
 
                     int i3 = this.hJJTableAdapter.Fill(hJJDataSet.HJJ, wheretj);
 
@@ -709,7 +709,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     {
 
 
-                        DialogResult result = msgbox.Show("环季基表工业企业主要污染物排放量季报表中的年份:" + AAA年份 + "," + "行政区代码:" + BBB行政区代码 +
+                        DialogResult result = msgbox.Show("环季基表工业企业主要污染物排放量季报表中的年份:" + AAA年份 + "," + "行政区代码:" + BBB企业法人代码 +
                             "第二季度的记录已经存在是否要覆盖?");
                         if (result == DialogResult.OK)
                         {
@@ -726,7 +726,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                     // Columns 0 and 1 of the base table give the key for the in-run duplicate
                     // check, the same as in the project import.
                     object[] obj = new object[] { nrow1[0], nrow1[1] };
-                    string Sql = " where HJ1001 =" + FormatSqlInteger(AAA年份) + " and  HJ1002='" + EscapeSqlText(BBB行政区代码) + "'";
+                    string Sql = " where HJ1001 =" + FormatSqlInteger(AAA年份) + " and  HJ1002='" + EscapeSqlText(BBB企业法人代码) + "'";
                     int i = this.hJTableAdapter.Fill(hJDataSet.HJ, Sql);
                     DataRow dr3 = dtEntity1.Rows.Find(obj);
                     if (dr3 == null)
