@@ -99,11 +99,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             double 比例 = Get比例(重点, 非重点);
             this.textBox氮氧化物排放达标量比例.Value = 比例.ToString();
 
-            // Despite its name, this local holds the non-key nitrogen-oxide emission total. It is
+            // This local holds the non-key nitrogen-oxide emission total. It is
             // the second argument to Get百分率, after the compliant amount.
-            string 非重点烟尘 = this.textBox非重点氮氧化物排放量.Text.Trim().ToString();
+            string 非重点氮氧化物 = this.textBox非重点氮氧化物排放量.Text.Trim().ToString();
 
-            double 非重点达标率 = Get百分率(非重点, 非重点烟尘);
+            double 非重点达标率 = Get百分率(非重点, 非重点氮氧化物);
             this.textBox非重点氮氧化物排放达标率.Text = 非重点达标率.ToString();
 
             // Both the emission total and the compliant amount are copied into m_hzh2data before
@@ -322,12 +322,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             this.textBox工艺过程中达标量比例.Value = 比例.ToString();
 
             string 非重点二氧化硫 = this.textBox非重点二氧化硫排放量.Text.Trim().ToString();
-            string 非重点烟尘 = this.textBox非重点燃烧过程中达标量.Text.Trim().ToString();
+            string 非重点燃烧过程中达标量 = this.textBox非重点燃烧过程中达标量.Text.Trim().ToString();
             // The sulphur dioxide compliance rate takes three figures in this order: the
             // fuel-combustion compliant amount, the process compliant amount, then the total
-            // sulphur dioxide emission. The local named 非重点烟尘 holds the combustion compliant
-            // amount.
-            double 非重点达标率 = Get百分率(非重点烟尘,非重点, 非重点二氧化硫);
+            // sulphur dioxide emission.
+            double 非重点达标率 = Get百分率(非重点燃烧过程中达标量,非重点, 非重点二氧化硫);
             this.textBox非重点二氧化硫排放达标率.Text = 非重点达标率.ToString();
 
             m_hzh2data.Hzh2016 = this.textBox非重点工艺过程中排放量.Text;
@@ -636,9 +635,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             double 比例 = Get比例(重点, 非重点);
             this.textBox粉尘排放达标量比例.Value = 比例.ToString();
 
-            string 非重点烟尘 = this.textBox非重点粉尘排放量.Text.Trim().ToString();
+            string 非重点粉尘 = this.textBox非重点粉尘排放量.Text.Trim().ToString();
 
-            double 非重点达标率 = Get百分率(非重点, 非重点烟尘);
+            double 非重点达标率 = Get百分率(非重点, 非重点粉尘);
             this.textBox非重点粉尘排放达标率.Text = 非重点达标率.ToString();
 
             m_hzh2data.Hzh2022 = this.textBox非重点粉尘排放量.Text;
