@@ -260,7 +260,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                 for (int i = 0; i < iRows; i++)
                 {
                     System.Data.DataRow dr = newDt.NewRow();
-                    string str全部 = Dt.Rows[i][0].ToString().Trim();
+                    string str年份 = Dt.Rows[i][0].ToString().Trim();
                     string str企业 = Dt.Rows[i][1].ToString().Trim();
                     string str日期 = Dt.Rows[i][2].ToString().Trim();
                     // Needs a space in the date text and keeps only the part before it, dropping
@@ -269,9 +269,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                     int iPos = str日期.IndexOf(" ");
                     str日期 = str日期.Substring(0, iPos);
                     string str排口 = Dt.Rows[i][3].ToString().Trim();
-                    // The key is all|company|date|outlet. It must be built the same way as Id_Key
+                    // The key is year|company|date|outlet. It must be built the same way as Id_Key
                     // at 253 for the comparison to match.
-                    dr["IDKEY"] = str全部 + "|" + str企业 + "|" + str日期 + "|" + str排口;
+                    dr["IDKEY"] = str年份 + "|" + str企业 + "|" + str日期 + "|" + str排口;
                     newDt.Rows.Add(dr);
                 }
                 m_HJ2Data.Id_KeyList = newDt;
@@ -368,13 +368,13 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                 for (int i = 0; i < iRows; i++)
                 {
                     System.Data.DataRow dr = newDt.NewRow();
-                    string str全部 = Dt.Rows[i][0].ToString().Trim();
+                    string str年份 = Dt.Rows[i][0].ToString().Trim();
                     string str企业 = Dt.Rows[i][1].ToString().Trim();
                     string str日期 = Dt.Rows[i][2].ToString().Trim();
                     int iPos = str日期.IndexOf(" ");
                     str日期 = str日期.Substring(0, iPos);
                     string str排口 = Dt.Rows[i][3].ToString().Trim();
-                    dr["IDKEY"] = str全部 + "|" + str企业 + "|" + str日期 + "|" + str排口;
+                    dr["IDKEY"] = str年份 + "|" + str企业 + "|" + str日期 + "|" + str排口;
                     newDt.Rows.Add(dr);
                 }
                 m_HJ2Data.Id_KeyList = newDt;
@@ -620,14 +620,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             for (int i = 0; i < iRows; i++)
             {
                 System.Data.DataRow dr = newDt.NewRow();
-                string str全部 = Dt.Rows[i][0].ToString().Trim();
+                string str年份 = Dt.Rows[i][0].ToString().Trim();
                 string str企业 = Dt.Rows[i][1].ToString().Trim();
                 string str日期 = Dt.Rows[i][2].ToString().Trim();
                 int iPos = str日期.IndexOf(" ");
                 str日期 = str日期.Substring(0, iPos);
                 string str排口 = Dt.Rows[i][3].ToString().Trim();
-                string str年份 = Dt.Rows[i][3].ToString().Trim();
-                dr["IDKEY"] = str全部 + "|" + str企业 + "|" + str日期 + "|" + str排口 + "|" + str年份;
+                string str排口名称 = Dt.Rows[i][3].ToString().Trim();
+                dr["IDKEY"] = str年份 + "|" + str企业 + "|" + str日期 + "|" + str排口 + "|" + str排口名称;
                 newDt.Rows.Add(dr);
             }
             m_HJ2Data.Id_KeyList = newDt;
@@ -645,14 +645,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             for (int i = 0; i < iRows; i++)
             {
                 System.Data.DataRow dr = newDt.NewRow();
-                string str全部 = Dt.Rows[i][0].ToString().Trim();
+                string str年份 = Dt.Rows[i][0].ToString().Trim();
                 string str企业 = Dt.Rows[i][1].ToString().Trim();
                 string str日期 = Dt.Rows[i][2].ToString().Trim();
                 int iPos = str日期.IndexOf(" ");
                 str日期 = str日期.Substring(0, iPos);
                 string str排口 = Dt.Rows[i][3].ToString().Trim();
                 // The key format matches the one built in the gas add handler.
-                dr["IDKEY"] = str全部 + "|" + str企业 + "|" + str日期 + "|" + str排口;
+                dr["IDKEY"] = str年份 + "|" + str企业 + "|" + str日期 + "|" + str排口;
                 newDt.Rows.Add(dr);
             }
             m_HJ2Data.Id_KeyList = newDt;
