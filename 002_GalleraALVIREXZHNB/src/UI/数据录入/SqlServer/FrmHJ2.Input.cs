@@ -270,7 +270,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                     str日期 = str日期.Substring(0, iPos);
                     string str排口 = Dt.Rows[i][3].ToString().Trim();
                     // The key is year|company|date|outlet. It must be built the same way as Id_Key
-                    // at 253 for the comparison to match.
+                    // in the add branch below for the comparison to match.
                     dr["IDKEY"] = str年份 + "|" + str企业 + "|" + str日期 + "|" + str排口;
                     newDt.Rows.Add(dr);
                 }

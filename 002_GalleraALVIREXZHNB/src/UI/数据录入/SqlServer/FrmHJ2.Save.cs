@@ -165,7 +165,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                     m_HJ2Data.HJ2_1001 = this.hJ2_1001TextBox.Text;
                     m_HJ2Data.HJ2_1002 = this.hJ2_1002TextBox.Text;
                     // The wastewater key has five parts: year|enterprise|date|outlet|HC101. The
-                    // gas key at 219 has only four parts, and the Leave handlers use another
+                    // gas key below has only four parts, and the Leave handlers use another
                     // four-part form with the current year in front of the date. The duplicate
                     // check therefore depends on which of these strings is passed in.
                     m_HJ2Data.Id_Key = hJ1001TextBox.Text.Trim() + "|" +
