@@ -703,7 +703,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             // The navigator's position text is 1-based and counts rows in the HJ1_2 table. An
             // empty table shows 0, which falls into the stop branch.
             int intPosition = Convert.ToInt16(bindingNavigatorPositionItem.Text);
-            int intCounts = ((System.Data.DataTable)(this.hJ1_2DataSet.HJ1_2)).Rows.Count;
+            int intCounts = this.hJ1_2DataSet.HJ1_2.Rows.Count;
             // Continuous paging runs only while the position is strictly between 1 and the row
             // count. At 0, at 1 or at the last row the flag is cleared, so paging stops even if
             // the button is still held.
