@@ -348,9 +348,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 if (NotHaveinfo.ToString().Length + Haveinfo.ToString().Length > 0)
                 {
                     //填写HC401
-                    InitialTable sdccal = new InitialTable();
+                    InitialTable ini = new InitialTable();
                     // UpdateHC401 runs before the two connections are closed.
-                    sdccal.UpdateHC401();
+                    ini.UpdateHC401();
                     CodeTableImport.Connection.Close();
                     CodeTableImport.FreshCodeGxConnection.Close();
                     Frm信息 frm = new Frm信息();
