@@ -118,7 +118,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
       ((ISupportInitialize) this).BeginInit();
       this.Detail.Controls.AddRange(new XRControl[1]
       {
-        (XRControl) this.xrTable2
+        this.xrTable2
       });
       this.Detail.Height = 25;
       this.Detail.Name = "Detail";
@@ -163,9 +163,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
       this.xroutused04.TextAlignment = TextAlignment.MiddleRight;
       this.PageHeader.Controls.AddRange(new XRControl[3]
       {
-        (XRControl) this.xrTable1,
-        (XRControl) this.labYear,
-        (XRControl) this.xrLabel1
+        this.xrTable1,
+        this.labYear,
+        this.xrLabel1
       });
       this.PageHeader.Height = 134;
       this.PageHeader.Name = "PageHeader";
@@ -198,8 +198,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
       this.xrTableCell4.BorderWidth = 2;
       this.xrTableCell4.Controls.AddRange(new XRControl[2]
       {
-        (XRControl) this.xrLabel3,
-        (XRControl) this.xrLabel2
+        this.xrLabel3,
+        this.xrLabel2
       });
       this.xrTableCell4.Font = new Font("Times New Roman", 12f, FontStyle.Regular, GraphicsUnit.Point, (byte) 0);
       this.xrTableCell4.Location = new Point(117, 0);
@@ -251,9 +251,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
       this.PageFooter.Name = "PageFooter";
       this.Bands.AddRange(new Band[3]
       {
-        (Band) this.Detail,
-        (Band) this.PageHeader,
-        (Band) this.PageFooter
+        this.Detail,
+        this.PageHeader,
+        this.PageFooter
       });
       ((ISupportInitialize) this.xrTable2).EndInit();
       ((ISupportInitialize) this.xrTable1).EndInit();
