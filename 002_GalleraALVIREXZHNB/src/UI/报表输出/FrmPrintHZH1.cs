@@ -167,7 +167,50 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
         /// </summary>
         private int PrintHZH1_1()
         {
-            XtraRbrowseHZH1_1 xtraHZH1_3 = new XtraRbrowseHZH1_1();
+            XtraRbrowseHZH1_1 xtraHZH1_1 = new XtraRbrowseHZH1_1();
+            int nCount = table.Rows.Count;
+
+            if (nCount > 0)
+            {
+                xtraHZH1_1.QueryHZH1(str, HC101comboBox.SelectedValue.ToString(), flag);
+                if (buttonchoosed == "Preview")
+                {
+                    xtraHZH1_1.ShowPreviewDialog();
+                }
+                else
+                {
+                    xtraHZH1_1.PrintDialog();
+                }
+            }
+
+
+            return nCount;
+        }
+
+        private int PrintHZH1_2()
+        {
+            XtraRbrowseHZH1_2 xtraHZH1_2 = new XtraRbrowseHZH1_2();
+            int nCount = table.Rows.Count;
+
+            if (nCount > 0)
+            {
+                xtraHZH1_2.QueryHZH1(str, HC101comboBox.SelectedValue.ToString(), flag);
+                if (buttonchoosed == "Preview")
+                {
+                    xtraHZH1_2.ShowPreviewDialog();
+                }
+                else
+                {
+                    xtraHZH1_2.PrintDialog();
+                }
+            }
+
+            return nCount;
+        }
+
+        private int PrintHZH1_3()
+        {
+            XtraRbrowseHZH1_3 xtraHZH1_3 = new XtraRbrowseHZH1_3();
             int nCount = table.Rows.Count;
 
             if (nCount > 0)
@@ -183,18 +226,18 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
                 }
             }
 
-
             return nCount;
         }
 
-        private int PrintHZH1_2()
+        private int PrintHZH1_4()
         {
-            XtraRbrowseHZH1_2 xtraHZH1_4 = new XtraRbrowseHZH1_2();
+            XtraRbrowseHZH1_4 xtraHZH1_4 = new XtraRbrowseHZH1_4();
             int nCount = table.Rows.Count;
 
             if (nCount > 0)
             {
                 xtraHZH1_4.QueryHZH1(str, HC101comboBox.SelectedValue.ToString(), flag);
+
                 if (buttonchoosed == "Preview")
                 {
                     xtraHZH1_4.ShowPreviewDialog();
@@ -208,9 +251,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             return nCount;
         }
 
-        private int PrintHZH1_3()
+        private int PrintHZH1_5()
         {
-            XtraRbrowseHZH1_3 xtraHZH1_5 = new XtraRbrowseHZH1_3();
+            XtraRbrowseHZH1_5 xtraHZH1_5 = new XtraRbrowseHZH1_5();
             int nCount = table.Rows.Count;
 
             if (nCount > 0)
@@ -229,65 +272,22 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             return nCount;
         }
 
-        private int PrintHZH1_4()
-        {
-            XtraRbrowseHZH1_4 xtraHZH1_8 = new XtraRbrowseHZH1_4();
-            int nCount = table.Rows.Count;
-
-            if (nCount > 0)
-            {
-                xtraHZH1_8.QueryHZH1(str, HC101comboBox.SelectedValue.ToString(), flag);
-
-                if (buttonchoosed == "Preview")
-                {
-                    xtraHZH1_8.ShowPreviewDialog();
-                }
-                else
-                {
-                    xtraHZH1_8.PrintDialog();
-                }
-            }
-
-            return nCount;
-        }
-
-        private int PrintHZH1_5()
-        {
-            XtraRbrowseHZH1_5 xtraHZH1_11 = new XtraRbrowseHZH1_5();
-            int nCount = table.Rows.Count;
-
-            if (nCount > 0)
-            {
-                xtraHZH1_11.QueryHZH1(str, HC101comboBox.SelectedValue.ToString(), flag);
-                if (buttonchoosed == "Preview")
-                {
-                    xtraHZH1_11.ShowPreviewDialog();
-                }
-                else
-                {
-                    xtraHZH1_11.PrintDialog();
-                }
-            }
-
-            return nCount;
-        }
-
         private int PrintHZH1_6()
         {
-            XtraRbrowseHZH1_6 xtraHZH1_13 = new XtraRbrowseHZH1_6();
+            XtraRbrowseHZH1_6 xtraHZH1_6 = new XtraRbrowseHZH1_6();
             int nCount = table.Rows.Count;
 
             if (nCount > 0)
             {
-                xtraHZH1_13.QueryHZH1(str, HC101comboBox.SelectedValue.ToString(), flag);
+                xtraHZH1_6.QueryHZH1(str, HC101comboBox.SelectedValue.ToString(), flag);
 
                 if (buttonchoosed == "Preview")
                 {
-                    xtraHZH1_13.ShowPreviewDialog();
+                    xtraHZH1_6.ShowPreviewDialog();
                 }
                 else
                 {
-                    xtraHZH1_13.PrintDialog();
+                    xtraHZH1_6.PrintDialog();
                 }
             }
 
@@ -296,19 +296,19 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
 
         private int PrintHZH1_7()
         {
-            XtraRbrowseHZH1_7 xtraHZH1_9 = new XtraRbrowseHZH1_7();
+            XtraRbrowseHZH1_7 xtraHZH1_7 = new XtraRbrowseHZH1_7();
             int nCount = table.Rows.Count;
 
             if (nCount > 0)
             {
-                xtraHZH1_9.QueryHZH1(str, HC101comboBox.SelectedValue.ToString(), flag);
+                xtraHZH1_7.QueryHZH1(str, HC101comboBox.SelectedValue.ToString(), flag);
                 if (buttonchoosed == "Preview")
                 {
-                    xtraHZH1_9.ShowPreviewDialog();
+                    xtraHZH1_7.ShowPreviewDialog();
                 }
                 else
                 {
-                    xtraHZH1_9.PrintDialog();
+                    xtraHZH1_7.PrintDialog();
                 }
             }
 
@@ -317,19 +317,19 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
 
         private int PrintHZH1_8()
         {
-            XtraRbrowseHZH1_8 xtraHZH1_10 = new XtraRbrowseHZH1_8();
+            XtraRbrowseHZH1_8 xtraHZH1_8 = new XtraRbrowseHZH1_8();
             int nCount = table.Rows.Count;
 
             if (nCount > 0)
             {
-                xtraHZH1_10.QueryHZH1(str, HC101comboBox.SelectedValue.ToString(), flag);
+                xtraHZH1_8.QueryHZH1(str, HC101comboBox.SelectedValue.ToString(), flag);
                 if (buttonchoosed == "Preview")
                 {
-                    xtraHZH1_10.ShowPreviewDialog();
+                    xtraHZH1_8.ShowPreviewDialog();
                 }
                 else
                 {
-                    xtraHZH1_10.PrintDialog();
+                    xtraHZH1_8.PrintDialog();
                 }
             }
 
