@@ -562,10 +562,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
         private static bool IsInsideOutputFolder(string sOutputPath, string entryPath)
         {
-            // Appending "_" before resolving makes GetDirectoryName return sOutputPath itself when
-            // it ends in a separator. Without it, "C:\out\" would resolve to "C:\" and every entry
-            // under the drive would pass the check.
-            string root = Path.GetDirectoryName(Path.GetFullPath(sOutputPath + "_"));
+            // The output folder itself is the root, whether or not sOutputPath ends in a separator.
+            string root = Path.GetFullPath(sOutputPath);
             // The separator is added so that a sibling folder sharing the prefix does not count as
             // inside. For example, "C:\out2\x" must not match root "C:\out".
             if (!root.EndsWith(Path.DirectorySeparatorChar.ToString()))
