@@ -512,14 +512,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string rootPath = Path.GetFullPath(sOutputPath);
             if (!rootPath.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
-                rootPath = Path.GetDirectoryName(rootPath) + Path.DirectorySeparatorChar;
+                rootPath += Path.DirectorySeparatorChar;
             }
 
             foreach (ICSharpCode.SharpZipLib.Zip.ZipEntry entry in file)
             {
                 // The target is built by plain concatenation, so sOutputPath must already end with
                 // a separator. Without it, "out" plus "a.mdb" would resolve to "outa.mdb" beside
-                // the folder instead of inside it.
+                // the folder, outside rootPath, and be skipped.
                 string targetPath = Path.GetFullPath(sOutputPath + entry.Name);
                 // Any entry whose resolved full path falls outside rootPath, for example through
                 // ".." segments, is skipped silently and not reported.
