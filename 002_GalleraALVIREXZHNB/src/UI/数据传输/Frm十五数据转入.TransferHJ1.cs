@@ -107,7 +107,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
 
                         string conditions = " where " + Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ1001  + " =" + hz1
-                            + " and  " + Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ1002 + "='" + hz2 + "'";
+                            + " and  " + Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ1002 + "='" + hz2.Replace("'", "''") + "'";
                         int rows = hJTableAdapter.Fill(this.hJDataSet.HJ, conditions);
 
 
@@ -123,7 +123,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
 
                                 string conditions2 = " and  " + Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ101  + " = " + drHJ[Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ1001 ]
-                                        + " and " + Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ102 + " = '" + drHJ[Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ1002 ] + "'";
+                                        + " and " + Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ102 + " = '" + drHJ[Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ1002 ].ToString().Replace("'", "''") + "'";
 
 
                                 if (IsExistTableName("HJ21"))
@@ -161,7 +161,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         {
 
                             string conditions2 = " and  " + Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ101 + " = " + drHJ[Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ1001 ]
-                                            + " and " + Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ102 + " = '" + drHJ[Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ1002 ] + "'";
+                                            + " and " + Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ102 + " = '" + drHJ[Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ1002 ].ToString().Replace("'", "''") + "'";
 
 
                             if (IsExistTableName("HJ21"))
@@ -346,7 +346,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 							    dr1[Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ1002 ]       
 						    };
                             string conditions = " where " +  Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ1001  + " =" + hz1
-                                    + " and  " + Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ1002 + "='" + hz2 + "'";
+                                    + " and  " + Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ1002 + "='" + hz2.Replace("'", "''") + "'";
                             int rows = hJTableAdapter.Fill(this.hJDataSet.HJ, conditions);
 
                             DataRow dr = hjDT.Rows.Find(objKey);
@@ -476,7 +476,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 						    };
 
                             string conditions = " where " + Constant.DataBase.HJ1001  + " =" + hz1
-                                    + " and  " + Constant.DataBase.HJ1002 + "='" + hz2 + "'";
+                                    + " and  " + Constant.DataBase.HJ1002 + "='" + hz2.Replace("'", "''") + "'";
                             int rows = hJTableAdapter.Fill(this.hJDataSet.HJ, conditions);
 
 
@@ -595,7 +595,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 							    dr1[Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ1002 ]       
 						    };
                             string conditions = " where " + Constant.DataBase.HJ1001 + " =" + hz1
-                                    + " and  " + Constant.DataBase.HJ1002 + "='" + hz2 + "'";
+                                    + " and  " + Constant.DataBase.HJ1002 + "='" + hz2.Replace("'", "''") + "'";
                             int rows = hJTableAdapter.Fill(this.hJDataSet.HJ, conditions);
 
                             DataRow dr = hjDT.Rows.Find(objKey);
@@ -678,7 +678,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
 
                             string conditions2 = " and " + Constant.DataBase.HJ101 + " = " + dr1[0]
-                                               + " and " + Constant.DataBase.HJ102 + " = '" + dr1[1] + "'";
+                                               + " and " + Constant.DataBase.HJ102 + " = '" + dr1[1].ToString().Replace("'", "''") + "'";
                             DataTable dt2 = GetTable2(directory1, "HJ22", conditions2);
                             if (dt2.Rows.Count != 0)
                             {
@@ -769,7 +769,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             string hz1 = dr1[Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ1001].ToString();
                             string hz2 = dr1[Gallera.ALVIREX.ZHNB.FrameWork.Constant.DataBase.HJ1002].ToString();
                             string conditions = " where " + Constant.DataBase.HJ1001 + " =" + hz1
-                                    + " and  " + Constant.DataBase.HJ1002 + "='" + hz2 + "'";
+                                    + " and  " + Constant.DataBase.HJ1002 + "='" + hz2.Replace("'", "''") + "'";
                             int rows = hJ1_1TableAdapter.Fill(this.hJ1_1DataSet.HJ1_1, conditions);
 
                             if (rows == 1)
@@ -841,7 +841,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                 string hz1 = dr1[0].ToString();
                                 string hz2 = dr1[1].ToString();
                                 string conditions = " where " + Constant.DataBase.HJ1001 + " =" + hz1
-                                        + " and  " + Constant.DataBase.HJ1002 + "='" + hz2 + "'";
+                                        + " and  " + Constant.DataBase.HJ1002 + "='" + hz2.Replace("'", "''") + "'";
                                 int rows = hJ1_1TableAdapter.Fill(this.hJ1_1DataSet.HJ1_1, conditions);
 
                                 if (rows == 1)
@@ -924,7 +924,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                 string hz1 = dr1[0].ToString();
                                 string hz2 = dr1[1].ToString();
                                 string conditions = " where " + Constant.DataBase.HJ1001 + " =" + hz1
-                                        + " and  " + Constant.DataBase.HJ1002 + "='" + hz2 + "'";
+                                        + " and  " + Constant.DataBase.HJ1002 + "='" + hz2.Replace("'", "''") + "'";
                                 int rows = hJ1_1TableAdapter.Fill(this.hJ1_1DataSet.HJ1_1, conditions);
 
                                 if (rows == 1)
@@ -1014,7 +1014,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
 
                             string conditions2 = " and " + Constant.DataBase.HJ101 + " = " + dr1[0]
-                                               + " and " + Constant.DataBase.HJ102 + " = '" + dr1[1] + "'";
+                                               + " and " + Constant.DataBase.HJ102 + " = '" + dr1[1].ToString().Replace("'", "''") + "'";
                             DataTable dt2 = GetTable2(directory1, "HJ22", conditions2);
                             if (dt2.Rows.Count != 0)
                             {
@@ -1061,7 +1061,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
 
                             string conditions = " where " + Constant.DataBase.HJ1001 + " =" + hz1
-                                    + " and  " + Constant.DataBase.HJ1002 + "='" + hz2 + "'";
+                                    + " and  " + Constant.DataBase.HJ1002 + "='" + hz2.Replace("'", "''") + "'";
                             int rows = hJ1_1TableAdapter.Fill(this.hJ1_1DataSet.HJ1_1, conditions);
 
                             if (rows == 1)
@@ -1123,7 +1123,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                 string hz1 = dr1[0].ToString();
                                 string hz2 = dr1[1].ToString();
                                 string conditions = " where " + Constant.DataBase.HJ1001 + " =" + hz1
-                                        + " and  " + Constant.DataBase.HJ1002 + "='" + hz2 + "'";
+                                        + " and  " + Constant.DataBase.HJ1002 + "='" + hz2.Replace("'", "''") + "'";
                                 int rows = hJ1_1TableAdapter.Fill(this.hJ1_1DataSet.HJ1_1, conditions);
 
                                 if (rows == 1)
@@ -1195,7 +1195,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
 
                             string conditions2 = " and " + Constant.DataBase.HJ101 + " = " + dr1[0]
-                                               + " and " + Constant.DataBase.HJ102 + " = '" + dr1[1] + "'";
+                                               + " and " + Constant.DataBase.HJ102 + " = '" + dr1[1].ToString().Replace("'", "''") + "'";
                             DataTable dt3 = GetTable2(directory1, "HJ23", conditions2);
 
                             if (dt3.Rows.Count != 0)
@@ -1246,7 +1246,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             string hz1 = dr1[0].ToString();
                             string hz2 = dr1[1].ToString();
                             string conditions = " where " + Constant.DataBase.HJ1001 + " =" + hz1
-                                    + " and  " + Constant.DataBase.HJ1002 + "='" + hz2 + "'";
+                                    + " and  " + Constant.DataBase.HJ1002 + "='" + hz2.Replace("'", "''") + "'";
                             int rows = hJ1_1TableAdapter.Fill(this.hJ1_1DataSet.HJ1_1, conditions);
 
                             if (rows == 1)
@@ -1310,7 +1310,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                 string hz1 = dr1[0 ].ToString();
                                 string hz2 = dr1[1 ].ToString();
                                 string conditions = " where " + Constant.DataBase.HJ1001 + " =" + hz1
-                                        + " and  " + Constant.DataBase.HJ1002 + "='" + hz2 + "'";
+                                        + " and  " + Constant.DataBase.HJ1002 + "='" + hz2.Replace("'", "''") + "'";
                                 int rows = hJ1_1TableAdapter.Fill(this.hJ1_1DataSet.HJ1_1, conditions);
 
                                 if (rows == 1)
@@ -1383,7 +1383,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             dr1[Constant.DataBase.HJ1148 ] = dtHJ23.Rows[i][Constant.DataBase.HJ2326].ToString();
 
                             string conditions2 = " and " + Constant.DataBase.HJ101 + " = " + dr1[0]
-                                               + " and " + Constant.DataBase.HJ102 + " = '" + dr1[1] + "'";
+                                               + " and " + Constant.DataBase.HJ102 + " = '" + dr1[1].ToString().Replace("'", "''") + "'";
                             DataTable dt2 = GetTable2(directory1, "HJ22", conditions2);
                             if (dt2.Rows.Count != 0)
                             {
@@ -1427,7 +1427,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             string hz1 = dr1[0].ToString();
                             string hz2 = dr1[1].ToString();
                             string conditions = " where " +  Constant.DataBase.HJ1001 + " =" + hz1
-                                    + " and  " + Constant.DataBase.HJ1002 + "='" + hz2 + "'";
+                                    + " and  " + Constant.DataBase.HJ1002 + "='" + hz2.Replace("'", "''") + "'";
                             int rows = hJ1_1TableAdapter.Fill(this.hJ1_1DataSet.HJ1_1, conditions);
 
                             if (rows == 1)
@@ -1494,7 +1494,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                                 string hz1 = dr1[0].ToString();
                                 string hz2 = dr1[1].ToString();
                                 string conditions = " where "  + Constant.DataBase.HJ1001 + " =" + hz1
-                                        + " and  "  + Constant.DataBase.HJ1002 + "='" + hz2 + "'";
+                                        + " and  "  + Constant.DataBase.HJ1002 + "='" + hz2.Replace("'", "''") + "'";
                                 int rows = hJ1_1TableAdapter.Fill(this.hJ1_1DataSet.HJ1_1, conditions);
 
                                 if (rows == 1)
@@ -1567,7 +1567,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
 
                             string conditions = " where " + Constant.DataBase.HJ1001 + " =" + hz1
-                                               + " and  " + Constant.DataBase.HJ1002 + "='" + hz2 + "'";
+                                               + " and  " + Constant.DataBase.HJ1002 + "='" + hz2.Replace("'", "''") + "'";
                             int rows = hJ1_1TableAdapter.Fill(this.hJ1_1DataSet.HJ1_1, conditions);
 
                             if (rows == 1)
@@ -1632,7 +1632,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             string hz1 = dr1[0].ToString();
                             string hz2 = dr1[1].ToString();
                             string conditions = " where " + Constant.DataBase.HJ1001 + " =" + hz1
-                                    + " and  " +  Constant.DataBase.HJ1002 + "='" + hz2 + "'";
+                                    + " and  " +  Constant.DataBase.HJ1002 + "='" + hz2.Replace("'", "''") + "'";
                             int rows = hJ1_1TableAdapter.Fill(this.hJ1_1DataSet.HJ1_1, conditions);
 
                             if (rows == 1)
@@ -1698,7 +1698,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             string hz1 = dr1[0 ].ToString();
                             string hz2 = dr1[1 ].ToString();
                             string conditions = " where " + Constant.DataBase.HJ1001 + " =" + hz1
-                                    + " and  " + Constant.DataBase.HJ1002 + "='" + hz2 + "'";
+                                    + " and  " + Constant.DataBase.HJ1002 + "='" + hz2.Replace("'", "''") + "'";
                             int rows = hJ1_1TableAdapter.Fill(this.hJ1_1DataSet.HJ1_1, conditions);
 
                             if (rows == 1)
