@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -75,6 +76,32 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             string[] shown = Installed.Answering(() => Installed.Call(form, "btnDeal_Click", null, EventArgs.Empty));
             form.Close();
             Assert.Contains("系统提示", shown);   // 升级包不存在，请先下载！
+        }
+
+        [Fact]
+        public void LogWrittenUnderAChineseLocaleLandsInTheDaysFile()
+        {
+            string log = Path.Combine(Application.StartupPath, "LOG"), day = DateTime.Now.ToString("yyyy-MM-dd");
+            CultureInfo was = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("zh-CN");   // short date 2026/12/16
+            try
+            {
+                OnlineUpdate.WriteLog.write("一");
+                OnlineUpdate.WriteLog.write("", "二");
+                OnlineUpdate.WriteLog.write("更新", "Update", "三");
+                OnlineUpdate.WriteLog.write("更新", "", "四");
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = was;
+            }
+            string plain = File.ReadAllText(Path.Combine(log, "Log_" + day + ".log"));
+            Assert.Contains("** Log Info : 一", plain);
+            Assert.Contains("** Log Info : 二", plain);
+            Assert.Contains("** Log Info : 三", File.ReadAllText(Path.Combine(log, "更新", "Log_Update_" + day + ".log")));
+            Assert.Contains("** Log Info : 四", File.ReadAllText(Path.Combine(log, "更新", "Log_" + day + ".log")));
+            File.Delete(Path.Combine(log, "Log_" + day + ".log"));
+            Directory.Delete(Path.Combine(log, "更新"), true);
         }
 
         static byte[] Zip(string name, string text)

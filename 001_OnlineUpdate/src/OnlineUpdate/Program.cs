@@ -20,9 +20,9 @@ namespace OnlineUpdate
             string pLogDir = pPath + @"\LOG";
 
             string pLogFileName = "";
-            // The file name follows the current culture's short date, so its format and characters
-            // vary by machine locale; one file per calendar day.
-            pLogFileName = "Log_" + DateTime.Now.ToShortDateString() + ".log";
+            // The file name carries the date as yyyy-MM-dd, the same on every machine locale (a short
+            // date such as 2026/12/16 would put path separators into it); one file per calendar day.
+            pLogFileName = "Log_" + DateTime.Now.ToString("yyyy-MM-dd") + ".log";
             string pFilePath = "";
 
             DirectoryInfo pLODir = new DirectoryInfo(pLogDir);
@@ -55,7 +55,7 @@ namespace OnlineUpdate
             // A null type throws here; only an empty string selects the plain name.
             if (p_strLogType.Length == 0)
             {
-                pLogFileName = "Log_" + DateTime.Now.ToShortDateString() + ".log";
+                pLogFileName = "Log_" + DateTime.Now.ToString("yyyy-MM-dd") + ".log";
             }
             else
             {
@@ -88,11 +88,11 @@ namespace OnlineUpdate
             string pLogFileName = "";
             if (p_strLogType.Length == 0)
             {
-                pLogFileName = "Log_" + DateTime.Now.ToShortDateString() + ".log";
+                pLogFileName = "Log_" + DateTime.Now.ToString("yyyy-MM-dd") + ".log";
             }
             else
             {
-                pLogFileName = "Log_" + p_strLogType + "_" + DateTime.Now.ToShortDateString() + ".log";
+                pLogFileName = "Log_" + p_strLogType + "_" + DateTime.Now.ToString("yyyy-MM-dd") + ".log";
             }
             string pFilePath = "";
 
