@@ -79,6 +79,47 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void UpdateWithThePackageMissingOnTheServerKeepsTheCurrentVersion()
+        {
+            string app = Application.StartupPath;
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            HttpListener server = new HttpListener();
+            server.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            server.Start();
+            string list = "<root><version>2.0</version><filelist><file><filename>update.zip</filename></file></filelist></root>";
+            new Thread(() => Serve(server, list, null)) { IsBackground = true }.Start();   // the list is there, the package not yet
+            File.WriteAllText(Path.Combine(app, "UpdateConfig.xml"), "<root><server name=\"本机\"><servername>127.0.0.1</servername><URLAddres URL=\"http://127.0.0.1:" + port + "\">http://127.0.0.1:" + port + "</URLAddres><indexfile>updatefilelist.xml</indexfile></server></root>");
+            File.WriteAllText(Path.Combine(app, "CurrentVersion.xml"), "<root><version>1.0</version></root>");
+            try
+            {
+                var form = new OnlineUpdate.xfrmUpdate();
+                form.Show();
+                Label latest = (Label)Installed.Get(form, "lblLatestVersion");
+                Installed.Answering(() =>
+                {
+                    Installed.Call(form, "btnCheck_Click", null, EventArgs.Empty);
+                    for (DateTime end = DateTime.Now.AddSeconds(20); latest.Text != "2.0" && DateTime.Now < end; ) { Application.DoEvents(); Thread.Sleep(20); }
+                });
+                Assert.Equal("2.0", latest.Text);
+
+                Installed.Answering(() => Installed.Call(form, "btnDeal_Click", null, EventArgs.Empty));
+                form.Close();
+
+                XmlDocument version = new XmlDocument();
+                version.Load(Path.Combine(app, "CurrentVersion.xml"));
+                Assert.Equal("1.0", version.SelectSingleNode("/root/version").InnerText);
+                Assert.False(File.Exists(Path.Combine(app, "update.zip")));
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
         public void LogWrittenUnderAChineseLocaleLandsInTheDaysFile()
         {
             string log = Path.Combine(Application.StartupPath, "LOG"), day = DateTime.Now.ToString("yyyy-MM-dd");
@@ -123,6 +164,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
                 HttpListenerContext c;
                 try { c = server.GetContext(); } catch (Exception) { return; }
                 byte[] body = c.Request.Url.AbsolutePath.EndsWith(".zip") ? zip : System.Text.Encoding.UTF8.GetBytes(list);
+                if (body == null) { c.Response.StatusCode = 404; body = new byte[0]; }
                 c.Response.ContentLength64 = body.Length;
                 c.Response.OutputStream.Write(body, 0, body.Length);
                 c.Response.Close();

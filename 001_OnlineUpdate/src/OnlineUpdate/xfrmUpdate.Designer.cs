@@ -416,12 +416,13 @@ namespace OnlineUpdate
                     wclient.CancelAsync();//取消之前的操作
                     this.downloadProgressBar.Value = 0;//将进度条清零
                     //开始异步方式下载
-                    wclient.DownloadFileAsync(U, strLocalUpdatePackage);
+                    System.Threading.Tasks.Task tDownload = wclient.DownloadFileTaskAsync(U, strLocalUpdatePackage);
 
                     //下载一个Web资源并将其保存到指定文件中。filepath参数描述文件存储的本地位置。如果构追file，则将存储在同一目录中    
                     //当按钮按下的时候,执行文件的下载任务
                     this.SetButtonState(false);
-                    while (wclient.IsBusy) Application.DoEvents();//等待升级包下载完成后再解压
+                    while (!tDownload.IsCompleted) Application.DoEvents();//等待升级包下载完成后再解压
+                    if (tDownload.IsFaulted) fInfo.Delete();//下载失败留下的空包或残包删除，下面按升级包不存在处理
                 }
                 catch (Exception ex)
                 {
