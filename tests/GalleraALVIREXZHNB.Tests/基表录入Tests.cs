@@ -62,6 +62,19 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             form.MdiParent.Dispose();
         }
 
+        [Fact]
+        public void FrmHJ1_1_DeletesAnImportedEnterpriseWhoseCodeHoldsAQuoteWithItsHJ1_1AndHJ1_11Rows()
+        {
+            Installed.FreshData();
+            foreach (string table in new[] { "HJ", "HJ1_1", "HJ1_11" })
+                Installed.Sql("insert into " + table + " (HJ1001, HJ1002, HC101) values (2008, ?, '370102')", "12'45678-8");
+            var form = Installed.Open<FrmHJ1_1>();
+            Installed.Answering(() => Installed.Click(form, "bindingNavigatorDeleteItem"));
+            foreach (string table in new[] { "HJ", "HJ1_1", "HJ1_11" })
+                Assert.Empty(Installed.Sql("select HJ1002 from " + table + " where HJ1002 = ?", "12'45678-8"));
+            form.MdiParent.Dispose();
+        }
+
         /// <summary>The rows of 2008 as "code|region|column", by code.</summary>
         static string[] Rows(DataTable table, string column)
         {

@@ -531,7 +531,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                     String tempId = id.ToString();
                     String tempDC = d_code.ToString();
                     //关键字字符条件
-                    String condition = " where HJ1001=" + tempYear + " AND HJ1002='" + tempId + "'" + " AND HC101='" + tempDC + "'";
+                    String condition = " where HJ1001=" + tempYear + " AND HJ1002='" + tempId.Replace("'", "''") + "'" + " AND HC101='" + tempDC.Replace("'", "''") + "'";
                     this.hJBindingSource.RemoveCurrent();
                     this.Validate();
                     this.hJBindingSource.EndEdit();
