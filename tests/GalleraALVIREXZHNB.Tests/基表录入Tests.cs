@@ -120,6 +120,21 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void FrmHJ1_2_MarksTheLatitudeMinutesLeftAt70AndLeavesTheDegreesAsTheyAre()
+        {
+            Installed.FreshData();
+            var form = Installed.Open<FrmHJ1_2>();
+            Installed.Click(form, "bindingNavigatorAddNewItem");
+            Installed.Type(form, "hJ1002TextBox", "123456788");
+            Installed.Type(form, "hJ1008TextBox", "36");
+            Installed.Type(form, "hJ1009TextBox", "70");
+            Assert.Equal(System.Drawing.Color.Red, ((Control)Installed.Get(form, "hJ1009TextBox")).ForeColor);
+            Assert.NotEqual(System.Drawing.Color.Red, ((Control)Installed.Get(form, "hJ1008TextBox")).ForeColor);
+            Assert.Contains("中心纬度（分）", ((Control)Installed.Get(form, "lblErrors")).Text);
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void FrmHJ1_21_OffersOnlyAddingForAPlantWithoutUnitsAndTotalsTheWeightedField70InWholeUnits()
         {
             Installed.FreshData();

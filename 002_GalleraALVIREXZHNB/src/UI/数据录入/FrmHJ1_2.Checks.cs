@@ -60,17 +60,17 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
         private void hJ1009TextBox_Leave(object sender, EventArgs e)
         {
             m_hj1_2Data.HJ1009 = this.hJ1009TextBox.Text;
-            string rtn = m_hj1_2Data.CheckHJ1008();
+            string rtn = m_hj1_2Data.CheckHJ1009();
             if (rtn != string.Empty)
             {
-                this.hJ1008TextBox.ForeColor = Color.Red;
+                this.hJ1009TextBox.ForeColor = Color.Red;
                 Error = rtn;
                 return;
             }
             else
             {
                 Error = "";
-                this.hJ1008TextBox.ForeColor = SystemColors.WindowText;
+                this.hJ1009TextBox.ForeColor = SystemColors.WindowText;
             }
         }
 
