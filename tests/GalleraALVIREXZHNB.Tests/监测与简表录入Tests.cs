@@ -163,6 +163,27 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void FrmHJJ_UnchecksTheTypeFlagsOfAnEnterpriseWithoutFlagsAfterOneWithFlags()
+        {
+            Installed.FreshData();
+            var quarters = new HJJDataSet.HJJDataTable();
+            foreach (string[] e in new[] { new[] { "111111111", "历下化工", "1", "00000" }, new[] { "222222222", "历城钢铁", "2", "11111" } })
+            {
+                Sample.Enterprise(e[0], "370102", e[1], 100, 2000);
+                Installed.Sql("update HJ set HC401 = ? where HJ1002 = ?", e[3], e[0]);
+                quarters.Rows.Add(2008, e[0], "370102", int.Parse(e[2]));
+            }
+            Installed.Adapter<HJJTableAdapter>().Update(quarters);
+            var form = Installed.Open<UI.数据录入.FrmHJJ>();
+            var flags = new[] { "hC401CheckBox", "hC401CheckBox2", "hC401CheckBox3", "hC401CheckBox4", "hC401CheckBox5" };
+            Assert.All(flags, box => Assert.True(((CheckBox)Installed.Get(form, box)).Checked));
+            Installed.Click(form, "bindingNavigatorMovePreviousItem");
+            Assert.Equal("历下化工", ((Control)Installed.Get(form, "hJ1003TextBox")).Text);
+            Assert.All(flags, box => Assert.False(((CheckBox)Installed.Get(form, box)).Checked));
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void FrmHJJ_SavesAValueChangedInTheRecordShown()
         {
             Installed.FreshData();

@@ -336,12 +336,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 						hc401_6 = hc401.Substring(5, 1);
 					}
 
-					if (hc401_1 == "1") { this.hC401CheckBox.Checked = true; }
-					if (hc401_2 == "1") { this.hC401CheckBox2.Checked = true; }
-					if (hc401_3 == "1") { this.hC401CheckBox3.Checked = true; }
-					if (hc401_4 == "1") { this.hC401CheckBox4.Checked = true; }
-					if (hc401_5 == "1") { this.hC401CheckBox5.Checked = true; }
-					if (hc401_6 == "1") { this.hC401CheckBox6.Checked = true; }
+					this.hC401CheckBox.Checked = hc401_1 == "1";
+					this.hC401CheckBox2.Checked = hc401_2 == "1";
+					this.hC401CheckBox3.Checked = hc401_3 == "1";
+					this.hC401CheckBox4.Checked = hc401_4 == "1";
+					this.hC401CheckBox5.Checked = hc401_5 == "1";
+					this.hC401CheckBox6.Checked = hc401_6 == "1";
 				}
 			}
 			else if (myTable2.Rows.Count != 0)
@@ -400,12 +400,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 						hc401_6 = hc401.Substring(5, 1);
 					}
 
-					if (hc401_1 == "1") { this.hC401CheckBox.Checked = true; }
-					if (hc401_2 == "1") { this.hC401CheckBox2.Checked = true; }
-					if (hc401_3 == "1") { this.hC401CheckBox3.Checked = true; }
-					if (hc401_4 == "1") { this.hC401CheckBox4.Checked = true; }
-					if (hc401_5 == "1") { this.hC401CheckBox5.Checked = true; }
-					if (hc401_6 == "1") { this.hC401CheckBox6.Checked = true; }
+					this.hC401CheckBox.Checked = hc401_1 == "1";
+					this.hC401CheckBox2.Checked = hc401_2 == "1";
+					this.hC401CheckBox3.Checked = hc401_3 == "1";
+					this.hC401CheckBox4.Checked = hc401_4 == "1";
+					this.hC401CheckBox5.Checked = hc401_5 == "1";
+					this.hC401CheckBox6.Checked = hc401_6 == "1";
 				}
 			}
 		}
