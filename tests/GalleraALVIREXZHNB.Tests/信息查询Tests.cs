@@ -64,6 +64,21 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void FrmHJ1_1_单记录显示_ShowsAnImportedEnterpriseWhoseCodeHoldsAQuote()
+        {
+            Sample.Province();
+            foreach (string table in new[] { "HJ", "HJ1_1" })
+                Installed.Sql("update " + table + " set HJ1002 = ? where HJ1002 = '111111111'", "11'111111");
+            var form = Installed.Open<UI.信息查询.FrmHJ1_1>();
+            var grid = (DataGridView)Installed.Get(form, "HJ1_1DataGridView");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["企业法人代码"].Value.ToString() == "11'111111").Cells[0];
+            Installed.Answering(() => Installed.Click(form, "btn_单记录显示"));
+            var record = form.MdiParent.MdiChildren.OfType<UI.数据录入.FrmHJ1_1>().Single();
+            Assert.Equal("历下化工", ((Control)Installed.Get(record, "hJ1003TextBox")).Text);
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void FrmHJ1_1_按企业标识_LeavesNoRowToShowWhenNoEnterpriseIsFlagged()
         {
             Sample.Province();

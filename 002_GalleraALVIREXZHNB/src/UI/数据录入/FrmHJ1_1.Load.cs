@@ -225,7 +225,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 this.hCH01ComboBox.DisplayMember = "HJ1003";
                 this.hCH01ComboBox.ValueMember = "HJ1002";
 
-                String condition = " where HJ1001 =" + this.HJ1001 + " and HJ1002='" + this.HJ1002 + "' and HC101='" + this.HC101 + "'";
+                String condition = " where HJ1001 =" + this.HJ1001 + " and HJ1002='" + this.HJ1002.Replace("'", "''") + "' and HC101='" + this.HC101.Replace("'", "''") + "'";
                 hJTableAdapter.Fill(hJDataSet.HJ, condition); //显示安排的企业
                 int result = this.hJ1_1TableAdapter.Fill(hJ1_1DataSet.HJ1_1, condition);
                 int result1 = this.hJ1_11TableAdapter.Fill(hJ1_1DataSet.HJ1_11, condition);
@@ -275,7 +275,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 this.hCH01ComboBox.DisplayMember = "HJ1003";
                 this.hCH01ComboBox.ValueMember = "HJ1002";
 
-                String condition = " where HJ1001 =" + this.HJ1001 + " and HJ1002='" + this.HJ1002 + "'AND HC101='" + this.HC101 + "'";
+                String condition = " where HJ1001 =" + this.HJ1001 + " and HJ1002='" + this.HJ1002.Replace("'", "''") + "'AND HC101='" + this.HC101.Replace("'", "''") + "'";
                 int result = hJTableAdapter.Fill(hJDataSet.HJ, condition);
                 this.hJ1_1TableAdapter.Fill(hJ1_1DataSet.HJ1_1, condition);
                 this.hJ1_11TableAdapter.Fill(hJ1_1DataSet.HJ1_11, condition);
@@ -379,7 +379,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 this.hCH01ComboBox.DisplayMember = "HJ1003";
                 this.hCH01ComboBox.ValueMember = "HJ1002";
 
-                String condition = " where HJ1001 =" + year + " and HJ1002='" + hj1002 + "' AND HC101='" + this.HC101 + "'";
+                String condition = " where HJ1001 =" + year + " and HJ1002='" + hj1002.Replace("'", "''") + "' AND HC101='" + this.HC101.Replace("'", "''") + "'";
                 int result = hJTableAdapter.Fill(hJDataSet.HJ, condition);
                 if (result == 0)
                 {
