@@ -215,7 +215,7 @@ namespace Gallera.ALVIREX.ZHNB
         private static void InitGxConnectionSql()
         {
             _gxConnectionSql = new SqlConnection();
-            _gxConnectionSql.ConnectionString = GxConString;
+            _gxConnectionSql.ConnectionString = Gallera.ALVIREX.ZHNB.DataBase.Properties.Settings.Default.环境统计数据库ConnectionString;
         }
 
         private static void Init导入GxConnection()
