@@ -135,6 +135,21 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void FrmHJ1_2_TakesASolidWasteBalanceThatDisposesOfPriorYearStockAsBalanced()
+        {
+            Installed.FreshData();
+            var form = Installed.Open<FrmHJ1_2>();
+            Installed.Click(form, "bindingNavigatorAddNewItem");
+            Installed.Type(form, "hJ1002TextBox", "123456788");
+            ((TabControl)Installed.Get(form, "tabControl1")).SelectedIndex = 1;
+            // 产生 100 = 综合利用 60 + 贮存 10 + 处置 30 + 排放 5 - 处置往年贮存量 5
+            foreach (string[] box in new[] { new[] { "2049", "100" }, new[] { "2054", "60" }, new[] { "2060", "10" }, new[] { "2061", "30" }, new[] { "2062", "5" }, new[] { "2063", "5" } })
+                Installed.Type(form, "hJ1_" + box[0] + "TextBox", box[1]);
+            Assert.Equal("", ((Control)Installed.Get(form, "lblErrors")).Text);
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void FrmHJ1_21_OffersOnlyAddingForAPlantWithoutUnitsAndTotalsTheWeightedField70InWholeUnits()
         {
             Installed.FreshData();

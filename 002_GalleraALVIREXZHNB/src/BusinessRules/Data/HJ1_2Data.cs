@@ -1146,13 +1146,13 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules.Data
         /// </summary>
         internal string CheckHJ1_2063()
         {
-            string[] addend = new string[5] {HJ1_2054,
+            string[] addend = new string[4] {HJ1_2054,
                                              HJ1_2060, 
                                              HJ1_2061,
-                                             HJ1_2062,
                                              HJ1_2063};
-            string[] augend = new string[2] { this.HJ1_2049,
-                                              this.HJ1_2059};
+            string[] augend = new string[3] { this.HJ1_2049,
+                                              this.HJ1_2059,
+                                              this.HJ1_2062};
             string str = "【工业固体废物产生量】<>【工业固体废物综合利用量】+【贮存量】+【处置量】+【排放量】-【综合利用往年贮存量】-【处置往年贮存量】";
             return CheckRules.Check加和等于加和(augend, addend,str);
         }
