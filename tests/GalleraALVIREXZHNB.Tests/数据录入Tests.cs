@@ -148,6 +148,21 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void FrmHJ4_SaveNamesANewLandfillCapacityAboveTheLandfillCapacity()
+        {
+            Installed.FreshData();
+            var form = Installed.Open<UI.数据录入.FrmHJ4>();
+            Installed.Click(form, "bindingNavigatorAddNewItem");
+            foreach (string[] box in new[] { new[] { "hJ1002TextBox", "123456788" }, new[] { "hJ1003TextBox", "处置厂" }, new[] { "hC101ComboBox", "370102" },
+                new[] { "hJ4016TextBox", "100" }, new[] { "hJ4017TextBox", "50" }, new[] { "hJ4018TextBox", "50" }, new[] { "hJ4020TextBox", "60" } })
+                Installed.Type(form, box[0], box[1]);
+            string said = "";
+            Installed.Answering(() => Installed.Click(form, "hJ4BindingNavigatorSaveItem"), answerer: f => { said += Installed.Get(f, "msgbox_text"); return false; });
+            Assert.Contains("【当年新增填埋处置能力】>【填埋处置能力】", said);
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void FrmHJ5_AddsTwoPlants()
         {
             Installed.FreshData();

@@ -500,6 +500,10 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules.Data
             if (HJ4019Check != string.Empty)
                 strReturn += HJ4019Check + "，";
 
+            string HJ4020Check = CheckHJ4020();//【当年新增填埋处置能力】 <= 【填埋处置能力】, 【当年新增填埋处置能力】 + 【当年新增焚烧处置能力】 <= 【危险废物实际处置能力】
+            if (HJ4020Check != string.Empty)
+                strReturn += HJ4020Check + "，";
+
             string HJ4021Check = CheckHJ4021();//【危险废物处置量】 <= 【危险废物实际处置能力】*【本年运行天数】
             if (HJ4021Check != string.Empty)
                 strReturn += HJ4021Check + "，";
