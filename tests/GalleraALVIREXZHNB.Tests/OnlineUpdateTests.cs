@@ -17,31 +17,11 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         public void CheckFindsTheNewerVersionAndUpdateAppliesThePackage()
         {
             string app = Application.StartupPath, dll = Path.Combine(app, "更新测试.dll");
-            byte[] zip = Zip("更新测试.dll", "new");
-            HttpListener server = null; int port = 0;
-            for (port = 18600; server == null; port++)
-            {
-                try { server = new HttpListener(); server.Prefixes.Add("http://127.0.0.1:" + port + "/"); server.Start(); }
-                catch (HttpListenerException) { server = null; }
-            }
-            port--;
-            string list = "<root><version>2.0</version><filelist><file><filename>update.zip</filename></file></filelist></root>";
-            new Thread(() => Serve(server, list, zip)) { IsBackground = true }.Start();
-            File.WriteAllText(Path.Combine(app, "UpdateConfig.xml"), "<root><server name=\"本机\"><servername>127.0.0.1</servername><URLAddres URL=\"http://127.0.0.1:" + port + "\">http://127.0.0.1:" + port + "</URLAddres><indexfile>updatefilelist.xml</indexfile></server></root>");
-            File.WriteAllText(Path.Combine(app, "CurrentVersion.xml"), "<root><version>1.0</version></root>");
             File.WriteAllText(dll, "old");
+            HttpListener server = Serving(Zip("更新测试.dll", "new"));
             try
             {
-                var form = new OnlineUpdate.xfrmUpdate();
-                form.Show();
-                Label latest = (Label)Installed.Get(form, "lblLatestVersion");
-                Installed.Answering(() =>
-                {
-                    Installed.Call(form, "btnCheck_Click", null, EventArgs.Empty);
-                    for (DateTime end = DateTime.Now.AddSeconds(20); latest.Text != "2.0" && DateTime.Now < end; ) { Application.DoEvents(); Thread.Sleep(20); }
-                });
-                Assert.Equal("2.0", latest.Text);
-
+                var form = Checked();
                 Installed.Answering(() => Installed.Call(form, "btnDeal_Click", null, EventArgs.Empty));
 
                 Assert.Equal("new", File.ReadAllText(dll));
@@ -82,29 +62,10 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         public void UpdateWithThePackageMissingOnTheServerKeepsTheCurrentVersion()
         {
             string app = Application.StartupPath;
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            HttpListener server = new HttpListener();
-            server.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            server.Start();
-            string list = "<root><version>2.0</version><filelist><file><filename>update.zip</filename></file></filelist></root>";
-            new Thread(() => Serve(server, list, null)) { IsBackground = true }.Start();   // the list is there, the package not yet
-            File.WriteAllText(Path.Combine(app, "UpdateConfig.xml"), "<root><server name=\"本机\"><servername>127.0.0.1</servername><URLAddres URL=\"http://127.0.0.1:" + port + "\">http://127.0.0.1:" + port + "</URLAddres><indexfile>updatefilelist.xml</indexfile></server></root>");
-            File.WriteAllText(Path.Combine(app, "CurrentVersion.xml"), "<root><version>1.0</version></root>");
+            HttpListener server = Serving(null);   // the list is there, the package not yet
             try
             {
-                var form = new OnlineUpdate.xfrmUpdate();
-                form.Show();
-                Label latest = (Label)Installed.Get(form, "lblLatestVersion");
-                Installed.Answering(() =>
-                {
-                    Installed.Call(form, "btnCheck_Click", null, EventArgs.Empty);
-                    for (DateTime end = DateTime.Now.AddSeconds(20); latest.Text != "2.0" && DateTime.Now < end; ) { Application.DoEvents(); Thread.Sleep(20); }
-                });
-                Assert.Equal("2.0", latest.Text);
-
+                var form = Checked();
                 Installed.Answering(() => Installed.Call(form, "btnDeal_Click", null, EventArgs.Empty));
                 form.Close();
 
@@ -143,6 +104,39 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Assert.Contains("** Log Info : 四", File.ReadAllText(Path.Combine(log, "更新", "Log_" + day + ".log")));
             File.Delete(Path.Combine(log, "Log_" + day + ".log"));
             Directory.Delete(Path.Combine(log, "更新"), true);
+        }
+
+        /// <summary>Serves version 2.0's list, and the package when one is given, on a free port; the updater is pointed at it at version 1.0.</summary>
+        static HttpListener Serving(byte[] zip)
+        {
+            string app = Application.StartupPath;
+            HttpListener server = null; int port = 0;
+            for (port = 18600; server == null; port++)
+            {
+                try { server = new HttpListener(); server.Prefixes.Add("http://127.0.0.1:" + port + "/"); server.Start(); }
+                catch (HttpListenerException) { server = null; }
+            }
+            port--;
+            string list = "<root><version>2.0</version><filelist><file><filename>update.zip</filename></file></filelist></root>";
+            new Thread(() => Serve(server, list, zip)) { IsBackground = true }.Start();
+            File.WriteAllText(Path.Combine(app, "UpdateConfig.xml"), "<root><server name=\"本机\"><servername>127.0.0.1</servername><URLAddres URL=\"http://127.0.0.1:" + port + "\">http://127.0.0.1:" + port + "</URLAddres><indexfile>updatefilelist.xml</indexfile></server></root>");
+            File.WriteAllText(Path.Combine(app, "CurrentVersion.xml"), "<root><version>1.0</version></root>");
+            return server;
+        }
+
+        /// <summary>Opens the updater and presses 检查 until it shows the server's version.</summary>
+        static OnlineUpdate.xfrmUpdate Checked()
+        {
+            var form = new OnlineUpdate.xfrmUpdate();
+            form.Show();
+            Label latest = (Label)Installed.Get(form, "lblLatestVersion");
+            Installed.Answering(() =>
+            {
+                Installed.Call(form, "btnCheck_Click", null, EventArgs.Empty);
+                for (DateTime end = DateTime.Now.AddSeconds(20); latest.Text != "2.0" && DateTime.Now < end; ) { Application.DoEvents(); Thread.Sleep(20); }
+            });
+            Assert.Equal("2.0", latest.Text);
+            return form;
         }
 
         static byte[] Zip(string name, string text)
