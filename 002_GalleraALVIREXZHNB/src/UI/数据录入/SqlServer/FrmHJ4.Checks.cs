@@ -177,9 +177,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
                 // report itself as a duplicate.
                 if (hj1002改动后 != hj1002改动前 || HJ4状态 == 录入状态.添加)
                 {
-                    // The key is year, then "|", then enterprise code, and must match the format
-                    // that Check_唯一值 builds for Id_KeyList.
-                    m_HJ4Data.Id_Key = hJ1001TextBox.Text.Trim() + "|" + strHJ1002;
+                    // The key is year, enterprise code and area code (HC101) joined by "|", the
+                    // format that Check_唯一值 builds for Id_KeyList.
+                    m_HJ4Data.Id_Key = hJ1001TextBox.Text.Trim() + "|" + strHJ1002.Trim() + "|" + (hC101ComboBox.SelectedValue ?? string.Empty).ToString().Trim();
                     string strKeyError = m_HJ4Data.CheckId_Key();
                     if (strKeyError != string.Empty)
                     {
