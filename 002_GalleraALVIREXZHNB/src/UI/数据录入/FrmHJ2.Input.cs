@@ -405,9 +405,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 else if (HJ2_2状态 == BusinessRules.录入状态.添加)
                 {
                     string reasult = string.Empty;
-                    // The first part is read from the wastewater tab's hJ1001TextBox, while the
-                    // second part comes from hJ1002TextBox2 on the exhaust-gas tab.
-                    m_HJ2Data.Id_Key = hJ1001TextBox.Text.Trim() + '|' + hJ1002TextBox2.Text.Trim() + '|' + ((DataRowView)this.hJ2_2BindingSource.Current)["HJ2_2001"].ToString().Split(' ')[0] + '|' + this.hJ2_2002TextBox.Text.Trim();
+                    // Year and code are read from the exhaust-gas tab's own boxes.
+                    m_HJ2Data.Id_Key = hJ1001TextBox2.Text.Trim() + '|' + hJ1002TextBox2.Text.Trim() + '|' + ((DataRowView)this.hJ2_2BindingSource.Current)["HJ2_2001"].ToString().Split(' ')[0] + '|' + this.hJ2_2002TextBox.Text.Trim();
                     reasult = m_HJ2Data.CheckKeys2_2新纪录保存();
                     if (reasult == string.Empty)
                     {
