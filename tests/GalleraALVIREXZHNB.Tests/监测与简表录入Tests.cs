@@ -106,6 +106,22 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void FrmHJ2_ShowingAWasteGasRecordOpensItsEnterpriseFromTheGasPage()
+        {
+            Sample.Province();
+            Installed.Sql("INSERT INTO HJ2_2 (HJ1001, HJ1002, HC101, HJ2_2001, HJ2_2002) VALUES (2008, ?, ?, ?, ?)", "333333333", "370826", new System.DateTime(2008, 4, 10), "FQ-01");
+            var query = Installed.Open<UI.信息查询.FrmHJ2>();
+            var grid = (DataGridView)Installed.Get(query, "HJ2DataGridView");
+            grid.CurrentCell = grid.Rows[0].Cells[0];
+            Installed.Answering(() => Installed.Click(query, "btn_单记录显示"));
+            // The record has no waste-water row, so only the gas page shows the year; 企业基本信息 opens the enterprise all the same.
+            Installed.Answering(() => Installed.Click(query.MdiParent.MdiChildren.OfType<UI.数据录入.FrmHJ2>().Single(), "btnQYInfo"));
+            var info = query.MdiParent.MdiChildren.OfType<UI.数据录入.FrmHJ1_1>().Single();
+            Assert.Equal("2008|333333333", Installed.Get(info, "HJ1001") + "|" + Installed.Get(info, "HJ1002"));
+            query.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void FrmHJJ_RefusesARecordWithoutEnterpriseThenSavesThePickedEnterprisesQuarter()
         {
             Installed.FreshData();

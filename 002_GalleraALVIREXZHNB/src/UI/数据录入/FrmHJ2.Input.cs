@@ -465,14 +465,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
             }
             if (tabControl1.SelectedIndex == 0)
             {
-                // Both branches read HJ1001 from the wastewater tab's box, and Convert.ToInt16
-                // throws on empty or non-numeric text.
-                qYInfo.HJ1001 = Convert.ToInt16(hJ1001TextBox.Text);
+                // Both branches take the form's year (hj1001): a tab with no record shows none
+                // in its year box.
+                qYInfo.HJ1001 = hj1001;
                 qYInfo.HJ1002 = hJ1002TextBox.Text;
             }
             else
             {
-                qYInfo.HJ1001 = Convert.ToInt16(hJ1001TextBox.Text);
+                qYInfo.HJ1001 = hj1001;
                 qYInfo.HJ1002 = hJ1002TextBox2.Text;
             }
             qYInfo.CheckQuery = true;

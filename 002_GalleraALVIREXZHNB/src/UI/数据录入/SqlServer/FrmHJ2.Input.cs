@@ -460,14 +460,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
             }
             if (tabControl1.SelectedIndex == 0)
             {
-                // The company form gets the code pair matching the active tab; ToInt16 throws if
-                // the code box is empty or not numeric.
-                frm.HJ1001 = System.Convert.ToInt16(hJ1001TextBox.Text);
+                // The company form gets the active tab's code and the form's year (hj1001): a tab
+                // with no record shows none in its year box.
+                frm.HJ1001 = hj1001;
                 frm.HJ1002 = hJ1002TextBox.Text;
             }
             else
             {
-                frm.HJ1001 = System.Convert.ToInt16(hJ1001TextBox2.Text);
+                frm.HJ1001 = hj1001;
                 frm.HJ1002 = hJ1002TextBox2.Text;
             }
             // CheckQuery is set before Show, so the form opens for query.
