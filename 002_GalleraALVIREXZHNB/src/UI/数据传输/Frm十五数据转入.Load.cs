@@ -211,9 +211,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         // Smoke columns are divided by 1000, not 10000: 5500 becomes 5.5.
                         dr["HZJ1016"] = Convert.ToDouble(table.Rows[i]["HZ182"]) / 1000;  //烟尘排放量(吨)
                         dr["HZJ1017"] = Convert.ToDouble(table.Rows[i]["HZ188"]) / 1000; //烟尘排放总量(吨)
-                        // A company count divided by 1000 with integer division: any count under
-                        // 1000 is stored as 0.
-                        dr["HZJ1018"] = Convert.ToInt64(table.Rows[i]["HZ191"]) / 1000;  //烟尘外排污染物浓度超标企业数量(个)
+                        // Dust (the 工业粉尘排放量 line of the report, HZ191 as HZ1083 in HZ1) goes from
+                        // kilograms to tons the same way, keeping the remainder: 191 becomes 0.191.
+                        dr["HZJ1018"] = Convert.ToDouble(table.Rows[i]["HZ191"]) / 1000;  //工业粉尘排放量(吨)
                         dr["HZJ1020"] = Convert.ToDouble(table.Rows[i]["HZ193"]) / 10000;  //工业粉尘排放量(吨)
                         dr["HZJ1024"] = Convert.ToDouble(table.Rows[i]["HZ1A19"]) / 10000;//工业固体废物排放量(吨)
                         dr["HZJ1025"] = table.Rows[i]["HZ1A20"];         //工业固体废物排放总量(吨)
