@@ -332,13 +332,13 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Directory.Delete(package, true);
         }
 
-        /// <summary>Runs the 十五数据转入 window over the package for 2005 and the province, answering OK to every prompt
+        /// <summary>Runs the 十五数据转入 window over the package for 2005 and the province (or region), answering OK to every prompt
         /// (an overwrite question through its own OK button).</summary>
-        static void Import十五(string package)
+        static void Import十五(string package, string region = "370000")
         {
             var form = Installed.Open<UI.数据传输.Frm十五数据转入>();
             ((NumericUpDown)Installed.Get(form, "hJ1001numericUpDown")).Value = 2005;
-            ((ComboBox)Installed.Get(form, "hC101ComboBox")).SelectedValue = "370000";
+            ((ComboBox)Installed.Get(form, "hC101ComboBox")).SelectedValue = region;
             ((RadioButton)Installed.Get(form, "rb非压缩方式")).Checked = true;
             Installed.Set(form, "directory", package);
             Installed.Answering(() => Installed.Click(form, "btn执行"), answerer: f =>
@@ -380,6 +380,24 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Import十五(package);   // 370102 is overwritten (OK), then 370124 cannot be read
 
             Assert.Equal(new[] { "370102", "370124" }, Installed.Sql("select HC101 from HZ1 where HJ1001 = 2005 order by HC101"));
+            Directory.Delete(package, true);
+        }
+
+        [Fact]
+        public void 十五数据转入_ConfirmedEnterpriseOverwriteKeepsTheOldRecordWhenTheBatchInsertFails()
+        {
+            Installed.FreshData();
+            string package = OldPackage("HJ1");
+            Import十五(package);
+            Type jet = typeof(MdiForm).Assembly.GetType("System.Data.OleDb.OleDbConnection");
+            using (var dbf = (DbConnection)Activator.CreateInstance(jet, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + package + ";Extended Properties=dBASE IV;"))
+            {
+                dbf.Open();
+                Exec(dbf, "UPDATE HJ1 SET HC101 = NULL WHERE HJ102 = '222222222'");   // the second enterprise's region left blank
+            }
+            Import十五(package, "100000");   // both overwritten (OK); the one with no region cannot be stored
+
+            Assert.Equal(new[] { "111111111|370102", "222222222|370124" }, Installed.Sql("select HJ1002, HC101 from HJ where HJ1001 = 2005 order by HJ1002"));
             Directory.Delete(package, true);
         }
     }

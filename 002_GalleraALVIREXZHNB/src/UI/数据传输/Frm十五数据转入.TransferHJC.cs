@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
@@ -24,6 +25,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             HJDataSet.HJDataTable hxB_Src = new HJDataSet.HJDataTable();
             HJDataSet.HJDataTable hxB_Del = new HJDataSet.HJDataTable();
+            List<string> delWhere = new List<string>();
+            HJDataSet.HJDataTable backup = new HJDataSet.HJDataTable();
+            List<int> replacedAt = new List<int>();
             HJ1_1DataSet.HJ1_1DataTable hxA1_2SrcDel = new HJ1_1DataSet.HJ1_1DataTable();
             HJ1_1DataSet.HJ1_1DataTable hxA1_2Src = new HJ1_1DataSet.HJ1_1DataTable();
             HJ1_1DataSet.HJ1_1DataTable hxA1_1Src = new HJ1_1DataSet.HJ1_1DataTable();
@@ -153,10 +157,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         System.Windows.Forms.DialogResult result = messageBox.Show("企业基本信息表中的年份为:"  +year+",企业法人代码为:"+code+"的记录已经存在是否要覆盖?");
                         if(result==DialogResult.OK)
                         {
-                            // The existing record is deleted as soon as the user confirms. It does
-                            // not wait for the later Update, so a failure during that Update
-                            // leaves this enterprise with no base record.
-                            this.hJTableAdapter.Del(this.hJDataSet.HJ,where);
+                            // The existing record is deleted only just before the later Update; a
+                            // copy is kept to be written back if that Update fails. Its replacement
+                            // sits in hxB_Del after the rows kept so far (refused rows are dropped).
+                            backup.ImportRow(this.hJDataSet.HJ.Rows[0]);
+                            replacedAt.Add(i - hxB_Src.Select(null, null, DataViewRowState.Deleted).Length);
+                            delWhere.Add(where);
                             if(hxA1_1Src!=null){
                                 DataRowCollection drcHJZb = hxA1_1Src.Rows;
                                 object[] myPKZb = new object[]{hxB_Src.Rows[i]["HJ1001"],hxB_Src.Rows[i]["HJ1002"]};
@@ -228,7 +234,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 hxB_Src.AcceptChanges();
                 // Every surviving row is marked Added and copied into hxB_Del. Update therefore
                 // issues INSERTs only. This is why the existing record is removed with Del before
-                // the row reaches this point.
+                // the Update.
                 foreach(DataRow dr in hxB_Src.Rows)
                 {
                     if(dr.RowState!=DataRowState.Added )
@@ -237,7 +243,19 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 // The base rows are inserted before the related tables are processed. Those tables
                 // check for the base record with a database query, not against the in-memory rows.
-                this.hJTableAdapter.Update(hxB_Del);
+                foreach (string w in delWhere)
+                {
+                    this.hJTableAdapter.Del(this.hJDataSet.HJ, w);
+                }
+                try
+                {
+                    this.hJTableAdapter.Update(hxB_Del);
+                }
+                catch
+                {
+                    BusinessRules.DataExchangeRules.RestoreReplaced(backup, replacedAt, hxB_Del, t => this.hJTableAdapter.Update(t));
+                    throw;
+                }
                 if(hxA1_2Src!=null)
                 {
                     GxMessageBox mb = new GxMessageBox();
