@@ -362,6 +362,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Assert.Equal(new[] { "370102|107", "370124|10107" }, Installed.Sql("select HC101, HZH1020 from HZH1 where HJ1001 = 2005 order by HC101"));
             Assert.Equal(new[] { 0.0156, 1.0156 }, Installed.Sql("select HZJ1012 from HZJ1 where HJ1001 = 2005 order by HC101").Select(double.Parse));
             Assert.Equal(new[] { 0.191, 10.191 }, Installed.Sql("select HZJ1018 from HZJ1 where HJ1001 = 2005 order by HC101").Select(double.Parse));   // dust: old HZ191 kg / 1000
+            Assert.Equal(new[] { 0.191, 10.191, 0.132, 10.132 }, Installed.Sql("select HZ1083 from HZ1 where HJ1001 = 2005 union all select HZH1043 from HZH1 where HJ1001 = 2005").Select(double.Parse));   // HZ1083, HZH1043: old HZ191, HZ132 kg / 1000
             Directory.Delete(package, true);
         }
 
