@@ -196,6 +196,29 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void MDB_ConfirmedOverwriteKeepsTheOldEnterpriseWhoseNewRowIsNotWrittenWhenAnEarlierRowFails()
+        {
+            Sample.Province();
+            string package = ProvinceMDB();   // 111111111, 222222222 平阴水泥, 333333333
+            Installed.FreshData();
+            Sample.Enterprise("333333333", "370826", "微山造纸", 7, 500);
+            Sample.Enterprise("444444444", "370124", "平阴水泥", 8, 600);
+            Installed.Sql("CREATE UNIQUE INDEX 企业名称 ON HJ (HJ1003)");   // a constraint of this database: 222222222 cannot be written
+            var import = Installed.Open<UI.数据传输.Frm数据导入MDB>();
+            ((ComboBox)Installed.Get(import, "comboBox1")).SelectedValue = "370000";
+            Installed.Call(import, "comboBox1_DropDownClosed", null, EventArgs.Empty);
+            ((RadioButton)Installed.Get(import, "rb非压缩文件")).Checked = true;
+            ChooseHJ1_1(import);
+            Installed.Set(import, "directory", Path.Combine(package, "环境统计.mdb"));
+            Installed.Answering(() => Installed.Click(import, "btn确定"), DialogResult.OK,
+                f => { if (!(f is FrameWork.GxMessageBoxForm)) return false; Installed.Click(f, "OKbutton"); return true; });   // overwrite 333333333
+            import.MdiParent.Dispose();
+
+            Assert.Equal(new[] { "111111111", "333333333", "444444444" }, Enterprises("HJ"));
+            Directory.Delete(package, true);
+        }
+
+        [Fact]
         public void MDB_ExportAndImportTakeTheYearSetWithTheArrows()
         {
             Sample.Province();

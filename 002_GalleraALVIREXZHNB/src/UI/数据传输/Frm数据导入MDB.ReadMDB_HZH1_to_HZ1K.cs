@@ -332,6 +332,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             string entripName = DataExchangeRules.GetTablename("HJ");
             HJDataSet.HJDataTable dt = new HJDataSet.HJDataTable();
+            HJDataSet.HJDataTable backup = new HJDataSet.HJDataTable();
+            List<int> replacedAt = new List<int>();
    
             GxMessageBox mm = new GxMessageBox();
 
@@ -383,6 +385,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             string bb = "hc101+hj1002  in (" + temp3 + ")";
                             tempdel = " where hj1001=" + tt + " and " + bb;
                         }
+                        DataExchangeRules.KeepReplaced(hJDataSet.HJ, backup, replacedAt, dt);
                         hJTableAdapter.Del(hJDataSet.HJ, tempdel);
 
                         #endregion
@@ -390,6 +393,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         DataTable temp2 = ReadMDB_HJ(directory1, sql);
                         foreach (HJDataSet.HJRow row in temp2.Rows)
                         {
+                            for (int k = 0; k < backup.Rows.Count; k++) if (string.Compare(backup.Rows[k][19].ToString() + backup.Rows[k][1], row[19].ToString() + row[1], true) == 0) replacedAt[k] = dt.Rows.Count;
                             row.SetAdded();
                             dt.ImportRow(row);
                         }
@@ -444,6 +448,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, dt, t => hJTableAdapter.Update(t));
                     Haveinfo = Haveinfo + "  " + entripName + "导入失败，请检查数据！\r\n";
                 }
             }
@@ -461,6 +466,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
 
             DataBase.HJ1_1DataSet.HJ1_1DataTable dt = new DataBase.HJ1_1DataSet.HJ1_1DataTable();
+            DataBase.HJ1_1DataSet.HJ1_1DataTable backup = new DataBase.HJ1_1DataSet.HJ1_1DataTable();
+            List<int> replacedAt = new List<int>();
             
             GxMessageBox mm = new GxMessageBox();
 
@@ -512,6 +519,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             string bb = "hc101+hj1002  in (" + temp3 + ")";
                             tempdel = " where hj1001=" + tt + " and " + bb;
                         }
+                        DataExchangeRules.KeepReplaced(hJ1_1DataSet.HJ1_1, backup, replacedAt, dt);
                         hJ1_1TableAdapter.Del(hJ1_1DataSet.HJ1_1, tempdel);
 
                         #endregion
@@ -519,6 +527,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         DataTable temp2 = ReadMDB_HJ1_1(directory1, sql);
                         foreach (DataBase.HJ1_1DataSet.HJ1_1Row row in temp2.Rows)
                         {
+                            for (int k = 0; k < backup.Rows.Count; k++) if (string.Compare(backup.Rows[k][2].ToString() + backup.Rows[k][1], row[2].ToString() + row[1], true) == 0) replacedAt[k] = dt.Rows.Count;
                             row.SetAdded();
                             dt.ImportRow(row);
                         }
@@ -575,6 +584,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, dt, t => hJ1_1TableAdapter.Update(t));
                     Haveinfo = Haveinfo + "  " + entripName + "导入失败，请检查数据！\r\n";
                 }
             }
@@ -591,6 +601,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
 
 
             DataBase.HJ1_1DataSet.HJ1_11DataTable dt = new DataBase.HJ1_1DataSet.HJ1_11DataTable();
+            DataBase.HJ1_1DataSet.HJ1_11DataTable backup = new DataBase.HJ1_1DataSet.HJ1_11DataTable();
+            List<int> replacedAt = new List<int>();
 
             GxMessageBox mm = new GxMessageBox();
 
@@ -642,6 +654,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             string bb = "hc101+hj1002  in (" + temp3 + ")";
                             tempdel = " where hj1001=" + tt + " and " + bb;
                         }
+                        DataExchangeRules.KeepReplaced(hJ1_1DataSet.HJ1_11, backup, replacedAt, dt);
                         hJ1_11TableAdapter.Del(hJ1_1DataSet.HJ1_11, tempdel);
 
                         #endregion
@@ -649,6 +662,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         DataTable temp2 = ReadMDB_HJ1_11(directory1, sql);
                         foreach (DataBase.HJ1_1DataSet.HJ1_11Row row in temp2.Rows)
                         {
+                            for (int k = 0; k < backup.Rows.Count; k++) if (string.Compare(backup.Rows[k][2].ToString() + backup.Rows[k][1], row[2].ToString() + row[1], true) == 0) replacedAt[k] = dt.Rows.Count;
                             row.SetAdded();
                             dt.ImportRow(row);
                         }
@@ -704,6 +718,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch (Exception eh)
                 {
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, dt, t => hJ1_11TableAdapter.Update(t));
                     MessageBox.Show(eh.ToString());
                     Haveinfo = Haveinfo + "  " + entripName + "导入失败，请检查数据！\r\n";
                 }
