@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
@@ -510,6 +511,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             string name = DataExchangeRules.GetTablename("HJ");
             DataBase.HJDataSet.HJDataTable HJ = new Gallera.ALVIREX.ZHNB.DataBase.HJDataSet.HJDataTable();
+            DataBase.HJDataSet.HJDataTable backup = new DataBase.HJDataSet.HJDataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox messbox = new GxMessageBox();
             DataSet does = new DataSet();
             does.Tables.Add(GetDataTable(directory1, filename, sql));
@@ -551,10 +554,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             string wheresql1 = "hj1002  in (" + strxzqh + ")";
                             wherec = " where hj1001=" + Year + " and " + wheresql1;
                         }
+                        DataExchangeRules.KeepReplaced(hJDataSet.HJ, backup, replacedAt, HJ);
                         hJTableAdapter.Del(hJDataSet.HJ, wherec);
                         DataTable HJTABLE = ReadDBF_HJ(directory1, sql);
                         foreach (DataBase.HJDataSet.HJRow row in HJTABLE.Rows)
                         {
+                            for (int k = 0; k < backup.Rows.Count; k++) if (string.Compare(backup.Rows[k][0].ToString() + backup.Rows[k][1], row[0].ToString() + row[1], true) == 0) replacedAt[k] = HJ.Rows.Count;
                             row.SetAdded();
                             HJ.ImportRow(row);
                         }
@@ -600,6 +605,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, HJ, t => hJTableAdapter.Update(t));
                     Haveinfo = Haveinfo + "  " + name + "导入失败，请检查数据！\r\n";
                 }
             }
@@ -612,6 +618,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
         {
             string name = DataExchangeRules.GetTablename("HJ1_1");
             DataBase.HJ1_1DataSet.HJ1_1DataTable HJ1_1 = new Gallera.ALVIREX.ZHNB.DataBase.HJ1_1DataSet.HJ1_1DataTable();
+            DataBase.HJ1_1DataSet.HJ1_1DataTable backup = new DataBase.HJ1_1DataSet.HJ1_1DataTable();
+            List<int> replacedAt = new List<int>();
             GxMessageBox messbox = new GxMessageBox();
             DataSet does = new DataSet();
             does.Tables.Add(GetDataTable(directory1, filename, sql));
@@ -653,10 +661,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                             string wheresql1 = "hj1002  in (" + strxzqh + ")";
                             wherec = " where hj1001=" + Year + " and " + wheresql1;
                         }
+                        DataExchangeRules.KeepReplaced(hJ1_1DataSet.HJ1_1, backup, replacedAt, HJ1_1);
                         hJ1_1TableAdapter.Del(hJ1_1DataSet.HJ1_1, wherec);
                         DataTable HJ1_1TABLE = ReadDBF_HJ1_1(directory1, sql);
                         foreach (DataBase.HJ1_1DataSet.HJ1_1Row row in HJ1_1TABLE.Rows)
                         {
+                            for (int k = 0; k < backup.Rows.Count; k++) if (string.Compare(backup.Rows[k][0].ToString() + backup.Rows[k][1], row[0].ToString() + row[1], true) == 0) replacedAt[k] = HJ1_1.Rows.Count;
                             row.SetAdded();
                             HJ1_1.ImportRow(row);
                         }
@@ -705,6 +715,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                 }
                 catch
                 {
+                    DataExchangeRules.RestoreReplaced(backup, replacedAt, HJ1_1, t => hJ1_1TableAdapter.Update(t));
                     Haveinfo = Haveinfo + "  " + name + "导入失败，请检查数据！\r\n";
                 }
             }
