@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.BusinessRules;
@@ -128,11 +129,14 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             string Year = Convert.ToInt32(does.Rows[0][0]).ToString();
             string strwhere = " where hj1001=" + Year + " and hj1002 in (" + 法人代码列表(does) + ")";
             string readsql = sql;
+            DataTable backup = 导入表.Clone();
+            List<int> replacedAt = new List<int>();
             if (fill(strwhere) > 0)
             {
                 string strxzqh = 法人代码列表(fillTable(strwhere));
                 if (messbox.Show(name + "表中的已存在重复记录，是否要全部覆盖?") == DialogResult.OK)
                 {
+                    DataExchangeRules.KeepReplaced(fillTable(strwhere), backup, replacedAt, 导入表);
                     del(" where hj1001=" + Year + " and hj1002  in (" + strxzqh + ")");
                     Haveinfo = Haveinfo + "  " + name + Year + "年被覆盖的记录的法人代码：\r\n";
                     Haveinfo = Haveinfo + "  (" + strxzqh + ")\r\n";
@@ -144,6 +148,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             }
             foreach (DataRow row in readDBF(directory1, readsql).Rows)
             {
+                for (int k = 0; k < backup.Rows.Count; k++) if (string.Compare(backup.Rows[k][0].ToString() + backup.Rows[k][1], row[0].ToString() + row[1], true) == 0 && 导入表.Rows.Find(Array.ConvertAll(backup.PrimaryKey, c => backup.Rows[k][c])) == null) replacedAt[k] = 导入表.Rows.Count;
                 row.SetAdded();
                 导入表.ImportRow(row);
             }
@@ -159,6 +164,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             }
             catch
             {
+                DataExchangeRules.RestoreReplaced(backup, replacedAt, 导入表, t => { 导入表.Clear(); 导入表.Merge(t); update(); });
                 Haveinfo = Haveinfo + "  " + name + "导入失败，请检查数据！\r\n";
             }
         }
