@@ -219,6 +219,38 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void DBF_ConfirmedOverwriteKeepsTheOldEnterpriseWhoseNewRowIsNotWrittenWhenAnEarlierRowFails()
+        {
+            Sample.Province();
+            string package = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            var export = Installed.Open<UI.数据传输.Frm数据导出DBF>();
+            ((ComboBox)Installed.Get(export, "comboBox1")).SelectedValue = "370000";
+            ((RadioButton)Installed.Get(export, "rb连同市县数据上报3")).PerformClick();
+            ChooseHJ1_1(export);
+            Installed.Set(export, "filename", package);
+            Installed.Answering(() => Installed.Click(export, "btn确定"));
+            export.MdiParent.Dispose();   // 111111111, 222222222 平阴水泥 370124, 333333333
+
+            Installed.FreshData();
+            Sample.Enterprise("333333333", "370826", "微山造纸", 7, 500);
+            Sample.Enterprise("444444444", "370124", "平阴水泥", 8, 600);
+            Installed.Sql("CREATE UNIQUE INDEX 企业名称 ON HJ (HJ1003)");   // constraints of this database: 222222222 cannot be written
+            Installed.Sql("CREATE UNIQUE INDEX 区划 ON HJ1_11 (HC101)");
+            var import = Installed.Open<UI.数据传输.Frm数据导入DBF>();
+            ((ComboBox)Installed.Get(import, "comboBox1")).SelectedValue = "370000";
+            Installed.Call(import, "comboBox1_DropDownClosed", null, EventArgs.Empty);
+            ChooseHJ1_1(import);
+            Installed.Set(import, "directory", Path.Combine(package, "Data.zip"));
+            Installed.Answering(() => Installed.Click(import, "btn确定"), DialogResult.OK,
+                f => { if (!(f is FrameWork.GxMessageBoxForm)) return false; Installed.Click(f, "OKbutton"); return true; });   // overwrite 333333333
+            import.MdiParent.Dispose();
+
+            Assert.Equal(new[] { "111111111", "333333333", "444444444" }, Enterprises("HJ"));
+            Assert.Equal(new[] { "111111111", "333333333", "444444444" }, Enterprises("HJ1_11"));
+            Directory.Delete(package, true);
+        }
+
+        [Fact]
         public void MDB_ExportAndImportTakeTheYearSetWithTheArrows()
         {
             Sample.Province();
