@@ -179,6 +179,20 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Close(form);
         }
 
+        [Fact]
+        public void 基表输出_ListsTheChosenRegionsEnterprisesOfTheChosenIndustry()
+        {
+            Sample.Province();
+            Installed.Sql("UPDATE HJ SET HC301 = '0610' WHERE HJ1002 = '222222222'");   // 平阴水泥: the first 行业类别 offered
+            var form = Installed.Open<UI.打印输出.Frm基表输出>();
+            Installed.Type(form, "hc101ComboBox", "济南");
+            ((RadioButton)Installed.Get(form, "rbtHJ11")).PerformClick();
+            Installed.Type(form, "comboBoxSX1", "行业类别");
+            var list = (ListBox)Installed.Get(form, "listBox1");
+            Assert.Equal(new[] { "平阴水泥" }, list.Items.Cast<object>().Select(list.GetItemText));   // not 历下化工 (no industry), nor 微山造纸 (济宁)
+            form.MdiParent.Dispose();
+        }
+
         /// <summary>The base-table window with the table chosen and 平阴水泥 picked in its list, as the user clicks them.</summary>
         static UI.报表输出.Frm临时基表打印输出 Pick(string table)
         {

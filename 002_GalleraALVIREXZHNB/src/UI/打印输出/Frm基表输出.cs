@@ -182,15 +182,17 @@ namespace Gallera.ALVIREX.ZHNB.UI.打印输出
             // The attribute filter is appended only when the region and year condition is
             // non-empty. "like" without wildcards matches the whole value, unless the value itself
             // contains % or _.
-            if (getstr != string.Empty && comboBoxSX1.SelectedItem.ToString() == "排水去向")
+            if (getstr != string.Empty && comboBoxSX1.SelectedItem.ToString() == "受纳水体名称")
                 //按属性类型查询
                 getstr = getstr + " and  HC701 like '" + SqlText(comboBox属性1.SelectedValue.ToString().Trim()) + "'";
-            else if (getstr != string.Empty && comboBoxSX1.SelectedItem.ToString() == "经济类型")
+            else if (getstr != string.Empty && comboBoxSX1.SelectedItem.ToString() == "登记注册类型")
                 getstr = getstr + " and  HC201 like '" + SqlText(comboBox属性1.SelectedValue.ToString()) + "'";
             else if (getstr != string.Empty && comboBoxSX1.SelectedItem.ToString() == "行业类别")
                 getstr = getstr + " and  HC301 like '" + SqlText(comboBox属性1.SelectedValue.ToString()) + "'";
             else if (getstr != string.Empty && comboBoxSX1.SelectedItem.ToString() == "企业规模")
                 getstr = getstr + " and  HC501 like '" + SqlText(comboBox属性1.SelectedValue.ToString()) + "'";
+            else if (getstr != string.Empty && comboBoxSX1.SelectedItem.ToString() == "排水去向类型")
+                getstr = getstr + " and  HC801 like '" + SqlText(comboBox属性1.SelectedValue.ToString()) + "'";
             return getstr;
         }
 
@@ -360,17 +362,15 @@ namespace Gallera.ALVIREX.ZHNB.UI.打印输出
             lbl月份.Visible = false;
             cob月份.Visible = false;
             listBox1.DataSource = null;
-            // The region and attribute condition only decides whether the list is shown or the
-            // message appears. The names listed come from the join below, which filters on year
-            // alone.
+            // The year, region and attribute condition selects the names listed. The attribute
+            // columns are HJ's, so the condition runs on ViewHJ1_1 (HJ joined with HJ1_1).
             string getstr = GetStr();
             int year = Convert.ToInt16(numericUpDown1.Value);
-            DataTable aa = hJ1_1TableAdapter.Fill(getstr);
             // FillByWhereClause receives the select list, tables and where clause as one string.
             // It returns enterprise names (HJ1003) with their codes (HJ1002) for every enterprise
-            // that has an HJ1_1 row in this year.
-            DataTable dt = hJTableAdapter.FillByWhereClause(" HJ.HJ1003,HJ1_1.HJ1002  from HJ,HJ1_1   where (HJ.HJ1002=HJ1_1.HJ1002) AND (HJ.HJ1001=" + year + ") AND (HJ1_1.HJ1001=" + year + ")");
-            int a = aa.Rows.Count;
+            // that has an HJ1_1 row matching the condition.
+            DataTable dt = hJTableAdapter.FillByWhereClause(" HJ1003,HJ1002  from ViewHJ1_1" + getstr);
+            int a = dt.Rows.Count;
 
             if (a != 0)
             {
@@ -400,8 +400,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.打印输出
             string str_hc101 = hc101ComboBox.SelectedValue.ToString();//行政区
 
             string getstr = AreaRules.GetConditon_HJ1001HC101查询(year, str_hc101);
-            // Unlike the join-based handlers, this binds the list to the filtered HJ1_2 rows
-            // through the binding source, so the region condition does decide which names appear.
+            // This binds the list to the filtered HJ1_2 rows through the binding source, so the
+            // region condition decides which names appear.
             int a = hJ1_2TableAdapter.Fill(hJ1_2DataSet.HJ1_2, getstr);
             if (a != 0)
             {
@@ -437,7 +437,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.打印输出
 
             string getstr = AreaRules.GetConditon_HJ1001HC101查询(year, str_hc101);
             DataTable aa = hJ2_1TableAdapter.Fill(getstr);
-            DataTable dt = hJTableAdapter.FillByWhereClause(" HJ.HJ1003,HJ2_1.HJ1002  from HJ,HJ2_1   where (HJ.HJ1002=HJ2_1.HJ1002) AND (HJ.HJ1001=" + year + ") AND (HJ2_1.HJ1001=" + year + ")");
+            DataTable dt = hJTableAdapter.FillByWhereClause(" HJ1003,HJ1002  from ViewHJ2_1" + getstr);
             int a = aa.Rows.Count;
             if (a != 0)
             {
@@ -468,7 +468,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.打印输出
 
             string getstr = AreaRules.GetConditon_HJ1001HC101查询(year, str_hc101);
             DataTable aa = hJ2_2TableAdapter.Fill(getstr);
-            DataTable dt = hJTableAdapter.FillByWhereClause(" HJ.HJ1003,HJ2_2.HJ1002  from HJ,HJ2_2   where (HJ.HJ1002=HJ2_2.HJ1002) AND (HJ.HJ1001=" + year + ") AND (HJ2_2.HJ1001=" + year + ")");
+            DataTable dt = hJTableAdapter.FillByWhereClause(" HJ1003,HJ1002  from ViewHJ2_2" + getstr);
             int a = aa.Rows.Count;
             if (a != 0)
             {
@@ -499,9 +499,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.打印输出
             string str_hc101 = hc101ComboBox.SelectedValue.ToString();//行政区
             string getstr = AreaRules.GetConditon_HJ1001HC101查询(year, str_hc101);
             DataTable dt3 = hJ3TableAdapter.Fill(getstr);
-            // The value member here is HJ.HJ1002 rather than the child table's column; both are
-            // equal under the join condition.
-            DataTable dt = hJTableAdapter.FillByWhereClause(" HJ.HJ1003,HJ.HJ1002  from HJ,HJ3   where (HJ.HJ1002=HJ3.HJ1002) AND (HJ.HJ1001=" + year + ") AND (HJ3.HJ1001=" + year + ")");
+            DataTable dt = hJTableAdapter.FillByWhereClause(" HJ1003,HJ1002  from ViewHJ3" + getstr);
             int a = dt3.Rows.Count;
             if (a != 0)
             {
@@ -620,9 +618,9 @@ namespace Gallera.ALVIREX.ZHNB.UI.打印输出
             // cob月份_SelectedIndexChanged.
             string getstr = GetStrHJJ();
 
-            DataTable aa = hJJTableAdapter.Fill(getstr);
-            DataTable dt = hJTableAdapter.FillByWhereClause(" HJ.HJ1003,HJJ.HJ1002  from HJ,HJJ   where (HJ.HJ1002=HJJ.HJ1002) AND (HJ.HJ1001=" + year + ") AND (HJJ.HJ1001=" + year + ")");
-            int a = aa.Rows.Count;
+            // The attribute columns are HJ's, so the condition runs on ViewHJJ (HJ joined with HJJ).
+            DataTable dt = hJTableAdapter.FillByWhereClause(" HJ1003,HJ1002  from ViewHJJ" + getstr);
+            int a = dt.Rows.Count;
             if (a != 0)
             {
                 listBox1.DataSource = dt;
