@@ -79,5 +79,19 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             report.QuerySql();
             Assert.Equal(new[] { "300", "76", "76" }, new[] { "xrTableCell87", "xrTableCell25", "xrTableCell26" }.Select(c => Cell(report, c)));   // 黄海 山东: 化学需氧量, 氨氮排放量; 合计 氨氮排放量
         }
+
+        [Fact]
+        public void 流域生活及其他污染情况_珠江_Shows江西s总磷InItsRow()
+        {
+            Installed.FreshData();
+            foreach (string hc101 in new[] { "360000", "430000" })   // 江西 and 湖南 in 珠江, as 专项汇总 流域 writes them
+            {
+                Enter<HZ4TableAdapter, HZ4DataSet.HZ4DataTable>("HC101", hc101, "HZ001", "F", "HZ003", "珠江", "HZ403", 43.0);
+                Enter<HZ6TableAdapter, HZ6DataSet.HZ6DataTable>("HC101", hc101, "HZ001", "F", "HZ003", "珠江", "HZ619", 19.0);
+            }
+            var report = new UI.报表输出.统计年报.XtraReport流域生活及其他污染情况();
+            report.QuerySql();
+            Assert.Equal(new[] { "19", "43", "19" }, new[] { "xrTableCell192", "xrTableCell196", "xrTableCell200" }.Select(c => Cell(report, c)));   // 江西 总磷; 湖南 HZ403, 总磷
+        }
     }
 }

@@ -567,7 +567,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
 
                         this.xrTableCell207.Text = convert.DataConvertFromDatabase(drData["HZ615"]);
 
-                        this.xrTableCell196.Text = convert.DataConvertFromDatabase(drData["HZ619"]);
+                        this.xrTableCell192.Text = convert.DataConvertFromDatabase(drData["HZ619"]);
                     }
                     else if (drData["HC101"].ToString() == "430000")
                     {
@@ -637,7 +637,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
                     else if (drData["HC101"].ToString() == "合计")
                     {
                         // The 珠江 total fills cells 19, 20, 22, 23, 24 and 240, apart from the
-                        // province cells numbered 195 and up.
+                        // province cells numbered 192 and up.
                         this.xrTableCell19.Text = convert.DataConvertFromDatabase(drData["HZ401"]);
                         this.xrTableCell20.Text = convert.DataConvertFromDatabase(drData["HZ403"]);
                         
