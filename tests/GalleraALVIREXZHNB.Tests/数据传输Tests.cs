@@ -359,6 +359,17 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             return type == typeof(string) || type == typeof(DateTime) ? "NULL" : (int.Parse(field.Substring(2).Replace("A", "0")) + 10000 * enterprise).ToString();
         }
 
+        /// <summary>Runs the statement on the package's .dbf tables.</summary>
+        static void ExecOld(string package, string sql)
+        {
+            Type jet = typeof(MdiForm).Assembly.GetType("System.Data.OleDb.OleDbConnection");
+            using (var dbf = (DbConnection)Activator.CreateInstance(jet, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + package + ";Extended Properties=dBASE IV;"))
+            {
+                dbf.Open();
+                Exec(dbf, sql);
+            }
+        }
+
         static void Exec(DbConnection connection, string sql)
         {
             using (DbCommand c = connection.CreateCommand()) { c.CommandText = sql; c.ExecuteNonQuery(); }
@@ -427,12 +438,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Installed.FreshData();
             string package = OldPackage("HZ1");
             Import十五(package);
-            Type jet = typeof(MdiForm).Assembly.GetType("System.Data.OleDb.OleDbConnection");
-            using (var dbf = (DbConnection)Activator.CreateInstance(jet, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + package + ";Extended Properties=dBASE IV;"))
-            {
-                dbf.Open();
-                Exec(dbf, "UPDATE HZ1 SET HZ116 = NULL WHERE HC101 = '370124'");   // the second region's COD left blank
-            }
+            ExecOld(package, "UPDATE HZ1 SET HZ116 = NULL WHERE HC101 = '370124'");   // the second region's COD left blank
             Import十五(package);   // 370102 is overwritten (OK), then 370124 cannot be read
 
             Assert.Equal(new[] { "370102", "370124" }, Installed.Sql("select HC101 from HZ1 where HJ1001 = 2005 order by HC101"));
@@ -445,12 +451,7 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Installed.FreshData();
             string package = OldPackage("HJ1");
             Import十五(package);
-            Type jet = typeof(MdiForm).Assembly.GetType("System.Data.OleDb.OleDbConnection");
-            using (var dbf = (DbConnection)Activator.CreateInstance(jet, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + package + ";Extended Properties=dBASE IV;"))
-            {
-                dbf.Open();
-                Exec(dbf, "UPDATE HJ1 SET HC101 = NULL WHERE HJ102 = '222222222'");   // the second enterprise's region left blank
-            }
+            ExecOld(package, "UPDATE HJ1 SET HC101 = NULL WHERE HJ102 = '222222222'");   // the second enterprise's region left blank
             Import十五(package, "100000");   // both overwritten (OK); the one with no region cannot be stored
 
             Assert.Equal(new[] { "111111111|370102", "222222222|370124" }, Installed.Sql("select HJ1002, HC101 from HJ where HJ1001 = 2005 order by HJ1002"));
