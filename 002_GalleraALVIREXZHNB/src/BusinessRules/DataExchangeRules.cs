@@ -79,6 +79,20 @@ namespace Gallera.ALVIREX.ZHNB.BusinessRules
         }
 
         /// <summary>
+        /// 一次删去全部原记录的覆盖导入：新行row将是queued的第at行，backup中first、second两列与它相同（不分大小写）的原记录由它替换。
+        /// </summary>
+        public static void ReplacedBy(DataTable backup, List<int> replacedAt, DataRow row, int at, int first, int second)
+        {
+            for (int k = 0; k < backup.Rows.Count; k++)
+            {
+                if (string.Compare(backup.Rows[k][first].ToString() + backup.Rows[k][second], row[first].ToString() + row[second], true) == 0)
+                {
+                    replacedAt[k] = at;
+                }
+            }
+        }
+
+        /// <summary>
         /// 批量写入失败后：替换行仍未写入的，其原记录在backup中标为新增，由update写回（写回失败不再报）。
         /// </summary>
         public static void RestoreReplaced<T>(T backup, List<int> replacedAt, DataTable queued, Action<T> update) where T : DataTable

@@ -559,7 +559,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         DataTable HJTABLE = ReadDBF_HJ(directory1, sql);
                         foreach (DataBase.HJDataSet.HJRow row in HJTABLE.Rows)
                         {
-                            for (int k = 0; k < backup.Rows.Count; k++) if (string.Compare(backup.Rows[k][0].ToString() + backup.Rows[k][1], row[0].ToString() + row[1], true) == 0) replacedAt[k] = HJ.Rows.Count;
+                            DataExchangeRules.ReplacedBy(backup, replacedAt, row, HJ.Rows.Count, 0, 1);
                             row.SetAdded();
                             HJ.ImportRow(row);
                         }
@@ -666,7 +666,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         DataTable HJ1_1TABLE = ReadDBF_HJ1_1(directory1, sql);
                         foreach (DataBase.HJ1_1DataSet.HJ1_1Row row in HJ1_1TABLE.Rows)
                         {
-                            for (int k = 0; k < backup.Rows.Count; k++) if (string.Compare(backup.Rows[k][0].ToString() + backup.Rows[k][1], row[0].ToString() + row[1], true) == 0) replacedAt[k] = HJ1_1.Rows.Count;
+                            DataExchangeRules.ReplacedBy(backup, replacedAt, row, HJ1_1.Rows.Count, 0, 1);
                             row.SetAdded();
                             HJ1_1.ImportRow(row);
                         }

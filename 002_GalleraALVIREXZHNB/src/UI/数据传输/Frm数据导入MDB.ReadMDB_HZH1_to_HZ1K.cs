@@ -393,7 +393,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         DataTable temp2 = ReadMDB_HJ(directory1, sql);
                         foreach (HJDataSet.HJRow row in temp2.Rows)
                         {
-                            for (int k = 0; k < backup.Rows.Count; k++) if (string.Compare(backup.Rows[k][19].ToString() + backup.Rows[k][1], row[19].ToString() + row[1], true) == 0) replacedAt[k] = dt.Rows.Count;
+                            DataExchangeRules.ReplacedBy(backup, replacedAt, row, dt.Rows.Count, 19, 1);
                             row.SetAdded();
                             dt.ImportRow(row);
                         }
@@ -527,7 +527,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         DataTable temp2 = ReadMDB_HJ1_1(directory1, sql);
                         foreach (DataBase.HJ1_1DataSet.HJ1_1Row row in temp2.Rows)
                         {
-                            for (int k = 0; k < backup.Rows.Count; k++) if (string.Compare(backup.Rows[k][2].ToString() + backup.Rows[k][1], row[2].ToString() + row[1], true) == 0) replacedAt[k] = dt.Rows.Count;
+                            DataExchangeRules.ReplacedBy(backup, replacedAt, row, dt.Rows.Count, 2, 1);
                             row.SetAdded();
                             dt.ImportRow(row);
                         }
@@ -662,7 +662,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
                         DataTable temp2 = ReadMDB_HJ1_11(directory1, sql);
                         foreach (DataBase.HJ1_1DataSet.HJ1_11Row row in temp2.Rows)
                         {
-                            for (int k = 0; k < backup.Rows.Count; k++) if (string.Compare(backup.Rows[k][2].ToString() + backup.Rows[k][1], row[2].ToString() + row[1], true) == 0) replacedAt[k] = dt.Rows.Count;
+                            DataExchangeRules.ReplacedBy(backup, replacedAt, row, dt.Rows.Count, 2, 1);
                             row.SetAdded();
                             dt.ImportRow(row);
                         }
