@@ -133,10 +133,11 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据传输
             List<int> replacedAt = new List<int>();
             if (fill(strwhere) > 0)
             {
-                string strxzqh = 法人代码列表(fillTable(strwhere));
+                DataTable 原记录 = fillTable(strwhere);
+                string strxzqh = 法人代码列表(原记录);
                 if (messbox.Show(name + "表中的已存在重复记录，是否要全部覆盖?") == DialogResult.OK)
                 {
-                    DataExchangeRules.KeepReplaced(fillTable(strwhere), backup, replacedAt, 导入表);
+                    DataExchangeRules.KeepReplaced(原记录, backup, replacedAt, 导入表);
                     del(" where hj1001=" + Year + " and hj1002  in (" + strxzqh + ")");
                     Haveinfo = Haveinfo + "  " + name + Year + "年被覆盖的记录的法人代码：\r\n";
                     Haveinfo = Haveinfo + "  (" + strxzqh + ")\r\n";
