@@ -15,7 +15,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
             WhereClause1 = WhereClause1.Replace("HC101", "HZH1.HC101");
             if (name != null) name = name.Replace("'", "''");
             if (type == "A" || type == "E" || type == "F") {
-                _select = "SELECT hz002 as 加和方式代码,HZ003 AS 加和方式名称, HC11.HC101 + \'|\' + HC11.HC102 AS 行政区划代码,  Round(HZH1004,9) as [汇总工业企业数(个)],Round(HZH1005,9) as [工业总产值（现价）(万元)],Round(HZH1006,9) as [三废综合利用产品产值(万元)],Round(HZH1007,9) a" +
+                _select = "SELECT * FROM (SELECT hz002 as 加和方式代码,HZ003 AS 加和方式名称, HC11.HC101 + \'|\' + HC11.HC102 AS 行政区划代码,  Round(HZH1004,9) as [汇总工业企业数(个)],Round(HZH1005,9) as [工业总产值（现价）(万元)],Round(HZH1006,9) as [三废综合利用产品产值(万元)],Round(HZH1007,9) a" +
                     "s [企业专职环保人员数(人)],Round(HZH1008,9) as [工业用水总量(万吨)],Round(HZH1009,9) as [其中：新鲜用水量(万吨)],Round(HZH1010,9) as [重复用水量(万吨)],Round(HZH1011,9) as [工业煤炭消费总量(万吨)],Round(HZH1012,9) as [其中：燃料煤消费量(万吨)],Round(HZH1013,9) as [原料煤消费量(万吨)],Round(HZH1014,9) as [燃料煤平均硫份（加权值）(% )],Round(HZH1015,9) as" +
                     " [燃料油消费量（不含车船用）(万吨)],Round(HZH1016,9) as [其中：重油(万吨)],Round(HZH1017,9) as [柴油(万吨)],Round(HZH1018,9) as [重油平均硫份（加权值）(%)],Round(HZH1019,9) as [洁净燃气消费量(万标立方米)], round(HZH1115, 3) as [焦炭消费量(万吨)], round(HZH1116, 3) as [其他燃料消费量(万吨)" +
                     "], Round(HZH1020,9) as [工业锅炉数台数(台)],Round(HZH1021,9) as [工业锅炉数蒸吨数(蒸吨)],Round(HZH1022,9) as [其中:烟尘排放达标的台数(台)],Round(HZH1023,9) as [烟尘排放达标的蒸吨数(蒸吨)],Round(HZH1024,9) as [其中:二氧化硫排放达标的台数(台)],Round(HZH1025,9) as [二氧化硫排放达标的蒸吨数(蒸吨)],Round(HZH1" +
@@ -34,7 +34,7 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters {
                     "炉渣综利量(万吨)],Round(HZH1101,9) as [煤矸石综利量(万吨)],Round(HZH1102,9) as [尾矿综利量(万吨)],Round(HZH1103,9) as [脱硫石膏综利量(万吨)],Round(HZH1104,9) as [其他废物综利量(万吨)],Round(HZH1105,9) as [其中：综合利用往年贮存量(万吨)],Round(HZH1106,9) as [工业固体废物综合利用率" +
                     "(%)],Round(HZH1107,9) as [工业固体废物贮存量(万吨)],Round(HZH1108,9) as [其中：危险废物贮存量(吨)],Round(HZH1109,9) as [工业固体废物处置量(万吨)],Round(HZH1110,9) as [其中：危险废物处置量(吨)],Round(HZH1111,9) as [其中：送往集中处置场处置量(吨)],Round(HZH1112,9) as [其中：处置往年贮存量(" +
                     "万吨)],Round(HZH1113,9) as [工业固体废物排放量(万吨)],Round(HZH1114,9) as [其中：危险废物排放量(吨)]  FROM HZH1,HC11   " +
-                    WhereClause1 + " and HC11.hc101 = HZH1.hc101  order by HZH1.HC101,hz002  union select \'0\' as 加和方式代码,\'总计\' as 加和方式名称,\'" + name + "\' as 行政区划代码,Round(sum(HZH1004),9) AS [汇总工业企业数(个)], Round(sum(HZH1005),9" +
+                    WhereClause1 + " and HC11.hc101 = HZH1.hc101  order by HZH1.HC101,hz002)  union select \'0\' as 加和方式代码,\'总计\' as 加和方式名称,\'" + name + "\' as 行政区划代码,Round(sum(HZH1004),9) AS [汇总工业企业数(个)], Round(sum(HZH1005),9" +
                     ") AS [工业总产值（现价）(万元)], Round(sum(HZH1006),9) AS [三废综合利用产品产值(万元)], Round(sum(HZH1007),9) AS [企业专职环保人员数(人)], Round(sum(HZH1008),9) AS [工业用水总量(万吨)], Round(sum(HZH1009),9) AS [其中：新鲜用水量(万吨)], Round(sum(HZH1010),9) AS [重复用水量(万吨)], Round(sum(HZH1011),9) AS [工" +
                     "业煤炭消费总量(万吨)], Round(sum(HZH1012),9) AS [其中：燃料煤消费量(万吨)], Round(sum(HZH1013),9) AS [原料煤消费量(万吨)], IIF(sum(HZH1012) = 0 ,0 ,round(sum(HZH1014* HZH1012)/sum(HZH1012),2)) AS [燃料煤平均硫份（加权值）(% )], Round(sum(HZH1015),9) AS [燃料油消费量（不含车船用）(万吨)], Round(su" +
                     "m(HZH1016),9) AS [其中：重油(万吨)], Round(sum(HZH1017),9) AS [柴油(万吨)], IIF(sum(HZH1016) = 0,0,round(sum(HZH1018* HZH1016)/sum(HZH1016),2)) AS [重油平均硫份（加权值）(%)], Round(sum(HZH1019),9) AS [洁净燃气消费量(万标立方米)], round(sum(HZH1115), 3) as [焦炭消费量(万吨)], round(sum(HZH1116), 3" +
