@@ -34,10 +34,10 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HZ4DataSetTableAdapters {
                 + "SELECT HJ1001, HC11.HC101 as HC101, '" + HZ001 + "' AS HZ001, HC11." + hC11Field + " AS HZ002, IIf(HC11." + hC11Field + "= '1','SO2','酸雨') AS HZ003," + Sfield + "FROM HZ4, HC11" + WhereClause
                 + " And HZ001='1' GROUP BY HJ1001,HC11.HC101,HC11." + hC11Field + ""
 
-                + "union "
+                + " union "
                 + "SELECT HJ1001, left(HC11.HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, HC11." + hC11Field + " AS HZ002, IIf(HC11." + hC11Field + "= '1','SO2','酸雨') AS HZ003," + Sfield + "FROM HZ4, HC11" + WhereClause
                 + " And mid(HC11.HC101,5,1) in ('0','1') and left(HC11.HC101,2) not in ('11','12','31','50') and mid(HC11.HC101,3,2)<'21' And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),HC11." + hC11Field + ""
-                + "union "
+                + " union "
                 + "SELECT HJ1001, left(HC11.HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001, HC11." + hC11Field + " AS HZ002, IIf(HC11." + hC11Field + "= '1','SO2','酸雨') AS HZ003," + Sfield + "FROM HZ4, HC11" + WhereClause
                 + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),HC11." + hC11Field + ""
                 + " union SELECT HJ1001, left(HC11.HC101,2)+'0000' as HC101, '" + HZ001 + "' AS HZ001, HC11." + hC11Field + " AS HZ002, IIf(HC11." + hC11Field + "= '1','SO2','酸雨') AS HZ003," + Sfield + "FROM HZ4, HC11" + WhereClause
@@ -61,10 +61,10 @@ namespace Gallera.ALVIREX.ZHNB.DataBase.SqlServer.HZ4DataSetTableAdapters {
             Sql = "insert into HZ4 select * from("
                 + "SELECT HJ1001, HC11.HC101 as HC101, '" + HZ001 + "' AS HZ001, HC11." + hC11Field + " AS HZ002, IIf(HC11." + hC11Field + "= '1','SO2','酸雨') AS HZ003," + Sfield + "FROM HZ4, HC11" + WhereClause
                 + " And HZ001='1' GROUP BY HJ1001,HC11.HC101,HC11." + hC11Field + ""
-                + "union "
+                + " union "
                 + "SELECT HJ1001, left(HC11.HC101,4)+'01' as HC101, '" + HZ001 + "' AS HZ001, HC11." + hC11Field + " AS HZ002, IIf(HC11." + hC11Field + "= '1','SO2','酸雨') AS HZ003," + Sfield + "FROM HZ4, HC11" + WhereClause
                 + " And mid(HC11.HC101,5,1) in ('0','1') and left(HC11.HC101,2) not in ('11','12','31','50') and mid(HC11.HC101,3,2)<'21' And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),HC11." + hC11Field + ""
-                + "union "
+                + " union "
                 + "SELECT HJ1001, left(HC11.HC101,4)+'00' as HC101, '" + HZ001 + "' AS HZ001, HC11." + hC11Field + " AS HZ002, IIf(HC11." + hC11Field + "= '1','SO2','酸雨') AS HZ003," + Sfield + "FROM HZ4, HC11" + WhereClause
                 + " And HZ001='1' GROUP BY HJ1001,left(HC11.HC101,4),HC11." + hC11Field + ") AS T";
             this.CommandCollection[0].CommandText = Sql;
