@@ -174,6 +174,16 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void FrmHJ5_WarnsWhenAPlantIsGivenTheCodeOfAnotherPlant()
+        {
+            Installed.FreshData();
+            var form = Installed.Open<UI.数据录入.FrmHJ5>();
+            AddTwo(form, "hJ5BindingNavigatorSaveItem", "hJ1002TextBox", "{1}", "hJ1003TextBox", "污水厂{0}", "hC101ComboBox", "370102", "hJ5001TextBox", "李{0}", "hC901ComboBox", "#1", "hC801ComboBox", "#1");
+            Assert.Equal(new[] { "系统消息" }, Installed.Answering(() => Installed.Type(form, "hJ1002TextBox", "123456788")));
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void FrmHJ5_FlagsAnOutflowPhosphorusAboveTheInflow()
         {
             Installed.FreshData();

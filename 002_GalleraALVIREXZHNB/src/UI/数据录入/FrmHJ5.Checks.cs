@@ -239,10 +239,10 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
                 // looks unchanged.
                 if ((hj1002改动后 != hj1002改动前) || HJ5状态 == 录入状态.添加)
                 {
-                    // The key is the year and the code joined by "|". For example, year 2015 and
-                    // code X give "2015|X". It must be built the same way as the keys it is
-                    // compared with.
-                    m_HJ5Data.Id_Key = hJ1001TextBox.Text.Trim() + "|" + hj1002改动后;
+                    // The key is the year, the code and the region (HC101) joined by "|". For
+                    // example, year 2015, code X and region R give "2015|X|R". It must be built the
+                    // same way as the keys Check_唯一值 lists.
+                    m_HJ5Data.Id_Key = hJ1001TextBox.Text.Trim() + "|" + hj1002改动后.Trim() + "|" + (hC101ComboBox.SelectedValue ?? string.Empty).ToString().Trim();
                     string errInfo = m_HJ5Data.CheckId_Key();
                     if (errInfo != string.Empty)
                     {

@@ -261,7 +261,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入.SqlServer
 
                 if (hj1002改动后 != hj1002改动前 || HJ5状态 == 录入状态.添加)
                 {
-                    m_HJ5Data.Id_Key = this.hJ1001TextBox.Text.Trim() + "|" + str当前值;
+                    m_HJ5Data.Id_Key = this.hJ1001TextBox.Text.Trim() + "|" + str当前值.Trim() + "|" + (hC101ComboBox.SelectedValue ?? string.Empty).ToString().Trim();
 
                     string strError = m_HJ5Data.CheckId_Key();
                     if (strError != string.Empty)
