@@ -200,6 +200,24 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void FrmHJJ_ClearsTheSecondContactAndTypeFlagsWhenTheRecordsEnterpriseIsNotFound()
+        {
+            Installed.FreshData();
+            Sample.Enterprise("222222222", "370102", "历城钢铁", 100, 2000);
+            Installed.Sql("update HJ set HC401 = '11111', HCH02 = '李四'");
+            var quarters = new HJJDataSet.HJJDataTable();
+            quarters.Rows.Add(2008, "111111111", "370102", 1);   // its enterprise is no longer in HJ
+            quarters.Rows.Add(2008, "222222222", "370102", 2);
+            Installed.Adapter<HJJTableAdapter>().Update(quarters);
+            var form = Installed.Open<UI.数据录入.FrmHJJ>();
+            Assert.Equal("李四", ((Control)Installed.Get(form, "hCH02TextBox")).Text);
+            Installed.Click(form, "bindingNavigatorMovePreviousItem");
+            Assert.Equal("", ((Control)Installed.Get(form, "hCH02TextBox")).Text);
+            Assert.All(new[] { "hC401CheckBox", "hC401CheckBox2", "hC401CheckBox3", "hC401CheckBox4", "hC401CheckBox5" }, box => Assert.False(((CheckBox)Installed.Get(form, box)).Checked));
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
         public void FrmHJJ_SavesAValueChangedInTheRecordShown()
         {
             Installed.FreshData();

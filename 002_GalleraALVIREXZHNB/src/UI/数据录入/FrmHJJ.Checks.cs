@@ -437,6 +437,13 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 			this.hC701TextBox.Clear();
 			this.hC702TextBox.Clear();
 			this.hCH01TextBox.Clear();
+			this.hCH02TextBox.Clear();
+			this.hC401CheckBox.Checked = false;
+			this.hC401CheckBox2.Checked = false;
+			this.hC401CheckBox3.Checked = false;
+			this.hC401CheckBox4.Checked = false;
+			this.hC401CheckBox5.Checked = false;
+			this.hC401CheckBox6.Checked = false;
 		}
 
 		#region 自定义方法
