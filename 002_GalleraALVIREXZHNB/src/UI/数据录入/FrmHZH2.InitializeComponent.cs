@@ -39,7 +39,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据录入
 
         private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            hZH2TableAdapter.FillByHC101(hZH2DataSet.HZH2, hZH2DataSet.HZH2.HC101Column.ColumnName);
+            hZH2TableAdapter.FillByHC101(hZH2DataSet.HZH2, e.Node.Tag.ToString());
             changebtncal();
         }
 
