@@ -134,5 +134,19 @@ namespace Gallera.ALVIREX.ZHNB.Tests
                 Assert.Empty(Installed.Sql("SELECT HJ1002 FROM " + table + " WHERE HC101 = ?", "370800"));
             Assert.Equal(new[] { "111111111", "222222222", "333333333" }, Installed.Sql("SELECT HJ1002 FROM HJ1_1 ORDER BY HJ1002"));
         }
+
+        [Fact]
+        public void 数据整理_清除UnderAnotherConditionThanTheCheck_KeepsTheEnterprisesThatCheckFound()
+        {
+            Sample.Province();
+            Installed.Sql("UPDATE HJ SET HCH01 = '123' WHERE HJ1002 = ?", "333333333");   // a plant code HJ5 lacks: condition 3 lists it
+            var form = Installed.Open<UI.数据审核.Frm数据整理>();
+            ((RadioButton)Installed.Get(form, "radioBtn条件3")).Checked = true;
+            Installed.Click(form, "btn_检查");
+            ((RadioButton)Installed.Get(form, "radioBtn条件5")).Checked = true;
+            Installed.Answering(() => Installed.Click(form, "btn_清除"));
+            form.MdiParent.Dispose();
+            Assert.Equal(new[] { "111111111", "222222222", "333333333" }, Installed.Sql("SELECT HJ1002 FROM HJ ORDER BY HJ1002"));
+        }
     }
 }

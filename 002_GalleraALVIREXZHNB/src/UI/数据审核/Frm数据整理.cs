@@ -435,6 +435,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据审核
 
         /// <summary>
         /// Only conditions 2, 5, 7 and 8 enable 清除, matching the delete branches in btn_清除_Click.
+        /// Picking one of them also drops the last check's result, which another condition found, so
+        /// 清除 deletes nothing until 检查 has run under the condition now picked.
         /// When one radio button is unchecked and another is checked, both handlers run, and the
         /// last to run decides the button state.
         /// </summary>
@@ -443,6 +445,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据审核
             if (radioBtn条件5.Checked == true)
             {
                 btn_清除.Enabled = true ;
+                Tb清空 = new DataTable();
             }
             else
             {
@@ -455,6 +458,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据审核
             if (radioBtn条件2.Checked == true)
             {
                 btn_清除.Enabled = true;
+                Tb清空 = new DataTable();
             }
             else
             {
@@ -467,6 +471,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据审核
             if (radioBtn条件7.Checked == true)
             {
                 btn_清除.Enabled = true ;
+                Tb清空 = new DataTable();
             }
             else
             {
@@ -479,6 +484,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据审核
             if (radioBtn条件8.Checked == true)
             {
                 btn_清除.Enabled = true;
+                Tb清空 = new DataTable();
             }
             else
             {
@@ -496,8 +502,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.数据审核
             string condition = AreaRules.GetConditon_HJ1001HC101录入(HJ1001, HC101);
             // Tb清空 holds the raw result of the last check. Deletion therefore targets the
             // enterprises found by the last 检查 click, not whatever the grid shows now. If no check
-            // has run yet, it is the empty table from the field initializer and nothing is
-            // deleted.
+            // has run under the condition now picked, it is empty and nothing is deleted.
             if (Tb清空.Rows.Count != 0)
             {
                 string str企业法人代码 = string.Empty;
