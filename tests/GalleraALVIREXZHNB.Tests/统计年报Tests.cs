@@ -2,6 +2,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Gallera.ALVIREX.ZHNB.DataBase;
+using Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ4DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters;
@@ -67,6 +68,25 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             var pages = System.Activator.CreateInstance(typeof(DevExpress.XtraReports.UI.XtraReport).Assembly.GetType("DevExpress.XtraReports.UI.ReportPages"), report);
             int rows = ((System.Collections.ICollection)Installed.Get(pages, "rows")).Count;
             Assert.Equal(new[] { "总计|108" }, Enumerable.Range(0, rows).Select(i => Installed.Call(pages, "TextOf", Installed.Get(report, "xrTableCell13"), i, 1) + "|" + Installed.Call(pages, "TextOf", Installed.Get(report, "xrTableCell14"), i, 1)));   // 城市名称, 化学需氧量
+        }
+
+        [Fact]
+        public void 医院废水排放及处理情况1_Shows汇总医院家数()
+        {
+            Sample.Province();
+            var hj6 = new HJ6DataSet.HJ6DataTable();   // 微山医院, as FrmHJ6 saves it
+            DataRow r = hj6.NewRow();
+            r["HJ1001"] = 2008; r["HJ1002"] = "777777777"; r["HC101"] = "370826"; r["HJ1003"] = "微山医院";
+            hj6.Rows.Add(r);
+            Installed.Adapter<HJ6TableAdapter>().Update(hj6);
+            var form = Installed.Open<UI.数据统计.Form综表汇总>();   // 综表汇总 of 环年综5表
+            ((RadioButton)Installed.Get(form, "radioButton_HZ5")).Checked = true;
+            Installed.Answering(() => Installed.Click(form, "button_collect"));
+            form.MdiParent.Dispose();
+            var report = new UI.报表输出.统计年报.XtraReport医院废水排放及处理情况1();
+            report.QuerySql();
+            var pages = System.Activator.CreateInstance(typeof(DevExpress.XtraReports.UI.XtraReport).Assembly.GetType("DevExpress.XtraReports.UI.ReportPages"), report);
+            Assert.Equal(new[] { "合计|1", "山东省|1" }, Enumerable.Range(0, 2).Select(i => Installed.Call(pages, "TextOf", Installed.Get(report, "xrYear"), i, 1) + "|" + Installed.Call(pages, "TextOf", Installed.Get(report, "xrhospital02"), i, 1)));   // 汇总医院家数 of 全国 and 山东
         }
 
         [Fact]

@@ -227,12 +227,12 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             this.labYear.Text = AreaRules.年份.ToString();
             // The total row is queried first so it prints first, and its table's columns receive
             // the region rows copied below.
-            str = "select '合计' as HC102, null as HJ1001, hz501, HZ503, HZ504, hz505 from HZ5 where HZ5.HJ1001= " + AreaRules.年份 + " and HZ5.HZ003 = '原表' and  HZ5.HC101 = '100000' order by HZ5.HJ1001";
+            str = "select '合计' as HC102, HZ521, hz501, HZ503, HZ504, hz505 from HZ5 where HZ5.HJ1001= " + AreaRules.年份 + " and HZ5.HZ003 = '原表' and  HZ5.HC101 = '100000' order by HZ5.HJ1001";
             implimentation.SqlExcute(str);
             DataTable dataTable = implimentation.dataTable;
             // Region rows are codes ending in "0000" but not "00000": "110000" qualifies, while
             // the total code "100000" does not.
-            str = "select HC1.HC102 as HC102, null as HJ1001, HZ501, HZ503, HZ504 ,hz505 from HC1, HZ5 where HZ5.HJ1001 = " + AreaRules.年份 + " and HC1.HC101 = HZ5.HC101  and right(HC1.HC101,4) = '0000'and  right(HC1.HC101,5) <> '00000' and HZ5.HZ003 = '原表' order by HC1.HC101";
+            str = "select HC1.HC102 as HC102, HZ521, HZ501, HZ503, HZ504 ,hz505 from HC1, HZ5 where HZ5.HJ1001 = " + AreaRules.年份 + " and HC1.HC101 = HZ5.HC101  and right(HC1.HC101,4) = '0000'and  right(HC1.HC101,5) <> '00000' and HZ5.HZ003 = '原表' order by HC1.HC101";
             implimentation.SqlExcute(str);
             DataRow row = null;
             // The report binds one table, so each region row is appended to the total row's table
@@ -241,7 +241,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             {
                 row = dataTable.NewRow();
                 row["HC102"] = implimentation.dataTable.Rows[i]["HC102"];
-                row["HJ1001"] = implimentation.dataTable.Rows[i]["HJ1001"];
+                row["HZ521"] = implimentation.dataTable.Rows[i]["HZ521"];
                 // DataTable finds "HZ501" even though the first query names it "hz501", because
                 // column lookup ignores case when the name is unambiguous.
                 row["HZ501"] = implimentation.dataTable.Rows[i]["HZ501"];
@@ -254,7 +254,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出.统计年报
             // Bindings are added, not replaced, so this method is meant to run once per report
             // instance.
             this.xrYear.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", dataTable, "HC102", "") });
-            this.xrhospital02.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", dataTable, "HJ1001", "") });
+            this.xrhospital02.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", dataTable, "HZ521", "") });
             this.xrbed03.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", dataTable, "HZ501", "") });
             this.xrwm04.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", dataTable, "HZ503", "") });
             this.xrWWM05.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", dataTable, "HZ504", "") });
