@@ -193,6 +193,23 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             form.MdiParent.Dispose();
         }
 
+        [Fact]
+        public void 基表输出_Quarterly_OutputIsOfferedOnlyForAnEnterpriseListedForTheQuarter()
+        {
+            Sample.Province();
+            Save(new HJJDataSet.HJJDataTable(), Installed.Adapter<HJJTableAdapter>().Update, "HJ1002", "111111111", "HC101", "370102", "HJJ01", 1m);   // 历下化工's first quarter only
+            var form = Installed.Open<UI.打印输出.Frm基表输出>();
+            Installed.Type(form, "hc101ComboBox", "济南");
+            ((RadioButton)Installed.Get(form, "rbtHJJ")).PerformClick();
+            var list = (ListBox)Installed.Get(form, "listBox1");
+            list.SelectedIndex = 0;
+            Installed.Call(form, "listBox1_Click_1", list, EventArgs.Empty);   // the user picks 历下化工
+            Installed.Answering(() => Installed.Type(form, "cob月份", "2"));   // then quarter 2: none listed
+            Installed.Answering(() => Installed.Call(form, "listBox1_Click_1", list, EventArgs.Empty));   // and clicks the empty list
+            Assert.False(((Button)Installed.Get(form, "button输出")).Enabled);   // 输出 would read 历下化工's quarter 2: none
+            form.MdiParent.Dispose();
+        }
+
         /// <summary>The base-table window with the table chosen and 平阴水泥 picked in its list, as the user clicks them.</summary>
         static UI.报表输出.Frm临时基表打印输出 Pick(string table)
         {

@@ -344,12 +344,13 @@ namespace Gallera.ALVIREX.ZHNB.UI.打印输出
                 //EnerId 企业的ID很重要，就是法人代码，依据它进行查询和添加
                 Enterprise = listBox1.Text;
                 // SelectedValue is null when the click is not on a bound item, and ToString then
-                // throws. The catch shows the message, but the button below is still enabled.
+                // throws. The catch shows the message and leaves the button below as it was.
                 EnerId = listBox1.SelectedValue.ToString();
             }
             catch
             {
                 MessageBox.Show("符合该条件的记录不存在！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
             }
             // Enabling here is what lets button输出_Click run, and it relies on EnerId having been
             // set.
@@ -2318,8 +2319,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.打印输出
             }
             else if (rbtHJJ.Checked)
             {
-                // Convert.ToInt32 throws FormatException on a non-numeric quarter, whereas
-                // GetStrHJJ falls back to 0.
+                // The quarter box only offers 1 to 4, and picking one reloads the list, so this is
+                // the quarter the enterprise was listed for.
                 wordouputHJJ(Convert.ToInt32(numericUpDown1.Value), EnerId.ToString(), Convert.ToInt32(cob月份.Text));
             }
         }
@@ -2804,6 +2805,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.打印输出
             // 
             // cob月份
             // 
+            this.cob月份.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cob月份.FormattingEnabled = true;
             this.cob月份.Items.AddRange(new object[] {
             "1",

@@ -88,6 +88,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
             // 
             // cob季度
             // 
+            this.cob季度.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cob季度.FormattingEnabled = true;
             this.cob季度.Items.AddRange(new object[] {
             "1",
