@@ -10,6 +10,7 @@ using Gallera.ALVIREX.ZHNB.DataBase.HJ4DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ5DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJ6DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HJJDataSetTableAdapters;
+using Gallera.ALVIREX.ZHNB.DataBase.HZ1DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZ6DataSetTableAdapters;
 using Gallera.ALVIREX.ZHNB.DataBase.HZH1DataSetTableAdapters;
 using Xunit;
@@ -118,6 +119,20 @@ namespace Gallera.ALVIREX.ZHNB.Tests
             Installed.Type(form, "hC101ComboBox", "山东");
             Assert.Equal(new[] { "Print", "系统消息" }, Installed.Answering(() => Installed.Click(form, "btn_打印")));   // table 2 goes to the printer (none here), then 表(一) has no data
             Assert.Equal(100.0, ((DataTable)Installed.Get(form, "TbHZ6本年与上年比值")).Rows[0]["城镇生活污水排放量(万吨)"]);   // no 2007 row
+            form.MdiParent.Dispose();
+        }
+
+        [Fact]
+        public void 打印工业三废处理率表_BackToTheOriginalTableWithoutAnAttributePreviewsTheRegionsOwnRows()
+        {
+            Installed.FreshData();
+            Summary(new HZ1DataSet.HZ1DataTable(), Installed.Adapter<HZ1TableAdapter>().Update, "2", "1", "HZ003", "国有");   // 山东's own row
+            Summary(new HZ1DataSet.HZ1DataTable(), Installed.Adapter<HZ1TableAdapter>().Update, "1", "1", "HZ003", "总计", "HC101", "370100");   // 济南's total, in the 总计一览表 only
+            var form = Installed.Open<UI.报表输出.Frm打印工业三废处理率表>();
+            Installed.Type(form, "hC102ComboBox", "山东");
+            foreach (string choice in new[] { "rb总计", "rb无属性限制", "rb原表" }) ((RadioButton)Installed.Get(form, choice)).PerformClick();
+            Assert.Equal(new[] { "打印预览" }, Installed.Answering(() => Installed.Click(form, "btn预览")));
+            Assert.Equal(new[] { "370000" }, ((DataTable)Installed.Get(form, "dt")).Rows.Cast<DataRow>().Select(r => (string)r["行政区代码"]));
             form.MdiParent.Dispose();
         }
 

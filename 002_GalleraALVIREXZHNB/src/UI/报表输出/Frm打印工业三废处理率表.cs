@@ -176,7 +176,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
         private void GetStrandTable()
         {
             string condition1;
-            if (rb无属性限制.Checked == true)
+            if (rb总计.Checked == true)
             {
                 condition1 = GetConditon_HJ1001HC101查询
                     (System.Convert.ToInt32(HJ1001NumericUpDown.Value), hC102ComboBox.SelectedValue.ToString());
@@ -252,7 +252,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.报表输出
                          "'and  HJ1001=" + System.Convert.ToInt32(HJ1001NumericUpDown.Value) + "";
                     dt = CheckDataAccess.GetTable打印工业三废处理率表(condition1, "");
                 }
-                else if (rb排水去向类型.Checked == true)
+                else
                 {
                     condition1 = " where HC101 = '" + hC102ComboBox.SelectedValue.ToString() +
                          "'and  HJ1001=" + System.Convert.ToInt32(HJ1001NumericUpDown.Value) + "";
