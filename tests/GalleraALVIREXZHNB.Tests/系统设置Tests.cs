@@ -64,6 +64,21 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void 按行政区清空数据库_ARegionPickedByArrowKeyClearsByTheScopeItShows()
+        {
+            Sample.Province();
+            var form = Installed.Open<UI.系统设置.Frm按行政区清空数据库>();
+            var region = (ComboBox)Installed.Get(form, "comboBox1");
+            region.Focus();
+            Installed.Call(region, "OnKeyDown", new KeyEventArgs(Keys.Down));   // 全国 to 山东省, the list not opened
+            GroupBox scope = form.Controls.OfType<GroupBox>().Single(g => g.Visible);
+            ((RadioButton)scope.Controls.Cast<Control>().Single(c => c.Text == "连同市、县(区)数据")).PerformClick();
+            Installed.Answering(() => Installed.Click(form, "btn清空"));
+            form.MdiParent.Dispose();
+            Assert.Empty(Installed.Sql("SELECT HC101 FROM HJ"));
+        }
+
+        [Fact]
         public void 往年企业基本信息导入_市直属_ListsThePastYearsHJ4Plants()
         {
             Installed.FreshData();

@@ -162,7 +162,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
         private void rb连同市县数据上报3_Click(object sender, EventArgs e)
         {
             // The radio-button handlers rebuild sqlwhere themselves because Getpartsql only runs
-            // on load, on closing the region list, on clicking the year box and before deleting; the patterns here
+            // on load, on changing or closing the region list, on clicking the year box and before deleting; the patterns here
             // must stay identical to the matching branches there.
             string strhc101 = SqlText(this.comboBox1.SelectedValue.ToString().Substring(0, 2).ToString());
             sqlwhere = "where HC101 like '" + strhc101 + "%' and HJ1001=" + hJ1001numericUpDown.Value.ToString() + "";
@@ -227,8 +227,8 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
         /// <param name="sender">引发事件的对象。</param>
         private void comboBox1_DropDownClosed(object sender, EventArgs e)
         {
-            // Rebuilding here also switches which scope group is shown for the newly picked region
-            // level.
+            // Also runs when the region changes, by arrow keys too; rebuilding here also switches which
+            // scope group is shown for the newly picked region level.
             Getpartsql();
         }
 
@@ -386,6 +386,7 @@ namespace Gallera.ALVIREX.ZHNB.UI.系统设置
             this.comboBox1.Size = new System.Drawing.Size(103, 20);
             this.comboBox1.TabIndex = 28;
             this.comboBox1.DropDownClosed += new System.EventHandler(this.comboBox1_DropDownClosed);
+            this.comboBox1.SelectedIndexChanged += new System.EventHandler(this.comboBox1_DropDownClosed);
             // 
             // label3
             // 
