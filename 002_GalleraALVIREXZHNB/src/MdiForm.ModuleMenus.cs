@@ -287,9 +287,9 @@ namespace Gallera.ALVIREX.ZHNB
             // The default name is built from the current time in the current culture's format, so
             // its exact shape depends on the machine's regional settings.
             openfile.FileName = DateTime.Now.ToString();
-            // Windows does not allow ':' in file or folder names, so every colon is replaced. For
-            // example, a time part 13:45:10 becomes 13-45-10.
-            openfile.FileName = "数据库备份" + openfile.FileName.Replace(":", "-");
+            // Windows does not allow ':' in file or folder names, and a date's '/' would split the
+            // name into folders, so both are replaced. For example, 2008/12/17 13:45:10 becomes 2008-12-17 13-45-10.
+            openfile.FileName = "数据库备份" + openfile.FileName.Replace(":", "-").Replace("/", "-");
             // Both the description and the pattern are *.*, so the dialog shows every file and
             // accepts any name.
             openfile.Filter = "*.*|*.*";

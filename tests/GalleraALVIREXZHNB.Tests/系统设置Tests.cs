@@ -79,6 +79,25 @@ namespace Gallera.ALVIREX.ZHNB.Tests
         }
 
         [Fact]
+        public void 数据库备份_SuggestsAFolderNameWithoutTheDatesSlashes()
+        {
+            Installed.FreshData();
+            var main = new MdiForm();
+            main.Show();
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("zh-CN");   // dates as 2008/12/17
+            string name = null;
+            try
+            {
+                Installed.Answering(() => Installed.Click(main, "数据库备份toolStripMenuItem"), DialogResult.Cancel,
+                    f => { name = f.Controls.OfType<ComboBox>().Single(c => c.Text.StartsWith("数据库备份")).Text; return false; });
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; main.Dispose(); }
+            Assert.StartsWith("数据库备份", name);
+            Assert.DoesNotContain("/", name);
+        }
+
+        [Fact]
         public void 往年企业基本信息导入_市直属_ListsThePastYearsHJ4Plants()
         {
             Installed.FreshData();
